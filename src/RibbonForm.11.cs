@@ -1,0 +1,710 @@
+using System;
+using System.Drawing;
+using System.Management;
+using System.Windows.Forms;
+using System.Threading;
+using System.Diagnostics;
+using System.Security;
+using System.Security.Permissions;
+using DevExpress.XtraBars.Ribbon;
+
+namespace ObveTra
+{
+	public partial class RibbonForm : DevExpress.XtraBars.Ribbon.RibbonForm
+	{
+		private void tiShowingLoop_Tick(object sender, EventArgs e)
+		{
+			try
+			{
+				// The bound is tested before the move, so the tick that disables the timer still
+				// shifts the panel 40 more. Starting from 0 the panel goes 40, 80 … 200, then
+				// stops at 240.
+				if (panMessage.Left >= 180)
+				{
+					c41645c6e99fdb350bd79c3df56ce27d8.Enabled=(false);
+				}
+				panMessage.Left=(panMessage.Left + 40);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void tiWaitingLoop_Tick(object sender, EventArgs e)
+		{
+			try
+			{
+				// Once the panel is past the form's right edge, the step is reset to 10 for the
+				// next run and the timer is stopped. The increment below still runs on that tick,
+				// so the next run starts at 20.
+				if (panMessage.Left > Width)
+				{
+					cb94798929507566e649c5faba10b8b89=(10);
+					c6c568d5414824447a97f0fea0985d761.Enabled=(false);
+					closeMessage();
+				}
+				// The step grows by 10 on every tick, so the slide-out speeds up. From a step of
+				// 10, the panel moves 20, then 30, then 40 pixels, 90 in three ticks.
+				cb94798929507566e649c5faba10b8b89=(cb94798929507566e649c5faba10b8b89 + 10);
+				panMessage.Left=(panMessage.Left + cb94798929507566e649c5faba10b8b89);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void pbPanClose_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				DialogResult inOrder = DevExpress.XtraEditors.XtraMessageBox.Show(c3f7479fe1d5b7fe12663ad2e3d85569a,
+					c3022a817d70efed1cc7fb59946a893da,
+					MessageBoxButtons.YesNo,
+					MessageBoxIcon.Question);
+				// The message closes only when the user answers Yes.
+				if (inOrder==DialogResult.Yes)
+				{
+					closeMessage();
+				}
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void biDashboard_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				WindowState=FormWindowState.Maximized;
+				loadingCursor(c0f927122a44d2e8924107270f0c037be, "DASHBOARD.",
+					Cursor.Position.X + 50, Cursor.Position.Y);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biInvDetail_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				// These forwarding handlers call the real handler with null sender and args, so
+				// that handler must not use them.
+				biInvoiceDetail_ItemClick(null, null);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biInvHeader_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				biInvoiceHeader_ItemClick(null, null);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biMaster_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				biImport_ItemClick(null, null);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biExport_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				biMasterExport_ItemClick(null, null);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biTaxPerson_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				biTaxPayer_ItemClick(null, null);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biBranch_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				biBranchControl_ItemClick(null, null);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biUser_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				biUserControl_ItemClick(null, null);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void biWebsite_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start("IExplore",
+					"http://www.einvoice-vendor.example/");
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void advanceNews_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				// Only product types 1 and 2 open a page. Any other type does nothing.
+				if (Database.ProductType==1)
+				{
+					Process process = System.Diagnostics.Process.Start("IExplore",
+						"http://www.einvoice-vendor.example/advance/internet");
+				}
+				else if (Database.ProductType==2)
+				{
+					System.Diagnostics.Process.Start("IExplore",
+						"http://www.einvoice-vendor.example/advance/store");
+				}
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void biUpgradeVersion_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				fUpgrade fUpgrade = new  fUpgrade();
+				DialogResult result = fUpgrade.ShowDialog();
+				if(fUpgrade.DialogResult==DialogResult.OK)
+				{
+					// The flag is set before Application.Exit, and only when the dialog returns
+					// OK.
+					c49ecd9c2852ed81b932d74cc4a3a98fe=(true);
+					Application.Exit();
+				}
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void showInvoice()
+		{
+			try
+			{
+				int width;
+				int qtyWidth;
+				int qtyHeight;
+				System.Drawing.Rectangle screenBounds =
+					Screen.PrimaryScreen.Bounds;
+				int resolutionH = screenBounds.Height;
+				System.Drawing.Rectangle ur = Screen.PrimaryScreen.Bounds;
+				width = ur.Width;
+				qtyWidth=(10500);
+				qtyHeight=(3500);
+				// Only these four screen widths have their own sizes. Any other width gets the
+				// 1024 values.
+				switch(width)
+				{
+					case 800:
+						qtyWidth=(11500);
+						qtyHeight=(4300);
+						break;
+					case 1024:
+						qtyWidth=(10500);
+						qtyHeight=(3500);
+						break;
+					case 1280:
+						qtyWidth=(8500);
+						qtyHeight=(3300);
+						break;
+					case 1440:
+						qtyWidth=(7500);
+						qtyHeight=(3100);
+						break;
+					default:
+						qtyWidth=(10500);
+						qtyHeight=(3500);
+						break;
+				}
+				WindowState=FormWindowState.Maximized;
+				resizeInvoice(qtyWidth, qtyHeight);
+				loadingCursor(c0d8a39ac99be9ce41c0ce831b86da4fa, "1",Cursor.Position.X +
+					50, Cursor.Position.Y);
+				// The invoice form is opened only if one is not already open as a child of this
+				// window.
+				if (!cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this, "fInvoice"))
+				{
+					fInvoice fInvoice = new fInvoice();
+					fInvoice.MdiParent=(this);
+					fInvoice.Show();
+				}
+			}
+			catch (Exception ex){
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void showSubscriptionPromotion()
+		{
+			try
+			{
+				int width;
+				int qtyWidth;
+				int qtyHeight;
+				System.Drawing.Rectangle screenBounds = Screen.PrimaryScreen.Bounds;
+				width = screenBounds.Width;
+				qtyWidth=(2000);
+				qtyHeight=(9350);
+				// Only these four screen widths have their own sizes. Any other width gets the
+				// 1024 values.
+				switch(width)
+				{
+					case 800:
+						qtyWidth=(2600);
+						qtyHeight=(12000);
+						break;
+					case 1024:
+						qtyWidth=(2000);
+						qtyHeight=(9350);
+						break;
+					case 1280:
+						qtyWidth=(1650);
+						qtyHeight=(9000);
+						break;
+					case 1440:
+						qtyWidth=(1500);
+						qtyHeight=(8000);
+						break;
+					default:
+						qtyWidth=(2000);
+						qtyHeight=(9350);
+						break;
+				}
+				WindowState=FormWindowState.Maximized;
+				resizeInvoice(qtyWidth, qtyHeight);
+				loadingCursor(c6f95a15509672857297e3a0ad29a7a1b,
+					"INVOICE DETAIL.",Cursor.Position.X + 50, Cursor.Position.Y);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void showVatPromotion()
+		{
+			try
+			{
+				int width;
+				int qtyWidth;
+				int qtyHeight;
+				int posX;
+				int posY;
+				System.Drawing.Rectangle screenBounds =
+					Screen.PrimaryScreen.Bounds;
+				int resolutionH = screenBounds.Height;
+				System.Drawing.Rectangle ur = Screen.PrimaryScreen.Bounds;
+				width = ur.Width;
+				qtyWidth=(2000);
+				qtyHeight=(9350);
+				posX=(5000);
+				posY=(12000);
+				// Only these four screen widths have their own sizes. Any other width gets the
+				// 1024 values.
+				switch(width)
+				{
+					case 800:
+						qtyWidth=(2600);
+						qtyHeight=(12000);
+						posX=(6000);
+						posY=(15000);
+						break;
+					case 1024:
+						qtyWidth=(2000);
+						qtyHeight=(9350);
+						posX=(5000);
+						posY=(12000);
+						break;
+					case 1280:
+						qtyWidth=(1650);
+						qtyHeight=(9000);
+						posX=(4000);
+						posY=(11500);
+						break;
+					case 1440:
+						qtyWidth=(1500);
+						qtyHeight=(8000);
+						posX=(3000);
+						posY=(10000);
+						break;
+					default:
+						qtyWidth=(2000);
+						qtyHeight=(9350);
+						posX=(5000);
+						posY=(12000);
+						break;
+				}
+				WindowState=FormWindowState.Maximized;
+				resizeInvoice(qtyWidth, qtyHeight);
+				loadingCursor(ce71c4048fc259efd89480a4d6fb31a33, "INVOICE HEADER.",Cursor.Position.X +
+					150, Cursor.Position.Y);
+				// The popup opens just below and to the left of the cursor, after loadingCursor
+				// has used the current cursor position.
+				Point pt = new Point(Cursor.Position.X - 27, Cursor.Position.Y +
+					18);
+				cf090eefce5087e8bf6e47483414e0dd2.ShowPopup(pt);
+				// The form is resized a second time with the position values, after the popup has
+				// been shown.
+				resizeInvoice(posX, posY);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void showInvoiceDetail()
+		{
+			try
+			{
+				// A new detail form is created on every call. Unlike showInvoice, there is no
+				// check for one already open.
+				fInvoiceDetail fInvoiceDetail = new fInvoiceDetail();
+				fInvoiceDetail.MdiParent=(this);
+				fInvoiceDetail.IsNew=(true);
+				fInvoiceDetail.Show();
+				WindowState=FormWindowState.Maximized;
+				loadingCursor(c5ea3dc394e826731351a929f7cbb1cfe, "",0, 0);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void showInvoiceHeader()
+		{
+			try
+			{
+				System.Drawing.Rectangle screenBounds =
+					Screen.PrimaryScreen.Bounds;
+				int height = screenBounds.Height;
+				System.Drawing.Rectangle ur = Screen.PrimaryScreen.Bounds;
+				int width = ur.Width;
+				int qtyWidth=(10500);
+				int qtyHeight=(3500);
+				// Only these four widths have their own sizes. The default uses the 1024 values,
+				// not the initial 10500×3500.
+				switch(width)
+				{
+					case 800:
+						qtyWidth=(11700);
+						qtyHeight=(7000);
+						break;
+					case 1024:
+						qtyWidth=(10800);
+						qtyHeight=(6000);
+						break;
+					case 1280:
+						qtyWidth=(8300);
+						qtyHeight=(5500);
+						break;
+					case 1440:
+						qtyWidth=(7500);
+						qtyHeight=(5000);
+						break;
+					default:
+						qtyWidth=(10800);
+						qtyHeight=(6000);
+						break;
+				}
+				WindowState=FormWindowState.Maximized;
+				resizeInvoice(qtyWidth, qtyHeight);
+				loadingCursor(c1c13b4aeb8d8934c6c1bd883ea218261, "",Cursor.Position.X + 50,
+					Cursor.Position.Y);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void hyperLinkEdit1_Click(object sender, EventArgs e)
+		{
+			// Only these four captions animate. They are the same texts the show methods pass to
+			// loadingCursor.
+			if(c9fdf8668d3505cb1199964f289be289a.Text=="DASHBOARD." || (c9fdf8668d3505cb1199964f289be289a.Text=="1" || (c9fdf8668d3505cb1199964f289be289a.Text=="INVOICE DETAIL." || c9fdf8668d3505cb1199964f289be289a.Text==
+				"INVOICE HEADER.")))
+			{
+				// This makes a five-state cycle: the suffix grows from empty to four dots, one per
+				// click, then goes back to empty.
+				if (ce63dde62fcfa78b1ce0d679905e7b5d1.Length < 4)
+				{
+					ce63dde62fcfa78b1ce0d679905e7b5d1 += ".";
+				}
+				else
+				{
+					ce63dde62fcfa78b1ce0d679905e7b5d1="";
+				}
+				cb655ec036ab5afa709515243fc42a7ce.Text=(cf5d8e20db672dc9679de0dc68a6f0131 + " " + ce63dde62fcfa78b1ce0d679905e7b5d1);
+			}
+		}
+
+		private void checkPatchUpdate()
+		{
+			try
+			{
+				if (!Database.SkipPatchCheck)
+				{
+					// Turning off Expect100Continue makes the web-service POST send its body at
+					// once, without waiting for an HTTP 100 reply.
+					System.Net.ServicePointManager.Expect100Continue = false;
+					WebRefAutoUpdate.AutoUpdate autoUpdate = new WebRefAutoUpdate.AutoUpdate();
+					autoUpdate.Timeout=(Database.WebServiceTimeout);
+					string latestPatch = autoUpdate.GetLatestPatch(Database.CustomerCode);
+					// An empty reply counts as "no patch". Only a different, non-empty patch id
+					// arms the update timer and stores the id for the download dialog.
+					if (latestPatch != Database.CurrentPatch && latestPatch != "")
+					{
+						c7abf2e7936b9809ff5fbde439548a7b0.Enabled=(true);
+						c48727499ca1eb991d9ba29e2026c6ede = latestPatch;
+					}
+				}
+			}
+			catch (Exception)
+			{
+				// Any failure, such as a timeout or an unreachable service, turns off automatic
+				// updating instead of reporting an error.
+				Database.AllowAutoUpdate = false;
+			}
+		}
+
+		private void tiAutoUpdate_Tick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				showPanelUpdate();
+				// The timer is rearmed to five minutes (300000 ms) but left disabled, so this tick
+				// shows the panel only once.
+				c7abf2e7936b9809ff5fbde439548a7b0.Interval = 300000;
+				c7abf2e7936b9809ff5fbde439548a7b0.Enabled = false;
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+					"");
+			}
+		}
+
+		private void biPatchDownload_ItemClick(object sender,
+			EventArgs e)
+		{
+			try
+			{
+				fAutoUpdate fUpgrade = new fAutoUpdate();
+				fUpgrade.LatestPatch=(c48727499ca1eb991d9ba29e2026c6ede);
+				DialogResult result = fUpgrade.ShowDialog();
+				if(fUpgrade.DialogResult==DialogResult.OK)
+				{
+					// The flag is set before the upgrader starts and the application exits.
+					c49ecd9c2852ed81b932d74cc4a3a98fe=(true);
+					Process process =
+						System.Diagnostics.Process.Start("upgrade.exe");
+					Application.Exit();
+				}
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void panUpdate_Click(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			try
+			{
+				hidePanelUpdate();
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void showPanelUpdate()
+		{
+			try
+			{
+				ca8173bdbddde541220479393312e2d63.Enabled=(true);
+				// The panel starts at the form's bottom edge, out of sight, and tiMovingUp slides
+				// it up into view.
+				c7da55b419269a424d4ac5deddf31ace0.Top=Height;
+				c7da55b419269a424d4ac5deddf31ace0.Visible=true;
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void hidePanelUpdate()
+		{
+			try
+			{
+				c7da55b419269a424d4ac5deddf31ace0.Visible=(false);
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void tiMovingUp_Tick(object sender, EventArgs e)
+		{
+			try
+			{
+				c7da55b419269a424d4ac5deddf31ace0.Top=c7da55b419269a424d4ac5deddf31ace0.Top - 5;
+				// The panel rises 5 pixels per tick until its top sits its own height plus 25
+				// pixels above the form's bottom edge. There it stops.
+				if (c7da55b419269a424d4ac5deddf31ace0.Top <= Height - (c7da55b419269a424d4ac5deddf31ace0.Height + 25))
+				{
+					ca8173bdbddde541220479393312e2d63.Enabled=(false);
+				}
+			}
+			catch (Exception ex)
+			{
+				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+			}
+		}
+
+		private void ApplyPermissionSetting()
+		{
+			try
+			{
+				// The label is cleared first, so a failed or empty fetch leaves no earlier text
+				// behind.
+				c536bcb9ba72fbab8be521a9098e28083.Text=("");
+				// With announcements turned off, the timer is disabled and the web service is
+				// never called.
+				if (!Database.AllowCheckAnnounce)
+				{
+					ca81174a96120a5a47bdf019989f51376.Enabled=(false);
+					return;
+				}
+				// Turning off Expect100Continue makes the web-service POST send its body at once,
+				// without waiting for an HTTP 100 reply.
+				System.Net.ServicePointManager.Expect100Continue = false;
+				WebRefAnnouncement.Announcement announcement = new  WebRefAnnouncement.Announcement();
+				announcement.Timeout=(Database.WebServiceTimeout);
+				string text = announcement.GetAnnouncement(Database.CustomerCode);
+				// An empty reply means there is no announcement, so the announcement timer stays
+				// off.
+				if (text == "")
+				{
+					ca81174a96120a5a47bdf019989f51376.Enabled= (false);
+				}
+				else
+				{
+					string s = text;
+					char[] separator = new char[1]
+					{
+						'|'
+					};
+					// The reply must hold at least twelve '|'-separated fields. With fewer,
+					// indexing throws, and the catch below turns the timer off instead of showing
+					// a partial announcement.
+					string[] str_array = s.Split(separator);
+					// The message becomes a clickable link only when the first field is exactly
+					// "1". Any other value leaves it as plain text.
+					bool isShowURL = (str_array[0] == "1");
+					string announceMsg = str_array[1];
+					ca44850f623ddae35fa63f01589fad7ff = str_array[2];
+					c1ed4a75d12da9da6867bbae6ca5f1440 = str_array[3];
+					cd7daa3f6814ec78593614d764aa27bc6 = str_array[4];
+					c03479521f465df87b02c1df14df27dae = str_array[5];
+					cd06f7533d9c318d077425f4cb122fb5b = str_array[6];
+					cfc5a619aa20f8a2b2681bdbbb01d112f = str_array[7];
+					c7cafdb618e540c4f65af68014508f373 = str_array[8];
+					c3506c1b4185b1176ea592ac9dd0e07d1 = str_array[9];
+					c1e97023a6a4378760e99e9785978f573 = str_array[10];
+					c0c9eba7390177ce5bc8fb301b1ebaa9f = str_array[11];
+					if (isShowURL)
+					{
+						c536bcb9ba72fbab8be521a9098e28083.Cursor=(System.Windows.Forms.Cursors.Hand);
+						c536bcb9ba72fbab8be521a9098e28083.Tag=(announceMsg);
+						c536bcb9ba72fbab8be521a9098e28083.Click += new System.EventHandler(labAnnounceMsg_Click);
+					}
+					c536bcb9ba72fbab8be521a9098e28083.Visible=(true);
+					showAnnouncement();
+					ca81174a96120a5a47bdf019989f51376.Enabled= (true);
+				}
+			}
+			catch (Exception)
+			{
+				ca81174a96120a5a47bdf019989f51376.Enabled=(false);
+			}
+		}
+	}
+}

@@ -1,0 +1,372 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace ObveTra
+{
+    public partial class fCreditNoteDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Returns the saved CreditNoteID, or 0 when the user declines the update prompt or any
+        /// step throws. On a throw the error is logged and no message is shown, so steps already
+        /// written (header, deleted items) stay as they are.
+        /// </summary>
+        public int Save(bool pSkipMessage, bool pIsDraft)
+        {
+            try
+            {
+                DialogResult tResult = DialogResult.None;
+                if (!pSkipMessage)
+                {
+                    // A new note is saved without asking; only an existing note prompts for
+                    // confirmation. With pSkipMessage set, neither prompt nor success message
+                    // appears.
+                    if (CreditNoteID == 0)
+                    {
+                        tResult = DialogResult.Yes;
+                    }
+                    else
+                    {
+                        tResult = XtraMessageBox.Show("Are you sure to update?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    }
+                }
+                if (tResult == DialogResult.Yes || pSkipMessage)
+                {
+                    CreditNote tCreditNote = new CreditNote();
+                    CreditNoteInfo tCreditNoteInfo = new CreditNoteInfo();
+                    // A new note with a locked code field gets its code here: "DRAFT" for drafts,
+                    // otherwise a generated reference. A new note whose code field is enabled
+                    // keeps the typed code unless it is saved as a draft.
+                    if (CreditNoteID == 0 && !txtCode.Enabled)
+                    {
+                        if (pIsDraft)
+                        {
+                            txtCode.Text = "DRAFT";
+                        }
+                        else
+                        {
+                            RefCode tRefCode = new RefCode();
+                            txtCode.Text = tRefCode.Generate(3, false);
+                        }
+                    }
+                    // An editable code is overwritten with "DRAFT" when saving as a draft, for
+                    // both new and existing notes.
+                    if (txtCode.Enabled == true)
+                    {
+                        if (pIsDraft)
+                        {
+                            txtCode.Text = "DRAFT";
+                        }
+                    }
+                    tCreditNoteInfo.Code = txtCode.Text;
+                    tCreditNoteInfo.CurrencyCode = cboCurrency.Text;
+                    tCreditNoteInfo.CustomerID = cboCustomer.EditValue == null ? 0 : TextTool.GetInteger(cboCustomer.EditValue.ToString());
+                    tCreditNoteInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : TextTool.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                    tCreditNoteInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : TextTool.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                    tCreditNoteInfo.Date = TextTool.GenerateDateTimeValue(dtDateTime.DateTime, cboDateTime.EditValue.ToString());
+                    // DueBy is always set equal to Date, so payment terms do not shift it here.
+                    tCreditNoteInfo.DueBy = tCreditNoteInfo.Date;
+                    tCreditNoteInfo.ShippingDate = TextTool.GenerateDateTimeValue(dtShippingDateTime.DateTime, cboShippingDateTime.EditValue.ToString());
+                    tCreditNoteInfo.ShippingTerms = txtShippingTerms.Text;
+                    tCreditNoteInfo.OrderNo = txtOrderNo.Text;
+                    tCreditNoteInfo.PaymentTermsID = TextTool.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    tCreditNoteInfo.PaymentMethod = cboPaymentMethod.Text;
+                    tCreditNoteInfo.SubTotal = TextTool.GetDecimal(txtSubTotal.Text);
+                    // Cost and profit start at zero because they depend on the item lines, which
+                    // are written after the header. They are filled in by UpdateCostProfit once
+                    // the loop below has summed them.
+                    tCreditNoteInfo.TotalCost = 0;
+                    tCreditNoteInfo.TotalProfit = 0;
+                    tCreditNoteInfo.Discount = TextTool.GetDecimal(txtDiscount.Text);
+                    tCreditNoteInfo.TaxName1 = txtTax1Name;
+                    tCreditNoteInfo.TotalTax1 = TextTool.GetDecimal(txtTax1.Text);
+                    tCreditNoteInfo.TaxName2 = txtTax2Name;
+                    tCreditNoteInfo.TotalTax2 = TextTool.GetDecimal(txtTax2.Text);
+                    tCreditNoteInfo.TaxName3 = txtTax3Name;
+                    tCreditNoteInfo.TotalTax3 = TextTool.GetDecimal(txtTax3.Text);
+                    tCreditNoteInfo.Shipping = TextTool.GetDecimal(txtShipping.Text);
+                    tCreditNoteInfo.Total = TextTool.GetDecimal(txtTotal.Text);
+                    tCreditNoteInfo.Deposit = TextTool.GetDecimal(txtDeposit.Text);
+                    tCreditNoteInfo.Balance = TextTool.GetDecimal(txtBalance.Text);
+                    tCreditNoteInfo.Note = txtNote.Text;
+                    tCreditNoteInfo.IsDraft = pIsDraft;
+                    tCreditNoteInfo.SalesID = cboSales.EditValue == null ? 0 : TextTool.GetInteger(cboSales.EditValue.ToString());
+                    // Add assigns the ID that the item lines and the recent-documents entry need,
+                    // so the header must be saved before either.
+                    if (CreditNoteID == 0)
+                    {
+                        CreditNoteID = tCreditNote.Add(tCreditNoteInfo);
+                        tCreditNoteInfo.CreditNoteID = CreditNoteID;
+                    }
+                    else
+                    {
+                        tCreditNoteInfo.CreditNoteID = CreditNoteID;
+                        tCreditNote.Update(tCreditNoteInfo);
+                        // Only an existing note can already have attachments, so their reference
+                        // is updated to the current code in case the code was edited or replaced
+                        // with "DRAFT".
+                        Attachment tAttachment = new Attachment();
+                        AttachmentInfo tAttachmentInfo = new AttachmentInfo();
+                        tAttachmentInfo.Reference = txtCode.Text;
+                        tAttachmentInfo.ModuleName = Constant.SALES_INVOICE_CREDIT_NOTE;
+                        tAttachmentInfo.ID = CreditNoteID;
+                        tAttachment.UpdateReference(tAttachmentInfo);
+                    }
+                    TextTool.AddRecentDocument(Constant.SALES_INVOICE_CREDIT_NOTE, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
+                    CreditNoteItem tCreditNoteItem = new CreditNoteItem();
+                    // One info object is reused for every row. Fields set only on some paths
+                    // (CreditNoteItemID) keep the value from an earlier row.
+                    CreditNoteItemInfo tCreditNoteItemInfo = new CreditNoteItemInfo();
+                    // All item lines for the note are deleted before rows are written back. Rows
+                    // with a nonzero ID are then passed to Update rather than Add, so they rely on
+                    // Update re-creating them after this delete.
+                    tCreditNoteItem.DeleteAll(CreditNoteID);
+                    Inventory tInventory = new Inventory();
+                    InventoryInfo tInventoryInfo = new InventoryInfo();
+                    decimal tItemCost = 0;
+                    decimal tItemProfit = 0;
+                    decimal tTotalCost = 0;
+                    decimal tTotalProfit = 0;
+                    foreach (DataRow dr in ((DataTable)tableItem).Rows)
+                    {
+                        int tID = TextTool.GetInteger(dr["ID"].ToString());
+
+                        tCreditNoteItemInfo.CreditNoteID = CreditNoteID;
+                        tCreditNoteItemInfo.ItemCode = dr["ItemCode"].ToString();
+                        tCreditNoteItemInfo.InventoryID = TextTool.GetInteger(dr["InventoryID"].ToString());
+                        tCreditNoteItemInfo.ItemDescription = dr["Description"].ToString();
+                        tCreditNoteItemInfo.Unit = dr["Unit"].ToString();
+                        tCreditNoteItemInfo.UnitPrice = TextTool.GetDecimal(dr["UnitPrice"].ToString());
+                        tCreditNoteItemInfo.Quantity = TextTool.GetDecimal(dr["Quantity"].ToString());
+                        tCreditNoteItemInfo.Amount = TextTool.GetDecimal(dr["Amount"].ToString());
+                        tCreditNoteItemInfo.DiscountAmount = TextTool.GetDecimal(dr["DiscountAmount"].ToString());
+                        tCreditNoteItemInfo.DiscountPercent = TextTool.GetDecimal(dr["DiscountPercent"].ToString());
+                        tCreditNoteItemInfo.FinalAmount = TextTool.GetDecimal(dr["FinalAmount"].ToString());
+
+                        // A line with no inventory link counts as pure profit. For example, Amount
+                        // 50 with no InventoryID gives cost 0 and profit 50.
+                        if (tCreditNoteItemInfo.InventoryID == 0)
+                        {
+                            tItemCost = 0;
+                            tItemProfit = tCreditNoteItemInfo.Amount;
+                        }
+                        else
+                        {
+                            // Cost uses the current stock cost, not the cost when the line was
+                            // first entered. For example, Cost 4 × Quantity 3 = 12; with Amount 20
+                            // the profit is 8.
+                            tInventoryInfo = tInventory.Get(tCreditNoteItemInfo.InventoryID);
+                            tItemCost = tInventoryInfo.Cost * tCreditNoteItemInfo.Quantity;
+                            tItemProfit = tCreditNoteItemInfo.Amount - tItemCost;
+                        }
+
+                        // Totals are accumulated before the blank-row check. A blank row has
+                        // Quantity and Amount of 0, so it adds nothing unless its InventoryID
+                        // still points at stock.
+                        tTotalCost += tItemCost;
+                        tTotalProfit += tItemProfit;
+
+                        tCreditNoteItemInfo.Cost = tItemCost;
+                        tCreditNoteItemInfo.Profit = tItemProfit;
+
+                        // An empty tax code cell is stored as 0.
+                        tCreditNoteItemInfo.TaxCode = dr["TaxCode"].ToString() == "" ? 0 : TextTool.GetInteger(dr["TaxCode"].ToString());
+                        tCreditNoteItemInfo.TaxCode2 = dr["TaxCode2"].ToString() == "" ? 0 : TextTool.GetInteger(dr["TaxCode2"].ToString());
+                        tCreditNoteItemInfo.Seq = TextTool.GetInteger(dr["Seq"].ToString());
+                        int tInventoryID = TextTool.GetInteger(dr["BomID"].ToString());
+
+                        // A row counts as blank, and is skipped, only when code, description and
+                        // unit are all empty and unit price, quantity and amount are all zero.
+                        if (!(
+                            dr["ItemCode"].ToString() == "" &&
+                            dr["Description"].ToString() == "" &&
+                            dr["Unit"].ToString() == "" &&
+                            TextTool.GetDecimal(dr["UnitPrice"].ToString()) == 0 &&
+                            TextTool.GetDecimal(dr["Quantity"].ToString()) == 0 &&
+                            TextTool.GetDecimal(dr["Amount"].ToString()) == 0
+                            ))
+                        {
+                            if (tID == 0)
+                            {
+                                tCreditNoteItem.Add(tCreditNoteItemInfo);
+                            }
+                            else
+                            {
+                                tCreditNoteItemInfo.CreditNoteItemID = tID;
+                                tCreditNoteItem.Update(tCreditNoteItemInfo);
+                            }
+                        }
+                    }
+                    // Profit is taken from Amount, the value before the line discount, not from
+                    // FinalAmount.
+                    tCreditNoteInfo.TotalCost = tTotalCost;
+                    tCreditNoteInfo.TotalProfit = tTotalProfit;
+                    tCreditNote.UpdateCostProfit(tCreditNoteInfo);
+
+                    // Despite the name, this is the customer now selected. Both it and
+                    // OldCustomerID, the customer at the last save or load, are refreshed, so
+                    // moving a note to another customer corrects both totals. When both IDs are
+                    // the same, that customer is refreshed twice.
+                    int tOldCustomerID = TextTool.GetInteger(cboCustomer.EditValue.ToString());
+                    Customer tCustomer = new Customer();
+                    if (tOldCustomerID != 0)
+                    {
+                        tCustomer.UpdateTotalCreditNote(tOldCustomerID);
+                    }
+                    // OldCustomerID is still the previous value here because SetBeforeSaveValue
+                    // has not run yet. Moving that call above this point would stop the previous
+                    // customer's total from being refreshed.
+                    if (OldCustomerID != 0)
+                    {
+                        tCustomer.UpdateTotalCreditNote(OldCustomerID);
+                    }
+
+                    if (!pSkipMessage)
+                    {
+                        DialogResult show = XtraMessageBox.Show(Constant.MESSAGE_SAVE_SUCCESS, Constant.TEXT_SUCCESS, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    // After a save the form no longer counts as a copy of another note.
+                    this.IsCopy = false;
+                    this.CopyFromCreditNoteID = 0;
+                    SetFormTitle(this.CreditNoteID);
+                    // Takes a new unsaved-changes baseline, so IsChanged returns false right after
+                    // a successful save.
+                    SetBeforeSaveValue();
+                    return CreditNoteID;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (Exception ex)
+            {
+                TextTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save");
+                return 0;
+            }
+        }
+        /// <summary>
+        /// Records the current screen values that IsChanged compares against. A failure is only
+        /// logged, which leaves the previous baseline partly overwritten.
+        /// </summary>
+        private void SetBeforeSaveValue()
+        {
+            try
+            {
+                oldTxtCode = txtCode.Text;
+                oldCboCurrency = cboCurrency.Text;
+                oldDtDateTime = dtDateTime.DateTime;
+                oldCboDateTime = cboDateTime.EditValue.ToString();
+                OldCustomerID = TextTool.GetInteger(cboCustomer.EditValue.ToString());
+                oldTxtOrderNo = txtOrderNo.Text;
+                OldSalesID = TextTool.GetInteger(cboSales.EditValue.ToString());
+                oldSCustomerContactID = TextTool.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                oldDtShippingDateTime = dtShippingDateTime.DateTime;
+                oldCboShippingDateTime = cboShippingDateTime.EditValue.ToString();
+                oldTxtShippingTerms = txtShippingTerms.Text;
+                oldBCustomerContactID = TextTool.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                oldPaymentTermsID = TextTool.GetInteger(cboPaymentTerms.EditValue.ToString());
+                oldCboPaymentMethod = cboPaymentMethod.Text;
+                // The item grid is stored as one concatenated string rather than row by row.
+                oldItem = GetAllItem();
+                oldTxtNote = txtNote.Text;
+                oldTxtTax1 = txtTax1.Text;
+                oldTxtTax2 = txtTax2.Text;
+                oldTxtTax3 = txtTax3.Text;
+                oldTxtSubTotal = txtSubTotal.Text;
+                oldTxtDiscount = txtDiscount.Text;
+                oldTxtShipping = txtShipping.Text;
+                oldTxtTotal = txtTotal.Text;
+                oldTxtDeposit = txtDeposit.Text;
+                oldTxtBalance = txtBalance.Text;
+            }
+            catch (Exception ex)
+            {
+                TextTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SetBeforeSaveValue");
+            }
+        }
+        /// <summary>
+        /// Builds a fingerprint of all item rows by joining each field in grid order with no
+        /// separators. Reordering rows changes it. Different rows can produce the same string, for
+        /// example code "A1" with InventoryID 2 and code "A" with InventoryID 12. On error it
+        /// returns "", which then compares unequal to a non-empty baseline.
+        /// </summary>
+        private string GetAllItem()
+        {
+            try
+            {
+                string rAllDetail = "";
+                foreach (DataRow dr in ((DataTable)tableItem).Rows)
+                {
+                    // Text fields are trimmed, so whitespace-only edits do not count as changes.
+                    string tItemCode = dr["ItemCode"].ToString().Trim();
+                    int tInventoryID = TextTool.GetInteger(dr["InventoryID"].ToString());
+                    string tItemDescription = dr["Description"].ToString().Trim();
+                    string tUnit = dr["Unit"].ToString().Trim();
+                    decimal tUnitPrice = TextTool.GetDecimal(dr["UnitPrice"].ToString());
+                    decimal tQuantity = TextTool.GetDecimal(dr["Quantity"].ToString());
+                    decimal tAmount = TextTool.GetDecimal(dr["Amount"].ToString());
+                    decimal tDiscountPercent = TextTool.GetDecimal(dr["DiscountPercent"].ToString());
+                    decimal tDiscountAmount = TextTool.GetDecimal(dr["DiscountAmount"].ToString());
+                    decimal tFinalTotal = TextTool.GetDecimal(dr["FinalAmount"].ToString());
+                    int tTaxCode = TextTool.GetInteger(dr["TaxCode"].ToString());
+                    int tTaxCode2 = TextTool.GetInteger(dr["TaxCode2"].ToString());
+                    int tSeq = TextTool.GetInteger(dr["Seq"].ToString());
+                    rAllDetail = rAllDetail + tItemCode + tInventoryID + tItemDescription + tUnit + tUnitPrice + tQuantity + tAmount + tDiscountPercent + tDiscountAmount + tFinalTotal + tTaxCode + tTaxCode2 + tSeq;
+                }
+                return rAllDetail;
+            }
+            catch (Exception ex)
+            {
+                TextTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetAllItem");
+                return "";
+            }
+        }
+        /// <summary>
+        /// Reports whether any header field, total or item row differs from the last baseline. The
+        /// cheap field checks come first, and the item fingerprint, which scans the whole grid, is
+        /// built only if they all match.
+        /// </summary>
+        private bool IsChanged()
+        {
+            if (oldTxtCode != txtCode.Text) return true;
+            if (oldCboCurrency != cboCurrency.Text) return true;
+            // Date and time are compared separately: the date editor's DateTime and the time
+            // combo's value.
+            if (oldDtDateTime != dtDateTime.DateTime) return true;
+            if (oldCboDateTime != cboDateTime.EditValue.ToString()) return true;
+            if (OldCustomerID != TextTool.GetInteger(cboCustomer.EditValue.ToString())) return true;
+            if (oldTxtOrderNo != txtOrderNo.Text) return true;
+            if (OldSalesID != TextTool.GetInteger(cboSales.EditValue.ToString())) return true;
+            if (oldSCustomerContactID != TextTool.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
+            if (oldDtShippingDateTime != dtShippingDateTime.DateTime) return true;
+            if (oldCboShippingDateTime != cboShippingDateTime.EditValue.ToString()) return true;
+            if (oldTxtShippingTerms != txtShippingTerms.Text) return true;
+            if (oldBCustomerContactID != TextTool.GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
+            if (oldPaymentTermsID != TextTool.GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
+            if (oldCboPaymentMethod != cboPaymentMethod.Text) return true;
+            if (oldTxtNote != txtNote.Text) return true;
+            if (oldTxtTax1 != txtTax1.Text) return true;
+            if (oldTxtTax2 != txtTax2.Text) return true;
+            if (oldTxtTax3 != txtTax3.Text) return true;
+            if (oldTxtSubTotal != txtSubTotal.Text) return true;
+            if (oldTxtDiscount != txtDiscount.Text) return true;
+            if (oldTxtShipping != txtShipping.Text) return true;
+            if (oldTxtTotal != txtTotal.Text) return true;
+            if (oldTxtDeposit != txtDeposit.Text) return true;
+            if (oldTxtBalance != txtBalance.Text) return true;
+            if (oldItem != GetAllItem()) return true;
+            return false;
+        }
+    }
+}

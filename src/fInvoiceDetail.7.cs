@@ -1,0 +1,552 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Views.Card;
+
+using ZalriNor;
+
+namespace ObveTra
+{
+    public partial class fInvoiceDetail : DevExpress.XtraEditors.XtraForm
+    {
+        #region local variable
+        /// <summary>
+        /// Compares each stored field value against the current control value; the first difference
+        /// ends the check. Any new editable field must be stored and compared here or its edits
+        /// will be lost without a prompt.
+        /// </summary>
+        private bool FormHasChanged()
+        {
+            if (cf3ebef74e31cc6ec40233dac5a673f25 != txtCode.Text) { return true; }
+            if (c9ba1c0bb970e8af89f5302b7d742fd38 != txtDOCode.Text) { return true; }
+            if (c6141a4088b2683e7a05dab2a8606225a != ccb08f5f21d4b8210375eb7b29308287a.Text) { return true; }
+            if (cfd5e39d943a2001f9eb633bf8b3874d0 != c8d3e04d5a4b658e240ea42211237fb15.DateTime) { return true; }
+            // EditValue.ToString() throws if the combo has no value, so these combos are expected
+            // to always hold one.
+            if (c2073256e018fe4ed084e2568d6f94396 != cboDateTime.EditValue.ToString()) { return true; }
+            if (cd6fe1215c029a8dc99a4e0165407eb21 != cb18ac3acff0b56c98febbf928ea49d4a.DateTime) { return true; }
+            if (c98175093f2f113f6ef4893420162651f != cboDueByTime.EditValue.ToString()) { return true; }
+            // Lookup combos are compared as integers, so a text value that GetInteger maps to the
+            // same number counts as unchanged.
+            if (ca3f2ec81a3667272d90b11f6d50e8ac6 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboCustomer.EditValue.ToString())) { return true; }
+            if (c83da6fc8e5f3617afcdc6ce8e2ab6a3c != c033a31ae5b6022424b600a896e762601.Text) { return true; }
+            if (c0ed5832dfef0b289a5ae38b417a8d140 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboSales.EditValue.ToString())) { return true; }
+            if (c6500f1175055d74e03e05256aef62201 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboShippingCustomerContact.EditValue.ToString())) { return true; }
+            if (c4576acd2cd1da055210f7672367fdd22 != cf55dde42bd85a99e5f6b2d3387c7dbaa.DateTime) { return true; }
+            if (c517c5af09a40b62dd543d7626dfd0e95 != cboShippingDateTime.EditValue.ToString()) { return true; }
+            if (cd3135e26ea26e221e95800220a8a8453 != c9335d9fe1769250099d6b85fb1350e58.Text) { return true; }
+            if (c1c34adef4d280ca430a816541c970682 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboBillingCustomerContact.EditValue.ToString())) { return true; }
+            if (c922030b72f575e43dfd684cb749dc0ae != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboPaymentTerms.EditValue.ToString())) { return true; }
+            if (cb2034315ac8beed5e9c4bec23c8d77ec != c14b6217d234d910b8ecf483e229a0d29.Text) { return true; }
+            if (cb6652e8ef098a96397502f57c226fe13 != c14a7c41ad1e21b179c44440d01c1c428.Text) { return true; }
+            if (c8ff460db47f4d244f4aa5ba6adb9052a != c2c8ab163d1ade3f2bae60c988b3cb720.Text) { return true; }
+            if (c7facbefec49c88dfd2358d6ee30d1cd8 != ca08783e2cf5e92db7f1494c05f33ee68.Text) { return true; }
+            if (cd3bb917f09f67fbb2f502394a2a464c7 != c2e5032ec3cf93764f9e41cd802785c79.Text) { return true; }
+            if (c1fbf4c80afd219fcc1a1ae43e32a720f != c501bccbf1c202154fcd97db2dac11b61.Text) { return true; }
+            if (cf88750e250ec17e8e526ef9350e18d6e != ca473e4e54d9f97ec5f773d37dfb749cd.Text) { return true; }
+            if (c9c791c81ee62df0595baa2ca69d031eb != cca669b658ed9a020cc73cf72c470bf8f.Text) { return true; }
+            if (c9e3e8aee47ca6883dcce2d705cb8aa10 != c8811a6ed0d664f778f977db240476212.Text) { return true; }
+            if (ccc3ec43aace3abff7f006bd8c44341b9 != c275944f91079f42c7fec059d7a575f5c.Text) { return true; }
+            if (c9f96a7ae69c75123fbda441981d4620c != c7bf6b088b075a49fd2d995d64fc6b5b4.Text) { return true; }
+
+            // The form state is compared last so that all field differences are reported before
+            // it.
+            if (ca42adf5c4ad90d38e4748edb988ce218 != this.cFormState()) { return true; }
+
+            return false;
+        }
+        #endregion
+
+        #region public variable
+
+        /// <summary>
+        /// Returns true when the form may be left: nothing changed, the user chose No, or the save
+        /// returned a non-zero ID. Returns false on Cancel or when the save returned 0.
+        /// </summary>
+        public bool CheckFormHasChanged()
+        {
+            bool State = false;
+
+            if (FormHasChanged())
+            {
+                DialogResult result2;
+                result2 = XtraMessageBox.Show(c2403a5bfc6d338fd9f909aff3c157b57 + Environment.NewLine + Environment.NewLine + txtCode.Text + Environment.NewLine + Environment.NewLine, c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                switch (result2)
+                {
+                    case DialogResult.Yes:
+                        #region
+                        int ID;
+                        int cID;
+                        ID = Save(true, false);
+                        cID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboCustomer.EditValue.ToString());
+                        if (ID != 0)
+                        {
+                            foreach (Form item in this.MdiParent.MdiChildren)
+                            {
+                                if (item.Name == "fInvoice")
+                                {
+                                    fInvoice Item = (fInvoice)item;
+                                    // The save can change totals shown in the invoice list, so
+                                    // every open fInvoice window is rebound regardless of which
+                                    // invoice was saved.
+                                    Item.BindData();
+                                }
+                                if (item.Name == "fReceive")
+                                {
+                                    fReceive Item = (fReceive)item;
+
+                                    // Only a receive window tied to this same invoice is
+                                    // refreshed; others show unrelated data and are left alone.
+                                    if (Item.InvoiceID == ID)
+                                    {
+                                        Item.BindInvoice();
+                                        Item.BindHistoryData();
+                                    }
+                                }
+                                if (item.Name == "fCustomerDetail")
+                                {
+                                    fCustomerDetail Item = (fCustomerDetail)item;
+
+                                    // The customer ID is read after the save, so a customer window
+                                    // is refreshed for the customer the invoice now belongs to.
+                                    if (Item.CustomerID == cID)
+                                    {
+                                        Item.BindInvoice();
+                                    }
+                                }
+
+                            }
+                        }
+                        // Save returns 0 when it did not store the invoice; the caller then gets
+                        // false and the form should stay open.
+                        if (ID == 0) { State = false; } else { State = true; }
+                        UserChooseCancel = false;
+                        break;
+                        #endregion
+                    case DialogResult.No:
+                        State = true;
+                        UserChooseCancel = false;
+                        break;
+                    // Cancel sets UserChooseCancel so the caller can tell a declined save from a
+                    // failed one, since both return false.
+                    case DialogResult.Cancel:
+                        State = false;
+                        UserChooseCancel = true;
+                        break;
+                }
+            }
+            else { State = true; }
+
+            return State;
+        }
+
+        #endregion
+
+
+        #region reference codes
+        private void btnReferenceCode_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fReferenceCodeLookUp") == false)
+                {
+                    fRefCode CD = new fRefCode();
+                    CD.MdiParent = this.MdiParent;
+                    CD.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnReferenceCode_Click");
+            }
+        }
+        #endregion
+
+        #region customer
+        private void btnCustomer_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fRegisterCustomer") == false)
+                {
+                    fCustomer CD = new fCustomer();
+                    CD.MdiParent = this.MdiParent;
+                    CD.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCustomer_Click");
+            }
+        }
+        #endregion
+
+        #region sales
+        private void btnSales_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fRegisterSales") == false)
+                {
+                    fSales CD = new fSales();
+                    CD.MdiParent = this.MdiParent;
+                    CD.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnSales_Click");
+            }
+        }
+        #endregion
+
+        #region currency
+        private void btnCurrency_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fRegisterTax") == false)
+                {
+                    fTax CD = new fTax();
+                    CD.MdiParent = this.MdiParent;
+                    CD.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnTax_Click");
+            }
+        }
+        #endregion
+
+        #region Note
+
+        private void tbNote_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                fLargeNote f = new fLargeNote();
+                f.txtNote.Text = this.c14a7c41ad1e21b179c44440d01c1c428.Text;
+                DialogResult result = f.ShowDialog();
+                if (result == DialogResult.OK)
+                {
+                    this.c14a7c41ad1e21b179c44440d01c1c428.Text = f.txtNote.Text;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnNoteView_Click");
+            }
+        }
+        #endregion
+
+        #region PaymentTerms
+
+        private void btnPaymentTerms_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The "Add..." entry is a sentinel rather than an ID; choosing it opens the add
+                // dialog instead of applying a term.
+                if (cboPaymentTerms.EditValue.ToString() == "Add...")
+                {
+                    fPaymentTermsAdd Item = new fPaymentTermsAdd();
+                    DialogResult result = Item.ShowDialog();
+                    int ID = Item.PaymentTermsID;
+                    if (ID != 0)
+                    {
+                        // The list is rebound before EditValue is set so the new ID exists in the
+                        // combo when it is selected.
+                        BindPaymentTerms();
+                        foreach (Form mItem in this.MdiParent.MdiChildren)
+                        {
+                            if (mItem.Name == "fPaymentTerms")
+                            {
+                                fPaymentTerms Items = (fPaymentTerms)mItem;
+                                Items.BindData();
+                                // Only the first open payment terms window is refreshed.
+                                break;
+                            }
+                        }
+                    }
+
+                    // When the dialog returns ID 0, the combo is set to "0", which
+                    // setDueDateFromPaymentTerms treats as no term, so the due date equals the
+                    // invoice date.
+                    cboPaymentTerms.EditValue = ID.ToString();
+                }
+                // Runs even when "Add..." was not chosen, so the button also reapplies the current
+                // term after the invoice date changes.
+                setDueDateFromPaymentTerms();
+
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPaymentTerms_Click");
+            }
+        }
+
+        private void cboPaymentTerms_EditValueChanged(object sender, EventArgs e)
+        {
+            setDueDateFromPaymentTerms();
+        }
+
+        private void setDueDateFromPaymentTerms()
+        {
+            try
+            {
+                // Non-numeric values such as "Add..." pass this null check but fail IsInteger,
+                // leaving the due date unchanged.
+                if (cboPaymentTerms.EditValue != null)
+                {
+                    if (cf3162aa41fdc50c6b5f848daa93d6124.IsInteger(cboPaymentTerms.EditValue.ToString()))
+                    {
+
+                        int PaymentTermsID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboPaymentTerms.EditValue.ToString());
+
+                        int PaymentTermsDay = 0; DateTime invcDate = c8d3e04d5a4b658e240ea42211237fb15.DateTime;
+                        if (PaymentTermsID != 0)
+                        {
+                            PaymentTerms oPaymentTerms = new PaymentTerms();
+                            PaymentTermsInfo PaymentTerm = oPaymentTerms.Get(PaymentTermsID);
+
+                            PaymentTermsDay = PaymentTerm.Day;
+                        }
+                        // Due date is invoice date plus the term's days, e.g. 10 Jan with a 30-day
+                        // term gives 9 Feb; ID 0 adds 0 days.
+                        DateTime dueDate = invcDate.AddDays(PaymentTermsDay);
+                        cb18ac3acff0b56c98febbf928ea49d4a.DateTime = dueDate;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "setDueDateFromPaymentTerms");
+            }
+        }
+        #endregion PaymentTerms
+
+        #region BindAttachment
+
+        public void BindAttachment()
+        {
+            try
+            {
+                Attachment Item = new Attachment();
+                // Lists only attachments whose InvoiceID matches this invoice.
+                DataTable dtbl = Item.List("Invoice", "Attachment.InvoiceID", InvoiceID).Tables[0];
+                c0dba4f6b00898e388707497a0c19632b.DataSource = dtbl; 
+            }
+            catch (Exception msg)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(msg.Message, msg.StackTrace, this.GetType().Name, "BindAttachment");
+            }
+        }
+        private void btnAttachFileAdd_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                fAttachmentAdd fAtt = new fAttachmentAdd();
+                fAtt.ModuleName = "Invoice";
+                fAtt.ModuleFullName = "InvoiceDetail";
+                fAtt.ID = InvoiceID;
+                fAtt.Reference = txtCode.Text;
+
+                DialogResult result = fAtt.ShowDialog();
+                // Reads the dialog's own DialogResult rather than the returned value; both hold
+                // the same result after ShowDialog.
+                if (fAtt.DialogResult == DialogResult.OK)
+                {
+                    BindAttachment();
+                    foreach (Form item in this.MdiParent.MdiChildren)
+                    {
+                        if (item.Name == "fAttachment")
+                        {
+                            fAttachment Item = (fAttachment)item;
+                            Item.BindData();
+                        }
+                    }
+
+                }
+            }
+            catch (System.Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAttachFileAdd_Click");
+            }
+        }
+
+        private void gvAttachment_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            try
+            {
+                e.Appearance.ForeColor = Color.FromArgb(50, 50, 50);
+                // Alternates row shading on even and odd row handles; the description and username
+                // columns get a slightly different tone so they stand apart.
+                if (e.RowHandle % 2 == 0)
+                {
+                    if (e.Column.Name == "AttachmentDescription" || e.Column.Name == "Username")
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(233, 236, 238);
+                    }
+                    else
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(239, 243, 246);
+                    }
+                }
+                else
+                {
+                    if (e.Column.Name == "AttachmentDescription" || e.Column.Name == "Username")
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(243, 244, 244);
+                    }
+                    else
+                    {
+                        e.Appearance.BackColor = Color.White;
+                    }
+                }
+            }
+            catch (Exception msg)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(msg.Message, msg.StackTrace, this.GetType().Name, "cAttachment_DisplayText");
+            }
+        }
+
+        private void cAttachment_DoubleClick(object sender, EventArgs e)
+        {
+            try
+            {
+                // Throws when no row is focused; the catch logs it and the edit dialog is not
+                // opened.
+                int AttachmentID = int.Parse(cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("AttachmentID").ToString());
+
+                fAttachmentAdd fAtt = new fAttachmentAdd();
+                // Setting AttachmentID opens the dialog on an existing attachment rather than
+                // adding a new one.
+                fAtt.AttachmentID = AttachmentID;
+                fAtt.ModuleName = "Invoice";
+                fAtt.ID = InvoiceID;
+
+                DialogResult result = fAtt.ShowDialog();
+                if (fAtt.DialogResult == DialogResult.OK)
+                {
+                    BindAttachment();
+                    foreach (Form item in this.MdiParent.MdiChildren)
+                    {
+                        if (item.Name == "fAttachment")
+                        {
+                            fAttachment Item = (fAttachment)item;
+                            Item.BindData();
+                        }
+                    }
+
+                }
+
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cAttachment_DoubleClick");
+            }
+        }
+
+        private void btnDeleteFile_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int AttachmentID = int.Parse(cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("AttachmentID").ToString());
+                string FileName = cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FileName").ToString();
+                string FilePath = cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FilePath").ToString();
+
+                DialogResult result2;
+                result2 = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + FileName + Environment.NewLine + Environment.NewLine, c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (result2 == DialogResult.Yes)
+                {
+                    Attachment Item = new Attachment();
+                    // The database row is deleted before the file; if file deletion fails the
+                    // record is already gone and the exception is only logged.
+                    Item.Delete(AttachmentID);
+                    // A missing file is skipped so a stale path still lets the record be removed.
+                    if (System.IO.File.Exists(FilePath))
+                    {
+                        System.IO.File.Delete(FilePath);
+                    }
+                    BindAttachment();
+                    foreach (Form item in this.MdiParent.MdiChildren)
+                    {
+                        if (item.Name == "fAttachment")
+                        {
+                            fAttachment Items = (fAttachment)item;
+                            Items.BindData();
+                        }
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnDelFile_Click");
+            }
+
+        }
+
+        private void btnOpenFile_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int AttachmentID = int.Parse(cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("AttachmentID").ToString());
+                string FilePath = cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FilePath").ToString();
+
+                // Checking existence first gives the same error message as a failure to start,
+                // instead of an exception from Process.Start.
+                if (System.IO.File.Exists(FilePath))
+                {
+                    System.Diagnostics.Process p = new System.Diagnostics.Process();
+                    p.EnableRaisingEvents = false;
+                    // The file path is started directly, so the shell opens it with the program
+                    // registered for its type.
+                    p.StartInfo.FileName = FilePath;
+                    bool started = p.Start();
+                }
+                else
+                {
+                    DialogResult result2;
+                    result2 = XtraMessageBox.Show(cd18b07083890a7fb9776700bb55210c5, c0271c49b1f42568fc801e72df25672e7, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+
+
+            }
+            catch
+            {
+                XtraMessageBox.Show(cd18b07083890a7fb9776700bb55210c5, c0271c49b1f42568fc801e72df25672e7, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion BindAttachment
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose( bool disposing )
+        {
+            // The field is disposed only on an explicit Dispose call, not from the finalizer path,
+            // as the disposing pattern requires.
+            if( disposing )
+            {
+                if( c9f2c17dfbe49524edede22cfb1a77b9f != null )
+                    c9f2c17dfbe49524edede22cfb1a77b9f.Dispose( );
+            }
+            base.Dispose( disposing );
+        }
+    }
+}

@@ -1,0 +1,442 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using System.Data.SqlClient;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.FilterEditor;
+
+namespace ObveTra
+{
+    public partial class fQuotationDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Runs after a grid cell edit: drops the DataTable row whose ProductID and GroupID match
+        /// the focused row, then recalculates totals and keeps one blank row for the next pick.
+        /// </summary>
+        private void gridView1_CellValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID") == null)
+                    return;
+                int pID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID").ToString());
+                int grpID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("GroupID").ToString());
+
+                DataRow tmpRow = null;
+                // The flag is cleared while rows are removed or added and set again only once the
+                // table is consistent; on an exception it stays false.
+                c5144b5ed41ada6d04fcfc00a03f254d6 = false;
+                foreach (DataRow row in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                {
+                    // Only the last matching row is kept in tmpRow, so if several rows share the
+                    // same ProductID and GroupID, only the last one is removed.
+                    if (cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(row["ProductID"].ToString()) == pID && cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(row["GroupID"].ToString()) == grpID)
+                    {
+                        tmpRow = row;
+                    }
+                }
+                if (tmpRow != null)
+                    cadc5f6f63750b1096bd1fa4f33c11826.Rows.Remove(tmpRow);
+
+                c5144b5ed41ada6d04fcfc00a03f254d6 = true;
+                CalculateTotal();
+                // When one row is left, a new blank row is appended after the removal, so the grid
+                // never sits empty.
+                if (cf26a508dfe4f9d57a22a65c417540311.RowCount == 1)
+                    AddNewRow();
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
+            }
+        }
+
+        /// <summary>
+        /// Appends a placeholder row with ProductID and GroupID 0; the inventory search later fills
+        /// it in.
+        /// </summary>
+        private void AddNewRow()
+        {
+            try
+            {
+                c5144b5ed41ada6d04fcfc00a03f254d6 = false;
+
+                DataRow r = cadc5f6f63750b1096bd1fa4f33c11826.NewRow();
+                r["ProductID"] = 0;
+                r["GroupID"] = 0;
+                // The GroupOrder counter is written first and then incremented, so each new row
+                // gets the next value: with a counter of 4 the row gets 4 and the counter becomes
+                // 5.
+                r["GroupOrder"] = c59c0282a62802e34f7a35e3112720323;
+                r["ItemOrder"] = GetMaxItemOrder();
+                c59c0282a62802e34f7a35e3112720323++;
+
+                cadc5f6f63750b1096bd1fa4f33c11826.Rows.Add(r);
+                c5144b5ed41ada6d04fcfc00a03f254d6 = true;
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "AddNewRow");
+            }
+        }
+
+        /// <summary>
+        /// Returns one more than the highest ItemOrder in the table, and 1 when the table has no
+        /// rows. For example, orders 1, 2, 5 give 6.
+        /// </summary>
+        private int GetMaxItemOrder()
+        {
+            try
+            {
+                int itemOrder = 0;
+                DataView dView = cadc5f6f63750b1096bd1fa4f33c11826.DefaultView;
+                if (dView.Count > 0)
+                {
+                    // This sets Sort on the table's shared DefaultView, not on a copy, so every
+                    // other consumer of DefaultView also sees it sorted by ItemOrder afterwards.
+                    dView.Sort = "ItemOrder";
+                    // After an ascending sort, the last view entry holds the largest ItemOrder.
+                    itemOrder = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(dView[dView.Count - 1]["ItemOrder"].ToString());
+                }
+                return itemOrder + 1;
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "GetMaxItemOrder");
+                // Returns 0 on failure; callers cannot tell this from a real value.
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Show Find Screen
+        /// </summary>
+        private void gridView1_MouseDown(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID") == null)
+                    return;
+                // int.Parse throws on a non-numeric ProductID and sends control to the catch
+                // block, unlike the GetInteger calls used elsewhere.
+                int currentGroupID = int.Parse(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID").ToString());
+
+                fInventoryFind find = new fInventoryFind();
+                find.ShowDialog();
+
+                // The search dialog returns its selection as parallel '|'-separated lists, one
+                // field per text box, and an empty ID field means nothing was chosen. Every list
+                // is read at the same index, so all of them must have the same number of entries
+                // as the ID list, or the indexing throws.
+                if (find.txtInventoryID.Text != "")
+                {
+                    string[] arrCodeID = find.txtInventoryID.Text.Split('|');
+                    string[] gArrInven = find.txtCode.Text.Split('|');
+                    string[] gArrName = find.txtInventoryName.Text.Split('|');
+                    string[] gArrUnit = find.txtUnit.Text.Split('|');
+                    string[] gArrPrice = find.txtUnitPrice.Text.Split('|');
+                    string[] gArrLocalPrice = find.txtDefaultTax.Text.Split('|');
+                    string[] gArrOutPrice = find.txtDefaultTax2.Text.Split('|');
+
+                    int iCount = 0;
+                    int currentRow = 0;
+                    foreach (string gID in arrCodeID)
+                    {
+                        // The first selected item fills the focused row itself.
+                        if (iCount == 0)
+                        {
+                            // A new product always starts with quantity 1 and zero discount and
+                            // amount; the tax levels are set only when the search returned a
+                            // non-empty value.
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("ProductID", gID);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Code", gArrInven[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Name", gArrName[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Quantity", 1d);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Unit", gArrUnit[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Price", gArrPrice[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Discount", 0);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Amount", 0);
+                            if (gArrLocalPrice[iCount] != "")
+                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("DefaultTax", gArrLocalPrice[iCount]);
+                            if (gArrOutPrice[iCount] != "")
+                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("DefaultTax2", gArrOutPrice[iCount]);
+                        }
+                        else
+                        {
+                            // Each later item fills the second-to-last row and then appends a new
+                            // blank row. This relies on the last grid row being the trailing blank
+                            // row, so the placeholder just filled moves up and a fresh one takes
+                            // its place.
+                            currentRow = cf26a508dfe4f9d57a22a65c417540311.RowCount - 2;
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ProductID", gID);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Code", gArrInven[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Name", gArrName[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Quantity", 1d);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Unit", gArrUnit[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Price", gArrPrice[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Discount", 0);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Amount", 0);
+                            if (gArrLocalPrice[iCount] != "")
+                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "DefaultTax", gArrLocalPrice[iCount]);
+                            if (gArrOutPrice[iCount] != "")
+                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "DefaultTax2", gArrOutPrice[iCount]);
+                            AddNewRow();
+                        }
+                        iCount++;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_MouseDown");
+            }
+        }
+
+        /// <summary>
+        /// Recalculates the line total, then discount, taxes and the sum in this order, because
+        /// CalculateSum reads the labels the earlier steps have just written.
+        /// </summary>
+        private void CalculateTotal()
+        {
+            try
+            {
+                Decimal total = 0;
+                foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                {
+                    total += cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Amount"].ToString());
+                }
+                // The "c" format uses the current culture's currency, so for example 1234.5 shows
+                // as "$1,234.50" under en-US. GetDecimal must be able to read these formatted
+                // strings back, because CalculateSum parses them.
+                ca473e4e54d9f97ec5f773d37dfb749cd.Text = total.ToString("c");
+                CalculateDiscount();
+                CalculateTax();
+                CalculateSum();
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotal");
+            }
+
+        }
+
+        private void CalculateDiscount()
+        {
+            try
+            {
+                Decimal discount = 0;
+                foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                {
+                    discount += cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Discount"].ToString());
+                }
+
+                c501bccbf1c202154fcd97db2dac11b61.Text = discount.ToString("c");
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateDiscount");
+            }
+
+        }
+
+        /// <summary>
+        /// Each row can carry two tax levels, DefaultTax and DefaultTax2, each from 1 to 3. Each
+        /// level selects one of three rate fields, and that rate is applied to the row amount as a
+        /// percentage. Any other level, including 0 or blank, adds no tax.
+        /// </summary>
+        public void CalculateTax()
+        {
+            try
+            {
+                Decimal tax1 = 0;
+                Decimal tax2 = 0;
+                Decimal tax3 = 0;
+
+                foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                {
+                    Decimal rowAmount = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Amount"].ToString());
+                    int tax1Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["DefaultTax"].ToString());
+                    int tax2Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["DefaultTax2"].ToString());
+                    Decimal tax = 0;
+                    switch (tax1Level)
+                    {
+                        case 1:
+                            // Example: an amount of 200 at a rate of 7.5 gives 200 * 7.5 / 100 =
+                            // 15, which is added to tax bucket 1.
+                            tax = (rowAmount * cef7fce5cb7b42acdfaafb7b8fddde680) / 100;
+                            tax1 += tax;
+                            break;
+                        case 2:
+                            tax = (rowAmount * c26ff52947c7a19eb6d1973bbdef11890) / 100;
+                            tax2 += tax;
+                            break;
+                        case 3:
+                            tax = (rowAmount * c394306c972dbb97876d43b06ee0074d5) / 100;
+                            tax3 += tax;
+                            break;
+                    }
+                    // If both columns name the same level, that rate is charged twice on the row.
+                    switch (tax2Level)
+                    {
+                        case 1:
+                            tax = (rowAmount * cef7fce5cb7b42acdfaafb7b8fddde680) / 100;
+                            tax1 += tax;
+                            break;
+                        case 2:
+                            tax = (rowAmount * c26ff52947c7a19eb6d1973bbdef11890) / 100;
+                            tax2 += tax;
+                            break;
+                        case 3:
+                            tax = (rowAmount * c394306c972dbb97876d43b06ee0074d5) / 100;
+                            tax3 += tax;
+                            break;
+                    }
+                }
+                c2c8ab163d1ade3f2bae60c988b3cb720.Text = tax1.ToString("c");
+                ca08783e2cf5e92db7f1494c05f33ee68.Text = tax2.ToString("c");
+                c2e5032ec3cf93764f9e41cd802785c79.Text = tax3.ToString("c");
+
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTax");
+            }
+        }
+
+        /// <summary>
+        /// Reformats a text box's value as currency. The sender must be a TextEdit; any other
+        /// sender makes the cast throw, and the error is only logged.
+        /// </summary>
+        private void CurrencyFormat(object sender, EventArgs e)
+        {
+            try
+            {
+                TextEdit txtBox = (TextEdit)sender;
+                decimal tmp = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(txtBox.Text);
+                txtBox.Text = tmp.ToString("c");
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CurrencyFormat");
+            }
+        }
+
+        private void EditMode(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                // Non-empty text that is not a valid currency value is rejected: the field is
+                // cleared and refocused. An empty field is accepted without a message and counts
+                // as 0 when it is summed.
+                if (!cf3162aa41fdc50c6b5f848daa93d6124.IsCurrency(ca473e4e54d9f97ec5f773d37dfb749cd.Text))
+                {
+                    if (ca473e4e54d9f97ec5f773d37dfb749cd.Text != "")
+                    {
+                        XtraMessageBox.Show(c360093435b6056027855f5d4d7754e75, c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        ca473e4e54d9f97ec5f773d37dfb749cd.Text = "";
+                        ca473e4e54d9f97ec5f773d37dfb749cd.Focus();
+                    }
+                }
+                CalculateSum();
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode");
+            }
+        }
+
+        private void EditMode2(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!cf3162aa41fdc50c6b5f848daa93d6124.IsCurrency(cca669b658ed9a020cc73cf72c470bf8f.Text))
+                {
+                    if (cca669b658ed9a020cc73cf72c470bf8f.Text != "")
+                    {
+                        DialogResult result = XtraMessageBox.Show(cb91a8b0cb89c6f9f18f1f04f93352666, c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        cca669b658ed9a020cc73cf72c470bf8f.Text = "";
+                        cca669b658ed9a020cc73cf72c470bf8f.Focus();
+                    }
+                }
+                CalculateSum();
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode2");
+            }
+        }
+
+        /// <summary>
+        /// The sum adds the discount label, the three tax labels and the extra-charge field. The
+        /// line total shown in the first label is not part of it.
+        /// </summary>
+        private void CalculateSum()
+        {
+            try
+            {
+                Decimal tv1 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c501bccbf1c202154fcd97db2dac11b61.Text);
+                Decimal tv2 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c2c8ab163d1ade3f2bae60c988b3cb720.Text);
+                Decimal tv3 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(ca08783e2cf5e92db7f1494c05f33ee68.Text);
+                Decimal tv4 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c2e5032ec3cf93764f9e41cd802785c79.Text);
+                Decimal tv5 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(cca669b658ed9a020cc73cf72c470bf8f.Text);
+                // Example: discount 10, taxes 5, 3 and 0, and a charge of 2 give 20.
+                Decimal total = tv1 + tv2 + tv3 + tv4 + tv5;
+
+                c8811a6ed0d664f778f977db240476212.Text = total.ToString("c");
+                CalculateDiffer();
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateSum");
+            }
+        }
+
+        private void EditMode3(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!cf3162aa41fdc50c6b5f848daa93d6124.IsCurrency(c275944f91079f42c7fec059d7a575f5c.Text))
+                {
+                    if (c275944f91079f42c7fec059d7a575f5c.Text != "")
+                    {
+                        DialogResult result = XtraMessageBox.Show(cd790ee6f7ff907fe1cf761f78d3b12c5, c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        c275944f91079f42c7fec059d7a575f5c.Text = "";
+                        c275944f91079f42c7fec059d7a575f5c.Focus();
+                    }
+                }
+                // Only the final balance depends on this field, so the sum is not recalculated
+                // here.
+                CalculateDiffer();
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode3");
+            }
+        }
+
+        private void CalculateDiffer()
+        {
+            try
+            {
+                decimal leftover = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c8811a6ed0d664f778f977db240476212.Text);
+                decimal discount = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c275944f91079f42c7fec059d7a575f5c.Text);
+
+                // Example: a sum of 120 minus an entered 20 gives 100, and the result can be
+                // negative if the deduction is larger than the sum.
+                decimal tmp = leftover - discount;
+                c7bf6b088b075a49fd2d995d64fc6b5b4.Text = tmp.ToString("c");
+            }
+            catch (Exception ex)
+            {
+                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateDiffer");
+            }
+        }
+
+    }
+}
