@@ -141,7 +141,7 @@ namespace ObveTra
                 bool bPriceVATPrint = true;
                 LoadComboBox();
                 Company oCompany = new Company();
-                CompanyInfo oCompanyInfo = oCompany.Get(GlobVar.MAIN_COMPANY_ID);
+                CompanyInfo oCompanyInfo = oCompany.Get(GlobalVariableInfo.CompanyID);
                 CreditNote oCreditNote = new CreditNote();
                 CreditNoteInfo oCreditNoteInfo = oCreditNote.Get(CreditNoteID);
                 DataTable dtData = oCreditNote.Print(CreditNoteID).Tables[0];
@@ -283,11 +283,11 @@ namespace ObveTra
                 // Dates use the application-wide short date format, not the culture picked below.
                 XRLabel oDealDate = (XRLabel)oReport.FindControl("lblDealDate", false);
                 if (oDealDate != null)
-                    oDealDate.Text = oCreditNoteInfo.Date.ToString(GlobVar.ShortDateFormat);
+                    oDealDate.Text = oCreditNoteInfo.Date.ToString(GlobalVariableInfo.DateFormat);
 
                 XRLabel oShippingDate = (XRLabel)oReport.FindControl("lblShippingDate", false);
                 if (oShippingDate != null)
-                    oShippingDate.Text = oCreditNoteInfo.ShippingDate.ToString(GlobVar.ShortDateFormat);
+                    oShippingDate.Text = oCreditNoteInfo.ShippingDate.ToString(GlobalVariableInfo.DateFormat);
 
                 // Runs for both layout kinds. A custom layout keeps its VAT panel because
                 // bPriceVATPrint is still true for it.
@@ -301,7 +301,7 @@ namespace ObveTra
                 // The current culture is overwritten at once by the configured culture, so labels
                 // follow the application setting, not the Windows locale.
                 CultureInfo oCI = System.Globalization.CultureInfo.CurrentCulture;
-                oCI = System.Globalization.CultureInfo.CreateSpecificCulture(GlobVar.CultureInfo);
+                oCI = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 // Every caption below comes from this embedded resource set. If a key is missing,
                 // GetString returns null, and concatenation then leaves just the suffix.
                 ResourceManager strRM = new ResourceManager("Valvivan.Resources.Resource", Assembly.GetExecutingAssembly());
@@ -583,9 +583,9 @@ namespace ObveTra
                 strResult = strResult.Replace(CommonField.Report.SHOW_CN_COD, oCreditNoteInfo.Code);
                 // Dates and amounts use the application's global formats, so an e-mail shows them
                 // like the printed document.
-                strResult = strResult.Replace(CommonField.Report.SHOW_CN_DATE, oCreditNoteInfo.Date.ToString(GlobVar.ShortDateFormat));
+                strResult = strResult.Replace(CommonField.Report.SHOW_CN_DATE, oCreditNoteInfo.Date.ToString(GlobalVariableInfo.DateFormat));
                 strResult = strResult.Replace(CommonField.Report.SHOW_CN_CUR, oCreditNoteInfo.CurrencyCode);
-                strResult = strResult.Replace(CommonField.Report.SHOW_CN_AMOUNT, oCreditNoteInfo.Total.ToString(GlobVar.DecimalFormat));
+                strResult = strResult.Replace(CommonField.Report.SHOW_CN_AMOUNT, oCreditNoteInfo.Total.ToString(GlobalVariableInfo.AmountFormat));
                 strResult = strResult.Replace(CommonField.Report.SHOW_EMPLOYEE, oSalesInfo.SalesName);
             }
             catch (System.Exception err)
@@ -771,7 +771,7 @@ namespace ObveTra
                 EmailTemplateInfo oEmailTemplateInfo = oEmailTemplate.Get(EmailEvent.EM_CREDIT_NOTE_SUBMISSION_TO_CUSTOMER);
 
                 Company oCompany = new Company();
-                CompanyInfo oCompanyInfo = oCompany.Get(GlobVar.MAIN_COMPANY_ID);
+                CompanyInfo oCompanyInfo = oCompany.Get(GlobalVariableInfo.CompanyID);
 
                 CreditNote oCreditNote = new CreditNote();
                 // The credit note is read again here rather than reused from Load, so the e-mail

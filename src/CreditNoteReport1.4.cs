@@ -8,8 +8,6 @@ using System.Collections.Generic;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using ValvivanBL;
-using ValvivanUtility;
 
 namespace ObveTra
 {

@@ -1,5 +1,4 @@
 using ObveTra.Business;
-using ObveTra.Utils;
 using DevExpress.XtraReports.UI;
 
 namespace ObveTra {

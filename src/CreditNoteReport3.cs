@@ -5,8 +5,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 using ObveTra.Business;
-using ObveTra.Forms;
-using ObveTra.Module;
 namespace ObveTra
 {
 	/// <summary>

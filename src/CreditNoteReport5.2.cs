@@ -8,7 +8,6 @@ using ObveTra.Business;
 using DevExpress.XtraPrinting;
 
 using ObveTra.Reports;
-using ObveTra.Helper;
 
 namespace ObveTra
 {

@@ -92,6 +92,7 @@ namespace ObveTra
         private DevExpress.XtraReports.UserDesigner.CommandBarItem commandBarItem2A;
         private DevExpress.XtraBars.BarSubItem viewMenu;
         private DevExpress.XtraReports.UserDesigner.XRDesignDockManager dockManager;
+        private DevExpress.XtraReports.UserDesigner.XRDesignPanel xrDesignPanel;
         private DevExpress.XtraReports.UserDesigner.DesignRepositoryItemComboBox repositoryItemComboBox1;
         private DevExpress.XtraReports.UserDesigner.CommandBarItem commandBarItem11;
         private DevExpress.XtraReports.UserDesigner.XRZoomBarEditItem zoomBarEditItem1;
@@ -132,7 +133,7 @@ namespace ObveTra
             DevExpress.Skins.SkinManager.EnableFormSkins();
             // Applies the application's configured skin to every form using the default look and
             // feel, not just this one.
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariables.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
             DevExpress.XtraBars.BarItem lookAndFeelItem = new BarLookAndFeelListItem(DevExpress.LookAndFeel.UserLookAndFeel.Default);
             barManager.Items.Add(lookAndFeelItem);
             viewMenu.AddItem(lookAndFeelItem);
@@ -154,6 +155,7 @@ namespace ObveTra
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CustomDesignForm));
+            this.xrDesignPanel = new DevExpress.XtraReports.UserDesigner.XRDesignPanel();
             this.barManager = new DevExpress.XtraReports.UserDesigner.XRDesignBarManager();
             this.toolBar = new DevExpress.XtraReports.UserDesigner.DesignBar();
             this.barItem36 = new DevExpress.XtraReports.UserDesigner.CommandBarItem();
@@ -264,6 +266,7 @@ namespace ObveTra
             // xrDesignPanel
             // 
             this.xrDesignPanel.Location = new System.Drawing.Point(0, 26);
+            this.xrDesignPanel.Name = "xrDesignPanel";
             this.xrDesignPanel.ShowComponentTray = false;
             this.xrDesignPanel.Size = new System.Drawing.Size(671, 545);
             this.xrDesignPanel.DesignerHostLoaded += new DevExpress.XtraReports.UserDesigner.DesignerLoadedEventHandler(this.OnDesignerHostLoaded);
@@ -1273,6 +1276,7 @@ namespace ObveTra
             // CustomDesignForm
             // 
             this.ClientSize = new System.Drawing.Size(871, 571);
+            this.Controls.Add(this.xrDesignPanel);
             this.Controls.Add(this.txtCustomHeight);
             this.Controls.Add(this.txtCustomWidth);
             this.Controls.Add(this.txtName);
@@ -1362,7 +1366,7 @@ namespace ObveTra
                 CultureInfo ci = CultureInfo.CurrentCulture;
                 // The culture configured for the application overrides the current UI culture for
                 // all the strings below.
-                ci = CultureInfo.CreateSpecificCulture(GlobalVariables.CultureName);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager rm1 = new ResourceManager("Report_Designer.Resource_CustomDesignForm", Assembly.GetExecutingAssembly());
 
                 this.Text = rm1.GetString("Form_Text", ci);

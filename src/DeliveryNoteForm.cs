@@ -122,7 +122,7 @@ namespace ObveTra
                 LoadExportTypeRepository();
 
                 Company company = new Company();
-                CompanyInfo companyInfo = company.Get(GlobalSetting.CompanyID);
+                CompanyInfo companyInfo = company.Get(GlobalVariableInfo.CompanyID);
                 
                 Invoice invoice = new Invoice();
                 InvoiceInfo invoiceInfo = invoice.Get(InvoiceID);
@@ -279,17 +279,17 @@ namespace ObveTra
                 }
 
                 // The revision label shows the invoice date and the reference label shows the
-                // shipping date, both in GlobalSetting.DateFormat.
+                // shipping date, both in GlobalVariableInfo.DateFormat.
                 XRLabel lblRevision = (XRLabel)rpt.FindControl("xrLblRevision", false);
                 if (lblRevision != null)
                 {
-                    lblRevision.Text = invoiceInfo.Date.ToString(GlobalSetting.DateFormat);
+                    lblRevision.Text = invoiceInfo.Date.ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 XRLabel lblReference = (XRLabel)rpt.FindControl("xrLblReference", false);
                 if (lblReference != null)
                 {
-                    lblReference.Text = invoiceInfo.ShippingDate.ToString(GlobalSetting.DateFormat);
+                    lblReference.Text = invoiceInfo.ShippingDate.ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 // showBorder is only ever false for stock IDs -8 to -14. Custom templates always
@@ -305,10 +305,10 @@ namespace ObveTra
 
                 CultureInfo culture;
                 culture = CultureInfo.CurrentCulture;
-                culture = CultureInfo.CreateSpecificCulture(GlobalSetting.Language);
+                culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 // Captions come from the ObveTra.Strings resources in the culture built from
-                // GlobalSetting.Language. A missing key yields null, which concatenates as an
+                // GlobalVariableInfo.Language. A missing key yields null, which concatenates as an
                 // empty string.
                 ResourceManager rm = new ResourceManager("ObveTra.Strings", Assembly.GetExecutingAssembly());
 
@@ -656,11 +656,11 @@ namespace ObveTra
 
 				Result = Result.Replace("%DocumentNo%", InvoiceInfo.DOCode);
 				Result = Result.Replace("%CustomerPono%", InvoiceInfo.Code);
-				Result = Result.Replace("%DocumentDate%", InvoiceInfo.Date.ToString(GlobalSetting.DateFormat));
+				Result = Result.Replace("%DocumentDate%", InvoiceInfo.Date.ToString(GlobalVariableInfo.DateFormat));
 				// %ShipDate% takes its value from DueBy.
-				Result = Result.Replace("%ShipDate%", InvoiceInfo.DueBy.ToString(GlobalSetting.DateFormat));
+				Result = Result.Replace("%ShipDate%", InvoiceInfo.DueBy.ToString(GlobalVariableInfo.DateFormat));
 				Result = Result.Replace("%Currency%", InvoiceInfo.CurrencyCode);
-				Result = Result.Replace("%TotalAmount%", InvoiceInfo.Total.ToString(GlobalSetting.CurrencyFormat));
+				Result = Result.Replace("%TotalAmount%", InvoiceInfo.Total.ToString(GlobalVariableInfo.AmountFormat));
 				Result = Result.Replace("%SalesName%", SalesInfo.SalesName);
 				Result = Result.Replace("%PaymentTerms%", PaymentTermsInfo.Description);
 				Result = Result.Replace("%PaymentMode%", InvoiceInfo.PaymentMethod);
@@ -868,7 +868,7 @@ namespace ObveTra
 				EmailTemplateInfo emailtemplateinfo = emailtemplate.Get("Delivery Order");
 
                 Company company = new Company();
-                CompanyInfo companyinfo = company.Get(GlobalSetting.CompanyID);
+                CompanyInfo companyinfo = company.Get(GlobalVariableInfo.CompanyID);
 
 				Invoice invoice = new Invoice();
 				InvoiceInfo InvoiceInfo = invoice.Get(InvoiceID);

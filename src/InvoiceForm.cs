@@ -884,7 +884,7 @@ namespace ObveTra
                 //Get data
 
                 Company c = new Company();
-                CompanyInfo ci = c.Get(Definition.g_CompanyID);
+                CompanyInfo ci = c.Get(GlobalVariableInfo.CompanyID);
                 Invoice sa = new Invoice();
                 InvoiceInfo sai = sa.Get(InvoiceID);
 
@@ -1052,7 +1052,7 @@ namespace ObveTra
 
                 if (xrLblInvoiceDate != null)
                 {
-                    xrLblInvoiceDate.Text = sai.Date.ToString(Definition.g_DateDisplayFormat);
+                    xrLblInvoiceDate.Text = sai.Date.ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 DevExpress.XtraReports.UI.XRLabel xrLblInvoiceDueBy = (DevExpress.XtraReports.UI.XRLabel)invoice.FindControl("InvoiceDueBy", false);
@@ -1060,7 +1060,7 @@ namespace ObveTra
                 if (xrLblInvoiceDueBy != null)
                 {
                     // The "InvoiceDueBy" label is filled from ShippingDate, not DueBy.
-                    xrLblInvoiceDueBy.Text = sai.ShippingDate.ToString(Definition.g_DateDisplayFormat);
+                    xrLblInvoiceDueBy.Text = sai.ShippingDate.ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 //For POS Invoice
@@ -1077,7 +1077,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo culture2 = System.Globalization.CultureInfo.CurrentCulture;
                 // The captions follow the configured g_culture, not the thread's current culture,
                 // because the first value is overwritten here.
-                culture2 = System.Globalization.CultureInfo.CreateSpecificCulture(Definition.g_culture);
+                culture2 = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 // Resource base name that all captions, watermark texts and the window title are
                 // read from. Renaming the embedded resource breaks every lookup.
@@ -1462,7 +1462,7 @@ namespace ObveTra
             try
             {
                 Company c = new Company();
-                CompanyInfo cInfo = c.Get(Definition.g_CompanyID);
+                CompanyInfo cInfo = c.Get(GlobalVariableInfo.CompanyID);
 
                 // Replacements run one after another on the growing text. A value inserted earlier
                 // that itself contains a later placeholder is therefore replaced as well.
@@ -1507,12 +1507,12 @@ namespace ObveTra
                 PaymentTermsInfo paymentInfo = payment.Get(info.PaymentTermsID);
 
                 newval = newval.Replace("{InvoiceNumber}", info.Code);
-                newval = newval.Replace("{InvoiceCreateOn}", info.Date.ToString(Definition.g_DateDisplayFormat));
+                newval = newval.Replace("{InvoiceCreateOn}", info.Date.ToString(GlobalVariableInfo.DateFormat));
                 // {InvoiceDueOn} uses DueBy, while the preview's "InvoiceDueBy" label shows
                 // ShippingDate.
-                newval = newval.Replace("{InvoiceDueOn}", info.DueBy.ToString(Definition.g_DateDisplayFormat));
+                newval = newval.Replace("{InvoiceDueOn}", info.DueBy.ToString(GlobalVariableInfo.DateFormat));
                 newval = newval.Replace("{InvoiceCurrency}", info.CurrencyCode);
-                newval = newval.Replace("{InvoiceAmount}", info.Total.ToString(Definition.g_AmountFormat));
+                newval = newval.Replace("{InvoiceAmount}", info.Total.ToString(GlobalVariableInfo.AmountFormat));
                 newval = newval.Replace("{InvoiceAssignSalesRepresentative}", salesInfo.SalesName);
                 newval = newval.Replace("{InvoiceTerms}", paymentInfo.Description);
                 newval = newval.Replace("{InvoicePaymentMethod}", info.PaymentMethod);
@@ -1722,7 +1722,7 @@ namespace ObveTra
                 EmailTemplateInfo einfo = etemplate.Get("SI");
 
                 Company c = new Company();
-                CompanyInfo ci = c.Get(Definition.g_CompanyID);
+                CompanyInfo ci = c.Get(GlobalVariableInfo.CompanyID);
 
                 Invoice sa = new Invoice();
                 InvoiceInfo sai = sa.Get(InvoiceID);

@@ -11,7 +11,6 @@ using System.Web.Services.Protocols;
 
 using System.Net.Sockets;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTabbedMdi;

@@ -116,7 +116,7 @@ namespace ObveTra
                 PopulateData();
                 //Get CompanyInfo
                 Company cCompany = new Company();
-                CompanyInfo eCompany = cCompany.Get(GlobalVariable.PrimaryCompanyID);
+                CompanyInfo eCompany = cCompany.Get(GlobalVariableInfo.CompanyID);
 
                 //Get DocumentInfo
                 Quotation cQuotation = new Quotation();
@@ -302,12 +302,12 @@ namespace ObveTra
                 XRLabel lblCreatedDate = (XRLabel)report.FindControl("lblCreatedDate", false);
                 if (lblCreatedDate != null)
                 {
-                    lblCreatedDate.Text = eQuotation.Date.ToString(GlobalVariable.DateFormat);
+                    lblCreatedDate.Text = eQuotation.Date.ToString(GlobalVariableInfo.DateFormat);
                 }
                 XRLabel lblDeliveryDate = (XRLabel)report.FindControl("lblDeliveryDate", false);
                 if (lblDeliveryDate != null)
                 {
-                    lblDeliveryDate.Text = eQuotation.ShippingDate.ToString(GlobalVariable.DateFormat);
+                    lblDeliveryDate.Text = eQuotation.ShippingDate.ToString(GlobalVariableInfo.DateFormat);
                 }
 
 
@@ -330,10 +330,10 @@ namespace ObveTra
                 System.Globalization.CultureInfo GBCI =
                System.Globalization.CultureInfo.CurrentCulture;
 
-                // The culture comes from GlobalVariable.CultureName. An unknown name makes
+                // The culture comes from GlobalVariableInfo.Language. An unknown name makes
                 // CreateSpecificCulture throw, which ends the whole load in the catch.
                 GBCI =
-               System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.CultureName);
+               System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 // A key missing from the resources makes GetString return null. Where "" or
                 // another string is appended, the label then gets only that suffix. Where nothing
@@ -719,9 +719,9 @@ namespace ObveTra
                 str = str.Replace("<DocumentID>", eQuotation.Code);
                 // Dates and amounts use the application-wide formats, so the e-mail matches the
                 // printed document.
-                str = str.Replace("<DocumentDate>", eQuotation.Date.ToString(GlobalVariable.DateFormat));
+                str = str.Replace("<DocumentDate>", eQuotation.Date.ToString(GlobalVariableInfo.DateFormat));
                 str = str.Replace("<Currency>", eQuotation.CurrencyCode);
-                str = str.Replace("<DocumentTotalAmount>", eQuotation.Total.ToString(GlobalVariable.DecimalFormat));
+                str = str.Replace("<DocumentTotalAmount>", eQuotation.Total.ToString(GlobalVariableInfo.AmountFormat));
                 str = str.Replace("<SalesName>", eSales.SalesName);
                 str = str.Replace("<PaymentTerms>", ePaymentTerms.Description);
                 str = str.Replace("<PaymentMode>", eQuotation.PaymentMethod);
@@ -941,7 +941,7 @@ namespace ObveTra
                 EmailTemplateInfo eEmailTemplate = cEmailTemplate.Get("QuotationEmail");
                 //Get CompanyInfo
                 Company cCompany = new Company();
-                CompanyInfo eCompany = cCompany.Get(GlobalVariable.PrimaryCompanyID);
+                CompanyInfo eCompany = cCompany.Get(GlobalVariableInfo.CompanyID);
 
                 //Get DocumentInfo
                 Quotation cQuotation = new Quotation();

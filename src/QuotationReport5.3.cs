@@ -4,7 +4,6 @@ using System.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
-using ObveTra.SolroTor;
 using DevExpress.XtraPrinting;
 
 namespace ObveTra {

@@ -823,7 +823,7 @@ namespace ObveTra
              try
              {
                  System.Globalization.CultureInfo language = System.Globalization.CultureInfo.CurrentCulture;
-                 language = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.Language);
+                 language = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                  ResourceManager resource = new ResourceManager("ObveTra.ReceiveHistoryForm", System.Reflection.Assembly.GetExecutingAssembly());
 

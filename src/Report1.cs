@@ -161,9 +161,9 @@ namespace ObveTra
 				// on a whole day.
 				DateTime today = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 				
-				this.dtFromDate.Properties.EditMask = DateTimeInfo.systemSettingDate;
+				this.dtFromDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
 				this.dtFromDate.DateTime = today;
-				this.dtToDate.Properties.EditMask = DateTimeInfo.systemSettingDate;
+				this.dtToDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
 				this.dtToDate.DateTime = today;
 				
 				FilterOption clsFilterOption = new FilterOption();
@@ -228,9 +228,9 @@ namespace ObveTra
 			try {
 				
 				CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-				// The culture named by DateTimeInfo.cultureInfo is used for all lookups, replacing
+				// The culture named by GlobalVariableInfo.Language is used for all lookups, replacing
 				// the current culture read on the line above.
-				ci = System.Globalization.CultureInfo.CreateSpecificCulture(DateTimeInfo.cultureInfo);
+				ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				
 				ResourceManager rm = new ResourceManager("ObveTra.Res.ResCommonFunction", Assembly.GetExecutingAssembly());
 				
@@ -566,9 +566,9 @@ namespace ObveTra
 				if(isPeriod) {
 					// Both ends of the range are printed with the system date mask, joined by the
 					// localized "to" word.
-					sPeriod = dateFrom.ToString(DateTimeInfo.systemSettingDate) + " " + this.sTo + " " + dateTo.ToString(DateTimeInfo.systemSettingDate);
+					sPeriod = dateFrom.ToString(GlobalVariableInfo.DateFormat) + " " + this.sTo + " " + dateTo.ToString(GlobalVariableInfo.DateFormat);
 				}else {
-					sPeriod = this.sView + " " + DateTime.Now.ToString(DateTimeInfo.systemSettingDate);
+					sPeriod = this.sView + " " + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
 				}
 				
 				// FindControl may return null when the report layout lacks a label of that name.

@@ -1018,7 +1018,7 @@ namespace ObveTra
                 // The culture comes from the program's language setting, not from the current
                 // culture read on the line above. Every string below is looked up in that
                 // language.
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(CommonVar.Language);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				ResourceManager rm = new ResourceManager("ObveTra.Language", System.Reflection.Assembly.GetExecutingAssembly());
 
 
@@ -1380,7 +1380,7 @@ namespace ObveTra
                 {
                     // Without a period filter, the title shows the print date in the program's
                     // configured date format.
-                    strPeriod = Till + ": " + System.DateTime.Now.ToString(CommonVar.DateFormat);
+                    strPeriod = Till + ": " + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
 				// Controls are looked up by name in the report layout. A missing control is
 				// skipped rather than failing, so renaming a label in the report file silently

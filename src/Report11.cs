@@ -739,9 +739,9 @@ namespace ObveTra
                 this.BindCustomer();
                 // Today at midnight, so the date edits hold no time part.
                 DateTime now = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                this.deTransFrom.Properties.EditMask = GlobalVariables.DateFormat;
+                this.deTransFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.deTransFrom.DateTime = now;
-                this.deTransTo.Properties.EditMask = GlobalVariables.DateFormat;
+                this.deTransTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.deTransTo.DateTime = now;
                 FilterOptionInfo dataByModule = new FilterOption().Get("c73803e27d7737d0136738b03a6bfd3c9");
                 // Empty options mean nothing was saved yet, so the defaults set by the Bind
@@ -804,10 +804,10 @@ namespace ObveTra
             try
             {
                 CultureInfo currentCulture = CultureInfo.CurrentCulture;
-                // The culture comes from GlobalVariables.CultureName, so the value read from
+                // The culture comes from GlobalVariableInfo.Language, so the value read from
                 // CurrentCulture on the line above is never used. An unknown culture name throws,
                 // and the catch leaves every later text unset.
-                currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariables.CultureName);
+                currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager("SolroTor.Language1", Assembly.GetExecutingAssembly());
                 this.reportTitle = manager.GetString("c6b26a96522d4ad9052cece64c961db98", currentCulture);
                 this.Text = this.reportTitle;
@@ -1140,11 +1140,11 @@ namespace ObveTra
                         // from the empty strings written above. A null or unparsable value in a
                         // first row throws, and the whole report is skipped through the catch
                         // below.
-                        row["InvoiceDate"] = DateTime.Parse(row["InvoiceDate"].ToString()).ToString(GlobalVariables.DateFormat);
-                        row["ReferenceDate"] = DateTime.Parse(row["ReferenceDate"].ToString()).ToString(GlobalVariables.DateFormat);
-                        row["ExchangeRate"] = decimal.Parse(row["ExchangeRate"].ToString()).ToString(GlobalVariables.NumberFormat);
-                        row["AmountOutstanding"] = decimal.Parse(row["AmountOutstanding"].ToString()).ToString(GlobalVariables.NumberFormat);
-                        row["NetAmount"] = decimal.Parse(row["NetAmount"].ToString()).ToString(GlobalVariables.NumberFormat);
+                        row["InvoiceDate"] = DateTime.Parse(row["InvoiceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                        row["ReferenceDate"] = DateTime.Parse(row["ReferenceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                        row["ExchangeRate"] = decimal.Parse(row["ExchangeRate"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        row["AmountOutstanding"] = decimal.Parse(row["AmountOutstanding"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        row["NetAmount"] = decimal.Parse(row["NetAmount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
                     }
                     // This compares with the row just before, not with all rows seen so far. A
                     // parent that comes back after a different one shows its values again.
@@ -1154,11 +1154,11 @@ namespace ObveTra
                 string periodText = "";
                 if (isPeriod)
                 {
-                    periodText = dateFrom.ToString(GlobalVariables.DateFormat) + " - " + this.toText + " - " + dateTo.ToString(GlobalVariables.DateFormat);
+                    periodText = dateFrom.ToString(GlobalVariableInfo.DateFormat) + " - " + this.toText + " - " + dateTo.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    periodText = this.asAtText + " - " + DateTime.Now.ToString(GlobalVariables.DateFormat);
+                    periodText = this.asAtText + " - " + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
                 // Each report label is looked up by name and skipped when it is absent, so
                 // Report11File can drop any of them without breaking this screen.

@@ -143,9 +143,9 @@ namespace ObveTra
                 // Today with the time part dropped. This is the default for both date edits when
                 // no saved filter exists.
                 DateTime aDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                cboFromDate.Properties.EditMask = SysDefine._oInfomationEntity.ShortDateString;
+                cboFromDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 cboFromDate.DateTime = aDate;
-                cboToDate.Properties.EditMask = SysDefine._oInfomationEntity.ShortDateString;
+                cboToDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 cboToDate.DateTime = aDate;
 
                 FilterOption oFilterOption = new FilterOption();
@@ -213,7 +213,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Loads every caption for the culture in SysDefine._oInfomationEntity.LanguageCode. Two
+        /// Loads every caption for the culture in GlobalVariableInfo.Language. Two
         /// resource sets are used: ObveTra.Report12 for the report texts and
         /// ObveTra.ButtonCaption for the shared button and date labels. A missing key gives an
         /// empty caption rather than an error.
@@ -223,7 +223,7 @@ namespace ObveTra
             try
             {
                 System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-                culture = CultureInfo.CreateSpecificCulture(SysDefine._oInfomationEntity.LanguageCode);
+                culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 System.Resources.ResourceManager resources = new System.Resources.ResourceManager("ObveTra.Report12", System.Reflection.Assembly.GetExecutingAssembly());
                 _oCaption = resources.GetString("strCaption", culture);
@@ -559,11 +559,11 @@ namespace ObveTra
                         // Non-blank rows get their dates and amounts replaced with text already
                         // formatted by the system-wide formats. The report then prints these
                         // strings as they are.
-                        row["DocDate"] = DateTime.Parse(row["DocDate"].ToString()).ToString(SysDefine._oInfomationEntity.ShortDateString);
-                        row["InvoiceDate"] = DateTime.Parse(row["InvoiceDate"].ToString()).ToString(SysDefine._oInfomationEntity.ShortDateString);
-                        row["Amount"] = Decimal.Parse(row["Amount"].ToString()).ToString(SysDefine._oInfomationEntity.OriCurrencyString);
-                        row["GSTAmount"] = Decimal.Parse(row["GSTAmount"].ToString()).ToString(SysDefine._oInfomationEntity.OriCurrencyString);
-                        row["NetAmount"] = Decimal.Parse(row["NetAmount"].ToString()).ToString(SysDefine._oInfomationEntity.OriCurrencyString);
+                        row["DocDate"] = DateTime.Parse(row["DocDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                        row["InvoiceDate"] = DateTime.Parse(row["InvoiceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                        row["Amount"] = Decimal.Parse(row["Amount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        row["GSTAmount"] = Decimal.Parse(row["GSTAmount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        row["NetAmount"] = Decimal.Parse(row["NetAmount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
                     }
                     i = i2;
                 }
@@ -574,11 +574,11 @@ namespace ObveTra
                 // plain list shows the generation date instead.
                 if (bSummary)
                 {
-                    aDateRange = oFromDate.ToString(SysDefine._oInfomationEntity.ShortDateString) + " " + _oTo + " " + oToDate.ToString(SysDefine._oInfomationEntity.ShortDateString);
+                    aDateRange = oFromDate.ToString(GlobalVariableInfo.DateFormat) + " " + _oTo + " " + oToDate.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    aDateRange = _oGenDate + " " + DateTime.Now.ToString(SysDefine._oInfomationEntity.ShortDateString);
+                    aDateRange = _oGenDate + " " + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 // Every label lookup tolerates a missing control, so the layout of Report12File

@@ -1011,9 +1011,9 @@ namespace ObveTra
                 // Built from year, month and day only, so the time part is midnight. The pickers
                 // then hold whole dates rather than the current time.
                 System.DateTime StartDate = new System.DateTime(System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day);
-                this.dtpStartDate.Properties.EditMask = A.c2d7a1f552a3e51bc8cb615e376158f0c.cf598abd93aa71097f6a55f9fb603a78d;
+                this.dtpStartDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.dtpStartDate.DateTime = StartDate;
-                this.dtpEndDate.Properties.EditMask = A.c2d7a1f552a3e51bc8cb615e376158f0c.cf598abd93aa71097f6a55f9fb603a78d;
+                this.dtpEndDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.dtpEndDate.DateTime = StartDate;
 
                 FilterOption objFilterOption = new FilterOption();
@@ -1088,7 +1088,7 @@ namespace ObveTra
             {
                 CultureInfo UseCulture = CultureInfo.CurrentCulture;
                 // All lookups below use this specific culture, not the user's current culture.
-                UseCulture = System.Globalization.CultureInfo.CreateSpecificCulture(A.c2d7a1f552a3e51bc8cb615e376158f0c.cc74a56f6bd7502c1b69e67e46439b9f2);
+                UseCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager rm = new ResourceManager(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5326), Assembly.GetExecutingAssembly());
 
                 strReportTitle = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72214), UseCulture);
@@ -1487,7 +1487,7 @@ namespace ObveTra
                 // DateTime.Parse cannot read throws, and the report is not shown.
                 foreach (DataRow row in tab.Rows)
                 {
-                    row[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(507)] = DateTime.Parse(row[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(507)].ToString()).ToString(A.c2d7a1f552a3e51bc8cb615e376158f0c.cf598abd93aa71097f6a55f9fb603a78d);
+                    row[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(507)] = DateTime.Parse(row[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(507)].ToString()).ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 Report13File report = new Report13File();
@@ -1498,11 +1498,11 @@ namespace ObveTra
                 // range, so the title reads "up to" today's date.
                 if (useSelectDateRange == true)
                 {
-                    strTitle = startDate.ToString(A.c2d7a1f552a3e51bc8cb615e376158f0c.cf598abd93aa71097f6a55f9fb603a78d) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + strTo + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + endDate.ToString(A.c2d7a1f552a3e51bc8cb615e376158f0c.cf598abd93aa71097f6a55f9fb603a78d);
+                    strTitle = startDate.ToString(GlobalVariableInfo.DateFormat) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + strTo + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + endDate.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    strTitle = strUpTo + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + System.DateTime.Now.ToString(A.c2d7a1f552a3e51bc8cb615e376158f0c.cf598abd93aa71097f6a55f9fb603a78d);
+                    strTitle = strUpTo + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
                 DevExpress.XtraReports.UI.XRLabel lblTitle = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(120), false);
                 // Every label lookup is guarded, so a report layout without that control is

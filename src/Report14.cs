@@ -994,10 +994,10 @@ namespace ObveTra
                 // Today at midnight, so a default range covers whole days.
                 System.DateTime datToday = new System.DateTime(System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day);
 
-                dtpFromDate.Properties.EditMask = A.APPFN.const_gstrC_FORMAT_DATE_LOCAL;
+                dtpFromDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 dtpFromDate.DateTime = datToday;
 
-                dtpToDate.Properties.EditMask = A.APPFN.const_gstrC_FORMAT_DATE_LOCAL;
+                dtpToDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 dtpToDate.DateTime = datToday;
 
                 // Load Saving Value from last time
@@ -1074,7 +1074,7 @@ namespace ObveTra
             try
             {
                 System.Globalization.CultureInfo objCurrentCulture = System.Globalization.CultureInfo.CurrentCulture;
-                objCurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(A.APPFN.const_gstrC_CURRENT_CULTURE);
+                objCurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 System.Resources.ResourceManager objRes;
                 objRes = new System.Resources.ResourceManager("A2.Language.Language", System.Reflection.Assembly.GetExecutingAssembly());
                 mstrCustomer = objRes.GetString("cs_Category", objCurrentCulture);
@@ -1417,12 +1417,12 @@ namespace ObveTra
                 // BindLanguage.
                 if (blnDateRange)
                 {
-                    strTemp = datBegin.ToString(A.APPFN.const_gstrC_FORMAT_DATE_LOCAL) + 
-                        " " + mstrInvoiceQty + " " + datEnd.ToString(A.APPFN.const_gstrC_FORMAT_DATE_LOCAL);
+                    strTemp = datBegin.ToString(GlobalVariableInfo.DateFormat) + 
+                        " " + mstrInvoiceQty + " " + datEnd.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    strTemp = mstrProduct + " " + System.DateTime.Now.ToString(A.APPFN.const_gstrC_FORMAT_DATE_LOCAL);
+                    strTemp = mstrProduct + " " + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 DevExpress.XtraReports.UI.XRLabel objXRLabel;

@@ -134,9 +134,9 @@ namespace ObveTra
                 // Today at midnight. Both pickers start on the same day unless a saved filter
                 // replaces them.
                 DateTime time = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                this.dtpFrom.Properties.EditMask = Global.DatePattern;
+                this.dtpFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.dtpFrom.DateTime = time;
-                this.dtpTo.Properties.EditMask = Global.DatePattern;
+                this.dtpTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.dtpTo.DateTime = time;
                 FilterOption option = new FilterOption();
                 // The key used here must match the ModuleName written in btnOK_Click, or the saved
@@ -180,7 +180,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Captions come from two resource sets in the culture named by Global.CultureName. The
+        /// Captions come from two resource sets in the culture named by GlobalVariableInfo.Language. The
         /// strings stored here are later used for the drop-down rows and the report title.
         /// </summary>
         public void BindLanguage()
@@ -188,7 +188,7 @@ namespace ObveTra
             try
             {
                 CultureInfo currentCulture = CultureInfo.CurrentCulture;
-                currentCulture = CultureInfo.CreateSpecificCulture(Global.CultureName);
+                currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager("ObveTra.Resources.Resource_2.1", Assembly.GetExecutingAssembly());
                 this.strCompany = manager.GetString("FM018", currentCulture);
                 this.Text = this.strCompany;
@@ -386,11 +386,11 @@ namespace ObveTra
                 {
                     // Heading for a dated report reads "from ~ to-caption ~ to". For all records,
                     // it reads strPosition2 and today's date.
-                    text = dateTime.ToString(Global.DatePattern) + "~" + this.strPosition1 + "~" + time2.ToString(Global.DatePattern);
+                    text = dateTime.ToString(GlobalVariableInfo.DateFormat) + "~" + this.strPosition1 + "~" + time2.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    text = this.strPosition2 + "~" + DateTime.Now.ToString(Global.DatePattern);
+                    text = this.strPosition2 + "~" + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
                 // The report layout may lack these labels. A null result is skipped instead of
                 // failing.

@@ -956,7 +956,7 @@ namespace ObveTra
 				System.Globalization.CultureInfo cultureInfo = System.Globalization.CultureInfo.CurrentCulture;
 				// This replaces the CurrentCulture value read on the line above, so that value is
 				// never used.
-				cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(A.c2d7a1f552a3e51bc8cb615e376158f0c.cc74a56f6bd7502c1b69e67e46439b9f2);
+				cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				System.Resources.ResourceManager resourceManager1 = new System.Resources.ResourceManager(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5326), System.Reflection.Assembly.GetExecutingAssembly());
 				strTitle = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71561), cultureInfo);
 				this.Text = strTitle;

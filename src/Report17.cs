@@ -50,9 +50,9 @@ namespace ObveTra
                 // Today's date with the time part at midnight, so both editors start on a whole
                 // day.
                 DateTime today = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                txtFromDate.Properties.EditMask = GlobVar.DefaultDateFormat;
+                txtFromDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 txtFromDate.DateTime = today;
-                txtToDate.Properties.EditMask = GlobVar.DefaultDateFormat;
+                txtToDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 txtToDate.DateTime = today;
                 FilterOption objFilterOption = new FilterOption();
                 // Loads the saved filter. The ID stored in FilterOption1 replaces the "ALL"
@@ -107,8 +107,8 @@ namespace ObveTra
             {
                 CultureInfo cultureInfo = CultureInfo.CurrentCulture;
                 // Overwrites the current culture, so text always comes from the culture named in
-                // GlobVar.DefaultCulture, whatever the thread culture is.
-                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobVar.DefaultCulture);
+                // GlobalVariableInfo.Language, whatever the thread culture is.
+                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 ResourceManager resourceManagerMsg = new ResourceManager("ObveTra.Resource", System.Reflection.Assembly.GetExecutingAssembly());
 
@@ -341,11 +341,11 @@ namespace ObveTra
                 // the resSalary text with today's date.
                 if (blnDatefilter)
                 {
-                    strPeriod = DtFromDate.ToString(GlobVar.DefaultDateFormat) + " - " + resPeriod + " - " + DtToDate.ToString(GlobVar.DefaultDateFormat);
+                    strPeriod = DtFromDate.ToString(GlobalVariableInfo.DateFormat) + " - " + resPeriod + " - " + DtToDate.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    strPeriod = resSalary + " - " + DateTime.Now.ToString(GlobVar.DefaultDateFormat);
+                    strPeriod = resSalary + " - " + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
                 // FindControl returns null when the report layout has no label by that name. In
                 // that case the header text is skipped and no exception is raised.
@@ -379,8 +379,8 @@ namespace ObveTra
                 // The editor dates are saved for every option, even when a preset period was used,
                 // so the user's custom range is kept. The DateFieldFormat must stay year-month-day
                 // separated by '-', because Report17_Load parses it in that order.
-                objFilterOptionInfo.FilterOption2 = this.txtFromDate.DateTime.ToString(GlobVar.DateFieldFormat);
-                objFilterOptionInfo.FilterOption3 = this.txtToDate.DateTime.ToString(GlobVar.DateFieldFormat);
+                objFilterOptionInfo.FilterOption2 = this.txtFromDate.DateTime.ToString(GlobalVariableInfo.DateFormat);
+                objFilterOptionInfo.FilterOption3 = this.txtToDate.DateTime.ToString(GlobalVariableInfo.DateFormat);
 
                 // The filter is saved only after the report is built. If building fails, the catch
                 // skips the save and the previous filter stays stored.

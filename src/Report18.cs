@@ -9,11 +9,8 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Resources;
 using System.Reflection;
-using WecsNotesCRM;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using iDB;
-using XPack;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using DevExpress.XtraPrinting.Control;
@@ -155,9 +152,9 @@ namespace ObveTra
                 // Today at midnight, so the pickers carry no time part.
                 DateTime dtDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                dtFrom.Properties.EditMask = GlobalSetting.DateFormat;
+                dtFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 dtFrom.DateTime = dtDate;
-                dtTo.Properties.EditMask = GlobalSetting.DateFormat;
+                dtTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 dtTo.DateTime = dtDate;
 
                 FilterOption objOption = new FilterOption();
@@ -210,7 +207,7 @@ namespace ObveTra
 
                 // The culture from GlobalSetting replaces the current culture for every string
                 // looked up below.
-                ObjCulture = CultureInfo.CreateSpecificCulture(GlobalSetting.Culture);
+                ObjCulture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager(FileName.mMonthlyInvoiceReport, Assembly.GetExecutingAssembly());
 
                 AllData = manager.GetString(FileName.mMonthlyTeamInvoiceReport, ObjCulture);
@@ -422,13 +419,13 @@ namespace ObveTra
                 if (Condition)
                 {
                     // The header for a limited run is "from <to-word> to", formatted with
-                    // GlobalSetting.DateFormat.
-                    sDate = dtFromDate.ToString(GlobalSetting.DateFormat) + FileName.mSpace + sTODATE + FileName.mSpace + dtToDate.ToString(GlobalSetting.DateFormat);
+                    // GlobalVariableInfo.DateFormat.
+                    sDate = dtFromDate.ToString(GlobalVariableInfo.DateFormat) + FileName.mSpace + sTODATE + FileName.mSpace + dtToDate.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
                     // The header for an unlimited run shows the total text and today's date.
-                    sDate = sTOTAL + FileName.mSpace + DateTime.Now.ToString(GlobalSetting.DateFormat);
+                    sDate = sTOTAL + FileName.mSpace + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 // The second argument of FindControl is ignoreCase, so the name must match

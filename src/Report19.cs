@@ -930,9 +930,9 @@ namespace ObveTra
 
                 // Today's date with no time part is the fallback when no saved filter exists.
                 DateTime dtNow = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                cboDateFrom.Properties.EditMask = GlobalVariable.DateFormat;
+                cboDateFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 cboDateFrom.DateTime = dtNow;
-                cboDateTo.Properties.EditMask = GlobalVariable.DateFormat;
+                cboDateTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 cboDateTo.DateTime = dtNow;
 
                 FilterOption fOption = new FilterOption();
@@ -991,9 +991,9 @@ namespace ObveTra
             {
 
                 CultureInfo ci = CultureInfo.CurrentCulture;
-                // The culture comes from GlobalVariable.LanguageCountry, not the thread culture,
+                // The culture comes from GlobalVariableInfo.Language, not the thread culture,
                 // so every string follows the application's language setting.
-                ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCountry);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 ResourceManager rm = new ResourceManager("ObveTra.LangResource", System.Reflection.Assembly.GetExecutingAssembly());
 
@@ -1291,11 +1291,11 @@ namespace ObveTra
                     {
                         // Only the first row of each customer is reformatted; repeated rows were
                         // blanked above and would fail to parse as dates or decimals.
-                        d["InvoiceDate"] = DateTime.Parse(d["InvoiceDate"].ToString()).ToString(GlobalVariable.DateFormat);
-                        d["DueDate"] = DateTime.Parse(d["DueDate"].ToString()).ToString(GlobalVariable.DateFormat);
-                        d["TotalAmt"] = decimal.Parse(d["TotalAmt"].ToString()).ToString(GlobalVariable.AmountFormat);
-                        d["BalanceAmt"]= decimal.Parse(d["BalanceAmt"].ToString()).ToString(GlobalVariable.AmountFormat);
-                        d["CBalAmt"] = decimal.Parse(d["CBalAmt"].ToString()).ToString(GlobalVariable.AmountFormat);    
+                        d["InvoiceDate"] = DateTime.Parse(d["InvoiceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                        d["DueDate"] = DateTime.Parse(d["DueDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                        d["TotalAmt"] = decimal.Parse(d["TotalAmt"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        d["BalanceAmt"]= decimal.Parse(d["BalanceAmt"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        d["CBalAmt"] = decimal.Parse(d["CBalAmt"].ToString()).ToString(GlobalVariableInfo.AmountFormat);    
                     }
 
                     // doc starts at 0, so a first row whose customer code parses to 0 is blanked
@@ -1309,11 +1309,11 @@ namespace ObveTra
                 if (auto)
                 {
                     // The title reads "from - To - to" with the localized word between the dates.
-                    strPeriod = dateFrom.ToString(GlobalVariable.DateFormat) + " - " + strTo + " - " + dateTo.ToString(GlobalVariable.DateFormat); 
+                    strPeriod = dateFrom.ToString(GlobalVariableInfo.DateFormat) + " - " + strTo + " - " + dateTo.ToString(GlobalVariableInfo.DateFormat); 
                 }
                 else
                 {
-                    strPeriod = strAsAt + " - " + DateTime.Now.ToString(GlobalVariable.DateFormat);
+                    strPeriod = strAsAt + " - " + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 
                 }
                 

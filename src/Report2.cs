@@ -983,9 +983,9 @@ namespace ObveTra
                                 BindCustomer();
 
                                 DateTime dteToday = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                                this.dteFrom.Properties.EditMask = CommonConstant.DATE_FORMAT;
+                                this.dteFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
                                 this.dteFrom.DateTime = dteToday;
-                                this.dteTo.Properties.EditMask = CommonConstant.DATE_FORMAT;
+                                this.dteTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
                                 this.dteTo.DateTime = dteToday;
 
                                 FilterOption objFilter = new FilterOption();
@@ -1364,7 +1364,7 @@ namespace ObveTra
                                 dtb.DefaultView.Sort = this.cboSortColumn.EditValue.ToString() + ResourceConstant.RESOURCE_SPACE + this.cboSortDirection.EditValue.ToString();
                                 foreach (System.Data.DataRow dr in dtb.Rows)
 			{
-				dr["SalesDate"] = System.DateTime.Parse(dr["SalesDate"].ToString()).ToString(CommonConstant.DATE_FORMAT);
+				dr["SalesDate"] = System.DateTime.Parse(dr["SalesDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
 			}
 			Report2File xsa = new Report2File();
 
@@ -1372,11 +1372,11 @@ namespace ObveTra
 
 			if (isSpecifyDate)
 			{
-				strPeriodDate = pFromDate.ToString(CommonConstant.DATE_FORMAT) + ResourceConstant.RESOURCE_SPACE + _strTo + ResourceConstant.RESOURCE_SPACE + pToDate.ToString(CommonConstant.DATE_FORMAT);
+				strPeriodDate = pFromDate.ToString(GlobalVariableInfo.DateFormat) + ResourceConstant.RESOURCE_SPACE + _strTo + ResourceConstant.RESOURCE_SPACE + pToDate.ToString(GlobalVariableInfo.DateFormat);
 			}
 			else
 			{
-				strPeriodDate = _strAsOf + ResourceConstant.RESOURCE_SPACE + System.DateTime.Now.ToString(CommonConstant.DATE_FORMAT);
+				strPeriodDate = _strAsOf + ResourceConstant.RESOURCE_SPACE + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
 			}
 
 			XRLabel xrLbl;

@@ -144,9 +144,9 @@ namespace ObveTra
 				// Today's date with no time part; both date pickers start here until a saved
 				// filter replaces them.
 				DateTime today = new DateTime(System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day);
-				this.dtFrom.Properties.EditMask = CommConstant.Date;
+				this.dtFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
 				this.dtFrom.DateTime = today;
-				this.dtTo.Properties.EditMask = CommConstant.Date;
+				this.dtTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
 				this.dtTo.DateTime = today;
 
 				FilterOption filterOption = new FilterOption();
@@ -214,14 +214,14 @@ namespace ObveTra
 		}
 		/// <summary>
 		/// Loads every caption from the resource tables using the culture named by
-		/// CommConstant.Language. The current culture read first is always replaced.
+		/// GlobalVariableInfo.Language. The current culture read first is always replaced.
 		/// </summary>
 		public void BindLanguage()
 		{
 			try
 			{
 				CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-				culture = System.Globalization.CultureInfo.CreateSpecificCulture(CommConstant.Language);
+				culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				// Report texts come from this table; the OK button and the From and To labels come
 				// from the second table below.
 				System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.TelmeriaFunction", System.Reflection.Assembly.GetExecutingAssembly());
@@ -633,10 +633,10 @@ namespace ObveTra
 				foreach (DataRow r in dt.Rows) 
 				{
 					SEQ = constFunction.GetInteger(r["SEQ"].ToString());
-					// Dates are rewritten as text in the CommConstant.Date format before binding.
+					// Dates are rewritten as text in the GlobalVariableInfo.DateFormat format before binding.
 					// DateTime.Parse reads the stored text with the current culture.
-					r["ResultDate"] = DateTime.Parse(r["ResultDate"].ToString()).ToString(CommConstant.Date);
-					r["CreateDate"] = DateTime.Parse(r["CreateDate"].ToString()).ToString(CommConstant.Date);
+					r["ResultDate"] = DateTime.Parse(r["ResultDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+					r["CreateDate"] = DateTime.Parse(r["CreateDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
 				}
 
 				Report4File rpt = new Report4File();
@@ -645,12 +645,12 @@ namespace ObveTra
 				if(bDate)
 				{
 					// Header for a dated report: "<start> <to-word> <end>", both dates in the
-					// CommConstant.Date format.
-					sDate =  startDate.ToString(CommConstant.Date) + " " + this.COMMON00_CONTROL_TO + " " + endDate.ToString(CommConstant.Date); 
+					// GlobalVariableInfo.DateFormat format.
+					sDate =  startDate.ToString(GlobalVariableInfo.DateFormat) + " " + this.COMMON00_CONTROL_TO + " " + endDate.ToString(GlobalVariableInfo.DateFormat); 
 				}
 				else
 				{
-					sDate =  this.COMMON00_CONTROL_DATE + " " + System.DateTime.Now.ToString(CommConstant.Date); 
+					sDate =  this.COMMON00_CONTROL_DATE + " " + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat); 
 				}
 
 				//Extract

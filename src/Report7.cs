@@ -200,7 +200,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo oCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
                 // The culture is built from the configured language code, not taken from the
                 // thread, so the screen language follows the application setting.
-                oCulture = System.Globalization.CultureInfo.CreateSpecificCulture(CommonModule.CurrentLanguageCode);
+                oCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager m = new ResourceManager("Language_Form.GSTReport", Assembly.GetExecutingAssembly());
                 CountryValue = m.GetString("Country", oCulture);
                 this.Text = CountryValue;

@@ -76,9 +76,9 @@ namespace ObveTra
 				BindCustomer();
 
 				DateTime dDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-				dtpFromDate.Properties.EditMask = GlobalVariable.DateFormat;
+				dtpFromDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
 				dtpFromDate.DateTime = dDate;
-				dtpToDate.Properties.EditMask = GlobalVariable.DateFormat;
+				dtpToDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
 				dtpToDate.DateTime = dDate;
 
 				FilterOption o = new FilterOption();
@@ -143,7 +143,7 @@ namespace ObveTra
 			try 
 			{
 				System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-				ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.Culture);
+				ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.MsgText", System.Reflection.Assembly.GetExecutingAssembly());
 				strSalesByCustomer = rm.GetString("strSalesByCustomer", ci);
                 Text = strSalesByCustomer;
@@ -432,11 +432,11 @@ namespace ObveTra
 				string strTitle = "";
 				if (bAsc) 
 				{
-                    strTitle = dFromDate.ToString(GlobalVariable.DateFormat) + MsgBoxCaption.strHypenDelimiter + strToDate + MsgBoxCaption.strHypenDelimiter + dToDate.ToString(GlobalVariable.DateFormat);
+                    strTitle = dFromDate.ToString(GlobalVariableInfo.DateFormat) + MsgBoxCaption.strHypenDelimiter + strToDate + MsgBoxCaption.strHypenDelimiter + dToDate.ToString(GlobalVariableInfo.DateFormat);
 				}
 				else 
 				{
-					strTitle = strAsAt  + MsgBoxCaption.strHypenDelimiter + System.DateTime.Now.ToString(GlobalVariable.DateFormat);
+					strTitle = strAsAt  + MsgBoxCaption.strHypenDelimiter + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
 				}
 				
 				// Labels are looked up by their names inside the report layout. Each is skipped if

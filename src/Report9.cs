@@ -166,9 +166,9 @@ namespace ObveTra
                 this.BindSalesPerson();
                 // Today's date with no time part, used as the default for both pickers.
                 DateTime time = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                this.dtFromDate.Properties.EditMask = Variable.VDateFormat;
+                this.dtFromDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.dtFromDate.DateTime = time;
-                this.dtToDate.Properties.EditMask = Variable.VDateFormat;
+                this.dtToDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.dtToDate.DateTime = time;
                 FilterOption option = new FilterOption();
                 // Same module key btnOK_Click saves under. FilterOption1..6 hold period, from, to,
@@ -224,7 +224,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Loads the captions and report headings for Variable.CurrentCulture from two resource
+        /// Loads the captions and report headings for GlobalVariableInfo.Language from two resource
         /// sets, this report's and the shared common text.
         /// </summary>
         public void BindLanguage()
@@ -233,7 +233,7 @@ namespace ObveTra
             {
                 CultureInfo currentCulture = CultureInfo.CurrentCulture;
                 // The form's captions use this culture, not the thread's current culture.
-                CultureInfo culture = CultureInfo.CreateSpecificCulture(Variable.CurrentCulture);
+                CultureInfo culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager("ObveTra.Language.Sales.Transactions.Report.Report9.Report9", Assembly.GetExecutingAssembly());
                 this.strTitle = manager.GetString("str_All", culture);
                 this.Text = this.strTitle;
@@ -522,7 +522,7 @@ namespace ObveTra
                 {
                     // Rewrites BillDate as text in the display format so the report prints it the
                     // same way as the pickers show it.
-                    current["BillDate"] = DateTime.Parse(current["BillDate"].ToString()).ToString(Variable.VDateFormat);
+                    current["BillDate"] = DateTime.Parse(current["BillDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
                 }
                 // A fresh report instance on every build, so the group field edit below starts
                 // from the designed layout each time.
@@ -532,11 +532,11 @@ namespace ObveTra
                 {
                     // A range shows both ends joined by the translated "to" word. Without a range
                     // the caption shows today's date.
-                    str2 = time.ToString(Variable.VDateFormat) + " - " + this.strTo + " - " + time2.ToString(Variable.VDateFormat);
+                    str2 = time.ToString(GlobalVariableInfo.DateFormat) + " - " + this.strTo + " - " + time2.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    str2 = this.strReportDate + " - " + DateTime.Now.ToString(Variable.VDateFormat);
+                    str2 = this.strReportDate + " - " + DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
                 // Labels are looked up by name, and any that are missing are skipped without
                 // error.

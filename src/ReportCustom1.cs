@@ -171,9 +171,9 @@ namespace ObveTra
 
         // Midnight of the current day, so the time part does not show up in the masked editors.
         DateTime today = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-        dtFrom.Properties.EditMask = GlobVar.Dateformat;
+        dtFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
         dtFrom.DateTime = today;
-        dtTo.Properties.EditMask = GlobVar.Dateformat;
+        dtTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
         dtTo.DateTime = today;
         init = false;
       }
@@ -184,7 +184,7 @@ namespace ObveTra
     }
     /// <summary>
     /// Loads every caption from the "ObveTra.Lang" and "ObveTra.Msg" resources for
-    /// GlobVar.CultureName. Any lookup failure is logged and leaves the remaining strings empty.
+    /// GlobalVariableInfo.Language. Any lookup failure is logged and leaves the remaining strings empty.
     /// </summary>
     public void BindLanguage()
     {
@@ -193,7 +193,7 @@ namespace ObveTra
         CultureInfo culture = CultureInfo.CurrentCulture;        
         // The culture comes from the application setting, not from the thread culture assigned on
         // the line above.
-        culture = CultureInfo.CreateSpecificCulture(GlobVar.CultureName);
+        culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
         System.Resources.ResourceManager res = new System.Resources.ResourceManager("ObveTra.Lang", System.Reflection.Assembly.GetExecutingAssembly());
         lblCustomer.Text = res.GetString("Customer253", culture) + ":";
         All = res.GetString("All", culture);
@@ -697,12 +697,12 @@ namespace ObveTra
         }
 
         string sDate = "";
-        // A filtered period shows "start To end" in GlobVar.Dateformat. An unfiltered report shows
+        // A filtered period shows "start To end" in GlobalVariableInfo.DateFormat. An unfiltered report shows
         // the creation caption and today's date.
         if (dateRange)
-          sDate =StartDate.ToString(GlobVar.Dateformat)+" "+To+" "+EndDate.ToString(GlobVar.Dateformat);
+          sDate =StartDate.ToString(GlobalVariableInfo.DateFormat)+" "+To+" "+EndDate.ToString(GlobalVariableInfo.DateFormat);
         else
-          sDate = CreateDateTime+" "+DateTime.Now.ToString(GlobVar.Dateformat);
+          sDate = CreateDateTime+" "+DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
             
         XRLabel lblDate = (XRLabel)rptPrint.FindControl("lblDate", false);
         if (lblDate != null)

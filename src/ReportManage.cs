@@ -161,7 +161,7 @@ namespace ObveTra
         {
             try
             {
-                CultureInfo culture = CultureInfo.CreateSpecificCulture(LocalVar.LanguageCode);
+                CultureInfo culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager(MultilingualResource.Decode(5326), Assembly.GetExecutingAssembly());
                 this.Text = manager.GetString(MultilingualResource.Decode(41707), culture);
                 this.gridColumn2.Caption = manager.GetString(MultilingualResource.Decode(22088), culture);

@@ -831,7 +831,7 @@ namespace ObveTra
                 PopulateProductExportFormat();
 
                 Company ocmCompany = new Company();
-                CompanyInfo ocmCompanyInfo = ocmCompany.Get(General.DefaultCompanyID);
+                CompanyInfo ocmCompanyInfo = ocmCompany.Get(GlobalVariableInfo.CompanyID);
 
                 Customer ocmCustomer = new Customer();
                 // The statement rows for this customer up to StatementDate. The rest of the method
@@ -1182,14 +1182,14 @@ namespace ObveTra
                     CompanyLogo.ImageUrl = ocmCompanyInfo.LogoLocation;
 
                 XRLabel PrintDate = (XRLabel)Report.FindControl("xrLabel32", false);
-                if (PrintDate != null) PrintDate.Text = StatementDate.ToString(General.Date);
+                if (PrintDate != null) PrintDate.Text = StatementDate.ToString(GlobalVariableInfo.DateFormat);
 
                 XRLabel MainPrintDate = (XRLabel)Report.FindControl("xrLabel16", false);
-                if (MainPrintDate != null) MainPrintDate.Text = StatementDate.ToString(General.Date);
+                if (MainPrintDate != null) MainPrintDate.Text = StatementDate.ToString(GlobalVariableInfo.DateFormat);
 
                 XRLabel Total = (XRLabel)Report.FindControl("xrLabel13", false);
                 // The printed total is the final running balance after the last row.
-                if (Total != null) Total.Text = RunningBalance.ToString(General.CurrencyTwoDecimal);
+                if (Total != null) Total.Text = RunningBalance.ToString(GlobalVariableInfo.AmountFormat);
 
                 XRTableCell xrtblCellCurrentMonth = (XRTableCell)Report.FindControl("xrtblCellCurrentMonth", false);
                 // The five aging cells show the totals AgeCalc collected across all rows.
@@ -1218,9 +1218,9 @@ namespace ObveTra
 
 
                 System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-                // The culture comes from General.Culture, not the thread's current culture. This
+                // The culture comes from GlobalVariableInfo.Language, not the thread's current culture. This
                 // assignment replaces the value set on the line above.
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(General.Culture);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 // Label text comes from the "ObveTra.Resource" resource set in this assembly,
                 // looked up by key in culture ci.
@@ -1495,10 +1495,10 @@ namespace ObveTra
                 Output = Output.Replace("<[Ship_Add_3]>", CustomerInfo.ShippingAddress3);
                 Output = Output.Replace("<[Ship_Add_4]>", CustomerInfo.ShippingAddress4);
 
-                Output = Output.Replace("<[Ex_Due_Date]>", TransDate.ToString(General.Date));
+                Output = Output.Replace("<[Ex_Due_Date]>", TransDate.ToString(GlobalVariableInfo.DateFormat));
                 // "<[Ex_Due_Doc]>" is filled with the currency code.
                 Output = Output.Replace("<[Ex_Due_Doc]>", CurrencyCode);
-                Output = Output.Replace("<[Ex_Due_Amount]>", TotalAmount.ToString(General.CurrencyTwoDecimal));
+                Output = Output.Replace("<[Ex_Due_Amount]>", TotalAmount.ToString(GlobalVariableInfo.AmountFormat));
 
 
                 return Output;
@@ -1695,7 +1695,7 @@ namespace ObveTra
                 EmailTemplateInfo ocmEmailTemplateInfo = ocmEmailTemplate.Get("Statement");
 
                 Company ocmCompany = new Company();
-                CompanyInfo ocmCompanyInfo = ocmCompany.Get(General.DefaultCompanyID);
+                CompanyInfo ocmCompanyInfo = ocmCompany.Get(GlobalVariableInfo.CompanyID);
                 
                 // All four fields use the statement date, default currency and final balance saved
                 // during Load.

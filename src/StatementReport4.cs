@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using ObveTra.Business;
-using ObveTra.Logic;
 using DevExpress.XtraPrintingLinks;
 namespace ObveTra
 {

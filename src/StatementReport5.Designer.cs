@@ -2,7 +2,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using ObveTra.Business;
-using ObveTra.Utils;
 using DevExpress.XtraPrinting.Drawing;
 
 namespace ObveTra

@@ -141,7 +141,7 @@ namespace ObveTra
             try
             {
                 CultureInfo _culture = CultureInfo.CurrentCulture;
-                _culture = CultureInfo.CreateSpecificCulture(Constant.CultureName);
+                _culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager r = new ResourceManager("ObveTra.Resources.Language.common", Assembly.GetExecutingAssembly());
                 Message = r.GetString("txtTemplateCaption", _culture);
                 Text = Message;
@@ -775,7 +775,7 @@ namespace ObveTra
             }
 
             Company _comp = new Company();
-            CompanyInfo compInfo = _comp.Get(Constant.CompanyID);
+            CompanyInfo compInfo = _comp.Get(GlobalVariableInfo.CompanyID);
 
             // The sample documents use this fixed date for every date label on the preview.
             DateTime _date = new DateTime(2010, 9, 7);
@@ -805,13 +805,13 @@ namespace ObveTra
             XRLabel _log = (XRLabel)_curReport.FindControl("xrQuotationDate", false);
             if (_log != null)
             {
-                _log.Text = _date.ToString(Constant.DateFormatDisplay);
+                _log.Text = _date.ToString(GlobalVariableInfo.DateFormat);
             }
 
             XRLabel x1 = (XRLabel)_curReport.FindControl("xrInvoiceDate", false);
             if (x1 != null)
             {
-                x1.Text = _date.ToString(Constant.DateFormatDisplay);
+                x1.Text = _date.ToString(GlobalVariableInfo.DateFormat);
             }
             
             if (!_showPanel)
@@ -824,11 +824,11 @@ namespace ObveTra
             {
                 XRLabel _lblBeginBalanceDate = (XRLabel)_curReport.FindControl("lblBeginBalanceDate", false);
                 if (_lblBeginBalanceDate != null)
-                    _lblBeginBalanceDate.Text = _date.ToString(Constant.DateFormatDisplay);
+                    _lblBeginBalanceDate.Text = _date.ToString(GlobalVariableInfo.DateFormat);
 
                 XRLabel _lblBalance = (XRLabel)_curReport.FindControl("lblBalance", false);
                 if (_lblBalance != null)
-                    _lblBalance.Text = (3554.6).ToString(Constant.DecimalPlace);
+                    _lblBalance.Text = (3554.6).ToString(GlobalVariableInfo.AmountFormat);
 
                 XRTableCell _tblCelllblDate1 = (XRTableCell)_curReport.FindControl("tblCelllblDate1", false);
                 if (_tblCelllblDate1 != null)
@@ -852,7 +852,7 @@ namespace ObveTra
 
                 XRTableCell _tblCellTotal = (XRTableCell)_curReport.FindControl("tblCellTotal", false);
                 if (_tblCellTotal != null)
-                    _tblCellTotal.Text = (3554.6).ToString(Constant.DecimalPlace);
+                    _tblCellTotal.Text = (3554.6).ToString(GlobalVariableInfo.AmountFormat);
             }
             
             // Captions are localised only for built-in layouts. Custom layouts keep the text that
@@ -860,7 +860,7 @@ namespace ObveTra
             if (pTemplateID < 0)
             {
                 CultureInfo _culture = CultureInfo.CurrentCulture;
-                _culture = CultureInfo.CreateSpecificCulture(Constant.CultureName);
+                _culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager r = new ResourceManager("ObveTra.Resources.Language.customMessages", Assembly.GetExecutingAssembly());
 
                 string reportTitle = "";
@@ -1606,7 +1606,7 @@ namespace ObveTra
             try
             {
                 // The logo path depends on the configured culture name.
-                if (Constant.CultureName == "zz")
+                if (GlobalVariableInfo.Language == "zz")
                 {
                     System.Diagnostics.Process.Start("IEXPLORE", "file:///" + Constant.LogoPath);
                 }

@@ -47,7 +47,7 @@ namespace ObveTra
         {
             InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(fMain.AppSkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
 
             this.Load += new System.EventHandler(this.TemplateOption_Load);
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
@@ -64,7 +64,7 @@ namespace ObveTra
                 DataTable dt = new DataTable();
                 // Statements use their own base layout list, and every other type shares the
                 // general one.
-                if (OptionType == "S")
+                if (OptionType == "Statement")
                 {
                     cFun.PopulateComboBoxTemplateStatement(this.cboReport, dt, false);
                 }
@@ -77,19 +77,19 @@ namespace ObveTra
                 // LoadLanguage.
                 switch (OptionType)
                 {
-                    case "Q":
+                    case "Quotation":
                         this.lblDescription.Text = this.reportDesc;
                         break;
-                    case "I":
+                    case "Invoice":
                         this.lblDescription.Text = this.invoiceDesc;
                         break;
-                    case "D":
+                    case "DeliveryNote":
                         this.lblDescription.Text = this.deliverNoteDesc;
                         break;
-                    case "C":
+                    case "CreditNote":
                         this.lblDescription.Text = this.creditNoteDesc;
                         break;
-                    case "S":
+                    case "Statement":
                         this.lblDescription.Text = this.statementDesc;
                         break;
 
@@ -115,7 +115,7 @@ namespace ObveTra
                 CultureInfo ci = CultureInfo.CurrentCulture;
                 // The user's chosen language from Passer overrides the machine culture for every
                 // resource lookup on this form.
-                ci = CultureInfo.CreateSpecificCulture(Passer.Language);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 ResourceManager rm = new ResourceManager("ObveTra.Unicode", System.Reflection.Assembly.GetExecutingAssembly());
 
@@ -162,7 +162,7 @@ namespace ObveTra
                 {
                     switch (OptionType)
                     {
-                        case "Q":
+                        case "Quotation":
                             // Each orientation pair of a page size shares one base layout class,
                             // so the user's orientation choice does not pick a different starting
                             // design. "A4" alone maps to layout 0, while "Letter" and "Custom"
@@ -205,7 +205,7 @@ namespace ObveTra
                             // controls to. Each document type has its own dataset.
                             rpt.DataSource = new Business.QuotationDataSet();
                             break;
-                        case "I":
+                        case "Invoice":
                             switch (this.cboReport.EditValue.ToString())
                             {
                                 case "A4":
@@ -242,7 +242,7 @@ namespace ObveTra
                             }
                             rpt.DataSource = new Business.InvoiceDataSet();
                             break;
-                        case "D":
+                        case "DeliveryNote":
                             switch (this.cboReport.EditValue.ToString())
                             {
                                 case "A4":
@@ -279,7 +279,7 @@ namespace ObveTra
                             }
                             rpt.DataSource = new Business.DeliveryNoteDataSet();
                             break;
-                        case "C":
+                        case "CreditNote":
                             switch (this.cboReport.EditValue.ToString())
                             {
                                 case "A4":
@@ -316,7 +316,7 @@ namespace ObveTra
                             }
                             rpt.DataSource = new Business.CreditNoteDataSet();
                             break;
-                        case "S":
+                        case "Statement":
                             switch (this.cboReport.EditValue.ToString())
                             {
                                 case "A4":

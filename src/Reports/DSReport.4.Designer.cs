@@ -4,7 +4,6 @@ namespace ObveTra.Reports
     {
         public partial class Report18RowChangeEvent : System.EventArgs
         {
-            private System.Data.DataRowAction eventAction;
 
             [System.Diagnostics.DebuggerNonUserCode()]
             public System.Data.DataRowAction Action

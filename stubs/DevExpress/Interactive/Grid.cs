@@ -84,7 +84,10 @@ namespace DevExpress.XtraGrid.Columns
         public ShowButtonModeEnum ShowButtonMode { get; set; }
     }
 
-    public class GridColumnCollection : ChangeList<GridColumn> { }
+    public class GridColumnCollection : ChangeList<GridColumn>
+    {
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
+    }
 }
 
 namespace DevExpress.XtraGrid.Views.Base

@@ -225,7 +225,8 @@ namespace DevExpress.XtraReports.UI
                 else if (b.PropertyName == "Tag") { object v = Resolve(b.DataMember); c.Tag = v is DBNull ? null : v; }
             }
             if (c is XRPageInfo pi)
-                return string.Format(string.IsNullOrEmpty(pi.Format) ? "{0}" : pi.Format, doc.Pages.Count, TotalPagesMark);
+                try { return string.Format(string.IsNullOrEmpty(pi.Format) ? "{0}" : pi.Format, doc.Pages.Count, TotalPagesMark); }
+                catch (FormatException) { return doc.Pages.Count.ToString(); }
             XRSummary s = (c as XRLabel)?.Summary;
             if (s != null && s.Running != SummaryRunning.None)
             {

@@ -1,0 +1,185 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.XtraReports.UI;
+
+namespace ObveTra {
+	/// <summary>
+	/// Layout of Report13 (sales by customer, detail): ReportSalesList rows; the caller finds its labels under hidden names.
+	/// </summary>
+	public class Report13File : DevExpress.XtraReports.UI.XtraReport {
+		private System.ComponentModel.IContainer components = null;
+		private DevExpress.XtraReports.UI.DetailBand Detail;
+		private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
+		private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
+		private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader;
+		private DevExpress.XtraReports.UI.ReportFooterBand ReportFooter;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailDocNo;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailDocDate;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailCustomerID;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailDocType;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailTotal;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailGST;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailNetTotal;
+		private DevExpress.XtraReports.UI.XRLabel xrTotalNetTotal;
+
+		public Report13File() {
+			InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing) {
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Designer generated code
+		void InitializeComponent() {
+			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
+			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
+			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
+			this.ReportHeader = new DevExpress.XtraReports.UI.ReportHeaderBand();
+			this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+			this.xrDetailDocNo = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailDocDate = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailCustomerID = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailDocType = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailTotal = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailGST = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailNetTotal = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrTotalNetTotal = new DevExpress.XtraReports.UI.XRLabel();
+			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+			// 
+			// ReportHeader
+			// 
+			this.ReportHeader.HeightF = 30F;
+			this.ReportHeader.Name = "ReportHeader";
+			// 
+			// Detail
+			// 
+			this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrDetailDocNo,
+			this.xrDetailDocDate,
+			this.xrDetailCustomerID,
+			this.xrDetailDocType,
+			this.xrDetailTotal,
+			this.xrDetailGST,
+			this.xrDetailNetTotal});
+			this.Detail.HeightF = 22F;
+			this.Detail.Name = "Detail";
+			// 
+			// xrDetailDocNo
+			// 
+			this.xrDetailDocNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "DocNo")});
+			this.xrDetailDocNo.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailDocNo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+			this.xrDetailDocNo.Name = "xrDetailDocNo";
+			this.xrDetailDocNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailDocNo.SizeF = new System.Drawing.SizeF(86F, 20F);
+			// 
+			// xrDetailDocDate
+			// 
+			this.xrDetailDocDate.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "DocDate", "{0:d}")});
+			this.xrDetailDocDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailDocDate.LocationFloat = new DevExpress.Utils.PointFloat(91F, 0F);
+			this.xrDetailDocDate.Name = "xrDetailDocDate";
+			this.xrDetailDocDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailDocDate.SizeF = new System.Drawing.SizeF(86F, 20F);
+			// 
+			// xrDetailCustomerID
+			// 
+			this.xrDetailCustomerID.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerID")});
+			this.xrDetailCustomerID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailCustomerID.LocationFloat = new DevExpress.Utils.PointFloat(182F, 0F);
+			this.xrDetailCustomerID.Name = "xrDetailCustomerID";
+			this.xrDetailCustomerID.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailCustomerID.SizeF = new System.Drawing.SizeF(86F, 20F);
+			// 
+			// xrDetailDocType
+			// 
+			this.xrDetailDocType.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "DocType")});
+			this.xrDetailDocType.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailDocType.LocationFloat = new DevExpress.Utils.PointFloat(273F, 0F);
+			this.xrDetailDocType.Name = "xrDetailDocType";
+			this.xrDetailDocType.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailDocType.SizeF = new System.Drawing.SizeF(86F, 20F);
+			// 
+			// xrDetailTotal
+			// 
+			this.xrDetailTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "Total", "{0:n2}")});
+			this.xrDetailTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailTotal.LocationFloat = new DevExpress.Utils.PointFloat(364F, 0F);
+			this.xrDetailTotal.Name = "xrDetailTotal";
+			this.xrDetailTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			this.xrDetailTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrDetailGST
+			// 
+			this.xrDetailGST.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "GST", "{0:n2}")});
+			this.xrDetailGST.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailGST.LocationFloat = new DevExpress.Utils.PointFloat(455F, 0F);
+			this.xrDetailGST.Name = "xrDetailGST";
+			this.xrDetailGST.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailGST.SizeF = new System.Drawing.SizeF(86F, 20F);
+			this.xrDetailGST.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrDetailNetTotal
+			// 
+			this.xrDetailNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal", "{0:n2}")});
+			this.xrDetailNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
+			this.xrDetailNetTotal.Name = "xrDetailNetTotal";
+			this.xrDetailNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			this.xrDetailNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// ReportFooter
+			// 
+			this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrTotalNetTotal});
+			this.ReportFooter.HeightF = 25F;
+			this.ReportFooter.Name = "ReportFooter";
+			// 
+			// xrTotalNetTotal
+			// 
+			this.xrTotalNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal")});
+			this.xrTotalNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrTotalNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
+			this.xrTotalNetTotal.Name = "xrTotalNetTotal";
+			this.xrTotalNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrTotalNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummary1.FormatString = "{0:n2}";
+			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			this.xrTotalNetTotal.Summary = xrSummary1;
+			this.xrTotalNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			this.TopMargin.HeightF = 40F;
+			this.TopMargin.Name = "TopMargin";
+			this.BottomMargin.HeightF = 40F;
+			this.BottomMargin.Name = "BottomMargin";
+			// 
+			// Report13File
+			// 
+			this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+			this.Detail,
+			this.TopMargin,
+			this.BottomMargin,
+			this.ReportHeader,
+			this.ReportFooter});
+			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
+			this.Version = "13.1";
+			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,1231 @@
+// Designer part of StatementReport4: InitializeComponent in the style of StatementReport5, whose field names match.
+// StatementReport5 lacks xrShape3; InvoiceReport4 sets them up.
+namespace ObveTra {
+    using DevExpress.XtraReports;
+    using DevExpress.XtraReports.UI;
+    using DevExpress.XtraPrinting;
+    using ObveTra.Business;
+    using DevExpress.XtraPrinting.Drawing;
+    using System;
+    using System.Drawing;
+    using System.ComponentModel;
+    using DevExpress.XtraPrintingLinks;
+
+    public partial class StatementReport4 : DevExpress.XtraReports.UI.XtraReport {
+        private void InitializeComponent() {
+            DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle2 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
+            DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle4 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
+            this.xrShape3 = new DevExpress.XtraReports.UI.XRShape();
+            DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle3 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
+            DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle1 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.dataCompanyName = new DevExpress.XtraReports.UI.XRLabel();
+            this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.xrLabel24 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel23 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel21 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel22 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyRegNo = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel20 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyEmail = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyEmail = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyWebsite = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyWebsite = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            this.dataHeaderBillToContactPersonFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderBillToFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderBillToPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToContactPersonPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrTable1 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.lblHeaderDate = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellOrderNo = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblDateFormat = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrTableRow14 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.lblHeaderCurrencyCode = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell36 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.dataHeaderBillToAddress4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToAddress3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToAddress2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToAddress1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderCustomerName1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeader = new DevExpress.XtraReports.UI.XRLabel();
+            this.picCompanyLogo = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.dataCompanyAddress4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyAddress3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyAddress2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyAddress1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderBillTo = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrShape1 = new DevExpress.XtraReports.UI.XRShape();
+            this.lblDetailCredit = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDetailBalance = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDetailType = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDetailCode = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDetailDate = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine3 = new DevExpress.XtraReports.UI.XRLine();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.DetailReport = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.Detail1 = new DevExpress.XtraReports.UI.DetailBand();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataDetailQuantity = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblBalance = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataDetailItemCode = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataDetailDescription = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.lblDetailDebit = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
+            this.statementDataSet1 = new ObveTra.Business.StatementDataSet();
+            this.xrControlStyle1 = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.xrCrossBandBox1 = new DevExpress.XtraReports.UI.XRCrossBandBox();
+            this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+            this.xrTable2 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow3 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.lblHeaderCurrent = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeader30 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeader60 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeader90 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeader91 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeaderAmountDue = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.lblSummaryCurrent = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblSummary30 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblSummary60 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblSummary90 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblSummary91 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblSummaryAmountDue = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrCrossBandLine1 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrCrossBandLine3 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrCrossBandLine2 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrCrossBandLine4 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrCrossBandLine5 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.pnSignature = new DevExpress.XtraReports.UI.XRPanel();
+            this.lblRemittanceAdvice = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblLabelCustomer = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblLabelDate = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblLabelTotalDue = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblLabelPaid = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel11 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDateFormat2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblLabelPayment = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel14 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel13 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel15 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel17 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel16 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblTotalDue = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel18 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrShape2 = new DevExpress.XtraReports.UI.XRShape();
+            this.xrLine4 = new DevExpress.XtraReports.UI.XRLine();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.statementDataSet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.Detail.Expanded = false;
+            this.Detail.HeightF = 100F;
+            this.Detail.Name = "Detail";
+            this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.Detail.Visible = false;
+            this.TopMargin.HeightF = 42F;
+            this.TopMargin.Name = "TopMargin";
+            this.TopMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.TopMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.dataCompanyName.CanGrow = false;
+            this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyName")});
+            this.dataCompanyName.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 37.66502F);
+            this.dataCompanyName.Name = "dataCompanyName";
+            this.dataCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyName.SizeF = new System.Drawing.SizeF(305.3454F, 17.79167F);
+            this.dataCompanyName.StylePriority.UseFont = false;
+            this.dataCompanyName.StylePriority.UseTextAlignment = false;
+            this.dataCompanyName.Text = "dataCompanyName";
+            this.dataCompanyName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.BottomMargin.HeightF = 45F;
+            this.BottomMargin.Name = "BottomMargin";
+            this.BottomMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.BottomMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrLabel24,
+            this.xrLabel23,
+            this.xrLabel21,
+            this.xrLabel22,
+            this.lblCompanyRegNo,
+            this.xrLabel20,
+            this.dataCompanyEmail,
+            this.lblCompanyEmail,
+            this.dataCompanyWebsite,
+            this.lblCompanyWebsite,
+            this.dataCompanyPhone,
+            this.lblCompanyPhone,
+            this.dataCompanyFax,
+            this.lblCompanyFax,
+            this.xrLine1,
+            this.dataHeaderBillToContactPersonFax,
+            this.lblHeaderBillToFax,
+            this.lblHeaderBillToPhone,
+            this.dataHeaderBillToContactPersonPhone,
+            this.xrTable1,
+            this.dataHeaderBillToAddress4,
+            this.dataHeaderBillToAddress3,
+            this.dataHeaderBillToAddress2,
+            this.dataHeaderBillToAddress1,
+            this.dataHeaderCustomerName1,
+            this.lblHeader,
+            this.picCompanyLogo,
+            this.dataCompanyAddress4,
+            this.dataCompanyAddress3,
+            this.dataCompanyAddress2,
+            this.dataCompanyAddress1,
+            this.dataCompanyName,
+            this.lblHeaderBillTo,
+            this.xrShape1});
+            this.PageHeader.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.PageHeader.HeightF = 335F;
+            this.PageHeader.Name = "PageHeader";
+            this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
+            this.PageHeader.StylePriority.UseFont = false;
+            this.PageHeader.StylePriority.UsePadding = false;
+            this.xrLabel24.CanGrow = false;
+            this.xrLabel24.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CustomerPhone")});
+            this.xrLabel24.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel24.LocationFloat = new DevExpress.Utils.PointFloat(0F, 312.3434F);
+            this.xrLabel24.Name = "xrLabel24";
+            this.xrLabel24.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel24.SizeF = new System.Drawing.SizeF(62.49498F, 17.79001F);
+            this.xrLabel24.StylePriority.UseFont = false;
+            this.xrLabel24.StylePriority.UseTextAlignment = false;
+            this.xrLabel24.Text = "xrLabel24";
+            this.xrLabel24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel23.CanGrow = false;
+            this.xrLabel23.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CustomerContactPerson")});
+            this.xrLabel23.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel23.LocationFloat = new DevExpress.Utils.PointFloat(62.5F, 312.3434F);
+            this.xrLabel23.Name = "xrLabel23";
+            this.xrLabel23.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel23.SizeF = new System.Drawing.SizeF(297.3904F, 17.79001F);
+            this.xrLabel23.StylePriority.UseFont = false;
+            this.xrLabel23.StylePriority.UseTextAlignment = false;
+            this.xrLabel23.Text = "xrLabel23";
+            this.xrLabel23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel21.CanGrow = false;
+            this.xrLabel21.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CustomerPurchaseOrderNo")});
+            this.xrLabel21.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel21.LocationFloat = new DevExpress.Utils.PointFloat(471.83F, 162.1968F);
+            this.xrLabel21.Name = "xrLabel21";
+            this.xrLabel21.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel21.SizeF = new System.Drawing.SizeF(74.97159F, 17.79001F);
+            this.xrLabel21.StylePriority.UseFont = false;
+            this.xrLabel21.StylePriority.UseTextAlignment = false;
+            this.xrLabel21.Text = "xrLabel21";
+            this.xrLabel21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel22.CanGrow = false;
+            this.xrLabel22.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CustomerFax")});
+            this.xrLabel22.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel22.LocationFloat = new DevExpress.Utils.PointFloat(546.8016F, 162.1967F);
+            this.xrLabel22.Name = "xrLabel22";
+            this.xrLabel22.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel22.SizeF = new System.Drawing.SizeF(194.1984F, 17.79002F);
+            this.xrLabel22.StylePriority.UseFont = false;
+            this.xrLabel22.StylePriority.UseTextAlignment = false;
+            this.xrLabel22.Text = "xrLabel22";
+            this.xrLabel22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblCompanyRegNo.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblCompanyRegNo.CanGrow = false;
+            this.lblCompanyRegNo.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(471.83F, 144.4067F);
+            this.lblCompanyRegNo.Name = "lblCompanyRegNo";
+            this.lblCompanyRegNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblCompanyRegNo.SizeF = new System.Drawing.SizeF(74.97165F, 17.78998F);
+            this.lblCompanyRegNo.StylePriority.UseFont = false;
+            this.lblCompanyRegNo.StylePriority.UseTextAlignment = false;
+            this.lblCompanyRegNo.Text = "Customer No:";
+            this.lblCompanyRegNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel20.CanGrow = false;
+            this.xrLabel20.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CustomerCode")});
+            this.xrLabel20.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel20.LocationFloat = new DevExpress.Utils.PointFloat(546.8016F, 144.4067F);
+            this.xrLabel20.Name = "xrLabel20";
+            this.xrLabel20.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel20.SizeF = new System.Drawing.SizeF(195.1951F, 17.78998F);
+            this.xrLabel20.StylePriority.UseFont = false;
+            this.xrLabel20.StylePriority.UseTextAlignment = false;
+            this.xrLabel20.Text = "xrLabel20";
+            this.xrLabel20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataCompanyEmail.CanGrow = false;
+            this.dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyEmail")});
+            this.dataCompanyEmail.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(201.13F, 144.4067F);
+            this.dataCompanyEmail.Name = "dataCompanyEmail";
+            this.dataCompanyEmail.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyEmail.SizeF = new System.Drawing.SizeF(248.3455F, 17.79001F);
+            this.dataCompanyEmail.StylePriority.UseFont = false;
+            this.dataCompanyEmail.StylePriority.UseTextAlignment = false;
+            this.dataCompanyEmail.Text = "dataCompanyEmail";
+            this.dataCompanyEmail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblCompanyEmail.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblCompanyEmail.CanGrow = false;
+            this.lblCompanyEmail.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 144.4067F);
+            this.lblCompanyEmail.Name = "lblCompanyEmail";
+            this.lblCompanyEmail.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblCompanyEmail.SizeF = new System.Drawing.SizeF(57F, 17.78998F);
+            this.lblCompanyEmail.StylePriority.UseFont = false;
+            this.lblCompanyEmail.StylePriority.UseTextAlignment = false;
+            this.lblCompanyEmail.Text = "Email:";
+            this.lblCompanyEmail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataCompanyWebsite.CanGrow = false;
+            this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyWebsite")});
+            this.dataCompanyWebsite.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(201.13F, 162.1968F);
+            this.dataCompanyWebsite.Name = "dataCompanyWebsite";
+            this.dataCompanyWebsite.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyWebsite.SizeF = new System.Drawing.SizeF(248.3454F, 17.78996F);
+            this.dataCompanyWebsite.StylePriority.UseFont = false;
+            this.dataCompanyWebsite.StylePriority.UseTextAlignment = false;
+            this.dataCompanyWebsite.Text = "dataCompanyWebsite";
+            this.dataCompanyWebsite.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblCompanyWebsite.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblCompanyWebsite.CanGrow = false;
+            this.lblCompanyWebsite.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 162.1967F);
+            this.lblCompanyWebsite.Name = "lblCompanyWebsite";
+            this.lblCompanyWebsite.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblCompanyWebsite.SizeF = new System.Drawing.SizeF(57F, 17.79F);
+            this.lblCompanyWebsite.StylePriority.UseFont = false;
+            this.lblCompanyWebsite.StylePriority.UseTextAlignment = false;
+            this.lblCompanyWebsite.Text = "Website:";
+            this.lblCompanyWebsite.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataCompanyPhone.CanGrow = false;
+            this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyPhone")});
+            this.dataCompanyPhone.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(201.13F, 126.6167F);
+            this.dataCompanyPhone.Name = "dataCompanyPhone";
+            this.dataCompanyPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyPhone.SizeF = new System.Drawing.SizeF(106.9536F, 17.79001F);
+            this.dataCompanyPhone.StylePriority.UseFont = false;
+            this.dataCompanyPhone.StylePriority.UseTextAlignment = false;
+            this.dataCompanyPhone.Text = "dataCompanyPhone";
+            this.dataCompanyPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblCompanyPhone.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblCompanyPhone.CanGrow = false;
+            this.lblCompanyPhone.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 126.6167F);
+            this.lblCompanyPhone.Name = "lblCompanyPhone";
+            this.lblCompanyPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblCompanyPhone.SizeF = new System.Drawing.SizeF(57F, 17.79001F);
+            this.lblCompanyPhone.StylePriority.UseFont = false;
+            this.lblCompanyPhone.StylePriority.UseTextAlignment = false;
+            this.lblCompanyPhone.Text = "Phone:";
+            this.lblCompanyPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataCompanyFax.CanGrow = false;
+            this.dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyFax")});
+            this.dataCompanyFax.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(338.2871F, 126.6167F);
+            this.dataCompanyFax.Name = "dataCompanyFax";
+            this.dataCompanyFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyFax.SizeF = new System.Drawing.SizeF(111.1884F, 17.79001F);
+            this.dataCompanyFax.StylePriority.UseFont = false;
+            this.dataCompanyFax.StylePriority.UseTextAlignment = false;
+            this.dataCompanyFax.Text = "dataCompanyFax";
+            this.dataCompanyFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblCompanyFax.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblCompanyFax.CanGrow = false;
+            this.lblCompanyFax.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(308.0836F, 126.6167F);
+            this.lblCompanyFax.Name = "lblCompanyFax";
+            this.lblCompanyFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblCompanyFax.SizeF = new System.Drawing.SizeF(30.20331F, 17.79F);
+            this.lblCompanyFax.StylePriority.UseFont = false;
+            this.lblCompanyFax.StylePriority.UseTextAlignment = false;
+            this.lblCompanyFax.Text = "Fax:";
+            this.lblCompanyFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLine1.LocationFloat = new DevExpress.Utils.PointFloat(0.0001192093F, 28.92167F);
+            this.xrLine1.Name = "xrLine1";
+            this.xrLine1.SizeF = new System.Drawing.SizeF(747.8663F, 8.743349F);
+            this.dataHeaderBillToContactPersonFax.CanGrow = false;
+            this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.ContactPersonFax")});
+            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(233.8235F, 294.5534F);
+            this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
+            this.dataHeaderBillToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderBillToContactPersonFax.SizeF = new System.Drawing.SizeF(126.0669F, 17.79001F);
+            this.dataHeaderBillToContactPersonFax.StylePriority.UseFont = false;
+            this.dataHeaderBillToContactPersonFax.StylePriority.UseTextAlignment = false;
+            this.dataHeaderBillToContactPersonFax.Text = "dataHeaderBillToContactPersonFax";
+            this.dataHeaderBillToContactPersonFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblHeaderBillToFax.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblHeaderBillToFax.CanGrow = false;
+            this.lblHeaderBillToFax.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblHeaderBillToFax.LocationFloat = new DevExpress.Utils.PointFloat(188.8235F, 294.5534F);
+            this.lblHeaderBillToFax.Name = "lblHeaderBillToFax";
+            this.lblHeaderBillToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblHeaderBillToFax.SizeF = new System.Drawing.SizeF(45F, 17.79001F);
+            this.lblHeaderBillToFax.StylePriority.UseFont = false;
+            this.lblHeaderBillToFax.StylePriority.UseTextAlignment = false;
+            this.lblHeaderBillToFax.Text = "Fax:";
+            this.lblHeaderBillToFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblHeaderBillToPhone.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblHeaderBillToPhone.CanGrow = false;
+            this.lblHeaderBillToPhone.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblHeaderBillToPhone.LocationFloat = new DevExpress.Utils.PointFloat(0F, 294.5534F);
+            this.lblHeaderBillToPhone.Name = "lblHeaderBillToPhone";
+            this.lblHeaderBillToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblHeaderBillToPhone.SizeF = new System.Drawing.SizeF(62.49498F, 17.79001F);
+            this.lblHeaderBillToPhone.StylePriority.UseFont = false;
+            this.lblHeaderBillToPhone.StylePriority.UseTextAlignment = false;
+            this.lblHeaderBillToPhone.Text = "Phone:";
+            this.lblHeaderBillToPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderBillToContactPersonPhone.CanGrow = false;
+            this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.ContactPersonPhone")});
+            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(62.5F, 294.5534F);
+            this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
+            this.dataHeaderBillToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderBillToContactPersonPhone.SizeF = new System.Drawing.SizeF(126.3235F, 17.79004F);
+            this.dataHeaderBillToContactPersonPhone.StylePriority.UseFont = false;
+            this.dataHeaderBillToContactPersonPhone.StylePriority.UseTextAlignment = false;
+            this.dataHeaderBillToContactPersonPhone.Text = "dataHeaderBillToContactPersonPhone";
+            this.dataHeaderBillToContactPersonPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrTable1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(471.83F, 45.46F);
+            this.xrTable1.Name = "xrTable1";
+            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow2,
+            this.xrTableRow14});
+            this.xrTable1.SizeF = new System.Drawing.SizeF(270.1668F, 50F);
+            this.xrTable1.StylePriority.UseBorders = false;
+            this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.lblHeaderDate,
+            this.cellOrderNo});
+            this.xrTableRow2.Name = "xrTableRow2";
+            this.xrTableRow2.Weight = 1;
+            this.lblHeaderDate.BackColor = System.Drawing.Color.Transparent;
+            this.lblHeaderDate.CanGrow = false;
+            this.lblHeaderDate.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeaderDate.Name = "lblHeaderDate";
+            this.lblHeaderDate.StylePriority.UseBackColor = false;
+            this.lblHeaderDate.StylePriority.UseFont = false;
+            this.lblHeaderDate.StylePriority.UseTextAlignment = false;
+            this.lblHeaderDate.Text = "Date:";
+            this.lblHeaderDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblHeaderDate.Weight = 1.2633702996628895;
+            this.cellOrderNo.CanGrow = false;
+            this.cellOrderNo.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.lblDateFormat});
+            this.cellOrderNo.Name = "cellOrderNo";
+            this.cellOrderNo.StylePriority.UseTextAlignment = false;
+            this.cellOrderNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.cellOrderNo.Weight = 1.7366297003371103;
+            this.lblDateFormat.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDateFormat.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.lblDateFormat.CanGrow = false;
+            this.lblDateFormat.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(3.051758E-05F, 3.54F);
+            this.lblDateFormat.Name = "lblDateFormat";
+            this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDateFormat.SizeF = new System.Drawing.SizeF(155.3965F, 17.79F);
+            this.lblDateFormat.StylePriority.UseBorders = false;
+            this.lblDateFormat.StylePriority.UseFont = false;
+            this.lblDateFormat.StylePriority.UseTextAlignment = false;
+            this.lblDateFormat.Text = "lblDateFormat";
+            this.lblDateFormat.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrTableRow14.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.lblHeaderCurrencyCode,
+            this.xrTableCell36});
+            this.xrTableRow14.Name = "xrTableRow14";
+            this.xrTableRow14.Weight = 1;
+            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeaderCurrencyCode.Name = "lblHeaderCurrencyCode";
+            this.lblHeaderCurrencyCode.StylePriority.UseFont = false;
+            this.lblHeaderCurrencyCode.StylePriority.UseTextAlignment = false;
+            this.lblHeaderCurrencyCode.Text = "Currency:";
+            this.lblHeaderCurrencyCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblHeaderCurrencyCode.Weight = 1.2633696219132846;
+            this.xrTableCell36.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.CurrencyCode")});
+            this.xrTableCell36.Name = "xrTableCell36";
+            this.xrTableCell36.StylePriority.UseTextAlignment = false;
+            this.xrTableCell36.Text = "xrTableCell36";
+            this.xrTableCell36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrTableCell36.Weight = 1.7366303780867152;
+            this.dataHeaderBillToAddress4.CanGrow = false;
+            this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.CustomerAddress4")});
+            this.dataHeaderBillToAddress4.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 276.7634F);
+            this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
+            this.dataHeaderBillToAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderBillToAddress4.SizeF = new System.Drawing.SizeF(359.8904F, 17.79001F);
+            this.dataHeaderBillToAddress4.StylePriority.UseFont = false;
+            this.dataHeaderBillToAddress4.StylePriority.UseTextAlignment = false;
+            this.dataHeaderBillToAddress4.Text = "dataHeaderBillToAddress4";
+            this.dataHeaderBillToAddress4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderBillToAddress3.CanGrow = false;
+            this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.CustomerAddress3")});
+            this.dataHeaderBillToAddress3.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 258.9734F);
+            this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
+            this.dataHeaderBillToAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderBillToAddress3.SizeF = new System.Drawing.SizeF(359.8904F, 17.79001F);
+            this.dataHeaderBillToAddress3.StylePriority.UseFont = false;
+            this.dataHeaderBillToAddress3.StylePriority.UseTextAlignment = false;
+            this.dataHeaderBillToAddress3.Text = "dataHeaderBillToAddress3";
+            this.dataHeaderBillToAddress3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderBillToAddress2.CanGrow = false;
+            this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.CustomerAddress2")});
+            this.dataHeaderBillToAddress2.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 241.1834F);
+            this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
+            this.dataHeaderBillToAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderBillToAddress2.SizeF = new System.Drawing.SizeF(359.8904F, 17.79004F);
+            this.dataHeaderBillToAddress2.StylePriority.UseFont = false;
+            this.dataHeaderBillToAddress2.StylePriority.UseTextAlignment = false;
+            this.dataHeaderBillToAddress2.Text = "dataHeaderBillToAddress2";
+            this.dataHeaderBillToAddress2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderBillToAddress1.CanGrow = false;
+            this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.CustomerAddress1")});
+            this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 223.3933F);
+            this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
+            this.dataHeaderBillToAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderBillToAddress1.SizeF = new System.Drawing.SizeF(359.8904F, 17.79004F);
+            this.dataHeaderBillToAddress1.StylePriority.UseFont = false;
+            this.dataHeaderBillToAddress1.StylePriority.UseTextAlignment = false;
+            this.dataHeaderBillToAddress1.Text = "dataHeaderBillToAddress1";
+            this.dataHeaderBillToAddress1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderCustomerName1.CanGrow = false;
+            this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.CustomerName")});
+            this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 202.6F);
+            this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
+            this.dataHeaderCustomerName1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderCustomerName1.SizeF = new System.Drawing.SizeF(359.8904F, 17.78993F);
+            this.dataHeaderCustomerName1.StylePriority.UseFont = false;
+            this.dataHeaderCustomerName1.StylePriority.UseTextAlignment = false;
+            this.dataHeaderCustomerName1.Text = "dataHeaderCustomerName1";
+            this.dataHeaderCustomerName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblHeader.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblHeader.CanGrow = false;
+            this.lblHeader.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
+            this.lblHeader.LocationFloat = new DevExpress.Utils.PointFloat(606.2084F, 3.000005F);
+            this.lblHeader.Name = "lblHeader";
+            this.lblHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblHeader.SizeF = new System.Drawing.SizeF(143.7499F, 25.92166F);
+            this.lblHeader.StylePriority.UseFont = false;
+            this.lblHeader.StylePriority.UseTextAlignment = false;
+            this.lblHeader.Text = "STATEMENT";
+            this.lblHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.picCompanyLogo.LocationFloat = new DevExpress.Utils.PointFloat(4.170036F, 37.66502F);
+            this.picCompanyLogo.Name = "picCompanyLogo";
+            this.picCompanyLogo.SizeF = new System.Drawing.SizeF(135F, 125F);
+            this.picCompanyLogo.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
+            this.dataCompanyAddress4.CanGrow = false;
+            this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress4")});
+            this.dataCompanyAddress4.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyAddress4.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 108.8267F);
+            this.dataCompanyAddress4.Name = "dataCompanyAddress4";
+            this.dataCompanyAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyAddress4.SizeF = new System.Drawing.SizeF(305.3455F, 17.79F);
+            this.dataCompanyAddress4.StylePriority.UseFont = false;
+            this.dataCompanyAddress4.StylePriority.UseTextAlignment = false;
+            this.dataCompanyAddress4.Text = "dataCompanyAddress4";
+            this.dataCompanyAddress4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataCompanyAddress3.CanGrow = false;
+            this.dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress3")});
+            this.dataCompanyAddress3.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 91.0367F);
+            this.dataCompanyAddress3.Name = "dataCompanyAddress3";
+            this.dataCompanyAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyAddress3.SizeF = new System.Drawing.SizeF(305.3454F, 17.79F);
+            this.dataCompanyAddress3.StylePriority.UseFont = false;
+            this.dataCompanyAddress3.StylePriority.UseTextAlignment = false;
+            this.dataCompanyAddress3.Text = "dataCompanyAddress3";
+            this.dataCompanyAddress3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataCompanyAddress2.CanGrow = false;
+            this.dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress2")});
+            this.dataCompanyAddress2.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 73.24673F);
+            this.dataCompanyAddress2.Name = "dataCompanyAddress2";
+            this.dataCompanyAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyAddress2.SizeF = new System.Drawing.SizeF(305.3454F, 17.79F);
+            this.dataCompanyAddress2.StylePriority.UseFont = false;
+            this.dataCompanyAddress2.StylePriority.UseTextAlignment = false;
+            this.dataCompanyAddress2.Text = "dataCompanyAddress2";
+            this.dataCompanyAddress2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataCompanyAddress1.CanGrow = false;
+            this.dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress1")});
+            this.dataCompanyAddress1.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 55.45667F);
+            this.dataCompanyAddress1.Name = "dataCompanyAddress1";
+            this.dataCompanyAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataCompanyAddress1.SizeF = new System.Drawing.SizeF(305.3454F, 17.79F);
+            this.dataCompanyAddress1.StylePriority.UseFont = false;
+            this.dataCompanyAddress1.StylePriority.UseTextAlignment = false;
+            this.dataCompanyAddress1.Text = "dataCompanyAddress1";
+            this.dataCompanyAddress1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblHeaderBillTo.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblHeaderBillTo.CanGrow = false;
+            this.lblHeaderBillTo.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblHeaderBillTo.LocationFloat = new DevExpress.Utils.PointFloat(2.091956F, 184.81F);
+            this.lblHeaderBillTo.Name = "lblHeaderBillTo";
+            this.lblHeaderBillTo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblHeaderBillTo.SizeF = new System.Drawing.SizeF(357.7985F, 17.79001F);
+            this.lblHeaderBillTo.StylePriority.UseFont = false;
+            this.lblHeaderBillTo.StylePriority.UseTextAlignment = false;
+            this.lblHeaderBillTo.Text = "To:";
+            this.lblHeaderBillTo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrShape1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrShape1.LocationFloat = new DevExpress.Utils.PointFloat(465.71F, 38.67F);
+            this.xrShape1.Name = "xrShape1";
+            this.xrShape1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.xrShape1.Shape = shapeRectangle3;
+            this.xrShape1.SizeF = new System.Drawing.SizeF(284.29F, 65.16F);
+            this.xrShape1.StylePriority.UseBorders = false;
+            this.xrShape1.StylePriority.UsePadding = false;
+            this.lblDetailCredit.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDetailCredit.CanGrow = false;
+            this.lblDetailCredit.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDetailCredit.LocationFloat = new DevExpress.Utils.PointFloat(503.1336F, 3.999996F);
+            this.lblDetailCredit.Name = "lblDetailCredit";
+            this.lblDetailCredit.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDetailCredit.SizeF = new System.Drawing.SizeF(109.0133F, 17.79001F);
+            this.lblDetailCredit.StylePriority.UseFont = false;
+            this.lblDetailCredit.StylePriority.UseTextAlignment = false;
+            this.lblDetailCredit.Text = "Paid";
+            this.lblDetailCredit.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblDetailBalance.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDetailBalance.CanGrow = false;
+            this.lblDetailBalance.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDetailBalance.LocationFloat = new DevExpress.Utils.PointFloat(625F, 2.62661F);
+            this.lblDetailBalance.Name = "lblDetailBalance";
+            this.lblDetailBalance.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDetailBalance.SizeF = new System.Drawing.SizeF(116.9969F, 17.79F);
+            this.lblDetailBalance.StylePriority.UseFont = false;
+            this.lblDetailBalance.StylePriority.UseTextAlignment = false;
+            this.lblDetailBalance.Text = "Balance";
+            this.lblDetailBalance.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblDetailType.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDetailType.CanGrow = false;
+            this.lblDetailType.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDetailType.LocationFloat = new DevExpress.Utils.PointFloat(3.133623F, 3.999996F);
+            this.lblDetailType.Name = "lblDetailType";
+            this.lblDetailType.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDetailType.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
+            this.lblDetailType.StylePriority.UseFont = false;
+            this.lblDetailType.StylePriority.UseTextAlignment = false;
+            this.lblDetailType.Text = "Type";
+            this.lblDetailType.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblDetailCode.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDetailCode.CanGrow = false;
+            this.lblDetailCode.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDetailCode.LocationFloat = new DevExpress.Utils.PointFloat(100F, 3.999996F);
+            this.lblDetailCode.Name = "lblDetailCode";
+            this.lblDetailCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDetailCode.SizeF = new System.Drawing.SizeF(124.8366F, 17.79001F);
+            this.lblDetailCode.StylePriority.UseFont = false;
+            this.lblDetailCode.StylePriority.UseTextAlignment = false;
+            this.lblDetailCode.Text = "Reference";
+            this.lblDetailCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblDetailDate.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDetailDate.CanGrow = false;
+            this.lblDetailDate.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDetailDate.LocationFloat = new DevExpress.Utils.PointFloat(240.6337F, 3.999996F);
+            this.lblDetailDate.Name = "lblDetailDate";
+            this.lblDetailDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDetailDate.SizeF = new System.Drawing.SizeF(112.3366F, 17.79001F);
+            this.lblDetailDate.StylePriority.UseFont = false;
+            this.lblDetailDate.StylePriority.UseTextAlignment = false;
+            this.lblDetailDate.Text = "Date";
+            this.lblDetailDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLine3.LocationFloat = new DevExpress.Utils.PointFloat(0.0001220703F, 21.79001F);
+            this.xrLine3.Name = "xrLine3";
+            this.xrLine3.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrPageInfo1});
+            this.PageFooter.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.PageFooter.HeightF = 23F;
+            this.PageFooter.Name = "PageFooter";
+            this.PageFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
+            this.PageFooter.StylePriority.UseFont = false;
+            this.PageFooter.StylePriority.UsePadding = false;
+            this.xrPageInfo1.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.xrPageInfo1.Format = "Page {0} of {1}";
+            this.xrPageInfo1.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
+            this.xrPageInfo1.Name = "xrPageInfo1";
+            this.xrPageInfo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrPageInfo1.SizeF = new System.Drawing.SizeF(100F, 23F);
+            this.xrPageInfo1.StylePriority.UseFont = false;
+            this.xrPageInfo1.StylePriority.UseTextAlignment = false;
+            this.xrPageInfo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail1,
+            this.GroupHeader1,
+            this.GroupFooter1});
+            this.DetailReport.DataSource = this.statementDataSet1;
+            this.DetailReport.Level = 0;
+            this.DetailReport.Name = "DetailReport";
+            this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrLabel4,
+            this.dataDetailQuantity,
+            this.lblBalance,
+            this.dataDetailItemCode,
+            this.dataDetailDescription,
+            this.xrLabel2});
+            this.Detail1.HeightF = 28F;
+            this.Detail1.Name = "Detail1";
+            this.xrLabel4.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.xrLabel4.CanGrow = false;
+            this.xrLabel4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Payment.CreditAmount", "{0:#,##0.00}")});
+            this.xrLabel4.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(369.7917F, 5.209986F);
+            this.xrLabel4.Name = "xrLabel4";
+            this.xrLabel4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel4.SizeF = new System.Drawing.SizeF(110.055F, 17.79003F);
+            this.xrLabel4.StylePriority.UseFont = false;
+            this.xrLabel4.StylePriority.UseTextAlignment = false;
+            this.xrLabel4.Text = "xrLabel4";
+            this.xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataDetailQuantity.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.dataDetailQuantity.CanGrow = false;
+            this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.InvoiceAmount", "{0:#,##0.00}")});
+            this.dataDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(503.1336F, 5.209986F);
+            this.dataDetailQuantity.Name = "dataDetailQuantity";
+            this.dataDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataDetailQuantity.SizeF = new System.Drawing.SizeF(110.055F, 17.79003F);
+            this.dataDetailQuantity.StylePriority.UseFont = false;
+            this.dataDetailQuantity.StylePriority.UseTextAlignment = false;
+            this.dataDetailQuantity.Text = "dataDetailQuantity";
+            this.dataDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblBalance.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblBalance.CanGrow = false;
+            this.lblBalance.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.InvoiceAmount", "{0:#,##0.00}")});
+            this.lblBalance.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblBalance.LocationFloat = new DevExpress.Utils.PointFloat(625F, 5.209986F);
+            this.lblBalance.Name = "lblBalance";
+            this.lblBalance.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblBalance.SizeF = new System.Drawing.SizeF(116.9968F, 17.79003F);
+            this.lblBalance.StylePriority.UseFont = false;
+            this.lblBalance.StylePriority.UsePadding = false;
+            this.lblBalance.StylePriority.UseTextAlignment = false;
+            this.lblBalance.Text = "lblBalance";
+            this.lblBalance.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataDetailItemCode.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.dataDetailItemCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Payment.PaymentCode")});
+            this.dataDetailItemCode.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 5.21F);
+            this.dataDetailItemCode.Name = "dataDetailItemCode";
+            this.dataDetailItemCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataDetailItemCode.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
+            this.dataDetailItemCode.StylePriority.UseFont = false;
+            this.dataDetailItemCode.StylePriority.UseTextAlignment = false;
+            this.dataDetailItemCode.Text = "dataDetailItemCode";
+            this.dataDetailItemCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataDetailDescription.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.InvoiceNo")});
+            this.dataDetailDescription.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(100F, 5.21F);
+            this.dataDetailDescription.Name = "dataDetailDescription";
+            this.dataDetailDescription.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataDetailDescription.SizeF = new System.Drawing.SizeF(124.8366F, 17.79003F);
+            this.dataDetailDescription.StylePriority.UseFont = false;
+            this.dataDetailDescription.StylePriority.UseTextAlignment = false;
+            this.dataDetailDescription.Text = "dataDetailDescription";
+            this.dataDetailDescription.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel2.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.InvoiceDate", "{0:dd-MM-yyyy}")});
+            this.xrLabel2.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(237.5F, 5.209982F);
+            this.xrLabel2.Name = "xrLabel2";
+            this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel2.SizeF = new System.Drawing.SizeF(112.3366F, 17.79003F);
+            this.xrLabel2.StylePriority.UseFont = false;
+            this.xrLabel2.StylePriority.UseTextAlignment = false;
+            this.xrLabel2.Text = "xrLabel2";
+            this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.lblDetailDebit,
+            this.xrLine3,
+            this.lblDetailCode,
+            this.lblDetailDate,
+            this.lblDetailCredit,
+            this.lblDetailBalance,
+            this.lblDetailType});
+            this.GroupHeader1.HeightF = 30.41663F;
+            this.GroupHeader1.Name = "GroupHeader1";
+            this.GroupHeader1.RepeatEveryPage = true;
+            this.lblDetailDebit.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDetailDebit.CanGrow = false;
+            this.lblDetailDebit.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDetailDebit.LocationFloat = new DevExpress.Utils.PointFloat(369.7917F, 3.999996F);
+            this.lblDetailDebit.Name = "lblDetailDebit";
+            this.lblDetailDebit.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDetailDebit.SizeF = new System.Drawing.SizeF(109.0133F, 17.79001F);
+            this.lblDetailDebit.StylePriority.UseFont = false;
+            this.lblDetailDebit.StylePriority.UseTextAlignment = false;
+            this.lblDetailDebit.Text = "Payment";
+            this.lblDetailDebit.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.GroupFooter1.HeightF = 7F;
+            this.GroupFooter1.Name = "GroupFooter1";
+            this.GroupFooter1.PrintAtBottom = true;
+            this.GroupFooter1.RepeatEveryPage = true;
+            this.statementDataSet1.DataSetName = "StatementDataSet";
+            this.statementDataSet1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.xrControlStyle1.Name = "xrControlStyle1";
+            this.xrControlStyle1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.xrCrossBandBox1.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+            this.xrCrossBandBox1.BorderWidth = 1;
+            this.xrCrossBandBox1.EndBand = this.GroupFooter1;
+            this.xrCrossBandBox1.EndPointFloat = new DevExpress.Utils.PointFloat(0F, 5F);
+            this.xrCrossBandBox1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
+            this.xrCrossBandBox1.Name = "xrCrossBandBox1";
+            this.xrCrossBandBox1.StartBand = this.GroupHeader1;
+            this.xrCrossBandBox1.StartPointFloat = new DevExpress.Utils.PointFloat(0F, 1F);
+            this.xrCrossBandBox1.WidthF = 750.9999F;
+            this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.pnSignature,
+            this.xrTable2});
+            this.ReportFooter.HeightF = 198.6904F;
+            this.ReportFooter.KeepTogether = true;
+            this.ReportFooter.Name = "ReportFooter";
+            this.ReportFooter.PrintAtBottom = true;
+            this.xrTable2.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable2.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 10F);
+            this.xrTable2.Name = "xrTable2";
+            this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow3,
+            this.xrTableRow4});
+            this.xrTable2.SizeF = new System.Drawing.SizeF(751F, 50F);
+            this.xrTable2.StylePriority.UseBorders = false;
+            this.xrTable2.StylePriority.UseFont = false;
+            this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.lblHeaderCurrent,
+            this.lblHeader30,
+            this.lblHeader60,
+            this.lblHeader90,
+            this.lblHeader91,
+            this.lblHeaderAmountDue});
+            this.xrTableRow3.Name = "xrTableRow3";
+            this.xrTableRow3.Weight = 1;
+            this.lblHeaderCurrent.BackColor = System.Drawing.Color.Transparent;
+            this.lblHeaderCurrent.CanGrow = false;
+            this.lblHeaderCurrent.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeaderCurrent.Name = "lblHeaderCurrent";
+            this.lblHeaderCurrent.StylePriority.UseBackColor = false;
+            this.lblHeaderCurrent.StylePriority.UseFont = false;
+            this.lblHeaderCurrent.StylePriority.UseTextAlignment = false;
+            this.lblHeaderCurrent.Text = "TOTAL DUE";
+            this.lblHeaderCurrent.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblHeaderCurrent.Weight = 0.4993341911068322;
+            this.lblHeader30.CanGrow = false;
+            this.lblHeader30.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeader30.Name = "lblHeader30";
+            this.lblHeader30.StylePriority.UseFont = false;
+            this.lblHeader30.StylePriority.UseTextAlignment = false;
+            this.lblHeader30.Text = "CURRENT";
+            this.lblHeader30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblHeader30.Weight = 0.4993342016881246;
+            this.lblHeader60.BackColor = System.Drawing.Color.Transparent;
+            this.lblHeader60.CanGrow = false;
+            this.lblHeader60.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeader60.Name = "lblHeader60";
+            this.lblHeader60.StylePriority.UseBackColor = false;
+            this.lblHeader60.StylePriority.UseFont = false;
+            this.lblHeader60.StylePriority.UseTextAlignment = false;
+            this.lblHeader60.Text = "30 DAYS";
+            this.lblHeader60.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblHeader60.Weight = 0.4993342319496251;
+            this.lblHeader90.CanGrow = false;
+            this.lblHeader90.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeader90.Name = "lblHeader90";
+            this.lblHeader90.StylePriority.UseFont = false;
+            this.lblHeader90.StylePriority.UseTextAlignment = false;
+            this.lblHeader90.Text = "60 DAYS";
+            this.lblHeader90.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblHeader90.Weight = 0.49933424022424705;
+            this.lblHeader91.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeader91.Name = "lblHeader91";
+            this.lblHeader91.StylePriority.UseFont = false;
+            this.lblHeader91.StylePriority.UseTextAlignment = false;
+            this.lblHeader91.Text = "90 DAYS";
+            this.lblHeader91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblHeader91.Weight = 0.4993342001544889;
+            this.lblHeaderAmountDue.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeaderAmountDue.Name = "lblHeaderAmountDue";
+            this.lblHeaderAmountDue.StylePriority.UseFont = false;
+            this.lblHeaderAmountDue.StylePriority.UseTextAlignment = false;
+            this.lblHeaderAmountDue.Text = "120 DAYS";
+            this.lblHeaderAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblHeaderAmountDue.Weight = 0.5033289348766823;
+            this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.lblSummaryCurrent,
+            this.lblSummary30,
+            this.lblSummary60,
+            this.lblSummary90,
+            this.lblSummary91,
+            this.lblSummaryAmountDue});
+            this.xrTableRow4.Name = "xrTableRow4";
+            this.xrTableRow4.Weight = 1;
+            this.lblSummaryCurrent.BackColor = System.Drawing.Color.Transparent;
+            this.lblSummaryCurrent.CanGrow = false;
+            this.lblSummaryCurrent.Name = "lblSummaryCurrent";
+            this.lblSummaryCurrent.StylePriority.UseBackColor = false;
+            this.lblSummaryCurrent.StylePriority.UseTextAlignment = false;
+            this.lblSummaryCurrent.Text = "lblSummaryCurrent";
+            this.lblSummaryCurrent.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblSummaryCurrent.Weight = 0.49933419110683214;
+            this.lblSummary30.CanGrow = false;
+            this.lblSummary30.Name = "lblSummary30";
+            this.lblSummary30.StylePriority.UseTextAlignment = false;
+            this.lblSummary30.Text = "lblSummary30";
+            this.lblSummary30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblSummary30.Weight = 0.4993342321650668;
+            this.lblSummary60.BackColor = System.Drawing.Color.Transparent;
+            this.lblSummary60.CanGrow = false;
+            this.lblSummary60.Name = "lblSummary60";
+            this.lblSummary60.StylePriority.UseBackColor = false;
+            this.lblSummary60.StylePriority.UseTextAlignment = false;
+            this.lblSummary60.Text = "lblSummary60";
+            this.lblSummary60.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblSummary60.Weight = 0.4993342011990843;
+            this.lblSummary90.CanGrow = false;
+            this.lblSummary90.Name = "lblSummary90";
+            this.lblSummary90.StylePriority.UseTextAlignment = false;
+            this.lblSummary90.Text = "lblSummary90";
+            this.lblSummary90.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblSummary90.Weight = 0.49933424036104634;
+            this.lblSummary91.Name = "lblSummary91";
+            this.lblSummary91.StylePriority.UseTextAlignment = false;
+            this.lblSummary91.Text = "lblSummary91";
+            this.lblSummary91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblSummary91.Weight = 0.49933423069983074;
+            this.lblSummaryAmountDue.Name = "lblSummaryAmountDue";
+            this.lblSummaryAmountDue.StylePriority.UseTextAlignment = false;
+            this.lblSummaryAmountDue.Text = "lblSummaryAmountDue";
+            this.lblSummaryAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.lblSummaryAmountDue.Weight = 0.5033289044681397;
+            this.xrCrossBandLine1.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+            this.xrCrossBandLine1.EndBand = this.GroupFooter1;
+            this.xrCrossBandLine1.EndPointFloat = new DevExpress.Utils.PointFloat(87.5F, 5F);
+            this.xrCrossBandLine1.ForeColor = System.Drawing.Color.Black;
+            this.xrCrossBandLine1.LocationFloat = new DevExpress.Utils.PointFloat(87.5F, 0.9999911F);
+            this.xrCrossBandLine1.Name = "xrCrossBandLine1";
+            this.xrCrossBandLine1.StartBand = this.GroupHeader1;
+            this.xrCrossBandLine1.StartPointFloat = new DevExpress.Utils.PointFloat(87.5F, 0.9999911F);
+            this.xrCrossBandLine1.WidthF = 1.041664F;
+            this.xrCrossBandLine3.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+            this.xrCrossBandLine3.EndBand = this.GroupFooter1;
+            this.xrCrossBandLine3.EndPointFloat = new DevExpress.Utils.PointFloat(230.5F, 5F);
+            this.xrCrossBandLine3.LocationFloat = new DevExpress.Utils.PointFloat(230.5F, 0.9999911F);
+            this.xrCrossBandLine3.Name = "xrCrossBandLine3";
+            this.xrCrossBandLine3.StartBand = this.GroupHeader1;
+            this.xrCrossBandLine3.StartPointFloat = new DevExpress.Utils.PointFloat(230.5F, 0.9999911F);
+            this.xrCrossBandLine3.WidthF = 1.041672F;
+            this.xrCrossBandLine2.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+            this.xrCrossBandLine2.EndBand = this.GroupFooter1;
+            this.xrCrossBandLine2.EndPointFloat = new DevExpress.Utils.PointFloat(356F, 5F);
+            this.xrCrossBandLine2.LocationFloat = new DevExpress.Utils.PointFloat(356F, 0.9999911F);
+            this.xrCrossBandLine2.Name = "xrCrossBandLine2";
+            this.xrCrossBandLine2.StartBand = this.GroupHeader1;
+            this.xrCrossBandLine2.StartPointFloat = new DevExpress.Utils.PointFloat(356F, 0.9999911F);
+            this.xrCrossBandLine2.WidthF = 1.041687F;
+            this.xrCrossBandLine4.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+            this.xrCrossBandLine4.EndBand = this.GroupFooter1;
+            this.xrCrossBandLine4.EndPointFloat = new DevExpress.Utils.PointFloat(490F, 5F);
+            this.xrCrossBandLine4.LocationFloat = new DevExpress.Utils.PointFloat(490F, 0.9999911F);
+            this.xrCrossBandLine4.Name = "xrCrossBandLine4";
+            this.xrCrossBandLine4.StartBand = this.GroupHeader1;
+            this.xrCrossBandLine4.StartPointFloat = new DevExpress.Utils.PointFloat(490F, 0.9999911F);
+            this.xrCrossBandLine4.WidthF = 1.041656F;
+            this.xrCrossBandLine5.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+            this.xrCrossBandLine5.EndBand = this.GroupFooter1;
+            this.xrCrossBandLine5.EndPointFloat = new DevExpress.Utils.PointFloat(620F, 5F);
+            this.xrCrossBandLine5.LocationFloat = new DevExpress.Utils.PointFloat(620F, 0.9999911F);
+            this.xrCrossBandLine5.Name = "xrCrossBandLine5";
+            this.xrCrossBandLine5.StartBand = this.GroupHeader1;
+            this.xrCrossBandLine5.StartPointFloat = new DevExpress.Utils.PointFloat(620F, 0.9999911F);
+            this.xrCrossBandLine5.WidthF = 1.041687F;
+            this.pnSignature.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.lblRemittanceAdvice,
+            this.lblLabelCustomer,
+            this.lblLabelDate,
+            this.lblLabelTotalDue,
+            this.lblLabelPaid,
+            this.xrLabel11,
+            this.lblDateFormat2,
+            this.lblLabelPayment,
+            this.xrLabel14,
+            this.xrLabel13,
+            this.xrLabel15,
+            this.xrLabel17,
+            this.xrLabel16,
+            this.lblTotalDue,
+            this.xrLabel18,
+            this.xrShape2,
+            this.xrLine4});
+            this.pnSignature.LocationFloat = new DevExpress.Utils.PointFloat(0F, 68F);
+            this.pnSignature.Name = "pnSignature";
+            this.pnSignature.SizeF = new System.Drawing.SizeF(748.7577F, 130.6904F);
+            this.lblRemittanceAdvice.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblRemittanceAdvice.CanGrow = false;
+            this.lblRemittanceAdvice.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblRemittanceAdvice.LocationFloat = new DevExpress.Utils.PointFloat(0F, 12.5F);
+            this.lblRemittanceAdvice.Name = "lblRemittanceAdvice";
+            this.lblRemittanceAdvice.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblRemittanceAdvice.SizeF = new System.Drawing.SizeF(349.0766F, 17.79003F);
+            this.lblRemittanceAdvice.StylePriority.UseFont = false;
+            this.lblRemittanceAdvice.StylePriority.UseTextAlignment = false;
+            this.lblRemittanceAdvice.Text = "Remittance Advice Please fill this in";
+            this.lblRemittanceAdvice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblLabelCustomer.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblLabelCustomer.CanGrow = false;
+            this.lblLabelCustomer.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblLabelCustomer.LocationFloat = new DevExpress.Utils.PointFloat(0F, 38.5417F);
+            this.lblLabelCustomer.Multiline = true;
+            this.lblLabelCustomer.Name = "lblLabelCustomer";
+            this.lblLabelCustomer.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblLabelCustomer.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
+            this.lblLabelCustomer.StylePriority.UseFont = false;
+            this.lblLabelCustomer.StylePriority.UseTextAlignment = false;
+            this.lblLabelCustomer.Text = "Customer";
+            this.lblLabelCustomer.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblLabelDate.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblLabelDate.CanGrow = false;
+            this.lblLabelDate.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblLabelDate.LocationFloat = new DevExpress.Utils.PointFloat(0F, 56.33173F);
+            this.lblLabelDate.Multiline = true;
+            this.lblLabelDate.Name = "lblLabelDate";
+            this.lblLabelDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblLabelDate.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
+            this.lblLabelDate.StylePriority.UseFont = false;
+            this.lblLabelDate.StylePriority.UseTextAlignment = false;
+            this.lblLabelDate.Text = "Date";
+            this.lblLabelDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblLabelTotalDue.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblLabelTotalDue.CanGrow = false;
+            this.lblLabelTotalDue.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblLabelTotalDue.LocationFloat = new DevExpress.Utils.PointFloat(0F, 74.12344F);
+            this.lblLabelTotalDue.Multiline = true;
+            this.lblLabelTotalDue.Name = "lblLabelTotalDue";
+            this.lblLabelTotalDue.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblLabelTotalDue.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
+            this.lblLabelTotalDue.StylePriority.UseFont = false;
+            this.lblLabelTotalDue.StylePriority.UseTextAlignment = false;
+            this.lblLabelTotalDue.Text = "Total Due";
+            this.lblLabelTotalDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblLabelPaid.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblLabelPaid.CanGrow = false;
+            this.lblLabelPaid.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblLabelPaid.LocationFloat = new DevExpress.Utils.PointFloat(6.357829E-05F, 95.04F);
+            this.lblLabelPaid.Multiline = true;
+            this.lblLabelPaid.Name = "lblLabelPaid";
+            this.lblLabelPaid.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblLabelPaid.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
+            this.lblLabelPaid.StylePriority.UseFont = false;
+            this.lblLabelPaid.StylePriority.UseTextAlignment = false;
+            this.lblLabelPaid.Text = "Amount Paid";
+            this.lblLabelPaid.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel11.CanGrow = false;
+            this.xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer.CustomerName")});
+            this.xrLabel11.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel11.LocationFloat = new DevExpress.Utils.PointFloat(77.07841F, 38.5417F);
+            this.xrLabel11.Name = "xrLabel11";
+            this.xrLabel11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel11.SizeF = new System.Drawing.SizeF(275.7633F, 17.79F);
+            this.xrLabel11.StylePriority.UseFont = false;
+            this.xrLabel11.StylePriority.UseTextAlignment = false;
+            this.xrLabel11.Text = "dataHeaderCustomerName1";
+            this.xrLabel11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblDateFormat2.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblDateFormat2.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.lblDateFormat2.CanGrow = false;
+            this.lblDateFormat2.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblDateFormat2.LocationFloat = new DevExpress.Utils.PointFloat(77.07841F, 56.3317F);
+            this.lblDateFormat2.Name = "lblDateFormat2";
+            this.lblDateFormat2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblDateFormat2.SizeF = new System.Drawing.SizeF(135.3798F, 17.79F);
+            this.lblDateFormat2.StylePriority.UseBorders = false;
+            this.lblDateFormat2.StylePriority.UseFont = false;
+            this.lblDateFormat2.StylePriority.UseTextAlignment = false;
+            this.lblDateFormat2.Text = "lblDateFormat";
+            this.lblDateFormat2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblLabelPayment.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblLabelPayment.CanGrow = false;
+            this.lblLabelPayment.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblLabelPayment.LocationFloat = new DevExpress.Utils.PointFloat(392.4651F, 12.5F);
+            this.lblLabelPayment.Name = "lblLabelPayment";
+            this.lblLabelPayment.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblLabelPayment.SizeF = new System.Drawing.SizeF(286.8333F, 17.79003F);
+            this.lblLabelPayment.StylePriority.UseFont = false;
+            this.lblLabelPayment.StylePriority.UseTextAlignment = false;
+            this.lblLabelPayment.Text = "Please make cheque payable to this effect";
+            this.lblLabelPayment.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel14.CanGrow = false;
+            this.xrLabel14.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress1")});
+            this.xrLabel14.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel14.LocationFloat = new DevExpress.Utils.PointFloat(392.46F, 56.33332F);
+            this.xrLabel14.Name = "xrLabel14";
+            this.xrLabel14.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel14.SizeF = new System.Drawing.SizeF(346.8599F, 17.79F);
+            this.xrLabel14.StylePriority.UseFont = false;
+            this.xrLabel14.StylePriority.UseTextAlignment = false;
+            this.xrLabel14.Text = "dataCompanyAddress1";
+            this.xrLabel14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel13.CanGrow = false;
+            this.xrLabel13.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyName")});
+            this.xrLabel13.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel13.LocationFloat = new DevExpress.Utils.PointFloat(392.4651F, 38.5417F);
+            this.xrLabel13.Name = "xrLabel13";
+            this.xrLabel13.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel13.SizeF = new System.Drawing.SizeF(346.8599F, 17.79167F);
+            this.xrLabel13.StylePriority.UseFont = false;
+            this.xrLabel13.StylePriority.UseTextAlignment = false;
+            this.xrLabel13.Text = "dataCompanyName";
+            this.xrLabel13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel15.CanGrow = false;
+            this.xrLabel15.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress2")});
+            this.xrLabel15.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel15.LocationFloat = new DevExpress.Utils.PointFloat(392.4701F, 74.12341F);
+            this.xrLabel15.Name = "xrLabel15";
+            this.xrLabel15.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel15.SizeF = new System.Drawing.SizeF(346.8549F, 17.79F);
+            this.xrLabel15.StylePriority.UseFont = false;
+            this.xrLabel15.StylePriority.UseTextAlignment = false;
+            this.xrLabel15.Text = "dataCompanyAddress2";
+            this.xrLabel15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel17.CanGrow = false;
+            this.xrLabel17.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress4")});
+            this.xrLabel17.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel17.LocationFloat = new DevExpress.Utils.PointFloat(392.46F, 109.7034F);
+            this.xrLabel17.Name = "xrLabel17";
+            this.xrLabel17.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel17.SizeF = new System.Drawing.SizeF(346.8549F, 17.79F);
+            this.xrLabel17.StylePriority.UseFont = false;
+            this.xrLabel17.StylePriority.UseTextAlignment = false;
+            this.xrLabel17.Text = "dataCompanyAddress4";
+            this.xrLabel17.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel16.CanGrow = false;
+            this.xrLabel16.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoicePrinting.CompanyAddress3")});
+            this.xrLabel16.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel16.LocationFloat = new DevExpress.Utils.PointFloat(392.4701F, 91.91344F);
+            this.xrLabel16.Name = "xrLabel16";
+            this.xrLabel16.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel16.SizeF = new System.Drawing.SizeF(346.8548F, 17.79F);
+            this.xrLabel16.StylePriority.UseFont = false;
+            this.xrLabel16.StylePriority.UseTextAlignment = false;
+            this.xrLabel16.Text = "dataCompanyAddress3";
+            this.xrLabel16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.lblTotalDue.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.lblTotalDue.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.lblTotalDue.CanGrow = false;
+            this.lblTotalDue.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.lblTotalDue.LocationFloat = new DevExpress.Utils.PointFloat(77.07841F, 74.1217F);
+            this.lblTotalDue.Name = "lblTotalDue";
+            this.lblTotalDue.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.lblTotalDue.SizeF = new System.Drawing.SizeF(135.3798F, 17.79F);
+            this.lblTotalDue.StylePriority.UseBorders = false;
+            this.lblTotalDue.StylePriority.UseFont = false;
+            this.lblTotalDue.StylePriority.UseTextAlignment = false;
+            this.lblTotalDue.Text = "lblTotalDue";
+            this.lblTotalDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel18.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
+            this.xrLabel18.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrLabel18.CanGrow = false;
+            this.xrLabel18.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.CurrencyCode")});
+            this.xrLabel18.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.xrLabel18.LocationFloat = new DevExpress.Utils.PointFloat(77.07842F, 94F);
+            this.xrLabel18.Name = "xrLabel18";
+            this.xrLabel18.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel18.SizeF = new System.Drawing.SizeF(135.3798F, 17.79F);
+            this.xrLabel18.StylePriority.UseBorders = false;
+            this.xrLabel18.StylePriority.UseFont = false;
+            this.xrLabel18.StylePriority.UseTextAlignment = false;
+            this.xrLabel18.Text = "xrLabel18";
+            this.xrLabel18.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrShape2.Angle = 180;
+            this.xrShape2.LocationFloat = new DevExpress.Utils.PointFloat(77.07841F, 91.91173F);
+            this.xrShape2.Name = "xrShape2";
+            this.xrShape2.Shape = shapeRectangle1;
+            this.xrShape2.SizeF = new System.Drawing.SizeF(197.7197F, 22.91666F);
+            this.xrLine4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrLine4.Name = "xrLine4";
+            this.xrLine4.SizeF = new System.Drawing.SizeF(747.2502F, 12.5F);
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail,
+            this.TopMargin,
+            this.BottomMargin,
+            this.PageHeader,
+            this.PageFooter,
+            this.DetailReport,
+            this.ReportFooter});
+            this.CrossBandControls.AddRange(new DevExpress.XtraReports.UI.XRCrossBandControl[] {
+            this.xrCrossBandLine5,
+            this.xrCrossBandLine4,
+            this.xrCrossBandLine2,
+            this.xrCrossBandLine3,
+            this.xrCrossBandLine1,
+            this.xrCrossBandBox1});
+            this.DataMember = "InvoicePrinting";
+            this.DataSource = this.statementDataSet1;
+            this.Margins = new System.Drawing.Printing.Margins(48, 51, 42, 45);
+            this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
+            this.xrControlStyle1});
+            this.Version = "7.2";
+            this.xrShape3.LocationFloat = new DevExpress.Utils.PointFloat(391.445F, 257.8F);
+            this.xrShape3.Name = Localization.Resolver.GetString(116373);
+            this.xrShape3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.xrShape3.Shape = shapeRectangle4;
+            this.xrShape3.SizeF = new System.Drawing.SizeF(337.09F, 24.97336F);
+            this.xrShape3.StylePriority.UsePadding = false;
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrShape3});
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.statementDataSet1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace ObveTra.Tests
+{
+    /// <summary>
+    /// The program opens its database at Application.StartupPath\webdata, which under the test host is the
+    /// host's own folder: each test lays its own fresh copy there (from the one the build laid beside the
+    /// tests), and the folder is removed when the tests end. Tests that touch the licence key remove it.
+    /// </summary>
+    public class ProgramFixture : IDisposable
+    {
+        public const string LicenceKey = @"SOFTWARE\RentetiaCompany\VALVIVAN INVOICE";
+        static readonly string Fresh = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "webdata", "Invoices_Quotations.sdf");
+        static string WebData => Path.Combine(Application.StartupPath, "webdata");
+
+        public static void FreshDatabase()
+        {
+            Directory.CreateDirectory(WebData);
+            File.Copy(Fresh, Path.Combine(WebData, "Invoices_Quotations.sdf"), true);
+        }
+
+        public static void RemoveLicenceKey()
+        {
+            if (Registry.LocalMachine.OpenSubKey(LicenceKey) != null)
+                Registry.LocalMachine.DeleteSubKeyTree(LicenceKey);
+        }
+
+        public void Dispose()
+        {
+            RemoveLicenceKey();
+            if (Directory.Exists(WebData)) Directory.Delete(WebData, true);
+        }
+
+        public static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        public static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        /// <summary>Answers the next modal dialog of type T (shown by the code under test) with the given action.</summary>
+        public static void WhenShown<T>(Action<T> answer) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T t && f.Visible)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        answer(t);
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+    }
+
+    [CollectionDefinition("Program")]
+    public class ProgramCollection : ICollectionFixture<ProgramFixture> { }
+}
