@@ -1,6 +1,5 @@
 namespace ObveTra
 {
-    using CommonLayer;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -36,7 +36,7 @@ namespace ObveTra {
 			localSQL += ", " + "'" + slc.HandleSingleQuote(pInfo.Reference) + "'" ;
 			localSQL += ", " + "'" + slc.HandleSingleQuote(pInfo.Name) + "'" ;
 			localSQL += ", " + "'" + slc.HandleSingleQuote(pInfo.Description) + "'" ;
-			localSQL += ", " + GlobalVariable.gCompanyOfficeModel.ToString() ;
+			localSQL += ", " + GlobalVariableInfo.CompanyID.ToString() ;
 			localSQL += ")" ;
 
 			DbAdapter localDbAdapter = new DbAdapter();			
@@ -117,7 +117,7 @@ namespace ObveTra {
 			// Column headings come from the string table in the culture set by gCultureName, so
 			// column names in the result differ by language. ModuleFullName and ID keep fixed
 			// names so code can read them by name.
-			localCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.gCultureName);
+			localCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 			System.Resources.ResourceManager localResourceManager = new System.Resources.ResourceManager("ObveTra.StringTable",System.Reflection.Assembly.GetExecutingAssembly());
 			string lID = localResourceManager.GetString("ID",localCultureInfo);
 			string lModule = localResourceManager.GetString("Module",localCultureInfo);
@@ -136,7 +136,7 @@ namespace ObveTra {
 			localSQL += ", ModuleFullName, ID" ;
 			localSQL += " from tblAttachment" ;
 			// Lists only rows that belong to the current company setting.
-			localSQL += " where CompanyOfficeModel = " + GlobalVariable.gCompanyOfficeModel.ToString() ;
+			localSQL += " where CompanyOfficeModel = " + GlobalVariableInfo.CompanyID.ToString() ;
 
 
 			// Blank or whitespace-only search text skips all text filtering. pSearchText must not

@@ -215,6 +215,15 @@ namespace ObveTra
             return sMonthName; 
         }
 
+        /// <summary>Decimals shown for amounts ("n" + this).</summary>
+        public int vReportRoundNumberAmount = 2;
+
+        /// <summary>The separator that follows a label caption, repeated pCount times.</summary>
+        public string Separator(int pCount)
+        {
+            return new string(':', pCount);
+        }
+
         /// <summary>
         /// Doubles single quotes so a value can sit inside a SQL string literal. For example,
         /// O'Neil becomes O''Neil.
@@ -778,11 +787,11 @@ namespace ObveTra
             try
             {
 
-                if (SettingInfo.FSendErrorEmail)
+                if (GlobalVariableInfo.SendErrorEmail)
                 {
                     CompanyInfo lCompanyInfo;
 
-                    lCompanyInfo = new Company().Get(SettingInfo.FCompanyID);
+                    lCompanyInfo = new Company().Get(GlobalVariableInfo.CompanyID);
 
                     // The machine identifier sent with each report comes from GetUUID and looks
                     // like "<id> 64BitOS".
@@ -792,7 +801,7 @@ namespace ObveTra
                     // instead of waiting for the server to send a 100 response first.
                     System.Net.ServicePointManager.Expect100Continue = false;
                     WebRefError.Error lError = new WebRefError.Error();
-                    lError.Add4(pErrorDescription, pFormName, pFunctionName, pHardDisk, lCompanyInfo.Email, SettingInfo.FVersion.ToString(), pStackTrace);
+                    lError.Add4(pErrorDescription, pFormName, pFunctionName, pHardDisk, lCompanyInfo.Email, GlobalVariableInfo.strVersion.ToString(), pStackTrace);
                 }
             }
             catch

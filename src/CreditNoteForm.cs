@@ -790,7 +790,7 @@ namespace ObveTra
                 // fSendEmail pre-filled so the user can edit the message before sending.
                 if (oEmailServerInfo.Type == 1)
                 {
-                    EmailCommunicationClass oEmailCommClass = new EmailCommunicationClass();
+                    SendEmail oEmailCommClass = new SendEmail();
 
                     // Empty recipients or attachment paths are skipped rather than passed to the
                     // mail class.
@@ -798,10 +798,10 @@ namespace ObveTra
                         oEmailCommClass.AddAttachment(strFileName);
 
                     if (strTo != "")
-                        oEmailCommClass.AddTo(strTo);
+                        oEmailCommClass.AddRecipientTo(strTo);
 
                     if (strCC != "")
-                        oEmailCommClass.AddCc(strCC);
+                        oEmailCommClass.AddRecipientCc(strCC);
 
                     int iResult = oEmailCommClass.Send(strSubject, strBody);
                 }

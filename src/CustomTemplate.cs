@@ -36,7 +36,7 @@ namespace ObveTra
             tmpSQL = "INSERT INTO CustomTemplate(FileName,Type,Url,UsState)  VALUES(" +
                 "'" + tmpCommonFunction.HandleSingleQuote(pInfo.FileName) + "'," + 
                 "'" + tmpCommonFunction.HandleSingleQuote(pInfo.Type) +"'," +
-                "'" + Application.UserInfo.UserADDress.ToString() + "'" +
+                "'" + GlobalVariableInfo.UserID.ToString() + "'" +
                 ")";
 
             tmpDbAdapter = new DbAdapter();
@@ -72,7 +72,7 @@ namespace ObveTra
             tmpSQL = "SELECT * FROM CustomTemplate WHERE FileName=" +
                 "'" + tmpCommonFunction.HandleSingleQuote(pFileName) + "'" +
                 " AND Url=" +
-                "'" + Application.UserInfo.UserADDress.ToString() + "'" +
+                "'" + GlobalVariableInfo.UserID.ToString() + "'" +
                 "";
 
             tmpDbAdapter = new DbAdapter();
@@ -195,7 +195,7 @@ namespace ObveTra
             DbAdapter tmpDbAdapter;
             DataSet tmpDataSet;
 
-            tmpSQL = "SELECT CustomTemplateID,FileName FROM CustomTemplate WHERE Type='" + (pType ?? "").Replace("'", "''") + "' AND UsState=" + Application.UserInfo.UserADDress.ToString() + "  ORDER BY FileName ASC";
+            tmpSQL = "SELECT CustomTemplateID,FileName FROM CustomTemplate WHERE Type='" + (pType ?? "").Replace("'", "''") + "' AND UsState=" + GlobalVariableInfo.UserID.ToString() + "  ORDER BY FileName ASC";
 
             tmpDbAdapter = new DbAdapter();
             tmpDataSet = tmpDbAdapter.GetDataSet(tmpSQL);

@@ -45,7 +45,7 @@ namespace ObveTra
 				pInfo.CreditNoteTemplateID + ", " +
 				pInfo.StatementTemplateID + ", " +
 				pInfo.PaymentTermsID + ", " + 
-				mdlCommon.gCODValvivanSimple.ToString() + " " +
+				GlobalVariableInfo.CompanyID.ToString() + " " +
 				")";
 			DbAdapter objDbAdapter = new DbAdapter();
 			objDbAdapter.ExecuteNonQuery(strSQL);
@@ -136,7 +136,7 @@ namespace ObveTra
 				"FROM tCustomer " +
 				"LEFT JOIN (SELECT TemplateID, Description FROM tTemplate) tTemplate ON tTemplate.TemplateID = tCustomer.InvoiceTemplateID " +
 				"LEFT JOIN (SELECT PaymentTermsID, Description FROM tPaymentTerms) tPaymentTerms ON tPaymentTerms.PaymentTermsID = tCustomer.PaymentTermsID " +
-				"WHERE IsDeleted = 0 AND AddBy = " + mdlCommon.gCODValvivanSimple.ToString();
+				"WHERE IsDeleted = 0 AND AddBy = " + GlobalVariableInfo.CompanyID.ToString();
 
 			if (pSearchText.Trim() != "")
 			{
@@ -204,8 +204,8 @@ namespace ObveTra
 			CommonFunction objCommon = new CommonFunction();
 
 			string strSQL = "SELECT *, '" + objCommon.FormatDate(pDate) + "' AS StatementDate FROM tCustomer AS tCustomer " +
-			" INNER JOIN (SELECT * FROM tPayment WHERE CompanyID = '" + mdlCommon.gCODValvivanSimple + "' AND CustomerID = " + pCustomerID.ToString() + " AND PaymentDate >= '" + objCommon.FormatDate(pDate) + "' AND Total > 0) tPayment ON tCustomer.CustomerID = tPayment.CustomerID " +
-			" LEFT OUTER JOIN (SELECT * FROM tCustomerAddress WHERE IsDeleted = 0 AND CompanyID = '" + mdlCommon.gCODValvivanSimple + "' AND CustomerID = " + pCustomerID.ToString() + ") tCustomerAddress ON tCustomerAddress.CustomerID = tCustomer.CustomerID " +
+			" INNER JOIN (SELECT * FROM tPayment WHERE CompanyID = '" + GlobalVariableInfo.CompanyID + "' AND CustomerID = " + pCustomerID.ToString() + " AND PaymentDate >= '" + objCommon.FormatDate(pDate) + "' AND Total > 0) tPayment ON tCustomer.CustomerID = tPayment.CustomerID " +
+			" LEFT OUTER JOIN (SELECT * FROM tCustomerAddress WHERE IsDeleted = 0 AND CompanyID = '" + GlobalVariableInfo.CompanyID + "' AND CustomerID = " + pCustomerID.ToString() + ") tCustomerAddress ON tCustomerAddress.CustomerID = tCustomer.CustomerID " +
 			"; ";
 
 			DbAdapter objDbAdapter = new DbAdapter();
@@ -219,7 +219,7 @@ namespace ObveTra
 			CommonFunction objCommon = new CommonFunction();
 
 			Company objCompany = new Company();
-			CompanyInfo objCompanyInfo = objCompany.Get(mdlCommon.gCODValvivanSimple);
+			CompanyInfo objCompanyInfo = objCompany.Get(GlobalVariableInfo.CompanyID);
 			string strSQL = @"
         SELECT '" + objCommon.HandleSingleQuote(objCompanyInfo.CompanyName) + @"' AS CompanyName, '" + objCommon.HandleSingleQuote(objCompanyInfo.RegistrationNo) + @"' AS RegistrationNo, '" + objCommon.HandleSingleQuote(objCompanyInfo.TaxNumberLabel) + @"' AS TaxNumberLabel, '" + objCommon.HandleSingleQuote(objCompanyInfo.TaxNumber) + @"' AS TaxNumber, '" + objCommon.HandleSingleQuote(objCompanyInfo.Phone) + @"' AS Phone, '" + objCommon.HandleSingleQuote(objCompanyInfo.Fax) + @"' AS Fax, '" + objCommon.HandleSingleQuote(objCompanyInfo.Email) + @"' AS Email, '" + objCommon.HandleSingleQuote(objCompanyInfo.Website) + @"' AS Website, '" + objCommon.HandleSingleQuote(objCompanyInfo.Address1) + @"' AS Address1, '" + objCommon.HandleSingleQuote(objCompanyInfo.Address2) + @"' AS Address2, '" + objCommon.HandleSingleQuote(objCompanyInfo.Address3) + @"' AS Address3, '" + objCommon.HandleSingleQuote(objCompanyInfo.Address4) + @"' AS Address4, 
 AddressFormat1A, AddressFormat1B, AddressFormat2A, AddressFormat2B, AddressFormat3A, AddressFormat3B,AddressFormat4A, AddressFormat4B 

@@ -8,7 +8,7 @@ namespace ObveTra
     /// Each instance opens its own connection to the encrypted local database when it is
     /// constructed. Dispose must be called to release it.
     /// </summary>
-    public class DbAdapter
+    public class DbAdapter : System.IDisposable
     {
         private SqlCeConnection m_Connection;
         private SqlCeCommand m_Command;

@@ -883,17 +883,17 @@ namespace ObveTra
 				EmailServer email = new EmailServer();
 				EmailServerInfo emailinfo = email.Get();
 
-				// Server type 1 sends at once through SmtpMail with no dialog and no user
+				// Server type 1 sends at once through SendEmail with no dialog and no user
 				// confirmation. Every other type opens fSendEmail pre-filled with the server
 				// settings so the user can edit the message before sending.
 				if (emailinfo.Type == 1)
 				{
-					SmtpMail smtpMail = new SmtpMail();
+					SendEmail smtpMail = new SendEmail();
 					// The attachment path is never empty at this point, so the file is always
 					// attached.
-					if (File != "") smtpMail.AddFile(File);
-					if (To != "") smtpMail.AddTo(To);
-					if (CC != "") smtpMail.AddCc(CC);
+					if (File != "") smtpMail.AddAttachment(File);
+					if (To != "") smtpMail.AddRecipientTo(To);
+					if (CC != "") smtpMail.AddRecipientCc(CC);
 					int result = smtpMail.Send(Subject, Body);
 				}
 				else

@@ -46,7 +46,7 @@ namespace ObveTra
         /// </summary>
         public EmailTemplateInfo Get(string pModuleName)
         {
-            string sqlText = "SELECT ModuleName, [To], CC, Subject, Content FROM EmailTemplate WHERE ModuleName='" + new CommonFunction().HandleSingleQuote(pModuleName) + "' AND CompanyID=" + GaldaRenGlobalVariable.PHCompany.CompanyID.ToString();
+            string sqlText = "SELECT ModuleName, [To], CC, Subject, Content FROM EmailTemplate WHERE ModuleName='" + new CommonFunction().HandleSingleQuote(pModuleName) + "' AND CompanyID=" + GlobalVariableInfo.CompanyID.ToString();
             DbAdapter adapter = new DbAdapter();
             SqlCeDataReader reader = adapter.GetDataReader(sqlText);
             EmailTemplateInfo info = new EmailTemplateInfo();

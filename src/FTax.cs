@@ -506,9 +506,9 @@ namespace ObveTra
             try
             {
                 CultureInfo cultureInfo = CultureInfo.CurrentCulture;
-                // The culture always comes from MyModule.Language. The CurrentCulture value on the
+                // The culture always comes from GlobalVariableInfo.Language. The CurrentCulture value on the
                 // line above is replaced straight away.
-                cultureInfo = CultureInfo.CreateSpecificCulture(MyModule.Language);
+                cultureInfo = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager("ObveTra.fTax", Assembly.GetExecutingAssembly());
                 this.strTitle = manager.GetString("lTax", cultureInfo);
                 this.Text = this.strTitle;
@@ -867,7 +867,7 @@ namespace ObveTra
                 setting.DefaultTax = this.cf.GetInteger(this.cbMethod.EditValue.ToString());
                 setting.DefaultTax2 = this.cf.GetInteger(this.cbDefault1.EditValue.ToString());
                 setting.TaxationMethod = this.cf.GetInteger(this.rgTaxMethod.EditValue.ToString());
-                client.UpdateTax(setting, MyModule.ConnectionString);
+                client.UpdateTax(setting, GlobalVariableInfo.CompanyID);
                 XtraMessageBox.Show(this.StrSaveComplete, this.sMessageCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // The snapshot is taken again only after a successful update, so closing right
                 // after a save does not prompt again.

@@ -28,21 +28,20 @@ namespace ObveTra
 
         /// <summary>
         /// Reads the row for the given module and the current company from
-        /// XTBusinessInfo.CompanyID, not from a parameter, so the active company must be set before
+        /// GlobalVariableInfo.CompanyID, not from a parameter, so the active company must be set before
         /// calling.
         /// </summary>
         public FilterOptionInfo Get(string pModuleName)
         {
             CommonFunction function = new CommonFunction();
-            string cmdText = "SELECT [FilterID], [ModuleName], [FilterOption1], [FilterOption2], [FilterOption3], [FilterOption4], [FilterOption5], [FilterOption6], [FilterOption7], [FilterOption8], [FilterOption9], [FilterOption10] FROM [FilterOption] WHERE ([ModuleName] = '" + function.HandleSingleQuote(pModuleName) + "') AND [CompanyID]=" + XTBusinessInfo.CompanyID.ToString();
+            string cmdText = "SELECT [FilterID], [ModuleName], [FilterOption1], [FilterOption2], [FilterOption3], [FilterOption4], [FilterOption5], [FilterOption6], [FilterOption7], [FilterOption8], [FilterOption9], [FilterOption10] FROM [FilterOption] WHERE ([ModuleName] = '" + function.HandleSingleQuote(pModuleName) + "') AND [CompanyID]=" + GlobalVariableInfo.CompanyID.ToString();
             DbAdapter adapter = new DbAdapter();
             SqlCeDataReader dataReader = adapter.GetDataReader(cmdText);
             // The return value of Read is not checked; when no row matches, the indexer calls
             // below throw instead of returning an empty info.
             dataReader.Read();
-            // Every column is turned into a string, so FilterID comes back as text, and a database
-            // NULL becomes an empty string.
-            FilterOptionInfo info = new FilterOptionInfo(dataReader["FilterID"].ToString(), dataReader["ModuleName"].ToString(), dataReader["FilterOption1"].ToString(), dataReader["FilterOption2"].ToString(), dataReader["FilterOption3"].ToString(), dataReader["FilterOption4"].ToString(), dataReader["FilterOption5"].ToString(), dataReader["FilterOption6"].ToString(), dataReader["FilterOption7"].ToString(), dataReader["FilterOption8"].ToString(), dataReader["FilterOption9"].ToString(), dataReader["FilterOption10"].ToString());
+            // Every column is turned into a string, so a database NULL becomes an empty string.
+            FilterOptionInfo info = new FilterOptionInfo(dataReader["ModuleName"].ToString(), dataReader["FilterOption1"].ToString(), dataReader["FilterOption2"].ToString(), dataReader["FilterOption3"].ToString(), dataReader["FilterOption4"].ToString(), dataReader["FilterOption5"].ToString(), dataReader["FilterOption6"].ToString(), dataReader["FilterOption7"].ToString(), dataReader["FilterOption8"].ToString(), dataReader["FilterOption9"].ToString(), dataReader["FilterOption10"].ToString());
             adapter.Dispose();
             return info;
         }
@@ -57,7 +56,7 @@ namespace ObveTra
             DbAdapter adapter = new DbAdapter();
             SqlCeDataReader dataReader = adapter.GetDataReader(cmdText);
             dataReader.Read();
-            FilterOptionInfo info = new FilterOptionInfo(dataReader["FilterID"].ToString(), dataReader["ModuleName"].ToString(), dataReader["FilterOption1"].ToString(), dataReader["FilterOption2"].ToString(), dataReader["FilterOption3"].ToString(), dataReader["FilterOption4"].ToString(), dataReader["FilterOption5"].ToString(), dataReader["FilterOption6"].ToString(), dataReader["FilterOption7"].ToString(), dataReader["FilterOption8"].ToString(), dataReader["FilterOption9"].ToString(), dataReader["FilterOption10"].ToString());
+            FilterOptionInfo info = new FilterOptionInfo(dataReader["ModuleName"].ToString(), dataReader["FilterOption1"].ToString(), dataReader["FilterOption2"].ToString(), dataReader["FilterOption3"].ToString(), dataReader["FilterOption4"].ToString(), dataReader["FilterOption5"].ToString(), dataReader["FilterOption6"].ToString(), dataReader["FilterOption7"].ToString(), dataReader["FilterOption8"].ToString(), dataReader["FilterOption9"].ToString(), dataReader["FilterOption10"].ToString());
             adapter.Dispose();
             return info;
         }
@@ -71,7 +70,7 @@ namespace ObveTra
         {
             CommonFunction function = new CommonFunction();
             // Unlike Add, these literals have no N prefix.
-            string cmdText = "UPDATE [FilterOption] SET [FilterOption1] = '" + function.HandleSingleQuote(pInfo.FilterOption1) + "', [FilterOption2] = '" + function.HandleSingleQuote(pInfo.FilterOption2) + "', [FilterOption3] = '" + function.HandleSingleQuote(pInfo.FilterOption3) + "', [FilterOption4] = '" + function.HandleSingleQuote(pInfo.FilterOption4) + "', [FilterOption5] = '" + function.HandleSingleQuote(pInfo.FilterOption5) + "', [FilterOption6] = '" + function.HandleSingleQuote(pInfo.FilterOption6) + "', [FilterOption7] = '" + function.HandleSingleQuote(pInfo.FilterOption7) + "', [FilterOption8] = '" + function.HandleSingleQuote(pInfo.FilterOption8) + "', [FilterOption9] = '" + function.HandleSingleQuote(pInfo.FilterOption9) + "', [FilterOption10] = '" + function.HandleSingleQuote(pInfo.FilterOption10) + "'WHERE ([ModuleName] = '" + function.HandleSingleQuote(pInfo.ModuleName) + "') AND [CompanyID]=" + XTBusinessInfo.CompanyID.ToString();
+            string cmdText = "UPDATE [FilterOption] SET [FilterOption1] = '" + function.HandleSingleQuote(pInfo.FilterOption1) + "', [FilterOption2] = '" + function.HandleSingleQuote(pInfo.FilterOption2) + "', [FilterOption3] = '" + function.HandleSingleQuote(pInfo.FilterOption3) + "', [FilterOption4] = '" + function.HandleSingleQuote(pInfo.FilterOption4) + "', [FilterOption5] = '" + function.HandleSingleQuote(pInfo.FilterOption5) + "', [FilterOption6] = '" + function.HandleSingleQuote(pInfo.FilterOption6) + "', [FilterOption7] = '" + function.HandleSingleQuote(pInfo.FilterOption7) + "', [FilterOption8] = '" + function.HandleSingleQuote(pInfo.FilterOption8) + "', [FilterOption9] = '" + function.HandleSingleQuote(pInfo.FilterOption9) + "', [FilterOption10] = '" + function.HandleSingleQuote(pInfo.FilterOption10) + "'WHERE ([ModuleName] = '" + function.HandleSingleQuote(pInfo.ModuleName) + "') AND [CompanyID]=" + GlobalVariableInfo.CompanyID.ToString();
             DbAdapter adapter = new DbAdapter();
             adapter.ExecuteNonQuery(cmdText);
             adapter.Dispose();

@@ -7,7 +7,7 @@ namespace ObveTra
 
     /// <summary>
     /// Data access for the Inventory table. Add, Count and List work on the company held in
-    /// GaldaRenGlobalVariable.PHCompany. Get, Delete, Update and UpdatePhoto find a row by
+    /// GlobalVariableInfo.CompanyID. Get, Delete, Update and UpdatePhoto find a row by
     /// InventoryID alone.
     /// </summary>
     [Serializable]
@@ -26,7 +26,7 @@ namespace ObveTra
             CommonFunction function = new CommonFunction();
             // Text fields go through HandleSingleQuote and decimals through FormatNumber before
             // they are put into the statement. Integers are written with plain ToString.
-            string str = "INSERT INTO Inventory(InventoryName, Code, CategoryID, Unit, UnitPrice, MarkupPercent, Cost, DefaultTax, DefaultTax2, CompanyID) VALUES('" + function.HandleSingleQuote(pInfo.InventoryName) + "','" + function.HandleSingleQuote(pInfo.Code) + "'," + pInfo.CategoryID.ToString() + ",'" + function.HandleSingleQuote(pInfo.Unit) + "'," + function.FormatNumber(pInfo.UnitPrice) + "," + function.FormatNumber(pInfo.MarkupPercent) + "," + function.FormatNumber(pInfo.Cost) + "," + pInfo.DefaultTax.ToString() + "," + pInfo.DefaultTax2.ToString() + "," + GaldaRenGlobalVariable.PHCompany.CompanyID.ToString() + ")";
+            string str = "INSERT INTO Inventory(InventoryName, Code, CategoryID, Unit, UnitPrice, MarkupPercent, Cost, DefaultTax, DefaultTax2, CompanyID) VALUES('" + function.HandleSingleQuote(pInfo.InventoryName) + "','" + function.HandleSingleQuote(pInfo.Code) + "'," + pInfo.CategoryID.ToString() + ",'" + function.HandleSingleQuote(pInfo.Unit) + "'," + function.FormatNumber(pInfo.UnitPrice) + "," + function.FormatNumber(pInfo.MarkupPercent) + "," + function.FormatNumber(pInfo.Cost) + "," + pInfo.DefaultTax.ToString() + "," + pInfo.DefaultTax2.ToString() + "," + GlobalVariableInfo.CompanyID.ToString() + ")";
             new DbAdapter().ExecuteNonQuery(str);
             // This second query reads the identity value from the insert above, so it must stay
             // directly after ExecuteNonQuery.
@@ -46,7 +46,7 @@ namespace ObveTra
         public int Count()
         {
             CommonFunction function = new CommonFunction();
-            string sqlText = "SELECT COUNT(InventoryID) AS Total FROM Inventory WHERE CompanyID=" + GaldaRenGlobalVariable.PHCompany.CompanyID.ToString();
+            string sqlText = "SELECT COUNT(InventoryID) AS Total FROM Inventory WHERE CompanyID=" + GlobalVariableInfo.CompanyID.ToString();
             DbAdapter adapter = new DbAdapter();
             SqlCeDataReader reader = adapter.GetDataReader(sqlText);
             reader.Read();
@@ -85,7 +85,7 @@ namespace ObveTra
         public DataSet List(string pSearchText, string pColumnName)
         {
             CommonFunction function = new CommonFunction();
-            string sqlText = "SELECT InventoryID, InventoryName, PhotoURL, Code FROM Inventory WHERE CompanyID=" + GaldaRenGlobalVariable.PHCompany.CompanyID.ToString();
+            string sqlText = "SELECT InventoryID, InventoryName, PhotoURL, Code FROM Inventory WHERE CompanyID=" + GlobalVariableInfo.CompanyID.ToString();
             // An empty or whitespace-only search adds no filter and lists all items of the current
             // company.
             if (pSearchText.Trim() != "")

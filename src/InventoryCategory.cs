@@ -93,7 +93,7 @@ namespace ObveTra
 		{
 			string sql;
 			sql = 
-				"delete from inventoryCategory where companyID = " + Construction.Transaction.CompanyID;
+				"delete from inventoryCategory where companyID = " + GlobalVariableInfo.CompanyID;
 
 			DbAdapter objDbAdapter = new DbAdapter();
 			objDbAdapter.ExecuteNonQuery(sql);
@@ -140,7 +140,7 @@ namespace ObveTra
 
 			string sql;
 			sql = "select * from inventoryCategory where (inventoryCategoryName = '" + 
-				objCommfun.HandleSingleQuote(pInventoryCategoryName) + "' and companyID = " + Construction.Transaction.CompanyID + ") " +
+				objCommfun.HandleSingleQuote(pInventoryCategoryName) + "' and companyID = " + GlobalVariableInfo.CompanyID + ") " +
 				"order by inventoryCategoryName";
 
 			DbAdapter objDbAdapter = new DbAdapter();
@@ -177,7 +177,7 @@ namespace ObveTra
 			string sql;
 			sql = 
 				"select * from inventoryCategory " +
-				"where (companyID = " + Construction.Transaction.CompanyID + ") " +
+				"where (companyID = " + GlobalVariableInfo.CompanyID + ") " +
 				"order by inventoryCategoryName";
 
 			DbAdapter objDbAdapter = new DbAdapter();

@@ -36,7 +36,7 @@ namespace ObveTra
 				"" + cm.FormatNumber(pInfo.Discount) + ", '" + cm.HandleSingleQuote(pInfo.TaxName1) + "', " + cm.FormatNumber(pInfo.TotalTax1) + ", " + 
 				"'" + cm.HandleSingleQuote(pInfo.TaxName2) + "', " + cm.FormatNumber(pInfo.TotalTax2) + ", '" + cm.HandleSingleQuote(pInfo.TaxName3) + "', " + cm.FormatNumber(pInfo.TotalTax3) + ", " + 
 				"" + cm.FormatNumber(pInfo.Shipping) + ", " + cm.FormatNumber(pInfo.Total) + ", " + cm.FormatNumber(pInfo.Deposit) + ", " + cm.FormatNumber(pInfo.Balance) + ", '" + cm.HandleSingleQuote(pInfo.Note) + "', " + 
-				"" + pInfo.SalesID + ", GETDATE(), " + SessionEnvironment.CompanyID.ToString() + ", " + pInfo.Status + ")";
+				"" + pInfo.SalesID + ", GETDATE(), " + GlobalVariableInfo.CompanyID.ToString() + ", " + pInfo.Status + ")";
 
 			DbAdapter dba = new DbAdapter();
 			dba.ExecuteNonQuery(sqlCmd);
@@ -105,7 +105,7 @@ namespace ObveTra
 				"INNER JOIN InvoiceDetail AS ID ON INV.InvoiceID=ID.InvoiceDetailInvoiceID) " +
 				"INNER JOIN Customer AS CS ON INV.CustomerID=CS.CustomerID " +
 				"LEFT OUTER JOIN ShippingSource AS SS ON INV.ShippingSourceID=SS.ShippingSourceID " +
-				"WHERE INV.CompanyID = " + SessionEnvironment.CompanyID + " " + 
+				"WHERE INV.CompanyID = " + GlobalVariableInfo.CompanyID + " " + 
 				"AND INV.InvoiceID IN (" + invoiceIDList + ") " + 
 				"AND Date <= '" + cm.FormatDate(pDateTime) + "' ORDER BY Date DESC, InvoiceCode";
 
@@ -122,7 +122,7 @@ namespace ObveTra
 			string sqlCmd = "SELECT Invoice.*, [Customer], " +
 				"Status = CASE WHEN [Status]=1 THEN 'Open' WHEN [Status]=2 THEN 'Partially Paid' WHEN [Status]=3 THEN 'Paid' ELSE 'Void' END " +
 				"FROM Invoice INNER JOIN Customer ON Invoice.CustomerID = Customer.CustomerID " +
-				"WHERE Invoice.CompanyID =" + SessionEnvironment.CompanyID.ToString();
+				"WHERE Invoice.CompanyID =" + GlobalVariableInfo.CompanyID.ToString();
 
 			if (pSearchText.Trim() != "")
 			{
@@ -218,7 +218,7 @@ namespace ObveTra
 			}
 
 			CultureInfo ci = CultureInfo.CurrentCulture;
-			ci = CultureInfo.CreateSpecificCulture(SessionEnvironment.Culture);
+			ci = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
 			ResourceManager rm = new ResourceManager("Jaltenix.MessageKey", Assembly.GetExecutingAssembly());
 			string colDueDate = rm.GetString("Due Date", ci);
@@ -246,7 +246,7 @@ namespace ObveTra
 			// get table header in default language
 			CommonFunction cm = new CommonFunction();
 			CultureInfo ci = CultureInfo.CurrentCulture;
-			ci = CultureInfo.CreateSpecificCulture(SessionEnvironment.Culture);
+			ci = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
 			ResourceManager rm = new ResourceManager("Jaltenix.MessageKey", Assembly.GetExecutingAssembly());
 			string colPaymentDate = rm.GetString("Payment Date", ci);
@@ -270,7 +270,7 @@ namespace ObveTra
 		public DataSet ListRecurring()
 		{
 			CommonFunction cm = new CommonFunction();
-			string sqlCmd = "SELECT * FROM [Invoice] WHERE Invoice.CompanyID = " + SessionEnvironment.CompanyID.ToString() + 
+			string sqlCmd = "SELECT * FROM [Invoice] WHERE Invoice.CompanyID = " + GlobalVariableInfo.CompanyID.ToString() + 
 				" AND IsRecurring=1";
 			DbAdapter dba = new DbAdapter();
 
@@ -296,7 +296,7 @@ namespace ObveTra
 		{
 			CommonFunction cm = new CommonFunction();
 			Company comp = new Company();
-			CompanyInfo compInfo = comp.Get(SessionEnvironment.CompanyID);
+			CompanyInfo compInfo = comp.Get(GlobalVariableInfo.CompanyID);
 
 			Setting setting = new Setting();
 			SettingInfo settingInfo = setting.Get();

@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UserDesigner;
 
 using System.Collections.Generic;
-using XEntity;
 
 namespace ObveTra
 {

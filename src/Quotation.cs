@@ -92,7 +92,7 @@ namespace ObveTra
                         "'" + oCommon.FormatNumber(pInfo.Balance) + "'" + ", " +
                         "'" + oCommon.HandleSingleQuote(pInfo.Note) + "'" + ", " +
                         pInfo.SalesID + ", " +
-                        "'" + Common.CompanyID.ToString() + "'" + ", " +
+                        "'" + GlobalVariableInfo.CompanyID.ToString() + "'" + ", " +
                         "'" + vStatus + "'" +
                         ")";
 
@@ -219,7 +219,7 @@ namespace ObveTra
 
             // Every listing is limited to the current company. Further conditions are appended
             // with AND.
-            vSearch = @"WHERE COMPANYID = " + Common.CompanyID.ToString();
+            vSearch = @"WHERE COMPANYID = " + GlobalVariableInfo.CompanyID.ToString();
 
             // A null search text throws here. Empty or whitespace-only text skips the column
             // filter entirely, so only the company and optional date filters apply.
@@ -367,7 +367,7 @@ namespace ObveTra
         public DataSet PrintSample()
         {
             Company oCo = new Company();
-            CompanyInfo pCoInfo = oCo.Get(Common.CompanyID);
+            CompanyInfo pCoInfo = oCo.Get(GlobalVariableInfo.CompanyID);
             Setting oSetting = new Setting();
             SettingInfo pSetInfo = oSetting.Get();
 

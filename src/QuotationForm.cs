@@ -955,26 +955,26 @@ namespace ObveTra
 
                 EmailServer oEmailServer = new EmailServer();
                 EmailServerInfo eEmailServer = oEmailServer.Get();
-                // Server type 1 builds the message through EmailMessage. Every other type opens
+                // Server type 1 builds the message through SendEmail. Every other type opens
                 // fSendEmail with the stored SMTP settings.
                 if (eEmailServer.Type == 1)
                 {
-                    EmailMessage oMailMessage = new EmailMessage();
+                    SendEmail oMailMessage = new SendEmail();
                     // Empty To or CC values are skipped, so no blank address is set on the
                     // message.
                     if (Attachment != "")
                     {
-                        oMailMessage.WithAttachment(Attachment);
+                        oMailMessage.AddAttachment(Attachment);
                     }
                     if (strTo != "")
                     {
-                        oMailMessage.From(strTo);
+                        oMailMessage.AddRecipientTo(strTo);
                     }
                     if (strCC != "")
                     {
-                        oMailMessage.To(strCC);
+                        oMailMessage.AddRecipientCc(strCC);
                     }
-                    oMailMessage.Download(strSubject, strContent);
+                    oMailMessage.Send(strSubject, strContent);
                 }
                 else
                 {

@@ -55,7 +55,7 @@ namespace ObveTra
 
             string mSQL = "SELECT * FROM RefCodes" +
                 " WHERE RefCodeID = " + pRefCodeID +
-                " AND CompanyID = " + ConfigValues.CompanyID;
+                " AND CompanyID = " + GlobalVariableInfo.CompanyID;
 
             DbAdapter mDA = new DbAdapter();
             System.Data.SqlServerCe.SqlCeDataReader mDR = mDA.GetDataReader(mSQL);
@@ -97,7 +97,7 @@ namespace ObveTra
 
                 string upSQL = "UPDATE RefCodes SET Number = " + newNumberTmp +
                     " WHERE RefCodeID = " + pRefCodeID +
-                    " AND CompanyID = " + ConfigValues.CompanyID;
+                    " AND CompanyID = " + GlobalVariableInfo.CompanyID;
 
                 mDA = new DbAdapter();
                 mDA.ExecuteNonQuery(upSQL);
@@ -115,7 +115,7 @@ namespace ObveTra
 
             string mSQL = "SELECT * FROM RefCodes" +
                 " WHERE RefCodeID = " + pRefCodeID +
-                " AND CompanyID = " + ConfigValues.CompanyID;
+                " AND CompanyID = " + GlobalVariableInfo.CompanyID;
 
             DbAdapter mDA = new DbAdapter();
             System.Data.SqlServerCe.SqlCeDataReader mDR = mDA.GetDataReader(mSQL);
@@ -163,7 +163,7 @@ namespace ObveTra
 
             string mSQL = "SELECT * FROM RefCodes" +
                 " WHERE RefCodeID = " + pRefCodeID +
-                " AND CompanyID = " + ConfigValues.CompanyID;
+                " AND CompanyID = " + GlobalVariableInfo.CompanyID;
 
             DbAdapter mDA = new DbAdapter();
             System.Data.SqlServerCe.SqlCeDataReader mDR = mDA.GetDataReader(mSQL);

@@ -6,7 +6,7 @@ namespace ObveTra
 {
 	/// <summary>
 	/// Holds one company's settings row in tblSetting. Get and the single-template updates always
-	/// use CompanyInfo.CompanyID, while Add, Update and UpdateTax take the company as a parameter.
+	/// use GlobalVariableInfo.CompanyID, while Add, Update and UpdateTax take the company as a parameter.
 	/// </summary>
 	[Serializable]
 	public sealed class Setting
@@ -41,7 +41,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Returns the settings of the company in CompanyInfo.CompanyID. A row for that company
+        /// Returns the settings of the company in GlobalVariableInfo.CompanyID. A row for that company
         /// must already exist, because the fields are read straight after Read().
         /// </summary>
         public SettingInfo Get()
@@ -51,7 +51,7 @@ namespace ObveTra
             string sql;
 
             sql = "SELECT * FROM tblSetting";
-            sql = sql + " WHERE CompanyID = " + CompanyInfo.CompanyID.ToString();
+            sql = sql + " WHERE CompanyID = " + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter lDbAdapter = new DbAdapter();
             System.Data.SqlServerCe.SqlCeDataReader dr = lDbAdapter.GetDataReader(sql);
@@ -133,7 +133,7 @@ namespace ObveTra
 
         /// <summary>
         /// Each UpdateDefault…TemplateID method changes just one column for the current
-        /// CompanyInfo.CompanyID. This lets a template choice be saved without rewriting the other
+        /// GlobalVariableInfo.CompanyID. This lets a template choice be saved without rewriting the other
         /// settings.
         /// </summary>
         public void UpdateDefaultQuotationTemplateID(int pDefaultQuotationTemplateID)
@@ -145,7 +145,7 @@ namespace ObveTra
             sql = "UPDATE tblSetting SET ";
 
             sql = sql + " DefaultQuotationTemplateID = " + pDefaultQuotationTemplateID;
-            sql = sql + " WHERE CompanyID = " + CompanyInfo.CompanyID.ToString();
+            sql = sql + " WHERE CompanyID = " + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter lDbAdapter = new DbAdapter();
             lDbAdapter.ExecuteNonQuery(sql);
@@ -162,7 +162,7 @@ namespace ObveTra
             sql = "UPDATE tblSetting SET ";
 
             sql = sql + " DefaultInvoiceTemplateID = " + pDefaultInvoiceTemplateID;
-            sql = sql + " WHERE CompanyID = " + CompanyInfo.CompanyID.ToString();
+            sql = sql + " WHERE CompanyID = " + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter lDbAdapter = new DbAdapter();
             lDbAdapter.ExecuteNonQuery(sql);
@@ -179,7 +179,7 @@ namespace ObveTra
             sql = "UPDATE tblSetting SET ";
 
             sql = sql + " DefaultDeliveryNoteTemplateID = " + pDefaultDeliveryNoteTemplateID;
-            sql = sql + " WHERE CompanyID = " + CompanyInfo.CompanyID.ToString();
+            sql = sql + " WHERE CompanyID = " + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter lDbAdapter = new DbAdapter();
             lDbAdapter.ExecuteNonQuery(sql);
@@ -196,7 +196,7 @@ namespace ObveTra
             sql = "UPDATE tblSetting SET ";
 
             sql = sql + " DefaultCreditNoteTemplateID = " + pDefaultCreditNoteTemplateID;
-            sql = sql + " WHERE CompanyID = " + CompanyInfo.CompanyID.ToString();
+            sql = sql + " WHERE CompanyID = " + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter lDbAdapter = new DbAdapter();
             lDbAdapter.ExecuteNonQuery(sql);
@@ -213,7 +213,7 @@ namespace ObveTra
             sql = "UPDATE tblSetting SET ";
 
             sql = sql + " DefaultStatementTemplateID = " + pDefaultStatementTemplateID;
-            sql = sql + " WHERE CompanyID = " + CompanyInfo.CompanyID.ToString();
+            sql = sql + " WHERE CompanyID = " + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter lDbAdapter = new DbAdapter();
             lDbAdapter.ExecuteNonQuery(sql);
@@ -230,7 +230,7 @@ namespace ObveTra
 
             string sql;
 
-            sql = "UPDATE tblSetting SET DoNotAskAgain = " + ((pInfo.DoNotAskAgain) ? "true" : "false") + " WHERE CompanyID = " + CompanyInfo.CompanyID.ToString();
+            sql = "UPDATE tblSetting SET DoNotAskAgain = " + ((pInfo.DoNotAskAgain) ? "true" : "false") + " WHERE CompanyID = " + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter lDbAdapter = new DbAdapter();
             lDbAdapter.ExecuteNonQuery(sql);

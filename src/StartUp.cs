@@ -24,7 +24,6 @@ namespace ObveTra
     {
         private const int iConst = 9;
 
-        bool NoLicense;
         private static Mutex UniqueInstance;
 
         private System.ComponentModel.IContainer components = null;
@@ -458,7 +457,7 @@ namespace ObveTra
                         {
                             objCompany.UpdateTrialDate(strTrialDate);
                         }
-                        string encText = clsCmFunction.Encrypt(strTrialDate, GlobalVariableInfo.CompanyID, "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", 2, "HAS-256", 256);
+                        string encText = clsCmFunction.Encrypt(strTrialDate, "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", "SHA-256", 2, "AAAAAAAAAAAAAAAA", 256);
 
                         RegistryKey odSubKey2 = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\RentetiaCompany\VALVIVAN INVOICE");
                         odSubKey2.SetValue("CompanyInfomationTrialDate", encText);
@@ -466,12 +465,12 @@ namespace ObveTra
                     }
 
 
-                    string strEmail8 = clsCmFunction.Decrypt(odSubKey1.GetValue("CompanyInfomationRegEmail8").ToString(), GlobalVariableInfo.CompanyID, "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", 2, "HAS-256", 256);
-                    string strCode8 = clsCmFunction.Decrypt(odSubKey1.GetValue("CompanyInfomationRegRandomCode8").ToString(), GlobalVariableInfo.CompanyID, "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", 2, "HAS-256", 256);
+                    string strEmail8 = clsCmFunction.Decrypt(odSubKey1.GetValue("CompanyInfomationRegEmail8").ToString(), "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", "SHA-256", 2, "AAAAAAAAAAAAAAAA", 256);
+                    string strCode8 = clsCmFunction.Decrypt(odSubKey1.GetValue("CompanyInfomationRegRandomCode8").ToString(), "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", "SHA-256", 2, "AAAAAAAAAAAAAAAA", 256);
                     // These three values are read through odSubKey1, which was opened before any
                     // of the writes above. The write-backs use a separate key handle, so this read
                     // must come after them for the new values to be seen.
-                    string strDate = clsCmFunction.Decrypt(odSubKey1.GetValue("CompanyInfomationTrialDate").ToString(), GlobalVariableInfo.CompanyID, "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", 2, "HAS-256", 256);
+                    string strDate = clsCmFunction.Decrypt(odSubKey1.GetValue("CompanyInfomationTrialDate").ToString(), "<ENCRYPTION_PASSPHRASE>", "<ENCRYPTION_SALT>", "SHA-256", 2, "AAAAAAAAAAAAAAAA", 256);
 
                     // Registration passes only when both registry values match the company record
                     // and all four strings are non-empty. Anything else, including a fresh install
@@ -518,7 +517,7 @@ namespace ObveTra
                 }
                 else
                 {
-                    if (!NoLicense)
+                    if (!GlobalVariableInfo.NoLicense)
                     {
                         if (GlobalVariableInfo.isTrial)
                         {
@@ -546,8 +545,7 @@ namespace ObveTra
                         }
                     }
                     // From here on, the active company replaces company 1, which was used for the
-                    // license check. Its ID then becomes the CompanyID used by later Encrypt and
-                    // Decrypt calls.
+                    // license check.
                     infoCompany = objCompany.GetActive();
 
                     GlobalVariableInfo.CompanyID = infoCompany.CompanyID;

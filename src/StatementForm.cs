@@ -1713,16 +1713,16 @@ namespace ObveTra
                 if (ocmEmailServerInfo.Type == 1)
                 {
                     // use the built-in mailer
-                    SmartXSendMail.Emailer objEmailer = new SmartXSendMail.Emailer();
+                    SendEmail objEmailer = new SendEmail();
 
                     if (Filename != "")
                         objEmailer.AddAttachment(Filename);
 
                     if (To != "")
-                        objEmailer.SetTo(To);
+                        objEmailer.AddRecipientTo(To);
 
                     if (CC != "")
-                        objEmailer.SetCC(CC);
+                        objEmailer.AddRecipientCc(CC);
 
                     objEmailer.Send(Subject, Content);
                 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using SGDotNet.Components;
 using System.Data.SqlServerCe;
 using System.Data.Common;
 
@@ -37,7 +36,7 @@ namespace ObveTra
                 objCommonFunction.HandleSingleQuote(pInfo.SalesName) + "','" +
                 objCommonFunction.HandleSingleQuote(pInfo.Phone) + "','" +
                 objCommonFunction.HandleSingleQuote(pInfo.Email) + "'," +
-                SystemInformation.Instance.UserID.ToString() +
+                GlobalVariableInfo.UserID.ToString() +
                 ")";
 
             objDbAdapter  = new DbAdapter() ;
@@ -146,7 +145,7 @@ namespace ObveTra
                 "c.user_id as current_user_id " +
                 "FROM sales a INNER JOIN [user] b ON a.user_id=b.user_id " +
                 "INNER JOIN [user] c ON (a.user_id=0 OR a.user_id=c.user_id) AND c.user_id=" +
-                SystemInformation.Instance.UserID.ToString();
+                GlobalVariableInfo.UserID.ToString();
 
             // Any pColumnName other than "All", "name", "phone" or "email" adds no filter, so the
             // search text is ignored. Whitespace-only text also adds no filter.

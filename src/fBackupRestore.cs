@@ -211,7 +211,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Loads every caption and message from the resource file for AppConstants.LanguageCode. It
+        /// Loads every caption and message from the resource file for GlobalVariableInfo.Language. It
         /// must run before any size label is built, because those labels append sizeUnit.
         /// </summary>
         public void BindLanguage()
@@ -221,7 +221,7 @@ namespace ObveTra
                 CultureInfo currentCulture = CultureInfo.CurrentCulture;
                 // Replaces the current culture, so strings always come from the configured
                 // language, not the Windows one.
-                currentCulture = CultureInfo.CreateSpecificCulture(AppConstants.LanguageCode);
+                currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager("ZalriNor.Language.Support System.Backup Restore", Assembly.GetExecutingAssembly());
                 this.Text = manager.GetString("Backup_Restore", currentCulture);
                 this.backupTitle = manager.GetString("Back_Up", currentCulture);

@@ -239,7 +239,7 @@ public void BindLanguage()
 try
 {
 System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-culture = System.Globalization.CultureInfo.CreateSpecificCulture(Program.LanguageFile);
+culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 ResourceManager res = new ResourceManager("DocXpress.fCompanyDetail", System.Reflection.Assembly.GetExecutingAssembly());
 createCompanyTitle = res.GetString("LA00000", culture);
 companyTitle = res.GetString("LA00001", culture);
@@ -536,7 +536,7 @@ objAttachmentInfo.ModuleName = ModuleCode;
 objAttachmentInfo.ID = CompanyID;
 objAttachment.UpdateReference(objAttachmentInfo);
 // Only the company currently in use by the program has its name refreshed in the main window.
-if (CompanyID == Program.CompanyID)
+if (CompanyID == GlobalVariableInfo.CompanyID)
 {
 RibbonForm parentRef = (RibbonForm)this.MdiParent;
 parentRef.SetCompanyName();

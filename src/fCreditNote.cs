@@ -27,7 +27,7 @@ namespace ObveTra
         /// Module key used both to load and save the remembered filter and to open a record, so the
         /// two must keep the same value.
         /// </summary>
-        private const string _tableName = "CN";
+        private const string _tableName = CaptionString.MODULE_CREDIT_NOTE;
 
         public int CreditNoteID
         {
@@ -113,18 +113,18 @@ namespace ObveTra
                 BindDropDownColumn();
 
                 InvoiceAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                InvoiceAmount.DisplayFormat.FormatString = _cf.GetApplicationConfigValue("DateFormat");
+                InvoiceAmount.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
                 Subject.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                Subject.DisplayFormat.FormatString = "n" + _cf.GetApplicationConfigValue("Decimal");
+                Subject.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
 
                 // The default range runs from the first of the current month to today. On the
                 // 17th, for example, it covers days 1 to 17. A saved filter below overrides it.
                 DateTime datefrom = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                 DateTime dateto = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                txtDateFrom.Properties.EditMask = _cf.GetApplicationConfigValue("DateFormat");
+                txtDateFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 txtDateFrom.DateTime = datefrom;
-                txtDateTo.Properties.EditMask = _cf.GetApplicationConfigValue("DateFormat");
+                txtDateTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 txtDateTo.DateTime = dateto;
 
                 FilterOption filteroption = new FilterOption();
@@ -187,7 +187,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo curCulture = System.Globalization.CultureInfo.CurrentCulture;
                 // The configured culture replaces the current culture, so captions follow the app
                 // setting rather than the Windows locale.
-                curCulture = System.Globalization.CultureInfo.CreateSpecificCulture(_cf.GetApplicationConfigValue("DefaultCulture"));
+                curCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 ResourceManager resManMenu = new ResourceManager("ZalriNor.frmCreditNote", Assembly.GetExecutingAssembly());
                 this.Text = resManMenu.GetString("TitleLanguage", curCulture);

@@ -58,7 +58,7 @@ namespace ObveTra
                     // caption and the recent-document entry carry the stored code rather than a
                     // freshly generated one.
                     this.Text = cbTextEdit + List.GetInstance().CreditNoteLabel + ": " + txtCode.Text;
-                    BaseClass.GetInstance().AddRecentDocument(Constant.DRAFT, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
+                    BaseClass.GetInstance().AddRecentDocument(CaptionString.MODULE_CREDIT_NOTE, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
                 }
                 else
                 {
@@ -162,7 +162,7 @@ namespace ObveTra
                 if (sInfo.SelectInventoryMethod == (int)SELECT_INVENTORY_METHOD.AUTO_COMPLETE_TEXT)
                 {
                     colItemCode.ColumnEdit = txtEditCode;
-                    colItemCode.Caption = ObveTra.List.GetInstance().Code;
+                    colItemCode.Caption = List.GetInstance().Code;
                     colItemCode.FieldName = "txtCode";
                     colItemCode.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 }
@@ -213,16 +213,16 @@ namespace ObveTra
                 DateTime date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 // Both date editors use the long date mask and start at today's date with the time
                 // part cut to midnight.
-                dteDate.Properties.EditMask = ObveTra.KeyString.LongDateFormat;
+                dteDate.Properties.EditMask = KeyString.LongDateFormat;
                 dteDate.DateTime = date;
-                dteDateOrder.Properties.EditMask = ObveTra.KeyString.LongDateFormat;
+                dteDateOrder.Properties.EditMask = KeyString.LongDateFormat;
                 dteDateOrder.DateTime = date;
                 SetGridLastRowVisible();
                 //Mask text box
                 decimal val = 0;
                 // Zero is formatted with the shared monetary format so every total box shows the
                 // same empty amount before any line is entered.
-                string valInString = val.ToString(ObveTra.KeyString.MonetaryFormat);
+                string valInString = val.ToString(KeyString.MonetaryFormat);
                 txtSubTotal.Text = valInString;
                 txtSubTotal1.Text = valInString;
                 txtSubTotal2.Text = valInString;

@@ -154,7 +154,7 @@ namespace ObveTra
 				this.cboDateTime.Properties.DisplayMember = "Description";
 				this.cboDateTime.Properties.ValueMember =("ID");
 
-				if (Constant.IsSystemClock)
+				if (GlobalVariableInfo.CurrentTime)
 				{
 					string _Hour, _Minute, _TimeCode;
 

@@ -13,8 +13,6 @@ using DevExpress.XtraEditors.Controls;
 
 using ICSharpCode.SharpZipLib.Zip;
 
-using ObveTra.DataAccess;
-using ObveTra.Data;
 using System.Data.SqlServerCe;
 
 
@@ -37,40 +35,40 @@ namespace ObveTra
                     this.IsDraft = info.IsDraft;                 
                     this.Code = info.Code;                 
                     txtCode.Text = info.Code;
-                    this.c8d3e04d5a4b658e240ea42211237fb15.DateTime = info.Date;
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboDateTime, info.Date.ToString("MMMM yyyy"));
-                    this.cf55dde42bd85a99e5f6b2d3387c7dbaa.DateTime = info.ShippingDate;
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("MMMM yyyy"));
+                    this.dtDateTime.DateTime = info.Date;
+                    this.commonFunction.SetComboBoxValue(this.cboDateTime, info.Date.ToString("MMMM yyyy"));
+                    this.dtShippingDateTime.DateTime = info.ShippingDate;
+                    this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("MMMM yyyy"));
                 }
 
-                this.ccb08f5f21d4b8210375eb7b29308287a.Text = info.CurrencyCode;
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());
+                this.cboCurrency.Text = info.CurrencyCode;
+                this.commonFunction.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());
                 // Contacts are reloaded for the chosen customer before the billing and shipping
                 // contacts are set; set earlier, their IDs would not be in the list to match.
                 BindCustomerContact();
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboBillingCustomerContact, info.BillingCustomerContactID.ToString());
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingCustomerContact, info.ShippingCustomerContactID.ToString());
+                this.commonFunction.SetComboBoxValue(this.cboBillingCustomerContact, info.BillingCustomerContactID.ToString());
+                this.commonFunction.SetComboBoxValue(this.cboShippingCustomerContact, info.ShippingCustomerContactID.ToString());
                 // Payment terms are set after the customer, so the saved value wins over any
                 // default that choosing the customer may apply.
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
-                this.c14b6217d234d910b8ecf483e229a0d29.Text = info.PaymentMethod;
-                this.c9335d9fe1769250099d6b85fb1350e58.Text = info.ShippingTerms;
-                this.c033a31ae5b6022424b600a896e762601.Text = info.OrderNo;
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboSales, info.SalesID.ToString());               
+                this.commonFunction.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
+                this.cboPaymentMethod.Text = info.PaymentMethod;
+                this.txtShippingTerms.Text = info.ShippingTerms;
+                this.txtOrderNo.Text = info.OrderNo;
+                this.commonFunction.SetComboBoxValue(this.cboSales, info.SalesID.ToString());               
 
                 // Totals are shown with grouping and two decimals, in the current culture's
                 // separators. For example, 1234.5 shows as "1,234.50" and 0 shows as "0.00".
-                this.c501bccbf1c202154fcd97db2dac11b61.Text = info.SubTotal.ToString("#,##0.00");
-                this.ca473e4e54d9f97ec5f773d37dfb749cd.Text = info.Discount.ToString("#,##0.00");
-                this.c2c8ab163d1ade3f2bae60c988b3cb720.Text = info.TotalTax1.ToString("#,##0.00");
-                this.ca08783e2cf5e92db7f1494c05f33ee68.Text = info.TotalTax2.ToString("#,##0.00");
-                this.c2e5032ec3cf93764f9e41cd802785c79.Text = info.TotalTax3.ToString("#,##0.00");
-                this.cca669b658ed9a020cc73cf72c470bf8f.Text = info.Shipping.ToString("#,##0.00");
-                this.c8811a6ed0d664f778f977db240476212.Text = info.Total.ToString("#,##0.00");
-                this.c275944f91079f42c7fec059d7a575f5c.Text = info.Deposit.ToString("#,##0.00");
-                this.c7bf6b088b075a49fd2d995d64fc6b5b4.Text = info.Balance.ToString("#,##0.00");
+                this.txtSubTotal.Text = info.SubTotal.ToString("#,##0.00");
+                this.txtDiscount.Text = info.Discount.ToString("#,##0.00");
+                this.txtTax1.Text = info.TotalTax1.ToString("#,##0.00");
+                this.txtTax2.Text = info.TotalTax2.ToString("#,##0.00");
+                this.txtTax3.Text = info.TotalTax3.ToString("#,##0.00");
+                this.txtShipping.Text = info.Shipping.ToString("#,##0.00");
+                this.txtTotal.Text = info.Total.ToString("#,##0.00");
+                this.txtDeposit.Text = info.Deposit.ToString("#,##0.00");
+                this.txtBalance.Text = info.Balance.ToString("#,##0.00");
 
-                this.c14a7c41ad1e21b179c44440d01c1c428.Text = info.Note;
+                this.txtNote.Text = info.Note;
 
                 // The item rows load last, after the header fields are filled.
                 this.BindCreditNoteItem(pCreditNoteID);
@@ -79,7 +77,7 @@ namespace ObveTra
             {
                 // Errors are logged, not rethrown. Whatever was filled before the failure stays on
                 // the form.
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
             }
         }
         private void BindCreditNoteItem(int pCreditNoteID)
@@ -87,11 +85,11 @@ namespace ObveTra
             try
             {
                 CreditNoteItem bllCreditNoteItem = new CreditNoteItem();
-                this.cadc5f6f63750b1096bd1fa4f33c11826 = bllCreditNoteItem.List(pCreditNoteID).Tables[0];
+                this.tableItem = bllCreditNoteItem.List(pCreditNoteID).Tables[0];
 
                 if (IsCopy)
                 {
-                    foreach (DataRow row in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                    foreach (DataRow row in tableItem.Rows)
                     {
                         // A copied row loses its link to the source note (ID 0) and its total
                         // price. It also takes the next line number from the running counter. If
@@ -105,12 +103,12 @@ namespace ObveTra
                 }
 
                 FormatCreditNoteItem();
-                if(this.cadc5f6f63750b1096bd1fa4f33c11826.Rows.Count == 1)
+                if(this.tableItem.Rows.Count == 1)
                     FormatCreditNoteItem();
 
                 // The table is bound to the binding source first, and the grid then uses that
                 // binding source.
-                this.c43e9a8edd75374471889b380f4fd401e.DataSource = this.cadc5f6f63750b1096bd1fa4f33c11826;
+                this.c43e9a8edd75374471889b380f4fd401e.DataSource = this.tableItem;
                 c9bd9e989a492efdbf4b13a41b5de7643.DataSource = this.c43e9a8edd75374471889b380f4fd401e;
 
                 // This flag is set only when loading finishes without an exception.
@@ -118,7 +116,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindSaleItem");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindSaleItem");
             }
         }
         public void BindInvoice(int pInvoiceID)
@@ -130,34 +128,34 @@ namespace ObveTra
 
                 // Only the invoice's header values carry over: no code, draft flag or document
                 // date is taken from the invoice.
-                this.ccb08f5f21d4b8210375eb7b29308287a.Text = info.CurrencyCode;
+                this.cboCurrency.Text = info.CurrencyCode;
                 // Unlike BindData, the contact list is not reloaded here before the contact IDs
                 // are set.
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboBillingCustomerContact, info.BillingCustomerContactID.ToString());
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingCustomerContact, info.ShippingCustomerContactID.ToString());
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
-                this.c14b6217d234d910b8ecf483e229a0d29.Text = info.PaymentMethod;
-                this.cf55dde42bd85a99e5f6b2d3387c7dbaa.DateTime = info.ShippingDate;
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("MMMM yyyy"));
-                this.c9335d9fe1769250099d6b85fb1350e58.Text = info.ShippingTerms;
-                this.c033a31ae5b6022424b600a896e762601.Text = info.OrderNo;
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboSales, info.SalesID.ToString());
-                this.c501bccbf1c202154fcd97db2dac11b61.Text = info.SubTotal.ToString("#,##0.00");
-                this.ca473e4e54d9f97ec5f773d37dfb749cd.Text = info.Discount.ToString("#,##0.00");
-                this.c2c8ab163d1ade3f2bae60c988b3cb720.Text = info.TotalTax1.ToString("#,##0.00");
-                this.ca08783e2cf5e92db7f1494c05f33ee68.Text = info.TotalTax2.ToString("#,##0.00");
-                this.c2e5032ec3cf93764f9e41cd802785c79.Text = info.TotalTax3.ToString("#,##0.00");
-                this.cca669b658ed9a020cc73cf72c470bf8f.Text = info.Shipping.ToString("#,##0.00");
-                this.c8811a6ed0d664f778f977db240476212.Text = info.Total.ToString("#,##0.00");
-                this.c275944f91079f42c7fec059d7a575f5c.Text = info.Deposit.ToString("#,##0.00");
-                this.c7bf6b088b075a49fd2d995d64fc6b5b4.Text = info.Balance.ToString("#,##0.00");
+                this.commonFunction.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());
+                this.commonFunction.SetComboBoxValue(this.cboBillingCustomerContact, info.BillingCustomerContactID.ToString());
+                this.commonFunction.SetComboBoxValue(this.cboShippingCustomerContact, info.ShippingCustomerContactID.ToString());
+                this.commonFunction.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
+                this.cboPaymentMethod.Text = info.PaymentMethod;
+                this.dtShippingDateTime.DateTime = info.ShippingDate;
+                this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("MMMM yyyy"));
+                this.txtShippingTerms.Text = info.ShippingTerms;
+                this.txtOrderNo.Text = info.OrderNo;
+                this.commonFunction.SetComboBoxValue(this.cboSales, info.SalesID.ToString());
+                this.txtSubTotal.Text = info.SubTotal.ToString("#,##0.00");
+                this.txtDiscount.Text = info.Discount.ToString("#,##0.00");
+                this.txtTax1.Text = info.TotalTax1.ToString("#,##0.00");
+                this.txtTax2.Text = info.TotalTax2.ToString("#,##0.00");
+                this.txtTax3.Text = info.TotalTax3.ToString("#,##0.00");
+                this.txtShipping.Text = info.Shipping.ToString("#,##0.00");
+                this.txtTotal.Text = info.Total.ToString("#,##0.00");
+                this.txtDeposit.Text = info.Deposit.ToString("#,##0.00");
+                this.txtBalance.Text = info.Balance.ToString("#,##0.00");
 
                 this.bindingSource_InvoiceItem(pInvoiceID);
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindInvoice");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindInvoice");
             }
         }
 
@@ -168,9 +166,9 @@ namespace ObveTra
                 InvoiceItem bllInvoiceItem = new InvoiceItem();
                 // Every invoice line becomes a new credit note line: the ID is 0, the line number
                 // comes from the counter and the total price is 0, as with a copy.
-                this.cadc5f6f63750b1096bd1fa4f33c11826 = bllInvoiceItem.List(pInvoiceID).Tables[0];
+                this.tableItem = bllInvoiceItem.List(pInvoiceID).Tables[0];
 
-                foreach (DataRow row in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                foreach (DataRow row in tableItem.Rows)
                 {
                     row["CreditNoteID"] = 0;
                     row["No"] = this.c59c0282a62802e34f7a35e3112720323;
@@ -179,16 +177,16 @@ namespace ObveTra
                 }
 
                 FormatCreditNoteItem();
-                if (this.cadc5f6f63750b1096bd1fa4f33c11826.Rows.Count == 1)
+                if (this.tableItem.Rows.Count == 1)
                     FormatCreditNoteItem();
 
-                this.c43e9a8edd75374471889b380f4fd401e.DataSource = this.cadc5f6f63750b1096bd1fa4f33c11826;
+                this.c43e9a8edd75374471889b380f4fd401e.DataSource = this.tableItem;
                 c9bd9e989a492efdbf4b13a41b5de7643.DataSource = this.c43e9a8edd75374471889b380f4fd401e;
                 this.c5144b5ed41ada6d04fcfc00a03f254d6 = true;
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "bingdingSource_InvoiceItem");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "bingdingSource_InvoiceItem");
             }
         }
         #endregion
@@ -234,18 +232,18 @@ namespace ObveTra
                 this.BindCustomerContact();
 
                 // No customer (0) means there are no default payment terms to look up.
-                if (this.cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString()) != 0)
+                if (this.commonFunction.GetInteger(this.cboCustomer.EditValue.ToString()) != 0)
                 {
                     Customer bllCust = new Customer();
-                    CustomerInfo infoCust = bllCust.Get(cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString()));
+                    CustomerInfo infoCust = bllCust.Get(commonFunction.GetInteger(this.cboCustomer.EditValue.ToString()));
                     // A customer change replaces the chosen payment terms with the customer's
                     // default.
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboPaymentTerms, infoCust.PaymentTermsID.ToString());
+                    this.commonFunction.SetComboBoxValue(this.cboPaymentTerms, infoCust.PaymentTermsID.ToString());
                 }
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboCustomerCombobox_EditValueChanged");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboCustomerCombobox_EditValueChanged");
             }
         }
 
@@ -264,7 +262,7 @@ namespace ObveTra
                         return;
                     }
 
-                    int customerID = this.cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString());
+                    int customerID = this.commonFunction.GetInteger(this.cboCustomer.EditValue.ToString());
 
                     fCustomerContactAdd f = new fCustomerContactAdd();
                     f.CustomerID = customerID;
@@ -277,7 +275,7 @@ namespace ObveTra
                         // is saved first and restored after the reload.
                         string earlierBillingCustomerContactID = this.cboBillingCustomerContact.EditValue.ToString();
                         BindCustomerContact();
-                        this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboBillingCustomerContact, earlierBillingCustomerContactID);
+                        this.commonFunction.SetComboBoxValue(this.cboBillingCustomerContact, earlierBillingCustomerContactID);
                         // Any open detail window for the same customer is told to reload its
                         // contacts.
                         foreach (Form child in this.MdiParent.MdiChildren)
@@ -301,7 +299,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboShippingCustomerContact_EditValueChanged");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboShippingCustomerContact_EditValueChanged");
             }
         }
         private void cboBillingCustomerContactComboBox_EditValueChanged(object sender, EventArgs e)
@@ -319,7 +317,7 @@ namespace ObveTra
                     {
                         DialogResult result1;
 
-                        int customerID = this.cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString());
+                        int customerID = this.commonFunction.GetInteger(this.cboCustomer.EditValue.ToString());
 
                         fCustomerContactAdd f = new fCustomerContactAdd();
                         f.CustomerID = customerID;
@@ -332,7 +330,7 @@ namespace ObveTra
                             // across the reload of both contact combos.
                             string earlierShippingCustomerContactID = this.cboShippingCustomerContact.EditValue.ToString();
                             BindCustomerContact();
-                            this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingCustomerContact, earlierShippingCustomerContactID);
+                            this.commonFunction.SetComboBoxValue(this.cboShippingCustomerContact, earlierShippingCustomerContactID);
                             foreach (Form child in this.MdiParent.MdiChildren)
                             {
                                 if (child.Name == "fCustomerDetail")
@@ -354,7 +352,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboBillingCustomerContactComboBox_EditValueChanged");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboBillingCustomerContactComboBox_EditValueChanged");
             }
         }
         private void cboSalesComboBox_EditValueChanged(object sender, EventArgs e)
@@ -391,7 +389,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboSalesComboBox_EditValueChanged");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboSalesComboBox_EditValueChanged");
             }
         }
         private void cboPaymentTermsCombobox_EditValueChanged(object sender, EventArgs e)
@@ -426,7 +424,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboPaymentTermsComboBox_EditValueChanged");
+                this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboPaymentTermsComboBox_EditValueChanged");
             }
         }
         #endregion

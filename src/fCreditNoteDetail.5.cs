@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using SubSonic;
-using Invoice;
 using DevExpress.XtraGrid.Columns;
 namespace ObveTra
 {
@@ -49,7 +47,7 @@ namespace ObveTra
 
                 // Selected rows are bolded in every column except the selection and transferred
                 // quantity columns.
-                if (this.cf26a508dfe4f9d57a22a65c417540311.IsRowSelected(e.RowHandle))
+                if (this.gridView1.IsRowSelected(e.RowHandle))
                 {
                     if (e.Column.Name != "选 择")
                     {
@@ -64,7 +62,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_RowCellStyle");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_RowCellStyle");
             }
         }
     }

@@ -118,18 +118,16 @@ namespace ObveTra
                         Attachment tAttachment = new Attachment();
                         AttachmentInfo tAttachmentInfo = new AttachmentInfo();
                         tAttachmentInfo.Reference = txtCode.Text;
-                        tAttachmentInfo.ModuleName = Constant.SALES_INVOICE_CREDIT_NOTE;
+                        tAttachmentInfo.ModuleName = CaptionString.MODULE_CREDIT_NOTE;
                         tAttachmentInfo.ID = CreditNoteID;
                         tAttachment.UpdateReference(tAttachmentInfo);
                     }
-                    TextTool.AddRecentDocument(Constant.SALES_INVOICE_CREDIT_NOTE, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
+                    TextTool.AddRecentDocument(CaptionString.MODULE_CREDIT_NOTE, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
                     CreditNoteItem tCreditNoteItem = new CreditNoteItem();
-                    // One info object is reused for every row. Fields set only on some paths
-                    // (CreditNoteItemID) keep the value from an earlier row.
+                    // One info object is reused for every row.
                     CreditNoteItemInfo tCreditNoteItemInfo = new CreditNoteItemInfo();
-                    // All item lines for the note are deleted before rows are written back. Rows
-                    // with a nonzero ID are then passed to Update rather than Add, so they rely on
-                    // Update re-creating them after this delete.
+                    // All item lines for the note are deleted before rows are written back, so
+                    // every line is added again.
                     tCreditNoteItem.DeleteAll(CreditNoteID);
                     Inventory tInventory = new Inventory();
                     InventoryInfo tInventoryInfo = new InventoryInfo();
@@ -196,15 +194,7 @@ namespace ObveTra
                             TextTool.GetDecimal(dr["Amount"].ToString()) == 0
                             ))
                         {
-                            if (tID == 0)
-                            {
-                                tCreditNoteItem.Add(tCreditNoteItemInfo);
-                            }
-                            else
-                            {
-                                tCreditNoteItemInfo.CreditNoteItemID = tID;
-                                tCreditNoteItem.Update(tCreditNoteItemInfo);
-                            }
+                            tCreditNoteItem.Add(tCreditNoteItemInfo);
                         }
                     }
                     // Profit is taken from Amount, the value before the line discount, not from
@@ -233,7 +223,7 @@ namespace ObveTra
 
                     if (!pSkipMessage)
                     {
-                        DialogResult show = XtraMessageBox.Show(Constant.MESSAGE_SAVE_SUCCESS, Constant.TEXT_SUCCESS, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DialogResult show = XtraMessageBox.Show(MESSAGE_SAVE_SUCCESS, TEXT_SUCCESS, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     // After a save the form no longer counts as a copy of another note.
                     this.IsCopy = false;

@@ -44,7 +44,7 @@ namespace ObveTra
             int tmpReturnValue = Save(true, false);
             // Read before the refresh loop so that only the customer view for this credit note's
             // customer gets rebuilt. A null EditValue throws here, after Save has already run.
-            int customerid = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboCustomer.EditValue.ToString());
+            int customerid = commonFunction.GetInteger(cboCustomer.EditValue.ToString());
             // Open lists are refreshed only when Save returned nonzero, so a failed save leaves
             // the other windows showing their previous data.
             if (tmpReturnValue != 0)
@@ -113,7 +113,7 @@ namespace ObveTra
     {
       try
       {
-        if (!cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fRefCode"))
+        if (!commonFunction.CheckChildFormOpenned(this.MdiParent, "fRefCode"))
         {
           fRefCode f = new fRefCode();
           f.MdiParent = this.MdiParent;
@@ -122,7 +122,7 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "refCodeCallback");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "refCodeCallback");
       }
     }
 
@@ -130,7 +130,7 @@ namespace ObveTra
     {
       try
       {
-        if (!cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fCustomer"))
+        if (!commonFunction.CheckChildFormOpenned(this.MdiParent, "fCustomer"))
         {
           fCustomer f = new fCustomer();
           f.MdiParent = this.MdiParent;
@@ -139,7 +139,7 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "customerCallback");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "customerCallback");
       }
 
     }
@@ -147,7 +147,7 @@ namespace ObveTra
     {
       try
       {
-        if (!cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fSales"))
+        if (!commonFunction.CheckChildFormOpenned(this.MdiParent, "fSales"))
         {
           fSales f = new fSales();
           f.MdiParent = this.MdiParent;
@@ -156,14 +156,14 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "addSaleCallback");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "addSaleCallback");
       }
     }
     void addTaxSetupCallback(object sender, System.EventArgs e)
     {
       try
       {
-        if (!cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fTax"))
+        if (!commonFunction.CheckChildFormOpenned(this.MdiParent, "fTax"))
         {
           fTax f = new fTax();
           f.MdiParent = this.MdiParent;
@@ -172,7 +172,7 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "addTaxSetupCallback");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "addTaxSetupCallback");
       }
     }
 
@@ -185,17 +185,17 @@ namespace ObveTra
       try
       {
         fLargeNote f = new fLargeNote();
-        f.txtNote.Text = c14a7c41ad1e21b179c44440d01c1c428.Text;
+        f.txtNote.Text = txtNote.Text;
         DialogResult dlgResult = f.ShowDialog();
         if (dlgResult == DialogResult.OK)
         {
-          c14a7c41ad1e21b179c44440d01c1c428.Text = f.txtNote.Text;
+          txtNote.Text = f.txtNote.Text;
         }
 
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdNote_Click");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdNote_Click");
       }
     }
 
@@ -210,11 +210,11 @@ namespace ObveTra
       {
         Attachment o = new Attachment();
         DataTable dt = o.List("CreditNote", "CreditNote", CreditNoteID).Tables[0];
-        c0dba4f6b00898e388707497a0c19632b.DataSource = dt;
+        gcAttachment.DataSource = dt;
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindAttachment");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindAttachment");
       }
     }
 
@@ -245,7 +245,7 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdAdd_Click");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdAdd_Click");
       }
     }
 
@@ -281,7 +281,7 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
       }
     }
     private void cmdEdit_Click(object sender, System.EventArgs e)
@@ -290,7 +290,7 @@ namespace ObveTra
       {
         // Works on the focused row. With no row focused, the null value throws, and the catch
         // below only logs it.
-        int id = int.Parse((cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("ID")).ToString());
+        int id = int.Parse((gvAttachment.GetFocusedRowCellValue("ID")).ToString());
         fAttachmentAdd f = new fAttachmentAdd();
         f.AttachmentID = id;
         // Reference and ModuleFullName are not set when editing, unlike cmdAdd_Click, so
@@ -313,7 +313,7 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdEdit_Click");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdEdit_Click");
       }
     }
 
@@ -321,9 +321,9 @@ namespace ObveTra
     {
       try
       {
-        int id = int.Parse((cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("ID")).ToString());
-        string name = (cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("Name")).ToString();
-        string filename = (cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FileName")).ToString();
+        int id = int.Parse((gvAttachment.GetFocusedRowCellValue("ID")).ToString());
+        string name = (gvAttachment.GetFocusedRowCellValue("Name")).ToString();
+        string filename = (gvAttachment.GetFocusedRowCellValue("FileName")).ToString();
         DialogResult Result;
         Result = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + "Name: " + name + Environment.NewLine + Environment.NewLine,
         c890fffe98e31d067a072ac5691aee4c3,
@@ -355,7 +355,7 @@ namespace ObveTra
       }
       catch (Exception ex)
       {
-        cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdDelete_Click");
+        commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cmdDelete_Click");
       }
     }
 
@@ -367,8 +367,8 @@ namespace ObveTra
     {
       try
       {
-        int id = int.Parse((cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("ID")).ToString());
-        string filename = (cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FileName")).ToString();
+        int id = int.Parse((gvAttachment.GetFocusedRowCellValue("ID")).ToString());
+        string filename = (gvAttachment.GetFocusedRowCellValue("FileName")).ToString();
         if (System.IO.File.Exists(filename))
         {
           System.Diagnostics.Process process = new System.Diagnostics.Process();

@@ -235,6 +235,120 @@ namespace ObveTra
         private string printerName = "";
         private string reportTitle = "";
         private string emailBody = "";
+        // The form's CommonFunction under the names its pieces use.
+        private CommonFunction TextTool { get { return commonFunction; } }
+        private CommonFunction Function { get { return commonFunction; } }
+        private CommonFunction m { get { return commonFunction; } }
+        static class BaseClass
+        {
+            public static CommonFunction GetInstance() { return new CommonFunction(); }
+        }
+        // Captions read from the hidden language resources; they stay empty.
+        class List
+        {
+            public string CreditNoteLabel = "", Code = "";
+            public static List GetInstance() { return new List(); }
+        }
+        static class KeyString
+        {
+            public const string LongDateFormat = "D", MonetaryFormat = "#,##0.00";
+            public static string CultureInfo { get { return GlobalVariableInfo.Language; } }
+        }
+        enum SELECT_INVENTORY_METHOD { AUTO_COMPLETE_TEXT = 1 }
+        // The credit note takes the RefCodes row the save uses (3).
+        enum TransactionType { CREDIT_NOTE = 3 }
+
+        // The credit note lines, under the names the pieces use.
+        private DataTable tableItem;
+        private DataTable sourceDetail { get { return tableItem; } }
+        private DataTable mODI { get { return tableItem; } }
+        private GridView gvListView { get { return gridView1; } }
+        private int c59c0282a62802e34f7a35e3112720323 = 1, mRowCount = 1, currentRowTransItem = 1;
+        private bool c5144b5ed41ada6d04fcfc00a03f254d6, c1d5e06e23673a4ce0d3b65688e542f55, insideLoop, mEditLock, isLoaded, isDataLoaded;
+
+        // Tax setup (InitTax) and its use by the totals and the save.
+        private decimal tfTax1, tfTax2, tfTax3;
+        private string sTaxName1 = "", sTaxName2 = "", sTaxName3 = "";
+        private decimal mTaxRate { get { return tfTax1; } }
+        private decimal mTaxRate2 { get { return tfTax2; } }
+        private decimal mTaxRate3 { get { return tfTax3; } }
+        private string txtTax1Name { get { return sTaxName1; } }
+        private string txtTax2Name { get { return sTaxName2; } }
+        private string txtTax3Name { get { return sTaxName3; } }
+
+        // Values at the last load or save (SetBeforeSaveValue) that IsChanged compares with the screen.
+        private string oldTxtCode = "", oldCboCurrency = "", oldCboDateTime = "", oldTxtOrderNo = "", oldCboShippingDateTime = "";
+        private string oldTxtShippingTerms = "", oldCboPaymentMethod = "", oldItem = "", oldTxtNote = "", oldTxtTax1 = "", oldTxtTax2 = "";
+        private string oldTxtTax3 = "", oldTxtSubTotal = "", oldTxtDiscount = "", oldTxtShipping = "", oldTxtTotal = "", oldTxtDeposit = "", oldTxtBalance = "";
+        private DateTime oldDtDateTime, oldDtShippingDateTime;
+        private int OldCustomerID, OldSalesID, oldSCustomerContactID, oldBCustomerContactID, oldPaymentTermsID;
+
+        // Captions and messages; the language code fills some, the rest stay empty.
+        private string cbAddNewToolTipText = "", cbCancelToolTipText = "", cbClearToolTipText = "", cbInventoryText = "", cbLessToolTipText = "";
+        private string cbMoreToolTipText = "", cbSaveText = "", cbSaveToolTipText = "", cbTextAdd = "", cbTextEdit = "", cbUploadFileToolTipText = "";
+        private string colAmount = "", colItemStr = "", colTaxAmountStr = "", colUOMStr = "", lblCodeStr = "", lblDescription = "", lblOrigin = "", lblUOM = "";
+        private string tsbRemovedItemsText = "", mInvalidAmount = "", mInvalidDiscAmount = "", mInvalidDiscPercent = "", mMessageTitle = "";
+        private string cbe9e59a585a01d0d9831bd8c732f873a = "", c8eea1eae301ed3e54f30228169aec918 = "", c2403a5bfc6d338fd9f909aff3c157b57 = "";
+        private string c890fffe98e31d067a072ac5691aee4c3 = "", c89a5306f3dd856cad36d53c725d88971 = "", cd18b07083890a7fb9776700bb55210c5 = "";
+        private string c0271c49b1f42568fc801e72df25672e7 = "", MESSAGE_SAVE_SUCCESS = "", TEXT_SUCCESS = "";
+
+        private void fCreditNoteDetail_ClientSizeChanged(object sender, EventArgs e)
+        {
+            ResizeControl();
+        }
+
+        private bool NeedSave()
+        {
+            return IsChanged();
+        }
+
+        private void SetFormTitle(int pCreditNoteID)
+        {
+            BindLanguageFormTitle();
+        }
+
+        // No field of this form is shown or hidden by its data.
+        private void ShowHideDynamicFields()
+        {
+        }
+
+        private void SetDefaultFocus()
+        {
+            cboCustomer.Focus();
+        }
+
+        private void SetGridLastRowVisible()
+        {
+            if (gridView1.RowCount > 0) gridControl1.FirstDisplayedScrollingRowIndex = gridView1.RowCount - 1;
+        }
+
+        // A new credit note starts with the (empty) line list of no saved credit note.
+        private void imageShowDeleteButton(int pCreditNoteID)
+        {
+            BindCreditNoteItem(pCreditNoteID);
+        }
+
+        // Adds one blank line for the user to type into.
+        private void FormatCreditNoteItem()
+        {
+            tableItem.Rows.Add(tableItem.NewRow());
+        }
+
+        private void add_new_row_if_has_data()
+        {
+            if (gridView1.IsLastRow) FormatCreditNoteItem();
+        }
+
+        private void summaryAmount()
+        {
+            CalculateTotal();
+        }
+
+        private string getGlobId()
+        {
+            return Guid.NewGuid().ToString();
+        }
+
         /// <summary>
         /// Every control field is created inside InitializeComponent, so it has to run first.
         /// Attaching a handler to a control before that call would dereference a null field and
@@ -247,45 +361,20 @@ namespace ObveTra
             this.Load += new EventHandler(this.fCreditNoteDetail_Load);
             this.FormClosing += new FormClosingEventHandler(this.fCreditNoteDetail_FormClosing);
             this.ClientSizeChanged += new EventHandler(this.fCreditNoteDetail_ClientSizeChanged);
-            this.cboCustomer.EditValueChanged += new EventHandler(this.cboCustomer_EditValueChanged);
-            this.cboShippingCustomerContact.EditValueChanged += new EventHandler(this.cboShippingCustomerContact_EditValueChanged);
-            this.cboBillingCustomerContact.EditValueChanged += new EventHandler(this.cboBillingCustomerContact_EditValueChanged);
-            // The sales rep combo is handled by cboRepresentative_EditValueChanged. Search for
-            // that name, not cboSales, when tracing what a rep change does.
-            this.cboSales.EditValueChanged += new EventHandler(this.cboRepresentative_EditValueChanged);
-            // Payment term changes go through cboPaymentTerm_EditValueChanged, which is singular
-            // even though the control name is plural.
-            this.cboPaymentTerms.EditValueChanged += new EventHandler(this.cboPaymentTerm_EditValueChanged);
-            this.PictureEditUpdate.Click += new EventHandler(this.PictureEditUpdate_Click);
-            this.PictureEditPdf.Click += new EventHandler(this.PictureEditPdf_Click);
-            this.PictureEditDelete.Click += new EventHandler(this.PictureEditDelete_Click);
-            this.PictureEditView.Click += new EventHandler(this.PictureEditView_Click);
-            this.PictureEditCancel.Click += new EventHandler(this.PictureEditCancel_Click);
-            this.PictureEditSendFax.Click += new EventHandler(this.PictureEditSendFax_Click);
-            this.txtEmail.KeyUp += new KeyEventHandler(this.txtEmail_KeyUp);
-            // txtEmail, txtJobTitle and txtGivenName all share txtMemo_Leave for their Leave
-            // event. Any change to that handler affects all three fields.
-            this.txtEmail.Leave += new EventHandler(this.txtMemo_Leave);
-            this.txtJobTitle.KeyUp += new KeyEventHandler(this.txtJobTitle_KeyUp);
-            this.txtJobTitle.Leave += new EventHandler(this.txtMemo_Leave);
-            this.txtGivenName.KeyUp += new KeyEventHandler(this.txtGivenName_KeyUp);
-            this.txtGivenName.Leave += new EventHandler(this.txtMemo_Leave);
-            // Three events are hooked on the main credit line grid. Styling, row adds and removes,
-            // and cell edits each go to their own handler.
-            this.gridView6.RowCellStyle += new RowCellStyleEventHandler(this.gridView6_RowCellStyle);
-            this.gridView6.RowCountChanged += new EventHandler(this.gridView6_RowCountChanged);
-            this.gridView6.CellValueChanged += new CellValueChangedEventHandler(this.gridView6_CellValueChanged);
-            this.RepositoryItemHyperLinkProduct.Click += new EventHandler(this.RepositoryItemHyperLinkProduct_Click);
-            this.RepositoryItemHyperLinkAnalysis.Click += new EventHandler(this.RepositoryItemHyperLinkAnalysis_Click);
-            this.PictureEditPrint.Click += new EventHandler(this.PictureEditPrint_Click);
-            // Only cell styling is hooked on gridView1. Its row count and cell value changes have
-            // no handler attached here.
+            this.cboCustomer.EditValueChanged += new EventHandler(this.cboCustomerCombobox_EditValueChanged);
+            this.cboShippingCustomerContact.EditValueChanged += new EventHandler(this.cboShippingCustomerComboBox_EditValueChanged);
+            this.cboBillingCustomerContact.EditValueChanged += new EventHandler(this.cboBillingCustomerContactComboBox_EditValueChanged);
+            this.cboSales.EditValueChanged += new EventHandler(this.cboSalesComboBox_EditValueChanged);
+            this.cboPaymentTerms.EditValueChanged += new EventHandler(this.cboPaymentTermsCombobox_EditValueChanged);
+            // The attachment pictures add, open and delete the attached files.
+            this.PictureEditUpdate.Click += new EventHandler(this.cmdAdd_Click);
+            this.PictureEditDelete.Click += new EventHandler(this.cmdDelete_Click);
+            this.PictureEditView.Click += new EventHandler(this.cmdOpen_Click);
+            // The credit line grid: styling and cell edits.
             this.gridView1.RowCellStyle += new RowCellStyleEventHandler(this.gridView1_RowCellStyle);
-            this.RepositoryItemHyperLinkProduct1.Click += new EventHandler(this.RepositoryItemHyperLinkProduct1_Click);
-            // Hyperlink cells in the second grid open through three separate click handlers:
-            // product, RepositoryItemHyperLinkEdit3 and analysis.
-            this.RepositoryItemHyperLinkEdit3.Click += new EventHandler(this.RepositoryItemHyperLinkEdit3_Click);
-            this.RepositoryItemHyperLinkAnalysis1.Click += new EventHandler(this.RepositoryItemHyperLinkAnalysis1_Click);
+            this.gridView1.CellValueChanged += new CellValueChangedEventHandler(this.gridView1_CellValueChanged);
+            // The product link of a line opens the inventory finder.
+            this.RepositoryItemHyperLinkProduct.Click += new EventHandler(this.gvListView_RowCellClick_1);
         }
 
         /// <summary>

@@ -90,16 +90,16 @@ namespace ObveTra {
                 BindDropDownColumn();
                 // bind format decimal
                 this.colPhone.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colPhone.DisplayFormat.FormatString = CusUtil.FORMAT_NUMBER_2_DIGIT_COMMA;
+                this.colPhone.DisplayFormat.FormatString = "n2";
                 this.colBillingAddress2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colBillingAddress2.DisplayFormat.FormatString = CusUtil.FORMAT_NUMBER_2_DIGIT_COMMA;
+                this.colBillingAddress2.DisplayFormat.FormatString = "n2";
                 this.colUnpaidBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colUnpaidBalance.DisplayFormat.FormatString = CusUtil.FORMAT_NUMBER_2_DIGIT_COMMA;
+                this.colUnpaidBalance.DisplayFormat.FormatString = "n2";
                 // get search customer criteria from database
                 FilterOption oFilterOption = new FilterOption();
                 // The saved criteria are FilterOption1 for the search text and FilterOption2 for
                 // the field name, matching what btnSearch_Click and txtName_KeyDown write.
-                FilterOptionInfo oFilterOptionInfo = oFilterOption.Get(SolroTor.Utils.Utils.ModuleID.tCustomer);
+                FilterOptionInfo oFilterOptionInfo = oFilterOption.Get(CaptionString.MODULE_CUSTOMER);
                 this.txtName.Text = oFilterOptionInfo.FilterOption1;
                 // The field is restored only when one was saved. Otherwise EditValue stays unset
                 // and the first BindData call throws on ToString(), which is logged, and the grid
@@ -131,9 +131,9 @@ namespace ObveTra {
         public void BindLanguage() {
             try {
                 System.Globalization.CultureInfo oCulture = System.Globalization.CultureInfo.CurrentCulture;
-                // This replaces the line above, so captions always follow CusUtil.CULTURE_INFO
+                // This replaces the line above, so captions always follow GlobalVariableInfo.Language
                 // rather than the user's current culture.
-                oCulture = System.Globalization.CultureInfo.CreateSpecificCulture(CusUtil.CULTURE_INFO);
+                oCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 // ResourceManager.GetString returns null for a missing key, so a missing entry
                 // leaves that caption or search label blank rather than failing.
                 System.Resources.ResourceManager oResourceTitle = new System.Resources.ResourceManager("Invoice.CustomerTitle", System.Reflection.Assembly.GetExecutingAssembly());
@@ -268,7 +268,7 @@ namespace ObveTra {
                 FilterOptionInfo oFilterOptionInfo = new FilterOptionInfo();
                 // Both search paths save the same record, keyed by module. Only the latest text
                 // and field are kept.
-                oFilterOptionInfo.ModuleName = SolroTor.Utils.Utils.ModuleID.tCustomer;
+                oFilterOptionInfo.ModuleName = CaptionString.MODULE_CUSTOMER;
                 oFilterOptionInfo.FilterOption1 = this.txtName.Text;
                 oFilterOptionInfo.FilterOption2 = this.drdOptionSearch.EditValue.ToString();
                 oFilterOption.Update(oFilterOptionInfo);
@@ -286,7 +286,7 @@ namespace ObveTra {
                     this.BindData();
                     FilterOption oFilterOption = new FilterOption();
                     FilterOptionInfo oFilterOptionInfo = new FilterOptionInfo();
-                    oFilterOptionInfo.ModuleName = SolroTor.Utils.Utils.ModuleID.tCustomer;
+                    oFilterOptionInfo.ModuleName = CaptionString.MODULE_CUSTOMER;
                     oFilterOptionInfo.FilterOption1 = this.txtName.Text;
                     oFilterOptionInfo.FilterOption2 = this.drdOptionSearch.EditValue.ToString();
                     oFilterOption.Update(oFilterOptionInfo);
@@ -391,7 +391,7 @@ namespace ObveTra {
                     // int.Parse throws on an empty or non-numeric ID. The exception is logged, and
                     // nothing opens.
                     int nCustomerID = int.Parse(this.gvCustomer.GetFocusedRowCellValue(colCustomerID).ToString());
-                    commonFunct.OpenFile(SolroTor.Utils.Utils.ModuleID.tCustomer, this.MdiParent as RibbonForm, nCustomerID);
+                    commonFunct.OpenFile(CaptionString.MODULE_CUSTOMER, this.MdiParent as RibbonForm, nCustomerID);
                 }
             } catch (System.Exception weException) {
                 commonFunct.ErrorLog(weException.Message, weException.StackTrace, this.GetType().Name, "weException.Message");

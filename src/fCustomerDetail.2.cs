@@ -133,7 +133,7 @@ namespace ObveTra
             {
                 // Any layout failure is only logged. The window stays open with whatever sizes had
                 // already been applied.
-                DBHelper.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetWidth");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetWidth");
             }
         }
         /// <summary>
@@ -145,10 +145,10 @@ namespace ObveTra
             {
                 //设置系统语言
                 System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-                // The culture comes from Public.CultureInfo, and the current culture read on the
+                // The culture comes from GlobalVariableInfo.Language, and the current culture read on the
                 // line above is always overwritten. CreateSpecificCulture throws for an unknown
                 // name, which skips every caption in this method.
-                culture = System.Globalization.CultureInfo.CreateSpecificCulture(Public.CultureInfo);
+                culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 //定义资源文件操作对象
                 System.Resources.ResourceManager rsm = new System.Resources.ResourceManager("ObveTra.Language.Language", System.Reflection.Assembly.GetExecutingAssembly());
                 // These two titles are stored in fields for BindLanguageFormTitle, so this method
@@ -245,7 +245,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                DBHelper.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fCustom_BindLanguage");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fCustom_BindLanguage");
             }
         }
         /// <summary>
@@ -267,7 +267,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // Errors are logged and the window keeps its previous title.
-                DBHelper.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage1");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage1");
             }
         }
         #endregion

@@ -23,7 +23,6 @@ using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using Microsoft.Win32;
-using ObveTra.Win.InvoiceReports;
 using ICSharpCode.SharpZipLib.Zip;
 using FAXCOMLib;
 using System.Diagnostics;
@@ -156,7 +155,7 @@ namespace ObveTra
             {
                 DialogResult result = XtraMessageBox.Show(
                     CustomerName + UIStringTable.FORM_HAS_BEEN_MODIFIED + txtCustomerName.Text + UIStringTable.ASK_SAVE,
-                    SystemWideStringTable.APPLICATION_NAME,
+                    Prompt.ProgramName,
                                                      MessageBoxButtons.YesNoCancel,
                                                      MessageBoxIcon.Question);
                 switch (result)

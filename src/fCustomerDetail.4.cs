@@ -270,7 +270,7 @@ namespace ObveTra
             try
             {
                 int adjustmentId = int.Parse(
-                    gridViewCreditNote.GetFocusedRowCellValue("colcreditnoteid")
+                    gridViewCreditNote.GetFocusedRowCellValue("CreditNoteID")
                                     .ToString()
                 );
                 func.OpenFile("CreditNote",
@@ -381,9 +381,9 @@ namespace ObveTra
             try
             {
                 int adjustmentId = int.Parse(
-                    gvQuotation.GetFocusedRowCellValue("colsalesquotationid").ToString()
+                    gvQuotation.GetFocusedRowCellValue("ID").ToString()
                 );
-                func.OpenFile("SalesQuotation",
+                func.OpenFile("Quotation",
                 (RibbonForm)this.MdiParent, adjustmentId);
             }
             catch (Exception ex)
@@ -532,33 +532,23 @@ namespace ObveTra
                 //Insert opportunity contact
                 CustomerContact contact = new CustomerContact();
                 // One info object is reused for every row. Each pass overwrites all the fields it
-                // sets, and CustomerContactID is set only for existing rows.
+                // sets.
                 CustomerContactInfo contactInfo = new CustomerContactInfo();
-                // Every stored contact for the customer is deleted first, then the grid rows are
-                // written back. Rows with colid 0 are added, and the others are updated by their
-                // ID. The grid contents therefore become the full contact list.
+                // Every stored contact for the customer is deleted first, then every grid row is
+                // added back. The grid contents therefore become the full contact list.
                 contact.DeleteAll(CustomerID);
                 foreach(DataRow row in dtContact.Rows)
                 {
-                    int id = func.GetInteger(row["colid"].ToString());
-                    string name = row["colname"].ToString();
-                    string email = row["colemail"].ToString();
-                    string phone = row["colphone"].ToString();
-                    string fax = row["colfax"].ToString();
+                    string name = row["Name"].ToString();
+                    string email = row["Email"].ToString();
+                    string phone = row["Phone"].ToString();
+                    string fax = row["Fax"].ToString();
                     contactInfo.CustomerID = CustomerID;
                     contactInfo.Name = name;
                     contactInfo.Email = email;
                     contactInfo.Phone = phone;
                     contactInfo.Fax = fax;
-                    if (id == 0)
-                    {
-                        contact.Add(contactInfo);
-                    }
-                    else
-                    {
-                        contactInfo.CustomerContactID = id;
-                        contact.Update(contactInfo);
-                    }
+                    contact.Add(contactInfo);
                 }
                 //Store picture
                 string path = Application.StartupPath + "\\CustomerImage\\";

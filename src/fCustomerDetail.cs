@@ -217,33 +217,22 @@ namespace ObveTra
             // Every change to the client size runs FormResize, which also happens while the form
             // is first being laid out.
             this.ClientSizeChanged+=new EventHandler(fCustomerDetail_ClientSizeChanged);
-            pictureEdit3.Click += new EventHandler(pictureEdit3_Click);
-            pictureEdit3.MouseDown += new MouseEventHandler(pictureEdit3_MouseDown);
-            pictureEdit3.MouseUp += new MouseEventHandler(pictureEdit3_MouseUp);
-            pictureEdit2.Click += new EventHandler(pictureEdit2_Click);
-            pictureEdit2.MouseDown += new MouseEventHandler(pictureEdit2_MouseDown);
-            pictureEdit2.MouseUp += new MouseEventHandler(pictureEdit2_MouseUp);
-            pictureEdit1.Click += new EventHandler(pictureEdit1_Click);
-            pictureEdit5.Click += new EventHandler(pictureEdit5_Click);
-            pictureEdit4.Click += new EventHandler(pictureEdit4_Click);
-            gridView2.RowCellStyle += new RowCellStyleEventHandler(gridView2_RowCellStyle);
-            repositoryItemHyperLinkEdit2.Click += new EventHandler(repositoryItemHyperLinkEdit2_Click);
-            repositoryItemHyperLinkEdit3.Click += new EventHandler(repositoryItemHyperLinkEdit3_Click);
-            repositoryItemHyperLinkEdit4.Click += new EventHandler(repositoryItemHyperLinkEdit4_Click);
+            pictureEdit3.Click += new EventHandler(txtBilling_KeyPress);
+            pictureEdit3.MouseDown += new MouseEventHandler(cmdPrevious_MouseHover);
+            pictureEdit3.MouseUp += new MouseEventHandler(cmdPrevious_MouseLeave);
+            pictureEdit2.Click += new EventHandler(txtShipping_KeyPress);
+            pictureEdit2.MouseDown += new MouseEventHandler(cmdNext_MouseHover);
+            pictureEdit2.MouseUp += new MouseEventHandler(cmdNext_MouseLeave);
+            pictureEdit1.Click += new EventHandler(lblPaymentTerms_Click);
+            pictureEdit5.Click += new EventHandler(lblTemplate_Click);
+            pictureEdit4.Click += new EventHandler(lblTemplate_Click);
             simpleButton1.Click += new EventHandler(simpleButton1_Click);
-            checkBox1.Click += new EventHandler(checkBox1_Click);
-            gridView3.RowCellStyle += new RowCellStyleEventHandler(gridView3_RowCellStyle);
-            repositoryItemHyperLinkEdit5.Click += new EventHandler(repositoryItemHyperLinkEdit5_Click);
-            repositoryItemHyperLinkEdit6.Click += new EventHandler(repositoryItemHyperLinkEdit6_Click);
-            gridView4.RowCellStyle += new RowCellStyleEventHandler(gridView4_RowCellStyle);
-            repositoryItemHyperLinkEdit9.Click += new EventHandler(repositoryItemHyperLinkEdit9_Click);
-            gridView5.RowCellStyle += new RowCellStyleEventHandler(gridView5_RowCellStyle);
-            repositoryItemHyperLinkEdit10.Click += new EventHandler(repositoryItemHyperLinkEdit10_Click);
-            gridView1.RowCellStyle += new RowCellStyleEventHandler(gridView1_RowCellStyle);
-            // gridView1 reacts to changes in its row count as well as to cell styling, so
-            // rebinding its data triggers that handler again.
-            gridView1.RowCountChanged += new EventHandler(gridView1_RowCountChanged);
-            repositoryItemHyperLinkEdit1.Click += new EventHandler(repositoryItemHyperLinkEdit1_Click);
+            checkBox1.Click += new EventHandler(chkUsePicture_CheckedChanged);
+            gridView4.RowCellStyle += new RowCellStyleEventHandler(gridViewCreditNote_RowCellStyle);
+            repositoryItemHyperLinkEdit9.Click += new EventHandler(gridViewCreditNote_DoubleClick);
+            gridView5.RowCellStyle += new RowCellStyleEventHandler(gridViewQuotation_RowCellStyle);
+            repositoryItemHyperLinkEdit10.Click += new EventHandler(gridViewQuotation_DoubleClick);
+            gridView1.RowCellStyle += new RowCellStyleEventHandler(gridViewContact_RowCellStyle);
         }
 
         private void fCustomerDetail_Load(object sender, EventArgs e)        
@@ -331,23 +320,23 @@ namespace ObveTra
                     gridColumn23.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                     // Date and amount formats are applied only when the customer already exists,
                     // because only then do the related-document grids get filled.
-                    gridColumn23.DisplayFormat.FormatString = StaticClass.DateFormatMask;
+                    gridColumn23.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
                     gridColumn24.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                    gridColumn24.DisplayFormat.FormatString = StaticClass.DateFormatMask;
+                    gridColumn24.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
                     gridColumn21.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                    gridColumn21.DisplayFormat.FormatString = StaticClass.DecimalPlaceFormatMask;
+                    gridColumn21.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
                     gridColumn22.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                    gridColumn22.DisplayFormat.FormatString = StaticClass.DecimalPlaceFormatMask;
+                    gridColumn22.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
                     gridColumn31.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                    gridColumn31.DisplayFormat.FormatString = StaticClass.DateFormatMask;
+                    gridColumn31.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
                     gridColumn30.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                    gridColumn30.DisplayFormat.FormatString = StaticClass.DecimalPlaceFormatMask;
+                    gridColumn30.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
                     gridColumn38.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                    gridColumn38.DisplayFormat.FormatString = StaticClass.DateFormatMask;
+                    gridColumn38.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
                     gridColumn37.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                    gridColumn37.DisplayFormat.FormatString = StaticClass.DecimalPlaceFormatMask;
+                    gridColumn37.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
                     //Bind related data
-                    DefaultUOMValue();
+                    LoadCustomer();
                     // The related lists are bound one after another. An exception in any of them
                     // stops the rest, and the title and recent-document entry are then not set
                     // either.

@@ -187,9 +187,9 @@ namespace ObveTra
             try
             {
                 CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-                // The culture comes from GlobalVariable.Language rather than the system culture,
+                // The culture comes from GlobalVariableInfo.Language rather than the system culture,
                 // so the value read on the line above is replaced.
-                culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.Language);
+                culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 // Captions for this form come from its own resource set. The cancel button and the
                 // shared messages come from LanguageRes further down.

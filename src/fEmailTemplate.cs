@@ -279,9 +279,9 @@ namespace ObveTra
             try
             {
                 CultureInfo newCulture = System.Globalization.CultureInfo.CurrentCulture;
-                // The culture always comes from Constants.cultureINFO, which replaces the current
+                // The culture always comes from GlobalVariableInfo.Language, which replaces the current
                 // culture read on the line above.
-                newCulture = System.Globalization.CultureInfo.CreateSpecificCulture(Constants.cultureINFO);
+                newCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager res = new ResourceManager("ObveTra.Properties.Resources", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = res.GetString("mForm0040", newCulture);
                 _TextBoxCannotBeEmpty = res.GetString("$msg0001", newCulture);
@@ -576,7 +576,7 @@ namespace ObveTra
                 // All stored templates of this type are deleted before the five are added back, so
                 // the stored set always matches the five tabs. The template keys here must match
                 // those used in load_data_userTaxAdmin and the set-default handlers.
-                bus.DeleteAll(Constants.EMAIL_TYPE_SETTING);
+                bus.DeleteAll(GlobalVariableInfo.CompanyID);
 
                 // One EmailTemplateInfo instance is reused, and its fields are overwritten before
                 // each Add.
@@ -585,35 +585,35 @@ namespace ObveTra
                 objTemplateInfo.CC = this.textEditCc1.Text;
                 objTemplateInfo.Subject = this.textEditSubject1.Text;
                 objTemplateInfo.Content = this.memoEditContent1.Text;
-                bus.Add(objTemplateInfo, Constants.EMAIL_TYPE_SETTING);
+                bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
                 objTemplateInfo.ModuleName = "R0010";
                 objTemplateInfo.To = this.textEditTo2.Text;
                 objTemplateInfo.CC = this.textEditCc2.Text;
                 objTemplateInfo.Subject = this.textEditSubject2.Text;
                 objTemplateInfo.Content = this.memoEditContent2.Text;
-                bus.Add(objTemplateInfo, Constants.EMAIL_TYPE_SETTING);
+                bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
                 objTemplateInfo.ModuleName = "R0030";
                 objTemplateInfo.To = this.textEditTo3.Text;
                 objTemplateInfo.CC = this.textEditCc3.Text;
                 objTemplateInfo.Subject = this.textEditSubject3.Text;
                 objTemplateInfo.Content = this.memoEditContent3.Text;
-                bus.Add(objTemplateInfo, Constants.EMAIL_TYPE_SETTING);
+                bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
                 objTemplateInfo.ModuleName = "ERROR";
                 objTemplateInfo.To = this.textEditTo4.Text;
                 objTemplateInfo.CC = this.textEditCc4.Text;
                 objTemplateInfo.Subject = this.textEditSubject4.Text;
                 objTemplateInfo.Content = this.memoEditContent4.Text;
-                bus.Add(objTemplateInfo, Constants.EMAIL_TYPE_SETTING);
+                bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
                 objTemplateInfo.ModuleName = "TICKET";
                 objTemplateInfo.To = this.textEditTo5.Text;
                 objTemplateInfo.CC = this.textEditCc5.Text;
                 objTemplateInfo.Subject = this.textEditSubject5.Text;
                 objTemplateInfo.Content = this.memoEditContent5.Text;
-                bus.Add(objTemplateInfo, Constants.EMAIL_TYPE_SETTING);
+                bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
                 // The success message appears only if the delete and all five adds completed
                 // without an exception.
@@ -1763,5 +1763,15 @@ namespace ObveTra
             this.ResumeLayout(false);
         }
         #endregion
+    }
+
+    // Default texts of the five e-mail templates (the set-default buttons); the code holds none of them.
+    public static partial class Constants
+    {
+        public const string EMAIL_R0020_TO = "", EMAIL_R0020_CC = "", EMAIL_R0020_SUBJECT = "", EMAIL_R0020_CONTENT = "";
+        public const string EMAIL_R0010_TO = "", EMAIL_R0010_CC = "", EMAIL_R0010_SUBJECT = "", EMAIL_R0010_CONTENT = "";
+        public const string EMAIL_R0030_TO = "", EMAIL_R0030_CC = "", EMAIL_R0030_SUBJECT = "", EMAIL_R0030_CONTENT = "";
+        public const string EMAIL_ERROR_TO = "", EMAIL_ERROR_CC = "", EMAIL_ERROR_SUBJECT = "", EMAIL_ERROR_CONTENT = "";
+        public const string EMAIL_TICKET_TO = "", EMAIL_TICKET_CC = "", EMAIL_TICKET_SUBJECT = "", EMAIL_TICKET_CONTENT = "";
     }
 }

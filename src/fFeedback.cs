@@ -3,7 +3,7 @@ namespace ObveTra
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using EnceWSCSharp;
+
     using DevExpress.XtraEditors;
 
     public partial class fFeedback : XtraForm
@@ -15,7 +15,7 @@ namespace ObveTra
             // Form skins must be enabled before the global skin name is applied, or the form frame
             // keeps the default look.
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(IxvoVikGlobal.Global.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
             this.Load += new System.EventHandler(this.fFeedback_Load);
             this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
             this.rgpYesNo.EditValueChanged += new System.EventHandler(this.rgpYesNo_EditValueChanged);
@@ -23,7 +23,7 @@ namespace ObveTra
             this.lblVisitURL.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblVisitURL_LinkClicked);
             // With this flag on, the alternate image replaces the designer picture and the window
             // icon is removed.
-            if (IxvoVikGlobal.Global.ShowEvnonix == true)
+            if (GlobalVariableInfo.isValvivan == true)
             {
                 this.pbBradeLix.BackgroundImage = ObveTra.Properties.Resources.Evnonix;
                 this.Icon = null;
@@ -83,7 +83,7 @@ namespace ObveTra
                 // The culture comes from the language setting, not the thread's current culture.
                 // An unknown culture name throws here and is caught below, so the designer's
                 // English texts stay in place.
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(IxvoVikGlobal.Global.Language);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 System.Resources.ResourceManager resources = new System.Resources.ResourceManager("ObveTra.Properties.Resources", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = resources.GetString("frmFeedback.Text", ci);
@@ -128,7 +128,7 @@ namespace ObveTra
                 // reply, which some servers and proxies refuse.
                 ObveTra.WebRefFeedback.WSFeedback ws = new ObveTra.WebRefFeedback.WSFeedback();
                 // Only 1 counts as liked; 0 (Dislike) is sent as false.
-                ws.Add(this.txtComment.Text, (rate == 1 ? true : false), this.txtEmail.Text, IxvoVikGlobal.Global.WSVersion);
+                ws.Add(this.txtComment.Text, (rate == 1 ? true : false), this.txtEmail.Text, GlobalVariableInfo.strVersion);
                 // This runs only after Add returns. If the web call throws, the company is not
                 // marked as having given feedback and the exception leaves this handler.
                 oCompany.UpdateHasFeedback();
@@ -163,7 +163,7 @@ namespace ObveTra
             {
                 // The domain is passed again as the second argument, which becomes the arguments
                 // of the process that opens the address.
-                System.Diagnostics.Process.Start("http://" + IxvoVikGlobal.Global.TrialDomain, IxvoVikGlobal.Global.TrialDomain);
+                System.Diagnostics.Process.Start("http://" + GlobalVariableInfo.TrialDomain, GlobalVariableInfo.TrialDomain);
             }
             catch (System.Exception ex)
             {
@@ -180,7 +180,7 @@ namespace ObveTra
             {
                 // The address opened is built from the trial domain; the second string is passed
                 // only as process arguments.
-                System.Diagnostics.Process.Start("http://" + IxvoVikGlobal.Global.TrialDomain, "http://www.carrentals.example");
+                System.Diagnostics.Process.Start("http://" + GlobalVariableInfo.TrialDomain, "http://www.carrentals.example");
             }
             catch (System.Exception ex)
             {

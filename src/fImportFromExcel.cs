@@ -34,7 +34,7 @@ namespace ObveTra
             InitializeComponent();
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(AppConstant.SkinStyle);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
 
             // The texts are loaded in Load rather than here, after the designer has built the
             // controls.
@@ -228,9 +228,9 @@ namespace ObveTra
             try
             {
                 System.Globalization.CultureInfo ui = System.Globalization.CultureInfo.CurrentCulture;
-                // The culture always comes from AppConstant.Culture, not from the current culture,
+                // The culture always comes from GlobalVariableInfo.Language, not from the current culture,
                 // so every text follows the application's language setting.
-                ui = System.Globalization.CultureInfo.CreateSpecificCulture(AppConstant.Culture);
+                ui = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 System.Resources.ResourceManager res_man;    // declare Resource manager to access to specific cultureinfo
                 // Strings come from this form's resource file. The button captions come from the
@@ -327,40 +327,28 @@ namespace ObveTra
                 {
                     int RecordCount = 0;
 
-                    string sConnectionString = "";
-
-                    _cFun.GetFileExtension(textEditSource.Text);
-
-                    // The extension chooses the OLE DB provider. ".xls" uses the Jet 4.0 / Excel
-                    // 8.0 provider. Any other extension, in practice ".xlsx" from the file filter,
-                    // uses ACE 12.0, which must be installed on the machine. The comparison is
-                    // exact, so an upper-case ".XLS" goes to ACE.
-                    if (_cFun.GetFileExtension(textEditSource.Text) == ".xls")
-                    {
-                        sConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;data source=" + textEditSource.Text + ";Extended Properties=Excel 8.0;";
-                    }
-                    else
-                    {
-                        // HDR=YES makes the first row supply column names rather than data. Jet
-                        // also defaults to HDR=YES, so both branches skip the header row. IMEX=1
-                        // reads mixed-type columns as text, so codes such as "007" keep their
-                        // leading zeros.
-                        sConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + textEditSource.Text + ";Extended Properties=\"Excel 12.0;HDR=YES;IMEX=1\";";
-                    }
-
-                    // Connection String to Excel Workbook
-
-
-                    System.Data.OleDb.OleDbConnection connection = new System.Data.OleDb.OleDbConnection(sConnectionString);
-
-
-                    // Only the worksheet named "Sheet1" is read. A workbook whose first sheet has
-                    // another name fails here, and the catch below only logs it. Columns are read
-                    // by position, not by header text, so template columns must stay in their
-                    // order.
-                    System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter("Select * from [Sheet1$]", connection);
+                    // ExcelDataReader reads .xls and .xlsx alike in place of the Windows-only Jet/ACE
+                    // OLE DB providers. Only the worksheet named "Sheet1" is read; its first row
+                    // holds the headers and is skipped, and every cell is read as text, as HDR=YES
+                    // and IMEX=1 did. Columns are read by position, not by header text, so template
+                    // columns must stay in their order.
                     System.Data.DataTable datatable = new System.Data.DataTable();
-                    int numrow = adapter.Fill(datatable);
+                    using (System.IO.FileStream stream = System.IO.File.OpenRead(textEditSource.Text))
+                    using (ExcelDataReader.IExcelDataReader reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+                    {
+                        while (reader.Name != "Sheet1")
+                        {
+                            if (!reader.NextResult()) throw new ArgumentException("Sheet1 not found");
+                        }
+                        reader.Read();
+                        for (int i = 0; i < reader.FieldCount; i++) datatable.Columns.Add("F" + (i + 1).ToString());
+                        while (reader.Read())
+                        {
+                            object[] values = new object[reader.FieldCount];
+                            for (int i = 0; i < reader.FieldCount; i++) values[i] = Convert.ToString(reader.GetValue(i));
+                            datatable.Rows.Add(values);
+                        }
+                    }
 
                     // Module must equal one of the three AppConstant values. For any other value
                     // the rows are read but nothing is saved, and the summary reports 0.
@@ -410,7 +398,7 @@ namespace ObveTra
                                         if (tItemGroup.Trim() != "")
                                         {
                                             infoIGroup.InventoryCategoryName = tItemGroup;
-                                            infoInven.CategoryID = iIGroup.Add(infoIGroup, AppConstant.UserActionSaveNew);
+                                            infoInven.CategoryID = iIGroup.Add(infoIGroup, GlobalVariableInfo.CompanyID);
                                         }
                                     }
                                     else
@@ -483,7 +471,7 @@ namespace ObveTra
                                             infoTermsName.PaymentTermsID = 0;
                                             infoTermsName.Description = tTermsName;
                                             infoTermsName.Day = 0;
-                                            infoCus.PaymentTermsID = pTermsName.Add(infoTermsName, AppConstant.UserActionSaveNew);
+                                            infoCus.PaymentTermsID = pTermsName.Add(infoTermsName, GlobalVariableInfo.CompanyID);
                                         }
                                     }
                                     else
@@ -593,5 +581,13 @@ namespace ObveTra
             }
         }
         #endregion
+    }
+
+    // Import module names, as RibbonForm sets fImportFromExcel.Module.
+    public static class AppConstant
+    {
+        public const string Inventory = "Product";
+        public const string Customer = "Customer";
+        public const string Sales = "SalesInvoice";
     }
 }

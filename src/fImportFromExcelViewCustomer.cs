@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using ValvivanCommunication;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using System.Text;
@@ -17,7 +16,7 @@ namespace ObveTra
             DevExpress.Skins.SkinManager.EnableFormSkins();
             // This sets the skin on the shared default look-and-feel, which affects every form
             // that uses it, not just this dialog.
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(SkinSetting.skinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
             
             //Map Eve
             this.Load += new EventHandler(fImportFromExcelViewItem_Load);
@@ -49,11 +48,11 @@ namespace ObveTra
 			try
 			{
 				System.Globalization.CultureInfo cul = System.Globalization.CultureInfo.CurrentCulture;
-				// The lookup culture comes from SkinSetting.LocalSetting, not the OS culture, so
+				// The lookup culture comes from GlobalVariableInfo.Language, not the OS culture, so
 				// CurrentCulture is overwritten at once. An unknown culture name makes
 				// CreateSpecificCulture throw; the catch below then leaves every label with its
 				// designer text.
-				cul =  System.Globalization.CultureInfo.CreateSpecificCulture(SkinSetting.LocalSetting);
+				cul =  System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				System.Resources.ResourceManager res_man_1;     // declare Resource manager to access to specific cultureinfo
 				res_man_1 = new System.Resources.ResourceManager("XInvoice.Msg.MediumForm.MsgfImportFromExcel", System.Reflection.Assembly.GetExecutingAssembly());
 				btnClose.Text = res_man_1.GetString("btnClose",cul);

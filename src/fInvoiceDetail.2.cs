@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using SolroTor;
 using ObveTra;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -148,7 +147,7 @@ namespace ObveTra
             this.cboDueByTime.Properties.DisplayMember = "Time";
             this.cboDueByTime.Properties.ValueMember = "Id";            
               
-              if (gbSystem.AutoFillOtherAreaWithCurrentDateTime)
+              if (GlobalVariableInfo.CurrentTime)
               {
                   string today = DateTime.Now.ToString("d/M/yy");
                   string min = DateTime.Now.ToString("mm");

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.Parameters;
 using System.Data.SqlTypes;
 using System.Media;
-using SolroTor.CustomClasses;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraCharts;
 using System.Data.SqlServerCe;
@@ -41,22 +40,22 @@ namespace ObveTra
                 // call.
                 if (!IsCopy)
                 {
-                    //Status = 3 Void
+                    //Status = 4 Void
                     Status = cInvoiceInfo.Status;
 
                     Code = cInvoiceInfo.Code;
 
                     this.txtCode.Text = cInvoiceInfo.Code;
                     this.txtDOCode.Text = cInvoiceInfo.DOCode;
-                    if (cInvoiceInfo.Status == 3)//void
+                    if (cInvoiceInfo.Status == (int)InvoiceStatus.Void)
                     {
                         DisplayedAsVoid();
                     }
-                    this.dtDateTime.DateTime = cInvoiceInfo.Date;
+                    this.txtDate.DateTime = cInvoiceInfo.Date;
                     // The time part goes into a separate combo as text, matched against the
                     // combo's values by SetComboBoxValue.
                     commonFunction.SetComboBoxValue(cboDateTime, cInvoiceInfo.Date.ToString("hh:mm:ss"));
-                    this.dtShippingDateTime.DateTime = cInvoiceInfo.ShippingDate;
+                    this.dtShippingDate.DateTime = cInvoiceInfo.ShippingDate;
                     commonFunction.SetComboBoxValue(cboShippingDateTime, cInvoiceInfo.ShippingDate.ToString("hh:mm:ss"));
                 }
                 this.cboCurrency.Text = cInvoiceInfo.CurrencyCode;
@@ -83,9 +82,9 @@ namespace ObveTra
                 // becomes "0".
                 this.txtSubTotal.Text = cInvoiceInfo.SubTotal.ToString("###,###,###,##0.######");
                 this.txtDiscount.Text = cInvoiceInfo.Discount.ToString("###,###,###,##0.######");
-                this.txtTotalTax1.Text = cInvoiceInfo.TotalTax1.ToString("###,###,###,##0.######");
-                this.txtTotalTax2.Text = cInvoiceInfo.TotalTax2.ToString("###,###,###,##0.######");
-                this.txtTotalTax3.Text = cInvoiceInfo.TotalTax3.ToString("###,###,###,##0.######");
+                this.txtTax1.Text = cInvoiceInfo.TotalTax1.ToString("###,###,###,##0.######");
+                this.txtTax2.Text = cInvoiceInfo.TotalTax2.ToString("###,###,###,##0.######");
+                this.txtTax3.Text = cInvoiceInfo.TotalTax3.ToString("###,###,###,##0.######");
                 this.txtShipping.Text = cInvoiceInfo.Shipping.ToString("###,###,###,##0.######");
                 this.txtTotal.Text = cInvoiceInfo.Total.ToString("###,###,###,##0.######");
                 this.txtDeposit.Text = cInvoiceInfo.Deposit.ToString("###,###,###,##0.######");
@@ -150,6 +149,12 @@ namespace ObveTra
             }
         }
 
+        // Adds one blank line for the user to type into, and shows the lines.
+        private void DisplayEmtyItem()
+        {
+            dtbItem.Rows.Add(dtbItem.NewRow());
+        }
+
         /// <summary>
         /// Bind Quotation Data from Quotation into detail Invoice form
         /// </summary>
@@ -173,16 +178,16 @@ namespace ObveTra
                 commonFunction.SetComboBoxValue(cboShippingCustomerContact, cQuotationInfo.ShippingCustomerContactID.ToString());
                 commonFunction.SetComboBoxValue(cboPaymentTerms, cQuotationInfo.PaymentTermsID.ToString());
                 this.txtPaymentMethod.Text = cQuotationInfo.PaymentMethod;
-                this.dtShippingDateTime.DateTime = cQuotationInfo.ShippingDate;
+                this.dtShippingDate.DateTime = cQuotationInfo.ShippingDate;
                 commonFunction.SetComboBoxValue(cboShippingDateTime, cQuotationInfo.ShippingDate.ToString("hh:mm:ss"));
                 this.txtShippingTerms.Text = cQuotationInfo.ShippingTerms;
                 this.txtOrderNo.Text = cQuotationInfo.OrderNo;
                 commonFunction.SetComboBoxValue(cboSales, cQuotationInfo.SalesID.ToString());
                 this.txtSubTotal.Text = cQuotationInfo.SubTotal.ToString("###,###,###,##0.######");
                 this.txtDiscount.Text = cQuotationInfo.Discount.ToString("###,###,###,##0.######");
-                this.txtTotalTax1.Text = cQuotationInfo.TotalTax1.ToString("###,###,###,##0.######");
-                this.txtTotalTax2.Text = cQuotationInfo.TotalTax2.ToString("###,###,###,##0.######");
-                this.txtTotalTax3.Text = cQuotationInfo.TotalTax3.ToString("###,###,###,##0.######");
+                this.txtTax1.Text = cQuotationInfo.TotalTax1.ToString("###,###,###,##0.######");
+                this.txtTax2.Text = cQuotationInfo.TotalTax2.ToString("###,###,###,##0.######");
+                this.txtTax3.Text = cQuotationInfo.TotalTax3.ToString("###,###,###,##0.######");
                 this.txtShipping.Text = cQuotationInfo.Shipping.ToString("###,###,###,##0.######");
                 this.txtTotal.Text = cQuotationInfo.Total.ToString("###,###,###,##0.######");
                 this.txtDeposit.Text = cQuotationInfo.Deposit.ToString("###,###,###,##0.######");
@@ -487,7 +492,7 @@ namespace ObveTra
                 }
 
                 //Bold text when select the row
-                if (gView.IsRowSelected(e.RowHandle))
+                if (gridView1.IsRowSelected(e.RowHandle))
                 {
                     if (!(e.Column.Name == "colDesc"))
                     {

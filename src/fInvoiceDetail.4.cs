@@ -259,6 +259,26 @@ namespace ObveTra
             }
         }
 
+        static class BaseInfo
+        {
+            public const string AmountFomart = "0.00";
+        }
+
+        private void InvoiceDetailCalculate()
+        {
+            calculateAmount();
+        }
+
+        private void btnDetailAdd_Click()
+        {
+            DisplayEmtyItem();
+        }
+
+        private string GetGUID()
+        {
+            return Guid.NewGuid().ToString();
+        }
+
         /// <summary>
         /// Gives rows that have no SalesDetailID the id 0, the next running row number and a new
         /// Guid. This happens only while IsLoadingSales is true.

@@ -15,6 +15,12 @@ namespace ObveTra
 {
     public partial class fInvoiceDetail : DevExpress.XtraEditors.XtraForm
     {
+        // Column names of the line table.
+        static class Trandetail
+        {
+            public const string ID = "ID", TRANSACTIONID = "TransactionID", LINE = "Line", NO = "No", TOTAL = "Total", TAX = "Tax", TAX2 = "Tax2";
+        }
+
         /// <summary>
         /// Appends one blank detail row with ID and TRANSACTIONID 0, LINE taken from the _line
         /// counter and NO one past the last shown row's NO. _bSuccess stays false if any step

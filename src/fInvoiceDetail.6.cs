@@ -79,7 +79,7 @@ namespace ObveTra
                     lInvoiceInfo.ShippingCustomerContactID = (cboShippingCustomerContact.EditValue == null ? 0 : Common.GetInteger(cboShippingCustomerContact.EditValue.ToString()));
                     // Each date is joined with the time picked in its paired combo box. A null
                     // EditValue there throws, and the catch turns it into a return of 0.
-                    lInvoiceInfo.Date = Common.GenerateDateTimeValue(dtDate.DateTime, cboDateTime.EditValue.ToString());
+                    lInvoiceInfo.Date = Common.GenerateDateTimeValue(txtDate.DateTime, cboDateTime.EditValue.ToString());
                     lInvoiceInfo.DueBy = Common.GenerateDateTimeValue(dtDueBy.DateTime, cboDueByTime.EditValue.ToString());
                     lInvoiceInfo.ShippingDate = Common.GenerateDateTimeValue(dtShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());                   
                     lInvoiceInfo.ShippingTerms = txtShippingTerms.Text;
@@ -91,11 +91,11 @@ namespace ObveTra
                     lInvoiceInfo.TotalProfit = 0;
                     lInvoiceInfo.Discount = Common.GetDecimal(txtDiscount.Text);
                     lInvoiceInfo.TaxName1 = Tax1Name;
-                    lInvoiceInfo.TotalTax1 = Common.GetDecimal(txtTax1Total.Text);
+                    lInvoiceInfo.TotalTax1 = Common.GetDecimal(txtTax1.Text);
                     lInvoiceInfo.TaxName2 = Tax2Name;
-                    lInvoiceInfo.TotalTax2 = Common.GetDecimal(txtTax2Total.Text);
+                    lInvoiceInfo.TotalTax2 = Common.GetDecimal(txtTax2.Text);
                     lInvoiceInfo.TaxName3 = Tax3Name;
-                    lInvoiceInfo.TotalTax3 = Common.GetDecimal(txtTax3Total.Text);
+                    lInvoiceInfo.TotalTax3 = Common.GetDecimal(txtTax3.Text);
                     lInvoiceInfo.Shipping = Common.GetDecimal(txtShipping.Text);
                     lInvoiceInfo.Total = Common.GetDecimal(txtTotal.Text);
                     lInvoiceInfo.Deposit = Common.GetDecimal(txtDeposit.Text);
@@ -120,7 +120,7 @@ namespace ObveTra
                         Attachment lAttach = new Attachment();
                         AttachmentInfo lAI = new AttachmentInfo();
                         lAI.Reference = txtCode.Text;
-                        lAI.ModuleName = "TXINVOICE";
+                        lAI.ModuleName = CaptionString.MODULE_INVOICE;
                         lAI.ID = InvoiceID;
                         lAttach.UpdateReference(lAI);
                     }
@@ -129,7 +129,7 @@ namespace ObveTra
                     // may have changed.
                     lInvoice.UpdatePaymentStatus(InvoiceID);
 
-                    Common.AddRecentDocument("TXINVOICE", InvoiceID, txtCode.Text, (RibbonForm)this.MdiParent);
+                    Common.AddRecentDocument(CaptionString.MODULE_INVOICE, InvoiceID, txtCode.Text, (RibbonForm)this.MdiParent);
 
                     InvoiceItem lInvoiceItem = new InvoiceItem();
                     InvoiceItemInfo lInvoiceItemInfo = new InvoiceItemInfo();
@@ -147,9 +147,8 @@ namespace ObveTra
                     decimal lTotalCost = 0;
                     decimal lTotalProfit = 0;
 
-                    // The same info object is reused for every row. InvoiceItemID is only set on
-                    // the update path, so add and update calls depend on the fields being
-                    // reassigned on each pass.
+                    // The same info object is reused for every row, so each pass reassigns its
+                    // fields.
                     foreach (DataRow lRow in dtbItem.Rows)
                     {
                         int lItemID = Common.GetInteger(lRow["ItemID"].ToString());
@@ -207,17 +206,8 @@ namespace ObveTra
                             Common.GetDecimal(lRow["Quantity"].ToString()) == 0 && 
                             Common.GetDecimal(lRow["Amount"].ToString()) == 0))
                         {
-                            // An ItemID of 0 marks a row that was never stored. A nonzero ItemID
-                            // updates that row, even though all rows were deleted above.
-                            if (lItemID == 0)
-                            {
-                                lInvoiceItem.Add(lInvoiceItemInfo);
-                            }
-                            else
-                            {
-                                lInvoiceItemInfo.InvoiceItemID = lItemID;
-                                lInvoiceItem.Update(lInvoiceItemInfo);
-                            }
+                            // All stored lines were deleted above, so every line is added again.
+                            lInvoiceItem.Add(lInvoiceItemInfo);
                         }
                         
                     }
@@ -277,6 +267,22 @@ namespace ObveTra
                 Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save");
                 return 0;
             }
+        }
+
+        // Invoice.Status values (Invoice.cs: 0 draft, 1 open, 2 partially paid, 3 paid, 4 void).
+        enum InvoiceStatus { Draft = 0, Invoiced = 1, Void = 4 }
+
+        // RefCodes rows (CommonFunction.NewCompanyDefaultData): 2 Sales, 3 Invoice.
+        static class RefCodeModuleType
+        {
+            public const int DO = 2, Invoice = 3;
+        }
+
+        private void RefreshPage(int pInvoiceID)
+        {
+            BindData(pInvoiceID);
+            BindAttachment();
+            BindLanguageFormTitle();
         }
 
         /// <summary>
@@ -363,7 +369,7 @@ namespace ObveTra
                 DataCode = txtCode.Text;
                 DataDOCode = txtDOCode.Text;
                 DataCurrencyCode = cboCurrency.Text;
-                DataDateDate = dtDate.DateTime;
+                DataDateDate = txtDate.DateTime;
                 DataDateTime = cboDateTime.EditValue.ToString();
                 DataDueByDate = dtDueBy.DateTime;
                 DataDueByTime = cboDueByTime.EditValue.ToString();
@@ -395,9 +401,9 @@ namespace ObveTra
                
                 DataNote = txtNote.Text;
 
-                DataTax1 = txtTax1Total .Text;
-                DataTax2 = txtTax2Total .Text;
-                DataTax3 = txtTax3Total.Text;
+                DataTax1 = txtTax1.Text;
+                DataTax2 = txtTax2.Text;
+                DataTax3 = txtTax3.Text;
                 DataSubTotal = txtSubTotal.Text;
                 DataDiscount = txtDiscount.Text;
                 DataShipping = txtShipping.Text;

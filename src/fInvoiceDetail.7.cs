@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Card;
 
-using ZalriNor;
 
 namespace ObveTra
 {
@@ -28,41 +27,40 @@ namespace ObveTra
         /// </summary>
         private bool FormHasChanged()
         {
-            if (cf3ebef74e31cc6ec40233dac5a673f25 != txtCode.Text) { return true; }
-            if (c9ba1c0bb970e8af89f5302b7d742fd38 != txtDOCode.Text) { return true; }
-            if (c6141a4088b2683e7a05dab2a8606225a != ccb08f5f21d4b8210375eb7b29308287a.Text) { return true; }
-            if (cfd5e39d943a2001f9eb633bf8b3874d0 != c8d3e04d5a4b658e240ea42211237fb15.DateTime) { return true; }
+            if (DataCode != txtCode.Text) { return true; }
+            if (DataDOCode != txtDOCode.Text) { return true; }
+            if (DataCurrencyCode != cboCurrency.Text) { return true; }
+            if (DataDateDate != txtDate.DateTime) { return true; }
             // EditValue.ToString() throws if the combo has no value, so these combos are expected
             // to always hold one.
-            if (c2073256e018fe4ed084e2568d6f94396 != cboDateTime.EditValue.ToString()) { return true; }
-            if (cd6fe1215c029a8dc99a4e0165407eb21 != cb18ac3acff0b56c98febbf928ea49d4a.DateTime) { return true; }
-            if (c98175093f2f113f6ef4893420162651f != cboDueByTime.EditValue.ToString()) { return true; }
+            if (DataDateTime != cboDateTime.EditValue.ToString()) { return true; }
+            if (DataDueByDate != dtDueBy.DateTime) { return true; }
+            if (DataDueByTime != cboDueByTime.EditValue.ToString()) { return true; }
             // Lookup combos are compared as integers, so a text value that GetInteger maps to the
             // same number counts as unchanged.
-            if (ca3f2ec81a3667272d90b11f6d50e8ac6 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboCustomer.EditValue.ToString())) { return true; }
-            if (c83da6fc8e5f3617afcdc6ce8e2ab6a3c != c033a31ae5b6022424b600a896e762601.Text) { return true; }
-            if (c0ed5832dfef0b289a5ae38b417a8d140 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboSales.EditValue.ToString())) { return true; }
-            if (c6500f1175055d74e03e05256aef62201 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboShippingCustomerContact.EditValue.ToString())) { return true; }
-            if (c4576acd2cd1da055210f7672367fdd22 != cf55dde42bd85a99e5f6b2d3387c7dbaa.DateTime) { return true; }
-            if (c517c5af09a40b62dd543d7626dfd0e95 != cboShippingDateTime.EditValue.ToString()) { return true; }
-            if (cd3135e26ea26e221e95800220a8a8453 != c9335d9fe1769250099d6b85fb1350e58.Text) { return true; }
-            if (c1c34adef4d280ca430a816541c970682 != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboBillingCustomerContact.EditValue.ToString())) { return true; }
-            if (c922030b72f575e43dfd684cb749dc0ae != cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboPaymentTerms.EditValue.ToString())) { return true; }
-            if (cb2034315ac8beed5e9c4bec23c8d77ec != c14b6217d234d910b8ecf483e229a0d29.Text) { return true; }
-            if (cb6652e8ef098a96397502f57c226fe13 != c14a7c41ad1e21b179c44440d01c1c428.Text) { return true; }
-            if (c8ff460db47f4d244f4aa5ba6adb9052a != c2c8ab163d1ade3f2bae60c988b3cb720.Text) { return true; }
-            if (c7facbefec49c88dfd2358d6ee30d1cd8 != ca08783e2cf5e92db7f1494c05f33ee68.Text) { return true; }
-            if (cd3bb917f09f67fbb2f502394a2a464c7 != c2e5032ec3cf93764f9e41cd802785c79.Text) { return true; }
-            if (c1fbf4c80afd219fcc1a1ae43e32a720f != c501bccbf1c202154fcd97db2dac11b61.Text) { return true; }
-            if (cf88750e250ec17e8e526ef9350e18d6e != ca473e4e54d9f97ec5f773d37dfb749cd.Text) { return true; }
-            if (c9c791c81ee62df0595baa2ca69d031eb != cca669b658ed9a020cc73cf72c470bf8f.Text) { return true; }
-            if (c9e3e8aee47ca6883dcce2d705cb8aa10 != c8811a6ed0d664f778f977db240476212.Text) { return true; }
-            if (ccc3ec43aace3abff7f006bd8c44341b9 != c275944f91079f42c7fec059d7a575f5c.Text) { return true; }
-            if (c9f96a7ae69c75123fbda441981d4620c != c7bf6b088b075a49fd2d995d64fc6b5b4.Text) { return true; }
+            if (DataCustomerID != cmf.GetInteger(cboCustomer.EditValue.ToString())) { return true; }
+            if (DataOrderNo != txtOrderNo.Text) { return true; }
+            if (DataSalesID != cmf.GetInteger(cboSales.EditValue.ToString())) { return true; }
+            if (DataShippingCustomerContactID != cmf.GetInteger(cboShippingCustomerContact.EditValue.ToString())) { return true; }
+            if (DataShippingDateDate != dtShippingDate.DateTime) { return true; }
+            if (DataShippingDateTime != cboShippingDateTime.EditValue.ToString()) { return true; }
+            if (DataShippingTerms != txtShippingTerms.Text) { return true; }
+            if (DataBillingCustomerContactID != cmf.GetInteger(cboBillingCustomerContact.EditValue.ToString())) { return true; }
+            if (DataPaymentTermsID != cmf.GetInteger(cboPaymentTerms.EditValue.ToString())) { return true; }
+            if (DataPaymentMethod != txtPaymentMethod.Text) { return true; }
+            if (DataNote != txtNote.Text) { return true; }
+            if (DataTax1 != txtTax1.Text) { return true; }
+            if (DataTax2 != txtTax2.Text) { return true; }
+            if (DataTax3 != txtTax3.Text) { return true; }
+            if (DataSubTotal != txtSubTotal.Text) { return true; }
+            if (DataDiscount != txtDiscount.Text) { return true; }
+            if (DataShipping != txtShipping.Text) { return true; }
+            if (DataTotal != txtTotal.Text) { return true; }
+            if (DataDeposit != txtDeposit.Text) { return true; }
+            if (DataBalance != txtBalance.Text) { return true; }
 
-            // The form state is compared last so that all field differences are reported before
-            // it.
-            if (ca42adf5c4ad90d38e4748edb988ce218 != this.cFormState()) { return true; }
+            // The line items are compared last.
+            if (DataItems != GenerateDataItems()) { return true; }
 
             return false;
         }
@@ -89,7 +87,7 @@ namespace ObveTra
                         int ID;
                         int cID;
                         ID = Save(true, false);
-                        cID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboCustomer.EditValue.ToString());
+                        cID = cmf.GetInteger(cboCustomer.EditValue.ToString());
                         if (ID != 0)
                         {
                             foreach (Form item in this.MdiParent.MdiChildren)
@@ -159,7 +157,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fReferenceCodeLookUp") == false)
+                if (cmf.CheckChildFormOpenned(this.MdiParent, "fReferenceCodeLookUp") == false)
                 {
                     fRefCode CD = new fRefCode();
                     CD.MdiParent = this.MdiParent;
@@ -168,7 +166,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnReferenceCode_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnReferenceCode_Click");
             }
         }
         #endregion
@@ -178,7 +176,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fRegisterCustomer") == false)
+                if (cmf.CheckChildFormOpenned(this.MdiParent, "fRegisterCustomer") == false)
                 {
                     fCustomer CD = new fCustomer();
                     CD.MdiParent = this.MdiParent;
@@ -187,7 +185,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCustomer_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCustomer_Click");
             }
         }
         #endregion
@@ -197,7 +195,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fRegisterSales") == false)
+                if (cmf.CheckChildFormOpenned(this.MdiParent, "fRegisterSales") == false)
                 {
                     fSales CD = new fSales();
                     CD.MdiParent = this.MdiParent;
@@ -206,7 +204,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnSales_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnSales_Click");
             }
         }
         #endregion
@@ -216,7 +214,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this.MdiParent, "fRegisterTax") == false)
+                if (cmf.CheckChildFormOpenned(this.MdiParent, "fRegisterTax") == false)
                 {
                     fTax CD = new fTax();
                     CD.MdiParent = this.MdiParent;
@@ -225,7 +223,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnTax_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnTax_Click");
             }
         }
         #endregion
@@ -237,17 +235,17 @@ namespace ObveTra
             try
             {
                 fLargeNote f = new fLargeNote();
-                f.txtNote.Text = this.c14a7c41ad1e21b179c44440d01c1c428.Text;
+                f.txtNote.Text = this.txtNote.Text;
                 DialogResult result = f.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    this.c14a7c41ad1e21b179c44440d01c1c428.Text = f.txtNote.Text;
+                    this.txtNote.Text = f.txtNote.Text;
                 }
 
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnNoteView_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnNoteView_Click");
             }
         }
         #endregion
@@ -294,7 +292,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPaymentTerms_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPaymentTerms_Click");
             }
         }
 
@@ -311,12 +309,12 @@ namespace ObveTra
                 // leaving the due date unchanged.
                 if (cboPaymentTerms.EditValue != null)
                 {
-                    if (cf3162aa41fdc50c6b5f848daa93d6124.IsInteger(cboPaymentTerms.EditValue.ToString()))
+                    if (cmf.IsInteger(cboPaymentTerms.EditValue.ToString()))
                     {
 
-                        int PaymentTermsID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cboPaymentTerms.EditValue.ToString());
+                        int PaymentTermsID = cmf.GetInteger(cboPaymentTerms.EditValue.ToString());
 
-                        int PaymentTermsDay = 0; DateTime invcDate = c8d3e04d5a4b658e240ea42211237fb15.DateTime;
+                        int PaymentTermsDay = 0; DateTime invcDate = txtDate.DateTime;
                         if (PaymentTermsID != 0)
                         {
                             PaymentTerms oPaymentTerms = new PaymentTerms();
@@ -327,13 +325,13 @@ namespace ObveTra
                         // Due date is invoice date plus the term's days, e.g. 10 Jan with a 30-day
                         // term gives 9 Feb; ID 0 adds 0 days.
                         DateTime dueDate = invcDate.AddDays(PaymentTermsDay);
-                        cb18ac3acff0b56c98febbf928ea49d4a.DateTime = dueDate;
+                        dtDueBy.DateTime = dueDate;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "setDueDateFromPaymentTerms");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "setDueDateFromPaymentTerms");
             }
         }
         #endregion PaymentTerms
@@ -347,11 +345,11 @@ namespace ObveTra
                 Attachment Item = new Attachment();
                 // Lists only attachments whose InvoiceID matches this invoice.
                 DataTable dtbl = Item.List("Invoice", "Attachment.InvoiceID", InvoiceID).Tables[0];
-                c0dba4f6b00898e388707497a0c19632b.DataSource = dtbl; 
+                gcAttachment.DataSource = dtbl; 
             }
             catch (Exception msg)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(msg.Message, msg.StackTrace, this.GetType().Name, "BindAttachment");
+                cmf.ErrorLog(msg.Message, msg.StackTrace, this.GetType().Name, "BindAttachment");
             }
         }
         private void btnAttachFileAdd_Click(object sender, EventArgs e)
@@ -383,7 +381,7 @@ namespace ObveTra
             }
             catch (System.Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAttachFileAdd_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAttachFileAdd_Click");
             }
         }
 
@@ -419,7 +417,7 @@ namespace ObveTra
             }
             catch (Exception msg)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(msg.Message, msg.StackTrace, this.GetType().Name, "cAttachment_DisplayText");
+                cmf.ErrorLog(msg.Message, msg.StackTrace, this.GetType().Name, "cAttachment_DisplayText");
             }
         }
 
@@ -429,7 +427,7 @@ namespace ObveTra
             {
                 // Throws when no row is focused; the catch logs it and the edit dialog is not
                 // opened.
-                int AttachmentID = int.Parse(cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("AttachmentID").ToString());
+                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("AttachmentID").ToString());
 
                 fAttachmentAdd fAtt = new fAttachmentAdd();
                 // Setting AttachmentID opens the dialog on an existing attachment rather than
@@ -456,7 +454,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cAttachment_DoubleClick");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cAttachment_DoubleClick");
             }
         }
 
@@ -464,9 +462,9 @@ namespace ObveTra
         {
             try
             {
-                int AttachmentID = int.Parse(cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("AttachmentID").ToString());
-                string FileName = cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FileName").ToString();
-                string FilePath = cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FilePath").ToString();
+                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("AttachmentID").ToString());
+                string FileName = gvAttachment.GetFocusedRowCellValue("FileName").ToString();
+                string FilePath = gvAttachment.GetFocusedRowCellValue("FilePath").ToString();
 
                 DialogResult result2;
                 result2 = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + FileName + Environment.NewLine + Environment.NewLine, c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -495,7 +493,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnDelFile_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnDelFile_Click");
             }
 
         }
@@ -504,8 +502,8 @@ namespace ObveTra
         {
             try
             {
-                int AttachmentID = int.Parse(cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("AttachmentID").ToString());
-                string FilePath = cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue("FilePath").ToString();
+                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("AttachmentID").ToString());
+                string FilePath = gvAttachment.GetFocusedRowCellValue("FilePath").ToString();
 
                 // Checking existence first gives the same error message as a failure to start,
                 // instead of an exception from Process.Start.
@@ -543,8 +541,8 @@ namespace ObveTra
             // as the disposing pattern requires.
             if( disposing )
             {
-                if( c9f2c17dfbe49524edede22cfb1a77b9f != null )
-                    c9f2c17dfbe49524edede22cfb1a77b9f.Dispose( );
+                if( components != null )
+                    components.Dispose( );
             }
             base.Dispose( disposing );
         }

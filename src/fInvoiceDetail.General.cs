@@ -64,9 +64,9 @@ namespace ObveTra
                 if (InvoiceID == 0)
                 {
                     //只用于新增时,修改时不用
-                    cmbCurrencyCode.Text = settingInfo.DefaultCurrencyCode;
-                    cmbPaymentMethod.Text = settingInfo.DefaultPaymentMethod;
-                    cmbNote.Text = settingInfo.DefaultNoteInvoice;
+                    cboCurrency.Text = settingInfo.DefaultCurrencyCode;
+                    txtPaymentMethod.Text = settingInfo.DefaultPaymentMethod;
+                    txtNote.Text = settingInfo.DefaultNoteInvoice;
                 }
 
                 Inventory i2;
@@ -182,6 +182,27 @@ namespace ObveTra
                 // up.
                 Util.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fInvoiceDetail_Load");
             }
+        }
+
+        static class dbTransactionType
+        {
+            public const int InvoiceInfo = 3;
+        }
+
+        static class Valvivan
+        {
+            public static class BLL
+            {
+                public static class fConstant
+                {
+                    public const string DecimalPointFormat4 = "N4", DateTimeMask = "d";
+                }
+            }
+        }
+
+        // Colours come from the grids' row-style handlers.
+        private void SetColor()
+        {
         }
 
         /// <summary>

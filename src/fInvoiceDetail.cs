@@ -6,20 +6,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using AbleRepository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using MSSQL;
-using ABLE.Repository;
-using Utilities;
-using Rentetia.CommonForm;
-using AbleCommon;
-using A = AbleCommon;
 using DevExpress.XtraRichEdit.Export.Rtf;
-using AbleLibrary;
 
 namespace ObveTra
 {
@@ -89,6 +81,52 @@ namespace ObveTra
 		string restore_AttachmentFileDesc5 ="";
 		string restore_AttachmentFileName6 ="";
 		string restore_AttachmentFileDesc6 ="";
+
+		private const string ModuleName = DocumentName;
+
+		// The form's CommonFunction under the names its pieces use.
+		CommonFunction baseForm { get { return cmf; } }
+		CommonFunction commonFunction { get { return cmf; } }
+		CommonFunction myCommonFunction { get { return cmf; } }
+		CommonFunction _fun { get { return cmf; } }
+		CommonFunction Common { get { return cmf; } }
+		CommonFunction Util { get { return cmf; } }
+
+		// The invoice lines, under the names the pieces use.
+		DataTable dtbItem;
+		DataTable dtInventory { get { return dtbItem; } }
+		DataTable _dtbl { get { return dtbItem; } }
+		int cItemID = 1, salesdetailID = 1, _line = 1;
+		bool IsItemLoadComplete, IsCustomerSelected, FlagProcessing, IsLoadingSales = true, _bSuccess;
+
+		// Tax setup (InitTax) and its use by the totals and the save.
+		decimal txtTax1Rate, txtTax2Rate, txtTax3Rate;
+		string txtTaxName1 = "", txtTaxName2 = "", txtTaxName3 = "";
+		decimal _tax1Value { get { return txtTax1Rate; } }
+		decimal _tax2Value { get { return txtTax2Rate; } }
+		decimal _tax3Value { get { return txtTax3Rate; } }
+		string Tax1Name { get { return txtTaxName1; } }
+		string Tax2Name { get { return txtTaxName2; } }
+		string Tax3Name { get { return txtTaxName3; } }
+
+		// Snapshot of the saved values (StoreData) that FormHasChanged compares with the screen.
+		string DataCode = "", DataDOCode = "", DataCurrencyCode = "", DataDateTime = "", DataDueByTime = "", DataOrderNo = "";
+		string DataShippingDateTime = "", DataShippingTerms = "", DataPaymentMethod = "", DataItems = "", DataNote = "";
+		string DataTax1 = "", DataTax2 = "", DataTax3 = "", DataSubTotal = "", DataDiscount = "", DataShipping = "";
+		string DataTotal = "", DataDeposit = "", DataBalance = "";
+		DateTime DataDateDate, DataDueByDate, DataShippingDateDate;
+		int DataCustomerID, DataSalesID, DataShippingCustomerContactID, DataBillingCustomerContactID, DataPaymentTermsID;
+
+		// Captions and messages; the language code fills some, the rest stay empty.
+		string fInvoiceDetailTitle = "", InvoiceTitle = "", LVTotalProductIn = "", LVProductInAmount = "", AdditionalDiscount = "";
+		string PaymentMethodCaption = "", NoteCaption = "", Description = "", InventoryGroupName = "", UOMName = "";
+		string ColTaxPercentage = "", colInventoryDescription = "", TooltipsTitle = "", DealerName = "", QuantityText = "";
+		string SuccessfullyUploaded = "", Uploading = "", NotUpload = "", UploadFailed = "", WaitUpload = "";
+		string caption01 = "", caption02 = "", caption03 = "", captionTitle = "";
+		string AddingInvoiceNotYetpickedCustomerMessage = "", CommonErrorAllMessage = "";
+		string MsgUpdateConfirmation = "", SaveConfirmationCap = "", MsgSaveSuccess = "", Success = "", ToBeGenerated = "";
+		string c2403a5bfc6d338fd9f909aff3c157b57 = "", c890fffe98e31d067a072ac5691aee4c3 = "", c89a5306f3dd856cad36d53c725d88971 = "";
+		string cd18b07083890a7fb9776700bb55210c5 = "", c0271c49b1f42568fc801e72df25672e7 = "";
 
 		private System.ComponentModel.IContainer components;
 		private TextEdit textEdit1;
@@ -219,41 +257,26 @@ namespace ObveTra
 			Load += new EventHandler(FormLoad);
 			FormClosing += new System.Windows.Forms.FormClosingEventHandler(FormClosingEvent);
 			ClientSizeChanged += new EventHandler(FormSizeChanged);
-			cboCustomer.EditValueChanged += new EventHandler(cboCustomer_EditValueChanged);
-			cboShippingCustomerContact.EditValueChanged += new EventHandler(cboShippingCustomerContact_EditValueChanged);
-			cboBillingCustomerContact.EditValueChanged += new EventHandler(cboBillingCustomerContact_EditValueChanged);
-			cboSales.EditValueChanged += new EventHandler(cboSales_EditValueChanged);
-			picAttach1.Click += new EventHandler(picAttach1_Click);
-			picAttach2.Click += new EventHandler(picAttach2_Click);
-			picAttach3.Click += new EventHandler(picAttach3_Click);
-			picAttach4.Click += new EventHandler(picAttach4_Click);
-			picAttach5.Click += new EventHandler(picAttach5_Click);
-			picAttach6.Click += new EventHandler(picAttach6_Click);
-			txtBillingDueDate.KeyUp += new KeyEventHandler(txtBillingDueDate_KeyUp);
-			// All three due-date boxes share one Leave handler, so leaving any of them runs the
-			// same date calculation.
-			txtBillingDueDate.Leave += new EventHandler(CalculateDateEndEvent);
-			txtShippingDueDate.KeyUp += new KeyEventHandler(txtShippingDueDate_KeyUp);			
-			txtShippingDueDate.Leave += new EventHandler(CalculateDateEndEvent);
-			txtDeliveryDueDate.KeyUp += new KeyEventHandler(txtDeliveryDueDate_KeyUp);			
-			txtDeliveryDueDate.Leave += new EventHandler(CalculateDateEndEvent);
+			cboCustomer.EditValueChanged += new EventHandler(cboCustomer_ItemSelected);
+			cboShippingCustomerContact.EditValueChanged += new EventHandler(cboShippingCustomerContact_ItemSelected);
+			cboBillingCustomerContact.EditValueChanged += new EventHandler(cboBillingCustomerContact_ItemSelected);
+			cboSales.EditValueChanged += new EventHandler(cboSales_ItemSelected);
+			// The attachment pictures add, open, delete and edit the attached files.
+			picAttach1.Click += new EventHandler(btnAttachFileAdd_Click);
+			picAttach2.Click += new EventHandler(btnOpenFile_Click);
+			picAttach3.Click += new EventHandler(btnDeleteFile_Click);
+			picAttach4.Click += new EventHandler(cAttachment_DoubleClick);
             cboPaymentTerms.EditValueChanged += new EventHandler(cboPaymentTerms_EditValueChanged);
             // Changing the invoice date recomputes the due date, just as a payment term change
             // does.
-            txtDate.EditValueChanged += new EventHandler(CalculateDueDate);
-			gvData.RowCellStyle += new RowCellStyleEventHandler(fInvoiceDetail_RowCellStyle);
+            txtDate.EditValueChanged += new EventHandler(cboPaymentTerms_EditValueChanged);
+			gridView1.RowCellStyle += new RowCellStyleEventHandler(gView_RowCellStyle);
 			// Adding or removing grid rows recalculates the totals, so they stay current without
 			// any cell being edited.
-			gvData.RowCountChanged +=new EventHandler(CalculateGridSumEvent);
-			gvData.CellValueChanged += new CellValueChangedEventHandler(CellValueChangedEventHandler);
+			gridView1.RowCountChanged +=new EventHandler(gridView1_RowCountChanged);
+			gridView1.CellValueChanged += new CellValueChangedEventHandler(gridView1_CellValueChanged);
 			
-			rebtnAddMCode.Click +=new EventHandler(rebtnAddMCode_Click);
-			rebtnLoadMCode.Click +=new EventHandler(rebtnLoadMCode_Click);
-			btnUploadDelivery.Click += new EventHandler(btnUploadDelivery_Click);
-			gvData2.RowCellStyle +=new RowCellStyleEventHandler(fInvoiceDetail_RowCellStyle2);
-            rebtnDOCode.Click += new EventHandler(rebtnDOCode_Click);
-            rebtnQuote.Click += new EventHandler(rebtnQuote_Click);
-            rebtnInvoice.Click += new EventHandler(rebtnInvoice_Click);
+			rebtnLoadMCode.Click +=new EventHandler(gridView1_Click);
         }
 
 		private void FormLoad(object sender, EventArgs e)
@@ -284,7 +307,7 @@ namespace ObveTra
 					Text = titleInvoice +" : "+ txtCode.Text;
                     // Only saved invoices are added to the recent documents list. If MdiParent is
                     // some other form type, the cast throws and the catch below logs the error.
-                    cmf.AddRecentDocument("INV", InvoiceID, txtCode.Text, (DevExpress.XtraBars.Ribbon.RibbonForm)MdiParent);
+                    cmf.AddRecentDocument(CaptionString.MODULE_INVOICE, InvoiceID, txtCode.Text, (RibbonForm)MdiParent);
                 } else {
 					Text = titleNewInvoice;
 					// Copy is checked before import, so if both flags are set the quotation is
@@ -329,6 +352,29 @@ namespace ObveTra
 			{
 				e.Cancel= true;
 			}
+		}
+
+		// Sets up the screen (numbering, defaults, product picker, taxes) and the time lists.
+		private void SelectControl()
+		{
+			fInvoiceDetail_Load();
+			BindDateTime();
+		}
+
+		// A new invoice starts with the (empty) line list of no saved invoice.
+		private void spInvoiceDetailInsert(int pInvoiceID)
+		{
+			bindInvoiceItem(pInvoiceID);
+		}
+
+		// One user, who may do everything: nothing is restricted.
+		private void SetPermission()
+		{
+		}
+
+		private void fc_SetWithWithHeightToTab()
+		{
+			SetPanelWidth();
 		}
 
 	}

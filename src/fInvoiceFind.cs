@@ -7,6 +7,7 @@ using System.Globalization;
 using System.Resources;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
+using A;
 
 namespace ObveTra
 {
@@ -61,7 +62,7 @@ namespace ObveTra
 
 			//skin
 			DevExpress.Skins.SkinManager.EnableFormSkins();
-			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(SkinLookAndFeel.cSkinStyleP);
+			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
 
             //form event
             this.Load += new EventHandler(this.fInvoiceFind_Load);
@@ -698,11 +699,11 @@ namespace ObveTra
 
                 //표시형식
                 this.colSupEst.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.colSupEst.DisplayFormat.FormatString = SkinLookAndFeel.cDateFormat;
+                this.colSupEst.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
                 this.colDescription.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colDescription.DisplayFormat.FormatString = SkinLookAndFeel.cNumberFormat;
+                this.colDescription.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
                 this.colTotalDetail.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colTotalDetail.DisplayFormat.FormatString = SkinLookAndFeel.cNumberFormat;
+                this.colTotalDetail.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
 
                 //날짜 : 이번 달 1일 ~ 오늘
                 DateTime dtFrom = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
@@ -710,9 +711,9 @@ namespace ObveTra
                 // of the month at midnight.
                 DateTime dtTo = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                this.deFrom.Properties.EditMask = SkinLookAndFeel.cDateFormat;
+                this.deFrom.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.deFrom.DateTime = dtFrom;
-                this.deTo.Properties.EditMask = SkinLookAndFeel.cDateFormat;
+                this.deTo.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 this.deTo.DateTime = dtTo;
 
                 //상태
@@ -780,9 +781,9 @@ namespace ObveTra
             {
                 //초기에는 시스템언어로 다국어 검색 후 해당 사용자의 언어로 설정함
                 CultureInfo oClutureInfo = System.Globalization.CultureInfo.CurrentCulture;
-                // The culture comes from SkinLookAndFeel.sCultureName and replaces CurrentCulture,
+                // The culture comes from GlobalVariableInfo.Language and replaces CurrentCulture,
                 // so the captions follow that setting rather than the system language.
-                oClutureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(SkinLookAndFeel.sCultureName);
+                oClutureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager resources = new ResourceManager(StringTable.Get(5326), System.Reflection.Assembly.GetExecutingAssembly());
                 
                 //Form명

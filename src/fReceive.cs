@@ -742,13 +742,13 @@ namespace ObveTra
                 // Keeps only the date part, so a new payment defaults to today at midnight rather
                 // than the current time.
                 DateTime DateNow = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                DateStart.Properties.EditMask = Commons.mDateFormat;
+                DateStart.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 DateStart.DateTime = DateNow;
 
                 dgReceiveDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                dgReceiveDate.DisplayFormat.FormatString = Commons.mDateFormat;
+                dgReceiveDate.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
                 dgReceiveAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgReceiveAmount.DisplayFormat.FormatString = Commons.mDecimalFormat;
+                dgReceiveAmount.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
             }
             catch (Exception error)
             {
@@ -785,7 +785,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Every caption and message is looked up in the culture named by Commons.mDateLanguage,
+        /// Every caption and message is looked up in the culture named by GlobalVariableInfo.Language,
         /// not the current UI culture. The first assignment to c is overwritten.
         /// </summary>
         public void BindLanguage()
@@ -794,28 +794,28 @@ namespace ObveTra
             {
                 /// 语言类
                 CultureInfo c = System.Globalization.CultureInfo.CurrentCulture;
-                c = System.Globalization.CultureInfo.CreateSpecificCulture(Commons.mDateLanguage);
-                ResourceManager langResource = new ResourceManager(ResDefine.RES_Technic, Assembly.GetExecutingAssembly());
+                c = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
+                ResourceManager langResource = new ResourceManager("ObveTra.fReceive", Assembly.GetExecutingAssembly());
                 strTitle = langResource.GetString("Title", c);
                 this.Text = strTitle;
 
                 groupBox2.Text = langResource.GetString("InvoiceInformation", c);
-                lblInvoiceCode.Text = langResource.GetString("InvoiceCode", c) + Commons.mStrLabelSplit;
-                lblCustomerName.Text = langResource.GetString("CustomerName", c) + Commons.mStrLabelSplit;
-                lblReceived.Text = langResource.GetString("Received", c) + Commons.mStrLabelSplit;
-                lblAmountOwed.Text = langResource.GetString("AmountOwed", c) + Commons.mStrLabelSplit;
+                lblInvoiceCode.Text = langResource.GetString("InvoiceCode", c) + ":";
+                lblCustomerName.Text = langResource.GetString("CustomerName", c) + ":";
+                lblReceived.Text = langResource.GetString("Received", c) + ":";
+                lblAmountOwed.Text = langResource.GetString("AmountOwed", c) + ":";
                 groupBox1.Text = langResource.GetString("PaymentInformation", c);
                 // The same looked-up text serves as both the form label and the grid column
                 // caption, so the two always match.
                 string strDate = langResource.GetString("ReceiveDate", c);
-                lblPaymentDate.Text = strDate + Commons.mStrLabelSplit;
+                lblPaymentDate.Text = strDate + ":";
                 string strAmount = langResource.GetString("Amount", c);
-                lblAmount.Text = strAmount + Commons.mStrLabelSplit;
+                lblAmount.Text = strAmount + ":";
                 string strReceiveType = langResource.GetString("PaymentType", c);
-                lblPaymentType.Text = strReceiveType + Commons.mStrLabelSplit;
+                lblPaymentType.Text = strReceiveType + ":";
                 string strRemark = langResource.GetString("Remark", c);
-                lblRemark.Text = strRemark + Commons.mStrLabelSplit;
-                lblPaymentHistory.Text = langResource.GetString("PaymentHistory", c) + Commons.mStrLabelSplit;
+                lblRemark.Text = strRemark + ":";
+                lblPaymentHistory.Text = langResource.GetString("PaymentHistory", c) + ":";
 
                 // Grid Columns
                 dgReceiveDate.Caption = strDate;
@@ -838,7 +838,7 @@ namespace ObveTra
                 cmdAdd.Text = langResource.GetString("view", c);
 
                 /// 快捷菜单
-                ResourceManager btnResource = new ResourceManager(ResDefine.RES_Button, Assembly.GetExecutingAssembly());
+                ResourceManager btnResource = new ResourceManager("ObveTra.Button", Assembly.GetExecutingAssembly());
                 rDelete.Caption = btnResource.GetString("delete", c);
                 rEdit.Caption = btnResource.GetString("edit", c);
                 strSelect = btnResource.GetString("select", c);
@@ -940,8 +940,8 @@ namespace ObveTra
 
                 txtCustomerName.Text = objCustInfo.CustomerName;
 
-                txtReceived.Text = objInvoiceInfo.CurrencyCode + " " + (objInvoiceInfo.TotalReceived + objInvoiceInfo.Deposit).ToString(Commons.mDecimalFormatDL);
-                lblPaymentDue.Text = objInvoiceInfo.CurrencyCode + " " + dcmPaymentDue.ToString(Commons.mDecimalFormatDL);
+                txtReceived.Text = objInvoiceInfo.CurrencyCode + " " + (objInvoiceInfo.TotalReceived + objInvoiceInfo.Deposit).ToString(GlobalVariableInfo.AmountFormat);
+                lblPaymentDue.Text = objInvoiceInfo.CurrencyCode + " " + dcmPaymentDue.ToString(GlobalVariableInfo.AmountFormat);
 
                 // Zero or a negative due (an overpaid invoice) is shown in black. Only a positive
                 // balance stays red.
@@ -1241,7 +1241,7 @@ namespace ObveTra
                     // Loading a payment switches the form to update mode through txtReceiveID. The
                     // next Save will update this payment rather than add a new one.
                     DateStart.DateTime = objReceiveInfo.Date;
-                    txtAmount.Text = objReceiveInfo.Amount.ToString(Commons.mDecimalFormatDL);
+                    txtAmount.Text = objReceiveInfo.Amount.ToString(GlobalVariableInfo.AmountFormat);
                     txtRemark.Text = objReceiveInfo.Remark;
                     txtReceiveID.Text = intReceiveID.ToString();
                     objCommon.SetComboBoxValue(cboReceiveType, objReceiveInfo.ReceiveTypeID.ToString());

@@ -53,7 +53,7 @@ namespace ObveTra
         {
             InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(CommonFunction.skinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
 
             // Handlers are attached after InitializeComponent, because the controls must exist
             // first.
@@ -316,7 +316,7 @@ namespace ObveTra
                 // Strings must be loaded first, because the frequency rows below take their
                 // display text from them.
                 pSetLanguage();
-                dteRecurringNextDate.Properties.EditMask = CommonFunction.FormatDateEdit;
+                dteRecurringNextDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 // The default is today at midnight. It is kept only if reading the invoice fails.
                 dteRecurringNextDate.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
@@ -380,8 +380,8 @@ namespace ObveTra
                 CultureInfo culture = CultureInfo.CurrentCulture;
                 // The culture comes from the application setting, not the thread's current
                 // culture, so all texts follow the language chosen in the program.
-                culture = CultureInfo.CreateSpecificCulture(CommonFunction.culture);
-                ResourceManager resman = new ResourceManager(Base.resStrings, System.Reflection.Assembly.GetExecutingAssembly());
+                culture = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
+                ResourceManager resman = new ResourceManager("ObveTra.fRecurringSet", System.Reflection.Assembly.GetExecutingAssembly());
 
                 this.Text = resman.GetString("fRecurringSet", culture);
                 // The bare caption is kept so the invoice code can be appended after the invoice
@@ -390,10 +390,10 @@ namespace ObveTra
                 chkRecurring.Text = resman.GetString("chkRecurring", culture);
                 // The label separator is appended in code, so resource texts hold only the bare
                 // caption.
-                lblFrequency.Text = resman.GetString("lblFrequency", culture) + Base.P_DOUBLE_DOT;
-                lblRecurringNextDate.Text = resman.GetString("lblRecurringNextDate", culture) + Base.P_DOUBLE_DOT;
-                lblStopAfter.Text = resman.GetString("lblStopAfter", culture) + Base.P_DOUBLE_DOT;
-                lblCurrentCycle.Text = resman.GetString("lblCurrentCycle", culture) + Base.P_DOUBLE_DOT;
+                lblFrequency.Text = resman.GetString("lblFrequency", culture) + ":";
+                lblRecurringNextDate.Text = resman.GetString("lblRecurringNextDate", culture) + ":";
+                lblStopAfter.Text = resman.GetString("lblStopAfter", culture) + ":";
+                lblCurrentCycle.Text = resman.GetString("lblCurrentCycle", culture) + ":";
 
                 frequency1 = resman.GetString("dropDown", culture);
                 frequency2 = resman.GetString("daily", culture);
@@ -412,7 +412,7 @@ namespace ObveTra
 
                 // The button captions and the error caption come from a second resource set, not
                 // the one used for the form strings.
-                ResourceManager resman1 = new ResourceManager(Base.resMessageText, System.Reflection.Assembly.GetExecutingAssembly());
+                ResourceManager resman1 = new ResourceManager("ObveTra.MessageText", System.Reflection.Assembly.GetExecutingAssembly());
                 btnOK.Text = resman1.GetString("btnStopAll", culture);
                 btnCancel.Text = resman1.GetString("btnCancel", culture);
                 errorCap = resman1.GetString("showStopAllCap", culture);
@@ -431,7 +431,7 @@ namespace ObveTra
                 InvoiceInfo info = inv.Get(InvoiceID);
 
                 // Populate values
-                chkRecurring.Text = titleMessage + Base.P_TWO_SPACE + "(" + info.Code + ")";
+                chkRecurring.Text = titleMessage + "  " + "(" + info.Code + ")";
                 chkRecurring.Checked = info.IsRecurring;
                 // The lookup's ValueMember column holds strings, so the stored integer must be
                 // turned into a string to match a row key.

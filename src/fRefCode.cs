@@ -235,7 +235,7 @@ namespace ObveTra
 		}
 
 		/// <summary>
-		/// Captions come from the culture named by CmnFunction.LanguageId. The value read from
+		/// Captions come from the culture named by GlobalVariableInfo.Language. The value read from
 		/// CurrentCulture is always overwritten on the next line. Any failure is only logged, so
 		/// the designer captions stay in place.
 		/// </summary>
@@ -244,7 +244,7 @@ namespace ObveTra
 			try
 			{
 				CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-				ci = System.Globalization.CultureInfo.CreateSpecificCulture(CmnFunction.LanguageId);
+				ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				ResourceManager res = new ResourceManager("ObveTra.resource2.lang.frmRefCode", Assembly.GetExecutingAssembly());
 			
 				this.Text = res.GetString("ft3010370-title", ci);
@@ -519,7 +519,7 @@ namespace ObveTra
 					info.HasMonth = chkMonthIPD.Checked;
 					info.NumberLength = int.Parse(cboSizeIPD.EditValue.ToString());
 					
-					objRef.Update(info,CmnFunction.UserId);
+					objRef.Update(info,GlobalVariableInfo.CompanyID);
 
 					DialogResult dialogResult2 = XtraMessageBox.Show(saveSuccessMsg, sMessageTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 				}
@@ -670,7 +670,7 @@ namespace ObveTra
 					info.HasYear = chkYearSD.Checked;
 					info.HasMonth = chkMonthSD.Checked;
 					info.NumberLength = int.Parse(cboSizeSO.EditValue.ToString());
-					objRef.Update(info,CmnFunction.UserId);
+					objRef.Update(info,GlobalVariableInfo.CompanyID);
 
 					DialogResult dialogResult2 = XtraMessageBox.Show(saveSuccessMsg, sMessageTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 				}
@@ -728,7 +728,7 @@ namespace ObveTra
 					info.HasMonth = chkMonthSI.Checked;
 					info.NumberLength = int.Parse(cboSizeSI.EditValue.ToString());
 				
-					objRef.Update(info,CmnFunction.UserId);
+					objRef.Update(info,GlobalVariableInfo.CompanyID);
 
 					DialogResult dialogResult2 = XtraMessageBox.Show(saveSuccessMsg, sMessageTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 				}

@@ -83,7 +83,7 @@ namespace ObveTra
                 CultureInfo oCr = CultureInfo.CurrentCulture;
                 // The culture comes from the application's language setting rather than the system
                 // culture, so all texts follow the chosen language.
-                oCr = CultureInfo.CreateSpecificCulture(Common.Constant.Lang_Code);
+                oCr = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager oRes = new ResourceManager("ZalriNor3.Language.LanguageCode_FrmRefCodeReset", System.Reflection.Assembly.GetExecutingAssembly());
                 string mfrmCaption = oRes.GetString("FrmRefCodeReset.Text", oCr);
                 this.Text = mfrmCaption;
@@ -126,10 +126,9 @@ namespace ObveTra
                 if (drs == DialogResult.Yes)
                 {
                     RefCode oRef = new RefCode();
-                    // The reset is written only after the user confirms. The counter type, the
-                    // typed number and the current year are passed together, so the reset applies
-                    // to this year's counter only.
-                    oRef.Reset(Type, this.mfunc.GetInteger(this.txtNextSequenceVal.Text), Common.Constant.CurrentYear);
+                    // The reset is written only after the user confirms, for the counter type of
+                    // the company in use.
+                    oRef.Reset(Type, this.mfunc.GetInteger(this.txtNextSequenceVal.Text), GlobalVariableInfo.CompanyID);
                     DialogResult drs1 = DevExpress.XtraEditors.XtraMessageBox.Show(msg_save_successful, msg_save_successful_t, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Setting DialogResult closes the modal dialog. Yes tells the caller that a
                     // reset was saved, while the Cancel button returns Cancel.

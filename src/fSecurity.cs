@@ -214,9 +214,9 @@ namespace ObveTra
 			try
 			{
 				System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-				// The current culture is replaced by the culture named in AppSettings, so every
+				// The current culture is replaced by the culture named in GlobalVariableInfo, so every
 				// string below follows the program's language setting.
-				ci = System.Globalization.CultureInfo.CreateSpecificCulture(AppSettings.CurrentCulture);
+				ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 				System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.Security", System.Reflection.Assembly.GetExecutingAssembly());
 								string sSecurity = rm.GetString("Security", ci);
 				this.Text = sSecurity;

@@ -19,7 +19,7 @@ namespace ObveTra
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
 
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalSetting.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
 
             this.Load += new System.EventHandler(this.fSend_Load);
 
@@ -132,7 +132,7 @@ namespace ObveTra
             try
             {
                 System.Globalization.CultureInfo CI = System.Globalization.CultureInfo.CurrentCulture;
-                CI = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalSetting.Language);
+                CI = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 System.Resources.ResourceManager RM;
 

@@ -258,7 +258,7 @@ namespace ObveTra
             InitializeComponent();
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Global.c_Skin);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
             Load += new EventHandler(fSendFax_Load);
             faxsettings.LinkClicked += new LinkLabelLinkClickedEventHandler(faxsettings_LinkClicked);
             cbToCompany.EditValueChanged += new EventHandler(cbToCompany_EditValueChanged);
@@ -294,7 +294,7 @@ namespace ObveTra
             {
                 System.Globalization.CultureInfo ci;
                 ci = System.Globalization.CultureInfo.CurrentCulture;
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(Global.c_Language);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 System.Resources.ResourceManager resources;
                 resources = new System.Resources.ResourceManager("ObveTra.fSendFax_Lang", System.Reflection.Assembly.GetExecutingAssembly());

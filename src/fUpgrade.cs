@@ -55,7 +55,7 @@ namespace ObveTra
 
             if (clsVariable.VALVIVANLabs)
             {
-                pbox.BackgroundImage = QSMS_Demo.Util.Resource.Encelabs;
+                pbox.BackgroundImage = Logo.Encelabs;
                 linkLabel3.Visible = false;
                 this.Icon = null;
             }

@@ -17,6 +17,7 @@ namespace A
                 StringTable.Data = cccd34b2c76823789c381dcbba7409a2b.ca5b414893a6fd829b094ab28f8c6320c(stream);
             }
         }
+        internal static string Get(int offset) { return GetString(offset); }
         internal static string GetString(int offset)
         {
             int length = 0;

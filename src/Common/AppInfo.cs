@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraReports.UI;
+using A;
 
 namespace Common
 {

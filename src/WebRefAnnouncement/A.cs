@@ -30,7 +30,7 @@ namespace ObveTra.WebRefAnnouncement
 
         public Announcement() : base() // method
         {
-            this.Url = ObveTra.Properties.Settings.Default.SolroTor_WebRefAnnouncement_Announcement;
+            this.Url = ObveTra.Properties.Settings.Default.XinInvoice_WebRefAnnouncement_Announcement;
             if (this.IsLocalFileSystemWebService(this.Url))
             {
                 this.UseDefaultCredentials = true;
@@ -180,7 +180,7 @@ namespace ObveTra
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             this.txtPassword.KeyDown += new KeyEventHandler(this.txtPassword_KeyDown);
-            if (GlobalSetting.NoIcon)
+            if (GlobalVariableInfo.isValvivan)
             {
                 this.Icon = null;
             }
@@ -291,7 +291,7 @@ namespace ObveTra
             try
             {
                 CultureInfo info = CultureInfo.CurrentCulture;
-                info = CultureInfo.CreateSpecificCulture(GlobalSetting.Language);
+                info = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager manager = new ResourceManager("94030000", Assembly.GetExecutingAssembly());
                 this.Text = manager.GetString("StartUpSecurity.Text", info);
                 this.lblWelcome.Text = manager.GetString("label2.Text", info);

@@ -26,7 +26,8 @@ namespace System.Data.SqlServerCe
             }
             // The native library sees the path as given: the program joins it with backslashes.
             if (Path.DirectorySeparatorChar == '/') path = path.Replace('\\', '/');
-            Inner = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True");
+            // Mono.Data.Sqlite sets the journal mode on every open: WAL, so a reader left open on one connection does not lock out a writer on another.
+            Inner = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True;Journal Mode=WAL");
         }
 
         public ConnectionState State { get { return Inner.State; } }
@@ -34,10 +35,9 @@ namespace System.Data.SqlServerCe
         public void Open()
         {
             Inner.Open();
-            // WAL and a busy timeout: a reader left open on one connection must not lock out a writer on another.
             using (SqliteCommand c = Inner.CreateCommand())
             {
-                c.CommandText = "PRAGMA busy_timeout = 10000; PRAGMA journal_mode = WAL;";
+                c.CommandText = "PRAGMA busy_timeout = 10000";
                 c.ExecuteNonQuery();
             }
             Tsql.LoadSchema(Inner, false);
@@ -340,8 +340,8 @@ namespace System.Data.SqlServerCe
                 string last = prev.Count > 0 ? prev[prev.Count - 1].ToLowerInvariant() : "";
                 if (string.IsNullOrWhiteSpace(v)) { o.Append(v); continue; }
                 if (dropParen.Contains(i)) continue;
-                if (v.StartsWith("N'")) r = v.Substring(1);
-                else if (v.StartsWith("[") && v.Contains("]]")) r = "\"" + v.Substring(1, v.Length - 2).Replace("]]", "]").Replace("\"", "\"\"") + "\"";
+                if (v.StartsWith("N'")) { r = v = v.Substring(1); lv = lv.Substring(1); } // N'..' literals
+                if (v.StartsWith("[") && v.Contains("]]")) r = "`" + v.Substring(1, v.Length - 2).Replace("]]", "]").Replace("`", "``") + "`";
                 else if (lv == "@@identity") r = LastIdentity.ToString(CultureInfo.InvariantCulture);
                 else if (lv == "current_timestamp") r = Now;
                 else if (lv == "information_schema" && next == "." && Next(t, nx) < t.Count && t[Next(t, nx)].ToLowerInvariant() == "columns")
@@ -392,9 +392,9 @@ namespace System.Data.SqlServerCe
                         case "convertstring": r = "CAST(" + Args(t, nx, out end)[0] + " AS TEXT)"; i = end; break;
                     }
                 }
-                else if ((lv == "'true'" || lv == "'false'" || lv == "n'true'" || lv == "n'false'") && prev.Count >= 2
+                else if ((lv == "'true'" || lv == "'false'") && prev.Count >= 2
                     && (last == "=" || last == "<>" || last == "!=") && bitColumns != null && bitColumns.Contains(prev[prev.Count - 2].Trim('[', ']', '"')))
-                    r = lv.Contains("true") ? "1" : "0"; // bit columns hold 1/0
+                    r = lv == "'true'" ? "1" : "0"; // bit columns hold 1/0
                 else if (v == "+" && ((prev.Count > 0 && IsText(prev[prev.Count - 1])) || IsText(next)))
                     r = "||"; // + on strings
                 o.Append(r);

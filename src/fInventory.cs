@@ -1,0 +1,269 @@
+// Missing inventory list window, written from its callers (RibbonForm) on the model of fCreditNote.
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Resources;
+using System.Reflection;
+using DevExpress.XtraEditors;
+
+namespace ObveTra
+{
+    public class fInventory : DevExpress.XtraEditors.XtraForm
+    {
+        CommonFunction _cf = new CommonFunction();
+        // Module key of the remembered filter and of the record opened by Edit.
+        private const string _tableName = CaptionString.MODULE_INVENTORY;
+
+        public int InventoryID
+        {
+            get { return gridViewList.GetFocusedRowCellValue("InventoryID") == null ? 0 : _cf.GetInteger(gridViewList.GetFocusedRowCellValue("InventoryID").ToString()); }
+        }
+
+        public string InventoryName
+        {
+            get { return gridViewList.GetFocusedRowCellValue("InventoryName") == null ? "" : gridViewList.GetFocusedRowCellValue("InventoryName").ToString(); }
+        }
+
+        public int RecordCount
+        {
+            get { return gridViewList.RowCount; }
+        }
+
+        public fInventory()
+        {
+            InitializeComponent();
+            Load += new EventHandler(_Load);
+            ClientSizeChanged += new EventHandler(_ClientSizeChanged);
+            txtSearch.KeyDown += new KeyEventHandler(OncboField_KeyDown);
+            btnSearch.Click += new EventHandler(Search);
+                        gridViewList.DoubleClick += new EventHandler(DoubleClickEvent);
+        }
+
+        private void _Load(object sender, EventArgs e)
+        {
+            try
+            {
+                BindLanguage();
+                BindDropDownColumn();
+                FilterOptionInfo filteroptioninfo = new FilterOption().Get(_tableName);
+                txtSearch.Text = filteroptioninfo.FilterOption1;
+                if (filteroptioninfo.FilterOption2 != "") _cf.SetComboBoxValue(cboField, filteroptioninfo.FilterOption2);
+                BindData();
+            }
+            catch (Exception ex)
+            {
+                _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load()");
+            }
+        }
+
+        private void _ClientSizeChanged(object sender, EventArgs e)
+        {
+            gridControlList.Width = this.Width;
+            gridControlList.Height = this.Height - gridControlList.Top;
+        }
+
+        public void BindLanguage()
+        {
+            try
+            {
+                System.Globalization.CultureInfo curCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
+                ResourceManager resManLabel = new ResourceManager("ZalriNor.Label.frmLabel", Assembly.GetExecutingAssembly());
+                lblSearch.Text = resManLabel.GetString("LSearch", curCulture) + ":";
+                btnSearch.Text = resManLabel.GetString("LSearch", curCulture);
+            }
+            catch (Exception ex)
+            {
+                _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage()");
+            }
+        }
+
+        public void BindDropDownColumn()
+        {
+            try
+            {
+                DataTable dt = new DataTable();
+                dt.Columns.Add("ColValue");
+                dt.Columns.Add("ColDesc");
+                dt.Rows.Add("ALL", "All");
+                dt.Rows.Add("InventoryName", "Name");
+                dt.Rows.Add("Code", "Code");
+                cboField.Properties.DataSource = dt;
+                cboField.Properties.PopulateColumns();
+                cboField.Properties.Columns[0].Visible = false;
+                cboField.Properties.DisplayMember = "ColDesc";
+                cboField.Properties.ValueMember = "ColValue";
+                if (cboField.EditValue == null) cboField.EditValue = "ALL";
+            }
+            catch (Exception ex)
+            {
+                _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownColumn()");
+            }
+        }
+
+        public void BindData()
+        {
+            try
+            {
+                DataTable dt = new Inventory().List(txtSearch.Text, cboField.EditValue.ToString()).Tables[0];
+                bsList.DataSource = dt;
+                gridControlList.DataSource = bsList;
+                RibbonForm frmRibbon = (RibbonForm)this.MdiParent;
+                frmRibbon.xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+            }
+            catch (Exception ex)
+            {
+                _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData()");
+            }
+        }
+
+        private void Search(object sender, EventArgs e)
+        {
+            try
+            {
+                BindData();
+                FilterOptionInfo filteroptioninfo = new FilterOptionInfo();
+                filteroptioninfo.ModuleName = _tableName;
+                filteroptioninfo.FilterOption1 = txtSearch.Text;
+                filteroptioninfo.FilterOption2 = cboField.EditValue.ToString();
+                new FilterOption().Update(filteroptioninfo);
+            }
+            catch (Exception ex)
+            {
+                _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Search()");
+            }
+        }
+
+        private void OncboField_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) Search(sender, e);
+        }
+
+        public void ExportToExcel()
+        {
+            try
+            {
+                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                saveFileDialog1.FileName = "IN" + DateTime.Now.ToString("ddMMyyHmmss");
+                saveFileDialog1.Filter = "|*.xls";
+                saveFileDialog1.RestoreDirectory = true;
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    gridViewList.ExportToXls(saveFileDialog1.FileName);
+                }
+            }
+            catch (Exception ex)
+            {
+                _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ExportToExcel()");
+            }
+        }
+
+        private void DoubleClickEvent(object sender, EventArgs e)
+        {
+            Edit();
+        }
+
+        public void Edit()
+        {
+            try
+            {
+                if (gridViewList.FocusedRowHandle >= 0)
+                {
+                    _cf.OpenFile(_tableName, (RibbonForm)this.MdiParent, InventoryID);
+                }
+            }
+            catch (Exception ex)
+            {
+                _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Edit()");
+            }
+        }
+
+        // Inventory.List carries no tax columns, so after a tax change the list is only reloaded.
+        public void ShorHideTaxColumn()
+        {
+            BindData();
+        }
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.BindingSource bsList;
+        private System.Windows.Forms.Panel pnlList;
+        private DevExpress.XtraEditors.LookUpEdit cboField;
+        private DevExpress.XtraEditors.TextEdit txtSearch;
+        private DevExpress.XtraEditors.SimpleButton btnSearch;
+        private System.Windows.Forms.Label lblSearch;
+        private DevExpress.XtraGrid.GridControl gridControlList;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewList;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.bsList = new System.Windows.Forms.BindingSource(this.components);
+            this.pnlList = new System.Windows.Forms.Panel();
+            this.cboField = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtSearch = new DevExpress.XtraEditors.TextEdit();
+            this.btnSearch = new DevExpress.XtraEditors.SimpleButton();
+            this.lblSearch = new System.Windows.Forms.Label();
+            this.gridControlList = new DevExpress.XtraGrid.GridControl();
+            this.gridViewList = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.pnlList.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlList
+            // 
+            this.pnlList.Controls.Add(this.cboField);
+            this.pnlList.Controls.Add(this.txtSearch);
+            this.pnlList.Controls.Add(this.btnSearch);
+            this.pnlList.Controls.Add(this.lblSearch);
+            this.pnlList.Location = new System.Drawing.Point(0, 0);
+            this.pnlList.Name = "pnlList";
+            this.pnlList.Size = new System.Drawing.Size(1009, 38);
+            this.lblSearch.AutoSize = true;
+            this.lblSearch.Location = new System.Drawing.Point(9, 12);
+            this.lblSearch.Name = "lblSearch";
+            this.lblSearch.Text = "Search: ";
+            this.txtSearch.Location = new System.Drawing.Point(55, 9);
+            this.txtSearch.Name = "txtSearch";
+            this.txtSearch.Properties.MaxLength = 255;
+            this.txtSearch.Size = new System.Drawing.Size(120, 21);
+            this.txtSearch.TabIndex = 0;
+            this.cboField.Location = new System.Drawing.Point(178, 9);
+            this.cboField.Name = "cboField";
+            this.cboField.Size = new System.Drawing.Size(127, 21);
+            this.cboField.TabIndex = 1;
+            this.btnSearch.Location = new System.Drawing.Point(652, 8);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(75, 23);
+            this.btnSearch.TabIndex = 5;
+            this.btnSearch.Text = "Search";
+            // 
+            // gridControlList (columns come from the list's data)
+            // 
+            this.gridControlList.Location = new System.Drawing.Point(0, 37);
+            this.gridControlList.MainView = this.gridViewList;
+            this.gridControlList.Name = "gridControlList";
+            this.gridControlList.Size = new System.Drawing.Size(1009, 577);
+            this.gridViewList.GridControl = this.gridControlList;
+            this.gridViewList.Name = "gridViewList";
+            this.gridViewList.OptionsBehavior.ReadOnly = true;
+            this.gridViewList.OptionsView.ShowGroupPanel = false;
+            // 
+            // fInventory
+            // 
+            this.ClientSize = new System.Drawing.Size(1024, 650);
+            this.Controls.Add(this.gridControlList);
+            this.Controls.Add(this.pnlList);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "fInventory";
+            this.Text = "Inventory";
+            this.pnlList.ResumeLayout(false);
+            this.pnlList.PerformLayout();
+            this.ResumeLayout(false);
+        }
+    }
+}

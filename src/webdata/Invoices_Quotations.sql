@@ -1,0 +1,1048 @@
+-- =====================================================================
+-- Schema and first rows of webdata\Invoices_Quotations.sdf, as SQLite (the build lays a new
+-- database from this script with the sqlite3 command line when none is there).
+-- Rebuilt from the SQL text in src.
+-- Declared type names are chosen so a SqlServerCe stand-in can map them
+-- back to the .NET types the code casts to:
+--   INTEGER/INT -> Int32     BIT -> Boolean     DATETIME -> DateTime
+--   NUMERIC(19,4) -> Decimal TEXT -> String
+-- Identity columns are INTEGER PRIMARY KEY AUTOINCREMENT. AUTOINCREMENT is
+-- used because ids must never be reused: the code reads "the new id" back
+-- with MAX(id) or ORDER BY id DESC.
+-- "GENERATED ALWAYS AS (...) VIRTUAL" columns are read-only aliases. They
+-- exist because other files read the same table under other column names.
+-- They need SQLite 3.31 or later. SELECT * returns them, but an INSERT with
+-- no column list does not count them.
+-- The default local timestamp is written as strftime('%Y-%m-%d %H:%M:%S','now','localtime'),
+-- because SQL CE GETDATE() returns local time.
+-- =====================================================================
+-- ---------------------------------------------------------------------
+-- company
+-- Owner: Company.cs (Add/Get/GetActive/HasSet/Set/SetActive/Update*/List/Count/Delete).
+-- Also read by: StartUp.cs (Get(1), GetActive, UpdateTrialDate), CommonFunction.cs
+-- (ErrorLog -> Get), fBackupRestore.cs, fWizard.2/.4.cs, About.cs, fUpgrade.cs,
+-- Common/AppInfo.cs, fSendFax.Designer.cs, fFeedback.cs, RibbonForm.3/.8.cs,
+-- *PrintSample in Invoice/Quotation/CreditNote/Customer.cs.
+-- Read as "Company" by Quotation.cs:332-335 Print (Name, TaxNo, HomeAddress1-4).
+-- Read as tCompany (Customer.cs) and CompanyProfile (ReportClass.cs) through views.
+-- ---------------------------------------------------------------------
+CREATE TABLE company (
+    CompanyID              INTEGER PRIMARY KEY AUTOINCREMENT, -- FIRST column: Company.cs reads "Expr1000" (ordinal 0)
+    CompanyName            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    RegistrationNo         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TaxNumberLabel         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TaxNumber              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Phone                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Fax                    TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Email                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Website                TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address1               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address2               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address3               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address4               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    PackageID              INT     NOT NULL DEFAULT 0,   -- (int) cast, Company.cs:205
+    SkinName               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Language               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultBackupDirectory TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    LogoLocation           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    FaxReady               BIT     NOT NULL DEFAULT 0,   -- (bool) cast + bool.Parse(ToString()); written 'True'/'False'
+    HasFeedback            BIT     NOT NULL DEFAULT 0,   -- same
+    TrialDate              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- text yyyyMMdd, not a date column (StartUp.cs:452,459)
+    LastBackUp             DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- (DateTime) cast
+    LastRestore            DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- (DateTime) cast
+    Active                 BIT     NOT NULL DEFAULT 0,   -- compared/written as 'True'/'False'; (bool) cast in HasSet
+    RegEmail8              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CompanyInfo property compared in StartUp.cs:479-484; no SQL reads it
+    RegRandomCode8         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- same
+    AddressFormat1A TEXT COLLATE NOCASE DEFAULT '', AddressFormat1B TEXT COLLATE NOCASE DEFAULT '',   -- Customer.cs:225 (via tCompany)
+    AddressFormat2A TEXT COLLATE NOCASE DEFAULT '', AddressFormat2B TEXT COLLATE NOCASE DEFAULT '',
+    AddressFormat3A TEXT COLLATE NOCASE DEFAULT '', AddressFormat3B TEXT COLLATE NOCASE DEFAULT '',
+    AddressFormat4A TEXT COLLATE NOCASE DEFAULT '', AddressFormat4B TEXT COLLATE NOCASE DEFAULT '',
+    InvoiceOverdueDay      INT     NOT NULL DEFAULT 0,   -- ReportClass.cs:196 (via CompanyProfile)
+    -- read-only aliases required by other readers of the same table name
+    Name         TEXT COLLATE NOCASE GENERATED ALWAYS AS (CompanyName) VIRTUAL,   -- Company.cs:116, Quotation.cs:332
+    TaxNo        TEXT COLLATE NOCASE GENERATED ALWAYS AS (TaxNumber) VIRTUAL,     -- Quotation.cs:333
+    HomeAddress1 TEXT COLLATE NOCASE GENERATED ALWAYS AS (Address1) VIRTUAL,      -- Quotation.cs:335
+    HomeAddress2 TEXT COLLATE NOCASE GENERATED ALWAYS AS (Address2) VIRTUAL,
+    HomeAddress3 TEXT COLLATE NOCASE GENERATED ALWAYS AS (Address3) VIRTUAL,
+    HomeAddress4 TEXT COLLATE NOCASE GENERATED ALWAYS AS (Address4) VIRTUAL
+);
+
+-- ---------------------------------------------------------------------
+-- tblSetting: one row per company.
+-- Owner: Setting.cs. Read at start-up (StartUp.cs:560 Setting.Get) and by about
+-- 35 forms and reports. CommonFunction.NewCompanyDefaultData inserts the row.
+-- Tax "rows" are not a table: the 1 + 3 tax definitions live in this row.
+-- ---------------------------------------------------------------------
+CREATE TABLE tblSetting (
+    SettingID                     INTEGER PRIMARY KEY AUTOINCREMENT, -- surrogate; never referenced
+    CompanyID                     INT     NOT NULL,
+    DefaultPaymentMethod          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultCurrencyCode           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultNoteQuotation          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultNoteInvoice            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultNoteCreditNote         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DateFormat                    BIT     NOT NULL DEFAULT 0,  -- CONFLICT: Get casts (bool), Update writes a quoted string
+    DefaultCurrentTime            BIT     NOT NULL DEFAULT 0,
+    AuthorizedSignatureURL        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    BackupReminder                NUMERIC(19,4) NOT NULL DEFAULT 0,
+    DoShowTax1                    BIT     NOT NULL DEFAULT 0,
+    DoShowTax2                    BIT     NOT NULL DEFAULT 0,
+    DoShowTax3                    BIT     NOT NULL DEFAULT 0,
+    DoShowTax4                    BIT     NOT NULL DEFAULT 0,
+    DefaultTaxName                TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultTaxPercent             NUMERIC(19,4) NOT NULL DEFAULT 0,
+    DefaultTax2Name               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultTax2Percent            NUMERIC(19,4) NOT NULL DEFAULT 0,
+    DefaultTax3Name               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultTax3Percent            NUMERIC(19,4) NOT NULL DEFAULT 0,
+    DefaultTaxPercent1            NUMERIC(19,4) NOT NULL DEFAULT 0, -- holds SettingInfo.DefaultTax (a tax code)
+    DefaultTaxPercent2            NUMERIC(19,4) NOT NULL DEFAULT 0, -- holds SettingInfo.DefaultTax2
+    TaxationMethod                INT     NOT NULL DEFAULT 0,
+    DefaultQuotationTemplateID    INT     NOT NULL DEFAULT 0,
+    DefaultInvoiceTemplateID      INT     NOT NULL DEFAULT 0,
+    DefaultDeliveryNoteTemplateID INT     NOT NULL DEFAULT 0,
+    DefaultCreditNoteTemplateID   INT     NOT NULL DEFAULT 0,
+    DefaultReceiptTemplateID      INT     NOT NULL DEFAULT 0,
+    DefaultStatementTemplateID    INT     NOT NULL DEFAULT 0,
+    DefaultQuotationTemplateName  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DefaultInvoiceTemplateName    TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    EntrySaleNoBalanceQty         BIT     NOT NULL DEFAULT 0,
+    AutoCheckOrderStatus          BIT     NOT NULL DEFAULT 0,
+    SelectInventoryMethod         INT     NOT NULL DEFAULT 0,  -- written quoted ('1'); INT affinity converts it
+    HasUom                        BIT     NOT NULL DEFAULT 0,
+    FaxConnectTypeID              INT     NOT NULL DEFAULT 0,
+    PrintWaterMark                BIT     NOT NULL DEFAULT 0,
+    DoNotAskAgain                 BIT     NOT NULL DEFAULT 0
+);
+CREATE INDEX ix_tblSetting_Company ON tblSetting(CompanyID);
+
+-- ---------------------------------------------------------------------
+-- RefCodes: document-number generators, ids 1=Quotation, 2=Sales/DO, 3=Invoice
+-- (also used for credit notes, fCreditNoteDetail.8.cs:59).
+-- Owner: RefCode.cs. Rows come from CommonFunction.NewCompanyDefaultData.
+-- Also used by fWizard.3/.4.cs, fRefCode.cs, fRefCodeReset.cs, fInvoiceDetail.6.cs,
+-- fQuotationDetail_DataManupilation.cs, RibbonForm.6/.7.cs.
+-- RefCodeID is supplied by the caller (not an identity column).
+-- ---------------------------------------------------------------------
+CREATE TABLE RefCodes (
+    RefCodeID       INT     NOT NULL,
+    CompanyID       INT     NOT NULL,
+    ModuleName      TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    HasPrefix       BIT     NOT NULL DEFAULT 0,   -- (bool) cast + bool.Parse
+    Prefix          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Prefix2         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    HasYear         BIT     NOT NULL DEFAULT 0,
+    HasMonth        BIT     NOT NULL DEFAULT 0,
+    NumberLength    INT     NOT NULL DEFAULT 4,
+    Number          INT     NOT NULL DEFAULT 1,   -- not written by Add; the wizard resets it to 1
+    Status          BIT     NOT NULL DEFAULT 1,   -- bool.Parse(ToString()) -> must not be NULL (value is a guess)
+    LastUpdatedBy   DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- sic: cast to DateTime, RefCode.cs:183
+    LastUpdatedDate DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    PRIMARY KEY (RefCodeID, CompanyID)
+);
+
+-- ---------------------------------------------------------------------
+-- tCustomer. Customer.cs writes this name. Invoice.cs/Quotation.cs read it through
+-- the Customer view (see 02_views.sql).
+-- Owner: Customer.cs. Used by fCustomer.cs, fCustomerDetail*.cs, fImportFromExcel.cs,
+-- CommonFunction.Get*TemplateID, StatementForm.cs and report forms.
+-- ---------------------------------------------------------------------
+CREATE TABLE tCustomer (
+    CustomerID             INTEGER PRIMARY KEY AUTOINCREMENT,
+    CustomerName           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TaxNumberLabel         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TaxNumber              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Phone                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Fax                    TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Email                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    BillingAddress1        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    BillingAddress2        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    BillingAddress3        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    BillingAddress4        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    ShippingAddress1       TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    ShippingAddress2       TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    ShippingAddress3       TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    ShippingAddress4       TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    QuotationTemplateID    INT     NOT NULL DEFAULT 0,  -- (int) casts in Customer.Get
+    InvoiceTemplateID      INT     NOT NULL DEFAULT 0,
+    DeliveryNoteTemplateID INT     NOT NULL DEFAULT 0,
+    CreditNoteTemplateID   INT     NOT NULL DEFAULT 0,
+    StatementTemplateID    INT     NOT NULL DEFAULT 0,
+    PaymentTermsID         INT     NOT NULL DEFAULT 0,
+    AddBy                  INT     NOT NULL DEFAULT 0,  -- owning company id (mdlCommon.gCODValvivanSimple)
+    IsDeleted              BIT     NOT NULL DEFAULT 0,  -- soft delete; List filters IsDeleted = 0
+    StatementFromDate      DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- not written by Add, cast (DateTime)
+    StatementToDate        DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    TotalInvoiced          NUMERIC(19,4) NOT NULL DEFAULT 0, -- not written by Add, cast (decimal)
+    TotalReceived          NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TotalCreditNote        NUMERIC(19,4) NOT NULL DEFAULT 0, -- Customer.cs:300
+    CustomerTotalCreditNote NUMERIC(19,4) NOT NULL DEFAULT 0, -- upgrade column, StartUp.cs:212 / CommonFunction.cs:2345 (declared "System.Boolean" there)
+    PhotoURL               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    -- extra data read only through the Customer view (Quotation.cs:337,341; Invoice.cs:101)
+    Code                   TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    RegistrationNo         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    ContactPerson          TEXT COLLATE NOCASE    NOT NULL DEFAULT ''
+);
+
+-- ---------------------------------------------------------------------
+-- tblCustomerContact. Owner: CustomerContact.cs. Read as "CustomerContact" by
+-- Quotation.cs (List/Print) through a view. Used by fCustomerDetail.3/.4.cs,
+-- fInvoiceDetail.2.cs, fCreditNoteDetail.3.cs, FQuotationDetailLang.cs, fImportFromExcel.cs,
+-- fSendFax/fSendEmailMore.
+-- ---------------------------------------------------------------------
+CREATE TABLE tblCustomerContact (
+    CustomerContactID INTEGER PRIMARY KEY AUTOINCREMENT,
+    CustomerID        INT     NOT NULL DEFAULT 0,
+    Name              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Email             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Phone             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Fax               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CreatedDate       DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- not written; (DateTime) cast
+    ModifiedDate      DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    -- read only through the CustomerContact view (Quotation.cs:338-340)
+    MobilePhone       TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address1          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address2          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address3          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Address4          TEXT COLLATE NOCASE    NOT NULL DEFAULT ''
+);
+CREATE INDEX ix_tblCustomerContact_Customer ON tblCustomerContact(CustomerID);
+
+-- ---------------------------------------------------------------------
+-- PaymentTerms. Owner: PaymentTerms.cs. Every table and column name there comes from
+-- Constants.gc_c* (not in the repo). The names below follow those constant names:
+-- gc_cPAYMENTTERMS, gc_cPAYMENTTERMSID, gc_cDAY, gc_cDESCRIPTION, gc_cDEL, gc_cREMARK,
+-- gc_cUSER_PROFILE_ID. Quotation.cs:272/350 joins PaymentTerms.ID and reads PaymentTerms.Name (267/343).
+-- Customer.cs:138 reads tPaymentTerms(PaymentTermsID, Description) through a view.
+-- The company column must NOT be called CompanyID: Quotation.List filters an
+-- unqualified "COMPANYID" over a join that includes this table.
+-- ---------------------------------------------------------------------
+CREATE TABLE PaymentTerms (
+    PaymentTermsID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Day            INT     NOT NULL DEFAULT 0,   -- inserted as quoted '7'
+    Description    TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Del            INT     NOT NULL DEFAULT 0,   -- gc_Not_Deleted / gc_Deleted (values not in repo; 0/1 assumed)
+    Remark         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    UserProfileID  INT     NOT NULL DEFAULT 0,   -- holds the company id (inserted quoted)
+    ID             INT  GENERATED ALWAYS AS (PaymentTermsID) VIRTUAL, -- Quotation.cs:272,350
+    Name           TEXT COLLATE NOCASE GENERATED ALWAYS AS (Description) VIRTUAL     -- Quotation.cs:267,343
+);
+
+-- ---------------------------------------------------------------------
+-- sales (salespeople). Owner: ZalriNor.Sales.cs. Invoice.cs:85 joins Sales.SalesID / Sales.Name.
+-- Quotation.cs:268,273 joins Sales.ID / FirstName / LastName.
+-- Used by fSales.cs, fInvoiceDetail.2.cs, fCreditNoteDetail.3.cs, Report9/10/16.cs.
+-- ---------------------------------------------------------------------
+CREATE TABLE sales (
+    sales_id      INTEGER PRIMARY KEY AUTOINCREMENT,
+    name          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    phone         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    email         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    user_id       INT     NOT NULL DEFAULT 0,   -- 0 = shared (Sales.List)
+    photo_url     TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    signature_url TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    created_date  DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- (DateTime) cast
+    modified_date DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    SalesID   INT  GENERATED ALWAYS AS (sales_id) VIRTUAL,  -- Invoice.cs:85
+    ID        INT  GENERATED ALWAYS AS (sales_id) VIRTUAL,  -- Quotation.cs:273
+    FirstName TEXT COLLATE NOCASE GENERATED ALWAYS AS (name) VIRTUAL,      -- Quotation.cs:268 (mapping is a guess)
+    LastName  TEXT COLLATE NOCASE GENERATED ALWAYS AS ('') VIRTUAL         -- Quotation.cs:268 (no source column)
+);
+
+-- [user] and invoice_doc_user_mapping: read-only joins in ZalriNor.Sales.cs:147-181 (Sales.List).
+CREATE TABLE "user" (
+    user_id   INTEGER PRIMARY KEY,       -- 0 must exist for shared salespeople (INNER JOIN)
+    user_name TEXT COLLATE NOCASE NOT NULL DEFAULT ''   -- do NOT add name/phone/email columns (Sales.List selects them unqualified)
+);
+CREATE TABLE invoice_doc_user_mapping (
+    inv_doc_id         INT NOT NULL,
+    inv_doc_user_type  INT NOT NULL,     -- 11 = salesperson
+    user_id            INT NOT NULL,
+    inv_doc_user_grade INT NOT NULL DEFAULT 0  -- 4 = may modify
+);
+
+-- ---------------------------------------------------------------------
+-- Invoice. Owner: Invoice.cs. Also written as "invoice" (Receive.cs:80/88: invoice_id,
+-- invoice.date, invoice.total, invoice.deposit). Used by fInvoiceDetail*.cs, InvoiceForm.cs,
+-- DeliveryNoteForm.cs, fReceive.cs, fRecurringSet.cs, RibbonForm.3/.5/.7.cs, StatementForm.cs,
+-- fCreditNoteDetail.4.cs, CommonFunction.Get*TemplateID.
+-- Status: 0 draft, 1 open, 2 partially paid, 3 paid, 4 void (Invoice.cs:123,435-470).
+-- Do NOT give this table a column named "Customer" (Invoice.List selects [Customer] unqualified).
+-- ---------------------------------------------------------------------
+CREATE TABLE Invoice (
+    InvoiceID                 INTEGER PRIMARY KEY AUTOINCREMENT,
+    InvoiceCode               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    DOCode                    TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CurrencyCode              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CustomerID                INT     NOT NULL DEFAULT 0,
+    BillingCustomerContactID  INT     NOT NULL DEFAULT 0,
+    ShippingCustomerContactID INT     NOT NULL DEFAULT 0,
+    Date                      DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    DueBy                     DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    ShippingDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    ShippingTerms             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    OrderNo                   TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    PaymentTermsID            INT     NOT NULL DEFAULT 0,
+    PaymentMethod             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    SubTotal                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TotalCost                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TotalProfit               NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Discount                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName1                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax1                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName2                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax2                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName3                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax3                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Shipping                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Total                     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Deposit                   NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Balance                   NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Note                      TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    SalesID                   INT     NOT NULL DEFAULT 0,  -- Get uses INNER JOIN Sales: a sales row with this id must exist
+    SalesDate                 DATETIME,                    -- set to GETDATE() on Add/Update
+    CompanyID                 INT     NOT NULL DEFAULT 0,
+    Status                    INT     NOT NULL DEFAULT 0,
+    PaymentReceived           NUMERIC(19,4) NOT NULL DEFAULT 0,
+    PaymentDate               DATETIME,                    -- Invoice.cs:234,260
+    CustomerReferenceNo       TEXT COLLATE NOCASE    NOT NULL DEFAULT '', -- Invoice.cs:129-132,232 (comes from Invoice.*)
+    ShippingSourceID          INT     NOT NULL DEFAULT 0,
+    HasDO                     BIT     NOT NULL DEFAULT 0,  -- bool.Parse(ToString())
+    InvoiceTemplateID         INT     NOT NULL DEFAULT 0,
+    InvoiceTemplateDate       DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- (DateTime) cast
+    InvoiceTemplate2ID        INT     NOT NULL DEFAULT 0,
+    DeliveryNoteTemplateID    INT     NOT NULL DEFAULT 0,
+    DeliveryNoteTemplateDate  DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    DeliveryNoteTemplate2Date DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    IsRecurring               BIT     NOT NULL DEFAULT 0,
+    RecurringFrequency        INT     NOT NULL DEFAULT 0,  -- int.Parse(ToString()) -> NOT NULL
+    RecurringNextDate         DATETIME,
+    RecurringStopAfter        INT     NOT NULL DEFAULT 0,  -- int.Parse(ToString()) -> NOT NULL
+    RecurringNumber           INT     NOT NULL DEFAULT 0,  -- ISNULL(RecurringNumber,0)+1
+    -- columns that only RibbonForm.3.cs:72-94 reads, through ListRecurring's SELECT *
+    RecurringPeriod           TEXT COLLATE NOCASE,                        -- 'Daily','Weekly','Monthly','Bi-Monthly','Quaterly','Half-Yearly','Yearly'
+    AutoBilling               BIT     NOT NULL DEFAULT 0,
+    CustomerCompany           TEXT COLLATE NOCASE,
+    Email                     TEXT COLLATE NOCASE,
+    invoice_id          INT      GENERATED ALWAYS AS (InvoiceID) VIRTUAL,          -- Receive.cs:80,88
+    RecurInvoiceID      INT      GENERATED ALWAYS AS (InvoiceID) VIRTUAL,          -- RibbonForm.3.cs:84
+    InvoiceNumber       TEXT COLLATE NOCASE     GENERATED ALWAYS AS (InvoiceCode) VIRTUAL,        -- RibbonForm.3.cs:90
+    NextRecurDT         DATETIME GENERATED ALWAYS AS (RecurringNextDate) VIRTUAL,  -- RibbonForm.3.cs:91
+    RecurredTimesSofar  DATETIME GENERATED ALWAYS AS (RecurringNextDate) VIRTUAL,  -- RibbonForm.3.cs:72,92 (a date; mapping is a guess)
+    RecurredTimes       INT      GENERATED ALWAYS AS (RecurringNumber) VIRTUAL,    -- RibbonForm.3.cs:74,93
+    TimesToRecur        INT      GENERATED ALWAYS AS (RecurringStopAfter) VIRTUAL  -- RibbonForm.3.cs:75,94
+);
+CREATE INDEX ix_Invoice_Customer ON Invoice(CustomerID);
+CREATE INDEX ix_Invoice_Company  ON Invoice(CompanyID);
+
+-- ---------------------------------------------------------------------
+-- rw_invoiceitem: invoice lines. Owner: InvoiceItem.cs. Also read by fInvoiceDetail.3/.6.cs
+-- and fCreditNoteDetail.4.cs. Invoice.cs reads the same lines as "InvoiceDetail" through a view.
+-- ---------------------------------------------------------------------
+CREATE TABLE rw_invoiceitem (
+    invoiceitemid   INTEGER PRIMARY KEY AUTOINCREMENT,
+    invoiceid       INT     NOT NULL,
+    itemcode        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    inventoryid     INT     NOT NULL DEFAULT 0,
+    itemdescription TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    unit            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    unitprice       NUMERIC(19,4) NOT NULL DEFAULT 0,
+    quantity        NUMERIC(19,4) NOT NULL DEFAULT 0,
+    amount          NUMERIC(19,4) NOT NULL DEFAULT 0,
+    discountpercent NUMERIC(19,4) NOT NULL DEFAULT 0,
+    discountamount  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    finalamount     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    cost            NUMERIC(19,4) NOT NULL DEFAULT 0,
+    profit          NUMERIC(19,4) NOT NULL DEFAULT 0,
+    taxcode         INT     NOT NULL DEFAULT 0,   -- 0..4, see FTax.cs:445-463
+    taxcode2        INT     NOT NULL DEFAULT 0,
+    seq             INT     NOT NULL DEFAULT 0
+);
+CREATE INDEX ix_rw_invoiceitem_Invoice ON rw_invoiceitem(invoiceid);
+
+-- ---------------------------------------------------------------------
+-- Quotation. Owner: Quotation.cs. Used by fQuotationDetail*.cs, QuotationForm.cs,
+-- RibbonForm.5/.6.cs, fInvoiceDetail.3.cs (convert), fCustomerDetail.4.cs,
+-- CommonFunction.GetQuotationTemplateID.
+-- Status is TEXT here ('Draft','Unsent','Generated'), unlike Invoice.Status.
+-- ---------------------------------------------------------------------
+CREATE TABLE Quotation (
+    QuotationID               INTEGER PRIMARY KEY AUTOINCREMENT,
+    Code                      TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CurrencyCode              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CustomerID                INT     NOT NULL DEFAULT 0,
+    BillingCustomerContactID  INT     NOT NULL DEFAULT 0,
+    ShippingCustomerContactID INT     NOT NULL DEFAULT 0,
+    Date                      DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    DueBy                     DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    ShippingDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    ShippingTerms             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    OrderNo                   TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    PaymentTermsID            INT     NOT NULL DEFAULT 0,
+    PaymentMethod             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    SubTotal                  NUMERIC(19,4) NOT NULL DEFAULT 0,  -- amounts are inserted as quoted strings
+    Discount                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName1                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax1                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName2                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax2                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName3                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax3                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Shipping                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Total                     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Deposit                   NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Balance                   NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Note                      TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    SalesID                   INT     NOT NULL DEFAULT 0,
+    CompanyID                 INT     NOT NULL DEFAULT 0,   -- inserted quoted
+    Status                    TEXT COLLATE NOCASE    NOT NULL DEFAULT 'Unsent',
+    ExchangeRate              NUMERIC(19,4) NOT NULL DEFAULT 1,
+    QuotationTemplateID       INT     NOT NULL DEFAULT 0,
+    CreationDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- (DateTime) cast
+    ModifiedDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    IsDraft                   BIT     NOT NULL DEFAULT 0,   -- bool.Parse(ToString()); never written
+    CustomerPONo              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- Quotation.cs:241 (search only)
+    ID                        INT GENERATED ALWAYS AS (QuotationID) VIRTUAL  -- Quotation.cs:293,310 "SELECT Quotation.ID"
+);
+
+-- quotationitemMN: quotation lines. Owner: QuotationItem.cs. Used by fQuotationDetail*.cs, fInvoiceDetail.3.cs.
+CREATE TABLE quotationitemMN (
+    QuotationItemID INTEGER PRIMARY KEY AUTOINCREMENT,
+    QuotationID     INT     NOT NULL,
+    ItemCode        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    InventoryID     INT     NOT NULL DEFAULT 0,
+    ItemDescription TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Unit            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    UnitPrice       NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Quantity        NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Amount          NUMERIC(19,4) NOT NULL DEFAULT 0,
+    DiscountPercent NUMERIC(19,4) NOT NULL DEFAULT 0,
+    DiscountAmount  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    FinalAmount     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxCode         INT     NOT NULL DEFAULT 0,   -- Update writes it quoted ('1')
+    TaxCode2        INT     NOT NULL DEFAULT 0,
+    Seq             INT     NOT NULL DEFAULT 0
+);
+CREATE INDEX ix_quotationitemMN_Quotation ON quotationitemMN(QuotationID);
+
+-- QuotationTemplate: LEFT JOINed by Quotation.cs:349 (ID, Content). Nothing writes it.
+CREATE TABLE QuotationTemplate (
+    ID      INTEGER PRIMARY KEY AUTOINCREMENT,
+    Content TEXT COLLATE NOCASE NOT NULL DEFAULT ''
+);
+
+-- ---------------------------------------------------------------------
+-- CreditNote. Owner: CreditNote.cs. Used by fCreditNote.cs, fCreditNoteDetail*.cs,
+-- CreditNoteForm.cs, RibbonForm.5.cs, fCustomerDetail.4.cs, CommonFunction.cs:2355 (backfill).
+-- ---------------------------------------------------------------------
+CREATE TABLE CreditNote (
+    CreditNoteID              INTEGER PRIMARY KEY AUTOINCREMENT,
+    Code                      TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CurrencyCode              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CustomerID                INT     NOT NULL DEFAULT 0,
+    BillingCustomerContactID  INT     NOT NULL DEFAULT 0,
+    ShippingCustomerContactID INT     NOT NULL DEFAULT 0,
+    Date                      DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    DueDate                   DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- holds CreditNoteInfo.DueBy
+    ShippingDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    ShippingTerms             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    OrderNo                   TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    PaymentTermsID            INT     NOT NULL DEFAULT 0,
+    PaymentMethod             TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    SubTotal                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TotalCost                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TotalProfit               NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Discount                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName1                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax1                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName2                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax2                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    TaxName3                  TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalTax3                 NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Shipping                  NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Total                     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Deposit                   NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Balance                   NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Note                      TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    SalesID                   INT     NOT NULL DEFAULT 0,
+    ComputerName              INT     NOT NULL DEFAULT 1,   -- always written as 1
+    TransactionType           TEXT COLLATE NOCASE    NOT NULL DEFAULT 'Type1', -- 'Type1' or 'Draft'
+    ExtraAmount               NUMERIC(19,4) NOT NULL DEFAULT 0,  -- not written
+    CreditNoteTemplateID      INT     NOT NULL DEFAULT 0,
+    CreatedDate               DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- not written; cast
+    ModifiedDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    IsDraft                   BIT     NOT NULL DEFAULT 0,   -- not written; List compares IsDraft = N'FALSE'
+    CustomerName              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:217,227 (search only)
+    BillingAddress            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:218,227
+    ShippingAddress           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:219,227
+    TotalPayable              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CommonFunction.cs:2355: compared to '' and CONVERTed to float (text column)
+    Type                      TEXT COLLATE NOCASE    NOT NULL DEFAULT 'Customer' -- CommonFunction.cs:2355
+);
+CREATE INDEX ix_CreditNote_Customer ON CreditNote(CustomerID);
+
+-- CREDIT_NOTE_ITEM: credit-note lines. Owner: CreditNoteItem.cs. Used by fCreditNoteDetail.4/.8.cs.
+CREATE TABLE CREDIT_NOTE_ITEM (
+    COL_CREDIT_NOTE_ITEM_ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    COL_CREDIT_NOTE_ID      INT     NOT NULL,
+    COL_ITEM_CODE           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    COL_INVENTORY_ID        INT     NOT NULL DEFAULT 0,
+    COL_ITEM_DESCRIPTION    TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    COL_UNIT                TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    COL_UNIT_PRICE          NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_QUANTITY            NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_AMOUNT              NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_DISCOUNT_PERCENT    NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_DISCOUNT_AMOUNT     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_FINAL_AMOUNT        NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_COST                NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_PROFIT              NUMERIC(19,4) NOT NULL DEFAULT 0,
+    COL_TAX_CODE            INT     NOT NULL DEFAULT 0,
+    COL_TAX_CODE2           INT     NOT NULL DEFAULT 0,
+    COL_SEQ                 INT     NOT NULL DEFAULT 0
+);
+CREATE INDEX ix_CREDIT_NOTE_ITEM_Note ON CREDIT_NOTE_ITEM(COL_CREDIT_NOTE_ID);
+
+-- ---------------------------------------------------------------------
+-- receive: payments against an invoice. Owner: Receive.cs. Used by fReceive.cs and
+-- ReceiveHistoryForm.Designer.cs. The INSERT has NO column list (Receive.cs:28). It
+-- gives 6 values and expects SQL Server to skip the identity column, so the
+-- column order below matters. The name of the 7th column is unknown; the
+-- code always writes 1 there.
+-- ---------------------------------------------------------------------
+CREATE TABLE receive (
+    receive_id      INTEGER PRIMARY KEY AUTOINCREMENT,
+    invoice_id      INT     NOT NULL,
+    date            DATETIME NOT NULL,              -- 'yyyy-MM-dd'; (DateTime) cast
+    amount          NUMERIC(19,4) NOT NULL DEFAULT 0,
+    remark          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    receive_type_id INT     NOT NULL DEFAULT 0,
+    active          BIT     NOT NULL DEFAULT 1      -- name unknown (always written as 1)
+);
+CREATE INDEX ix_receive_Invoice ON receive(invoice_id);
+
+-- ---------------------------------------------------------------------
+-- Inventory (items). Owner: Inventory.cs. Used by fImportFromExcel.cs, fCreditNoteDetail.2/.8.cs,
+-- fInvoiceDetail.General/.6.cs, fQuotationDetail.3.cs. Read as rw_inventory by InvoiceItem.cs (view).
+-- ---------------------------------------------------------------------
+CREATE TABLE Inventory (
+    InventoryID   INTEGER PRIMARY KEY AUTOINCREMENT,
+    InventoryName TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Code          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CategoryID    INT     NOT NULL DEFAULT 0,
+    Unit          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    UnitPrice     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    MarkupPercent NUMERIC(19,4) NOT NULL DEFAULT 0,
+    Cost          NUMERIC(19,4) NOT NULL DEFAULT 0,
+    DefaultTax    INT     NOT NULL DEFAULT 0,
+    DefaultTax2   INT     NOT NULL DEFAULT 0,
+    CompanyID     INT     NOT NULL DEFAULT 0,
+    PhotoURL      TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CreatedDate   DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- not written; cast
+    ModifiedDate  DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime'))
+);
+
+-- inventoryCategory. Owner: InventoryCategory.cs; NewCompanyDefaultData adds 'General Goods'.
+CREATE TABLE inventoryCategory (
+    inventoryCategoryID   INTEGER PRIMARY KEY AUTOINCREMENT,
+    inventoryCategoryName TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    createdBy             INT     NOT NULL DEFAULT 0,
+    createdDate           DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    lastUpdateBy          INT     NOT NULL DEFAULT 0,
+    lastUpdateDate        DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    companyID             INT     NOT NULL DEFAULT 0
+);
+
+-- ---------------------------------------------------------------------
+-- tblAttachment. Owner: Attachment.cs. Used by fQuotationDetail.7.cs, fInvoiceDetail.6/.7.cs,
+-- fCreditNoteDetail.8/.9.cs, RibbonForm.5.cs, fCompanyDetail.cs, fCustomerDetail.4.cs.
+-- ---------------------------------------------------------------------
+CREATE TABLE tblAttachment (
+    AttachmentID       INTEGER PRIMARY KEY AUTOINCREMENT,
+    ModuleName         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    ModuleFullName     TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    ID                 INT     NOT NULL DEFAULT 0,   -- id of the owning record
+    Reference          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Name               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Description        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    FileType           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- read, never written
+    FileURL            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CompanyOfficeModel INT     NOT NULL DEFAULT 0,
+    CreatedDate        DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')) -- not written; cast
+);
+
+-- CustomReport. Owner: Common.cs (class CustomReport). Used by ReportCustom1.cs, ReportManage.cs.
+CREATE TABLE CustomReport (
+    CustomReportID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ReportName     TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Type           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Date           DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- (DateTime) cast
+    FilePath       TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Start          DATETIME                              -- nullable (DBNull-checked, Common.cs:650)
+);
+
+-- ---------------------------------------------------------------------
+-- CustomTemplate: user-designed report layouts. Owner: CustomTemplate.cs. Used by
+-- CommonFunction.cs (Get*TemplateID, DataTableCheckFileExist, PopulateComboBoxTemplate*),
+-- fTemplate.cs, fTemplateOption.cs, fCustomerDetail.3.cs, RibbonForm.6/.7.cs, *Form.cs.
+-- The last six columns are read only by CommonFunction.DataTableCheckFileExist/
+-- PopulateComboBoxTemplate (CommonFunction.cs:1073-1099, 418-420).
+-- ---------------------------------------------------------------------
+CREATE TABLE CustomTemplate (
+    CustomTemplateID  INTEGER PRIMARY KEY AUTOINCREMENT,
+    FileName          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    FilePath          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Type              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- 'Quotation','Invoice','Delivery'/'DeliveryNote','CreditNote','Statement', exe names...
+    Url               TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- Application.UserInfo.UserADDress
+    UsState           INT     NOT NULL DEFAULT 0,   -- compared to UserADDress unquoted in List
+    PageSize          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    CustomWidth       INT     NOT NULL DEFAULT 0,   -- written quoted
+    CustomHeight      INT     NOT NULL DEFAULT 0,
+    CreateDateTime    DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- cast
+    LastLoginDateTime DATETIME,                     -- DBNull-checked
+    ReportUnit        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    Margin            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    SetDefault        BIT     NOT NULL DEFAULT 0,
+    Name         TEXT COLLATE NOCASE GENERATED ALWAYS AS (FileName) VIRTUAL,
+    ReportWidth  INT  GENERATED ALWAYS AS (CustomWidth) VIRTUAL,
+    ReportHeight INT  GENERATED ALWAYS AS (CustomHeight) VIRTUAL
+);
+
+-- template (built-in layout options). Owner: Template.cs. Nothing in the repo instantiates Template.
+CREATE TABLE template (
+    template_id TEXT COLLATE NOCASE NOT NULL,
+    type        TEXT COLLATE NOCASE NOT NULL,
+    is_show     BIT  NOT NULL DEFAULT 0,   -- bool.Parse(ToString())
+    value       TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    PRIMARY KEY (template_id, type)
+);
+
+-- EmailTemplate. Owner: EmailTemplate.cs. Rows come from NewCompanyDefaultData, fWizard.cs and fWizard.4.cs.
+-- Used by fEmailTemplate.cs and *Form.cs.
+CREATE TABLE EmailTemplate (
+    EmailTemplateID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ModuleName      TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    "To"            TEXT COLLATE NOCASE NOT NULL DEFAULT '',   -- always bracketed [To] in the code
+    CC              TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    Subject         TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    Content         TEXT COLLATE NOCASE NOT NULL DEFAULT '',   -- ntext-sized
+    CompanyID       INT  NOT NULL DEFAULT 0,
+    MIMEType        TEXT COLLATE NOCASE NOT NULL DEFAULT 'HTML'
+);
+
+-- emailserverSM: SMTP settings per company. Owner: EmailServer.cs; used by fEmailServer.cs and *Form.cs.
+CREATE TABLE emailserverSM (
+    EmailServerID      INTEGER PRIMARY KEY AUTOINCREMENT,
+    CompanyID          INT  NOT NULL DEFAULT 0,
+    Type               INT  NOT NULL DEFAULT 1,    -- Update writes it quoted
+    SMTPServer         TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    Port               INT  NOT NULL DEFAULT 0,
+    UseSSL             BIT  NOT NULL DEFAULT 0,    -- bool.Parse(ToString()); Update writes '1'/'0' quoted
+    Provider           TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    EmailFrom          TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    NeedAuthentication BIT  NOT NULL DEFAULT 0,
+    UserID             TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    Password           TEXT COLLATE NOCASE NOT NULL DEFAULT ''
+);
+
+-- EmailProviders: read-only lookup (EmailProvider_1.cs), used by fEmailServer.cs. Needs seed rows.
+CREATE TABLE EmailProviders (
+    ProviderName                       TEXT COLLATE NOCASE PRIMARY KEY,
+    SMTPServerName                     TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    SMTPPortNumber                     INT  NOT NULL DEFAULT 25,
+    IsSMTPServerRequiredAuthentication BIT  NOT NULL DEFAULT 0  -- Boolean.Parse(ToString())
+);
+
+-- FilterOption: saved search/filter state per module and company. Owner: FilterOption.cs.
+-- Used by fCustomer.cs, fSales.cs, fCreditNote.cs, Report1/2/4-19.cs. Get() throws if the row is missing,
+-- and Update() silently does nothing then, so a row per module has to be seeded.
+CREATE TABLE FilterOption (
+    FilterID       INTEGER PRIMARY KEY AUTOINCREMENT,
+    ModuleName     TEXT COLLATE NOCASE NOT NULL,
+    FilterOption1  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption2  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption3  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption4  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption5  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption6  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption7  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption8  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption9  TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    FilterOption10 TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    CompanyID      INT  NOT NULL DEFAULT 0      -- 0 = shared 'SaleOrder' row (GetCOM/UpdateCOM)
+);
+CREATE INDEX ix_FilterOption ON FilterOption(ModuleName, CompanyID);
+
+-- RecentDocument.cs: all its SQL is hidden in the string table, so its table is unknown and not made here.
+
+-- rw_security: the single start-up password row. Owner: Security.cs; read by StartUp.cs:270 (Timer1) and fSecurity.cs.
+CREATE TABLE rw_security (
+    enablesecurity BIT  NOT NULL DEFAULT 0,   -- Convert.ToBoolean(ToString()): must come back as Boolean
+    password       TEXT COLLATE NOCASE NOT NULL DEFAULT ''
+);
+
+-- package: licence package. Owner: Upgrade.cs (UPDATE only, no WHERE for packages 2/3/5/8). Used by fUpgrade.cs.
+CREATE TABLE package (
+    package_id INT  NOT NULL DEFAULT 3,       -- packages 1/4 only replace package_id 3, so 3 looks like the initial value
+    email      TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    keyword    TEXT COLLATE NOCASE NOT NULL DEFAULT ''
+);
+
+-- Report16: scratch table, emptied and refilled per run (ReportClass.cs:527-561, Report16.cs).
+CREATE TABLE Report16 (
+    Year      INT  NOT NULL,
+    Month     INT  NOT NULL,
+    MonthName TEXT COLLATE NOCASE NOT NULL DEFAULT '',
+    Total     NUMERIC(19,4) NOT NULL DEFAULT 0   -- inserted quoted; typed DSReport.Report16Row.Total is decimal
+);
+
+-- ---------------------------------------------------------------------
+-- Tables that are only ever READ, under names no code writes. The code needs them to exist,
+-- but nothing in the repo inserts rows into them.
+-- ---------------------------------------------------------------------
+-- Currency: INNER JOIN in Invoice.ListReceiveByDate (Invoice.cs:104). Must not get columns named
+-- Date/Description/Discount/Amount/etc. (that query selects them unqualified).
+CREATE TABLE Currency (
+    CurrencyCode TEXT COLLATE NOCASE PRIMARY KEY,
+    CurrencyName TEXT COLLATE NOCASE NOT NULL DEFAULT ''
+);
+-- ShippingSource: LEFT JOIN in Invoice.cs:107 (SS.Name).
+CREATE TABLE ShippingSource (
+    ShippingSourceID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name             TEXT COLLATE NOCASE NOT NULL DEFAULT ''
+);
+-- tPayment: statement source in Customer.Print (Customer.cs:207, 257). StatementForm.cs:1009-1157
+-- also reads ID, TransactionType, TotalAmount, PaidAmount, PurchaseDate (cast DateTime), AmountReceived.
+CREATE TABLE tPayment (
+    ID              INTEGER PRIMARY KEY AUTOINCREMENT,
+    CompanyID       INT     NOT NULL DEFAULT 0,   -- compared to a quoted value
+    CustomerID      INT     NOT NULL DEFAULT 0,
+    PaymentDate     DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    Total           NUMERIC(19,4) NOT NULL DEFAULT 0,
+    IsDeleted       BIT     NOT NULL DEFAULT 0,
+    TransactionType TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
+    TotalAmount     NUMERIC(19,4) NOT NULL DEFAULT 0,
+    PaidAmount      NUMERIC(19,4) NOT NULL DEFAULT 0,
+    PurchaseDate    DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
+    AmountReceived  NUMERIC(19,4) NOT NULL DEFAULT 0
+);
+-- tCustomerAddress: LEFT OUTER JOIN in Customer.Print (Customer.cs:208).
+CREATE TABLE tCustomerAddress (
+    CustomerAddressID INTEGER PRIMARY KEY AUTOINCREMENT,
+    CustomerID        INT NOT NULL DEFAULT 0,
+    CompanyID         INT NOT NULL DEFAULT 0,
+    IsDeleted         BIT NOT NULL DEFAULT 0
+);
+
+-- =====================================================================
+-- Views: several files read the same data under a different table name. Each view maps the name the code uses onto the
+-- table that the owning class writes.
+-- Confidence:  [direct] = pure rename;  [guess] = column meaning inferred.
+-- =====================================================================
+
+-- Customer / customer  [direct]
+-- Read by Invoice.cs:106,124,261 (CustomerID, [Customer], CustomerReferenceNo?, Address1-4,
+-- PhoneNumber, FaxNumber, ContactPerson, TaxNumberLabel, TaxNumber, RegistrationNo) and by
+-- Quotation.cs:271,337-348 (ID, Name, Code, TaxNo, TaxNoLabel, RegistrationNo).
+-- Written by CommonFunction.cs:2369 ("update customer set CustomerTotalCreditNote ...").
+-- Columns named Date, Status, Description, Total, CompanyID, CustomerReferenceNo, Discount,
+-- Amount or Note are deliberately left out: the joins that use this view reference those names unqualified.
+CREATE VIEW Customer AS
+SELECT CustomerID,
+       CustomerID        AS ID,
+       CustomerName      AS Customer,
+       CustomerName      AS Name,
+       Code,
+       BillingAddress1   AS Address1,
+       BillingAddress2   AS Address2,
+       BillingAddress3   AS Address3,
+       BillingAddress4   AS Address4,
+       Phone             AS PhoneNumber,
+       Fax               AS FaxNumber,
+       Email,
+       ContactPerson,
+       TaxNumberLabel,
+       TaxNumber,
+       TaxNumberLabel    AS TaxNoLabel,
+       TaxNumber         AS TaxNo,
+       RegistrationNo,
+       CustomerTotalCreditNote,
+       IsDeleted,
+       AddBy
+FROM tCustomer;
+
+CREATE TRIGGER Customer_instead_of_update INSTEAD OF UPDATE ON Customer
+BEGIN
+    UPDATE tCustomer
+       SET CustomerTotalCreditNote = NEW.CustomerTotalCreditNote
+     WHERE CustomerID = OLD.CustomerID;
+END;
+
+-- CustomerContact  [direct]. Read by Quotation.cs:274-275,338-340,351-352.
+CREATE VIEW CustomerContact AS
+SELECT CustomerContactID AS ID, CustomerContactID, CustomerID, Name, Email, Phone, Fax,
+       MobilePhone, Address1, Address2, Address3, Address4
+FROM tblCustomerContact;
+
+-- tCompany  [direct]. Read by Customer.cs:189 (ListAllCompany) and 226/230/234 (PrintSample).
+CREATE VIEW tCompany AS
+SELECT CompanyID, CompanyName, TaxNumberLabel, TaxNumber, Phone, Fax, Email, RegistrationNo,
+       Address1, Address2, Address3, Address4,
+       AddressFormat1A, AddressFormat1B, AddressFormat2A, AddressFormat2B,
+       AddressFormat3A, AddressFormat3B, AddressFormat4A, AddressFormat4B
+FROM company;
+
+-- CompanyProfile  [direct]. ReportClass.cs:196-235 uses "(SELECT InvoiceOverdueDay + n FROM CompanyProfile)"
+-- as a scalar, so it must return exactly one row: the active company.
+CREATE VIEW CompanyProfile AS
+SELECT CompanyID, InvoiceOverdueDay FROM company WHERE Active = 1;
+
+-- tPaymentTerms  [direct]. Customer.cs:138.
+CREATE VIEW tPaymentTerms AS
+SELECT PaymentTermsID, Description, Day, Del, UserProfileID FROM PaymentTerms;
+
+-- tTemplate  [guess]. Customer.cs:137 LEFT JOINs tTemplate.TemplateID = tCustomer.InvoiceTemplateID.
+-- Positive template ids are CustomTemplate ids (CommonFunction.cs:1221-1230).
+CREATE VIEW tTemplate AS
+SELECT CustomTemplateID AS TemplateID, FileName AS Description FROM CustomTemplate;
+
+-- tInvoice / tCreditNote  [guess]. Customer.cs:256,291 sum Total WHERE IsDeleted = 0 AND IsCancelled = 0.
+-- Invoices and credit notes are hard-deleted in this code base. Void invoices have Status 4.
+CREATE VIEW tInvoice AS
+SELECT InvoiceID, CustomerID, Total, 0 AS IsDeleted,
+       CASE WHEN Status = 4 THEN 1 ELSE 0 END AS IsCancelled
+FROM Invoice;
+CREATE VIEW tCreditNote AS
+SELECT CreditNoteID, CustomerID, Total, 0 AS IsDeleted, 0 AS IsCancelled FROM CreditNote;
+
+-- rw_inventory  [direct]. InvoiceItem.cs:200 LEFT JOIN (only rw_invoiceitem.* is selected).
+CREATE VIEW rw_inventory AS
+SELECT InventoryID AS inventoryid, InventoryName AS inventoryname, Code AS code FROM Inventory;
+
+-- InvoiceDetail  [guess]. Invoice.cs reads it as the invoice lines: UpdatePaymentStatus :429,
+-- ListReceiveByDate :105, UpdateRecurringAfterGenerated :528 (INSERT...SELECT).
+-- InvoiceItem.cs writes the real lines to rw_invoiceitem. If InvoiceDetail were its own table it
+-- would stay empty, and UpdatePaymentStatus (called when an invoice is saved, fInvoiceDetail.6.cs:130)
+-- would throw on the missing row.
+CREATE VIEW InvoiceDetail AS
+SELECT invoiceitemid   AS InvoiceDetailID,
+       invoiceid       AS InvoiceDetailInvoiceID,
+       inventoryid     AS ItemID,
+       itemcode        AS Code,
+       itemdescription AS Description,
+       quantity        AS Quantity,
+       quantity        AS Qty,
+       unitprice       AS Price,
+       unit            AS Uom,
+       discountamount  AS Discount,
+       finalamount     AS Amount,
+       seq             AS SortDetail,
+       0               AS SortHeader,
+       profit          AS ProfitLoss
+FROM rw_invoiceitem;
+
+CREATE TRIGGER InvoiceDetail_instead_of_insert INSTEAD OF INSERT ON InvoiceDetail
+BEGIN
+    INSERT INTO rw_invoiceitem (invoiceid, inventoryid, itemdescription, quantity, unitprice, unit,
+                                discountamount, amount, finalamount, profit, seq)
+    VALUES (NEW.InvoiceDetailInvoiceID, IFNULL(NEW.ItemID,0), IFNULL(NEW.Description,''),
+            IFNULL(NEW.Quantity,0), IFNULL(NEW.Price,0), IFNULL(NEW.Uom,''),
+            IFNULL(NEW.Discount,0), IFNULL(NEW.Amount,0) + IFNULL(NEW.Discount,0), IFNULL(NEW.Amount,0),
+            IFNULL(NEW.ProfitLoss,0), IFNULL(NEW.SortDetail,0));
+END;
+
+-- V_Invoice  [guess]. Invoice.Print (Invoice.cs:286): SELECT * ... WHERE InvoiceID=n ORDER BY SortDetail.
+-- The column set copies Invoice.PrintSample (Invoice.cs:304-329), which feeds the same report
+-- layouts ("use for preview template").
+CREATE VIEW V_Invoice AS
+SELECT i.InvoiceID, i.InvoiceCode, i.DOCode, i.Date, pt.Description AS Terms, i.DueBy AS DueDate,
+       i.Note, i.ShippingTerms, i.ShippingDate, i.CurrencyCode,
+       d.invoiceitemid AS InvoiceDetailID, d.itemcode AS Code, d.itemdescription AS Description,
+       d.quantity AS Qty, d.unit AS Uom, d.unitprice AS Price, d.discountamount AS Discount,
+       d.finalamount AS Amount, d.seq AS SortDetail, d.taxcode AS TaxCode,
+       co.CompanyName AS Company, co.RegistrationNo, co.TaxNumberLabel, co.TaxNumber,
+       co.Phone AS CompanyPhone, co.Fax AS CompanyFax, co.Email AS CompanyEmail,
+       co.Website AS CompanyWebsite, co.Address1 AS CompanyAddr1, co.Address2 AS CompanyAddr2,
+       co.Address3 AS CompanyAddr3, co.Address4 AS CompanyAddr4,
+       i.CustomerID, c.CustomerName AS Customer, i.CustomerReferenceNo,
+       bc.Name AS ContactPerson, c.Phone AS PhoneNumber, c.Fax AS FaxNumber, s.name AS SalesPerson,
+       c.BillingAddress1 || ', ' || c.BillingAddress2 || ', ' || c.BillingAddress3 || ', ' || c.BillingAddress4 AS BillingAddress,
+       c.ShippingAddress1 || ', ' || c.ShippingAddress2 || ', ' || c.ShippingAddress3 || ', ' || c.ShippingAddress4 AS ShippingAddress,
+       i.SubTotal, i.TaxName1, i.TotalTax1, i.TaxName2, i.TotalTax2, i.TaxName3, i.TotalTax3,
+       i.Shipping, i.Total, i.Deposit, i.Balance, i.Status
+FROM Invoice i
+LEFT JOIN rw_invoiceitem d ON d.invoiceid = i.InvoiceID
+LEFT JOIN company co ON co.CompanyID = i.CompanyID
+LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID
+LEFT JOIN tblCustomerContact bc ON bc.CustomerContactID = i.BillingCustomerContactID
+LEFT JOIN sales s ON s.sales_id = i.SalesID
+LEFT JOIN PaymentTerms pt ON pt.PaymentTermsID = i.PaymentTermsID;
+
+-- VW_CreditNote  [guess]. CreditNote.Print (CreditNote.cs:295-299): needs CreditNoteID, RowIndex,
+-- SerialNo, Batch, Description. The company/SalesNote columns copy CreditNote.PrintSample.
+CREATE VIEW VW_CreditNote AS
+SELECT n.*, li.COL_SEQ AS RowIndex, li.COL_ITEM_CODE AS ItemCode, li.COL_ITEM_DESCRIPTION AS Description,
+       li.COL_UNIT AS Unit, li.COL_UNIT_PRICE AS UnitPrice, li.COL_QUANTITY AS Quantity,
+       li.COL_FINAL_AMOUNT AS Amount, '' AS SerialNo, '' AS Batch,
+       n.Note AS SalesNote, co.CompanyName, co.RegistrationNo, co.TaxNumberLabel, co.TaxNumber,
+       co.Phone, co.Fax, co.Email, co.Website, co.Address1, co.Address2, co.Address3, co.Address4
+FROM CreditNote n
+LEFT JOIN CREDIT_NOTE_ITEM li ON li.COL_CREDIT_NOTE_ID = n.CreditNoteID
+LEFT JOIN company co ON co.Active = 1;
+
+-- Report views used by ReportClass.cs. None of their names or columns appear anywhere else.
+-- Active is compared with clsBO.true_ (not in the repo; 1 is assumed).
+-- vw_Invoices / vw_CreditNotes  [guess]: Report8List does "SELECT *, 'Y' ... UNION SELECT *, 'N' ...",
+-- so the two views must have the same number of columns in the same order.
+CREATE VIEW vw_Invoices AS
+SELECT CASE WHEN i.Status IN (1,2,3) THEN 1 ELSE 0 END AS Active,
+       i.InvoiceCode AS InvoiceNo, i.Date AS InvoiceDate, i.CustomerID, i.SalesID, i.SalesID AS SalesTitleID,
+       i.SubTotal - i.Discount AS InvoiceTotal,
+       i.TotalTax1 + i.TotalTax2 + i.TotalTax3 AS InvoiceGST,
+       i.Total AS InvoiceNetTotal,
+       i.PaymentReceived + i.Deposit AS PaidNetTotal,
+       i.OrderNo AS InvoiceOrderNo, i.CustomerReferenceNo AS CustomerOrderNo, i.Note AS Remarks,
+       c.BillingAddress1 AS CustomerAddress, s.name AS SalesTitle,
+       c.ContactPerson AS CustomerContactPerson, c.Phone AS CustomerContactNo
+FROM Invoice i
+LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID
+LEFT JOIN sales s ON s.sales_id = i.SalesID;
+
+CREATE VIEW vw_CreditNotes AS
+SELECT 1 AS Active,
+       n.Code AS CreditNoteNo, n.Date AS CreditNoteDate, n.CustomerID, n.SalesID, n.SalesID AS SalesTitleID,
+       n.SubTotal - n.Discount AS CreditNoteTotal,
+       n.TotalTax1 + n.TotalTax2 + n.TotalTax3 AS CreditNoteGST,
+       n.Total AS CreditNoteNetTotal,
+       0 AS PaidNetTotal,
+       n.OrderNo AS CreditNoteOrderNo, '' AS CustomerOrderNo, n.Note AS Remarks,
+       c.BillingAddress1 AS CustomerAddress, s.name AS SalesTitle,
+       c.ContactPerson AS CustomerContactPerson, c.Phone AS CustomerContactNo
+FROM CreditNote n
+LEFT JOIN tCustomer c ON c.CustomerID = n.CustomerID
+LEFT JOIN sales s ON s.sales_id = n.SalesID;
+
+CREATE VIEW vw_Quotation AS
+SELECT 1 AS Active, q.Code AS QuotationNo, q.Date AS QuotationDate, q.CustomerID,
+       q.SubTotal - q.Discount AS QuotationTotal,
+       q.TotalTax1 + q.TotalTax2 + q.TotalTax3 AS QuotationGST,
+       q.Total AS QuotationNetTotal
+FROM Quotation q;
+
+-- The next three have no sensible source in this schema. DocType in vw_Receive would also
+-- have to equal localised resource strings. They are empty placeholders that carry the
+-- column names ReportClass.cs uses.
+CREATE VIEW vw_Receive AS
+SELECT NULL AS DocNo, NULL AS DocDate, NULL AS DocDateGrouping, NULL AS Remarks, NULL AS Description,
+       NULL AS CustomerID, NULL AS SalesID, NULL AS DocType, 0 AS NetTotal, 0 AS PaidNetTotal,
+       0 AS TempNetTotal, 0 AS Total, 0 AS GST, 1 AS Active
+WHERE 0;
+CREATE VIEW vw_InvoiceSales AS
+SELECT NULL AS InvoiceNo, NULL AS InvoiceDate, NULL AS CustomerID, NULL AS CustomerOrderNo,
+       NULL AS SalesTitle, NULL AS SalesName, NULL AS SalesMobile, NULL AS SalesHomeNo,
+       NULL AS CustomerContactPerson, NULL AS CustomerContactNo, NULL AS CustomerAddress,
+       NULL AS CustomerFaxNo, 1 AS Active
+WHERE 0;
+CREATE VIEW vw_ReceiveInvoice AS
+SELECT NULL AS ReceiveNo, NULL AS ReceiveFrom, NULL AS InvoiceListingNo, NULL AS ReceiveDate, 1 AS Active
+WHERE 0;
+
+-- =====================================================================
+-- Seed rows a new database needs before the program starts.
+-- Start-up path (StartUp.cs):
+--   StartUp_Load -> DataStoreReAssess, then Company.Get(1)
+--   Timer2_Tick  -> Company.Get(1), [UpdateTrialDate], Company.GetActive(), Setting.Get()
+--   Timer1_Tick  -> Security.Get(), then RibbonForm
+-- Most of the rows below copy what CommonFunction.NewCompanyDefaultData(1)
+-- (CommonFunction.cs:1835-2223) inserts for a new company. The start-up
+-- wizard (fWizard.4.cs, CreateNewCompany = false) only UPDATEs these rows;
+-- it never inserts them.
+-- =====================================================================
+
+-- company 1, active. Company.Get(1) and GetActive() both throw when no row matches,
+-- and Timer2_Tick then stops before the main window opens.
+-- Active must be 1 here. The first-run wizard (RibbonForm.3.cs RunSetupWizard) only runs
+-- when HasSet() is false, but then GetActive() has already failed. A fresh database
+-- therefore cannot both start up and show the wizard.
+INSERT INTO company (CompanyID, CompanyName, Active, PackageID, TrialDate, Language, SkinName)
+VALUES (1, 'My Company', 1, 0, '', '', '');
+
+-- settings row (Setting.Add writes only DoNotAskAgain, SelectInventoryMethod, CompanyID)
+INSERT INTO tblSetting (CompanyID, DoNotAskAgain, SelectInventoryMethod) VALUES (1, 0, 0);
+
+-- document number generators (CommonFunction.cs:1840-1872)
+INSERT INTO RefCodes (RefCodeID, ModuleName, HasPrefix, Prefix, Prefix2, HasYear, HasMonth, NumberLength, CompanyID)
+VALUES (1, 'Quotation', 1, 'QTN', '',    1, 1, 4, 1),   -- CaptionString.MODULE_QUOTATION
+       (2, 'Sales',     1, 'SAL', 'No ', 1, 1, 4, 1),   -- CaptionString.MODULE_SALES
+       (3, 'Invoice',   1, 'INV', '',    1, 1, 4, 1);   -- CaptionString.MODULE_INVOICE
+
+-- filter options (CommonFunction.cs:1874-2128). ModuleName values are the CaptionString.MODULE_* constants.
+-- Rows marked "literal" use names that appear verbatim in the code.
+INSERT INTO FilterOption (ModuleName, FilterOption1, FilterOption2, FilterOption3, FilterOption4, FilterOption5,
+                          FilterOption6, FilterOption7, FilterOption8, FilterOption9, FilterOption10, CompanyID) VALUES
+ ('Inventory',            '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('InventoryStatus',     '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('Quotation',            '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('QuotationStatus',     '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('Sales',                '', 'All', '0', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), 'False', 'False', '0', 'False', 'False', 1),
+ ('SalesStatus',         '', 'All', '0', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', 1),
+ ('Invoice',              '', 'All', '0', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', 1),
+ ('InvoiceStatus',       '', 'All', '0', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', 1),
+ ('CreditNote',          '', 'All', '0', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', 1),
+ ('CreditNoteStatus',   '', 'All', '0', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', 1),
+ ('Customer',             '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('CustomerStatus',      '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('Company',              '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('CompanyStatus',       '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('Statement',            'A', strftime('%Y','now','localtime'), CAST(CAST(strftime('%m','now','localtime') AS INTEGER) AS TEXT), '0', '', '', '', '', '', '', 1),
+ ('CustomerAging',       '', strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', '', '', '', 1),
+ ('Duplicate',            '', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', '', '', 1),
+ ('CustomerOutstanding', '', '',    '',  '', '', '', '', '', '', '', 1),
+ ('UserAccessReport',   '', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', '', '', 1),
+ -- literal module names used by report/list forms (Get throws without a row):
+ ('SaleOrder',                   '', '', '', '', '', '', '', '', '', '', 0),   -- FilterOption.cs:56 (CompanyID 0)
+ ('SalesList',                   '', '', '', '', '', '', '', '', '', '', 1),   -- Report1.cs:170
+ ('Report4',                     '', '', '', '', '', '', '', '', '', '', 1),   -- Report4.cs:730
+ ('Invoice_Sales_Cus',           '', '', '', '', '', '', '', '', '', '', 1),   -- Report5.cs:1173
+ ('REPORT6',                     '', '', '', '', '', '', '', '', '', '', 1),   -- Report6.cs:469
+ ('frmReport8',                  '', '', '', '', '', '', '', '', '', '', 1),   -- Report8.cs:540
+ ('SCn',                         '', '', '', '', '', '', '', '', '', '', 1),   -- Report10.cs:1486
+ ('c73803e27d7737d0136738b03a6bfd3c9', '', '', '', '', '', '', '', '', '', '', 1), -- Report11.cs:746,1277
+ ('Report12',                    '', '', '', '', '', '', '', '', '', '', 1),   -- Report12.cs:152
+ ('Report14',                    '', '', '', '', '', '', '', '', '', '', 1),   -- Report14.cs:1513
+ ('Debtors_Aging',               '', '', '', '', '', '', '', '', '', '', 1);   -- Report19.cs:1432
+
+-- payment terms (CommonFunction.cs:2130-2153)
+INSERT INTO PaymentTerms (Day, Description, Del, Remark, UserProfileID) VALUES
+ (7,  'Payment (7 days)',   0, '', 1),
+ (30, 'Payment (30 days)',  0, '', 1),
+ (60, 'Payment (60 days)',  0, '', 1),
+ (90, 'Payment (90 days)',  0, '', 1),
+ (0,  'Payment on Receipt', 0, '', 1);
+
+-- inventory category (CommonFunction.cs:2156-2161)
+INSERT INTO inventoryCategory (inventoryCategoryName, createdBy, lastUpdateBy, companyID)
+VALUES ('General Goods', 0, 0, 1);
+
+-- e-mail templates (CommonFunction.cs:2164-2206). The texts are ReportEnc.* constants, which are not
+-- in the repo; empty strings are used here.
+INSERT INTO EmailTemplate (ModuleName, "To", CC, Subject, Content, CompanyID, MIMEType) VALUES
+ ('Quotation',   '', '', '', '', 1, 'HTML'),
+ ('Sales',       '', '', '', '', 1, 'HTML'),
+ ('Invoice',     '', '', '', '', 1, 'HTML'),
+ ('Credit Note', '', '', '', '', 1, 'HTML'),
+ ('Statement',   '', '', '', '', 1, 'HTML');
+
+-- empty SMTP configuration (CommonFunction.cs:2209-2222)
+INSERT INTO emailserverSM (CompanyID, Type, SMTPServer, Port, UseSSL, Provider, EmailFrom, NeedAuthentication, UserID, Password)
+VALUES (1, 1, '', 0, 0, 'Own Outgoing Server - SMTP', '', 0, '', '');
+
+-- Rows the code expects but never inserts:
+INSERT INTO rw_security (enablesecurity, password) VALUES (0, '');   -- Security.Get, StartUp.cs:270
+INSERT INTO package (package_id, email, keyword) VALUES (3, '', '');   -- Upgrade.cs (3 = initial value, inferred)
+INSERT INTO "user" (user_id, user_name) VALUES (0, 'Shared'), (1, 'Admin'); -- Sales.List INNER JOINs [user];
+                                                                        -- 1 stands in for SystemInformation.Instance.UserID (not in repo)
+INSERT INTO EmailProviders (ProviderName, SMTPServerName, SMTPPortNumber, IsSMTPServerRequiredAuthentication)
+VALUES ('Own Outgoing Server - SMTP', '', 25, 0);  -- the real provider list is not in the repo
+-- Invoice.Get uses INNER JOIN Sales ON Invoice.SalesID = Sales.SalesID. Without a sales row
+-- an invoice saved with no salesperson (SalesID 0) cannot be opened again.
+INSERT INTO sales (sales_id, name, user_id) VALUES (0, '', 0);
