@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Diagnostics;
 using System.Windows.Forms;
-using RentetiaLib;
 using DevExpress.XtraWizard;
 
 namespace ObveTra
@@ -185,9 +184,9 @@ namespace ObveTra
         {
             try
             {
-                RentetiaLib.Company cn = new Company();
+                Company cn = new Company();
                 // The company details are read from the record with key "1".
-                CompanyInfo ci = cn.Get("1");
+                CompanyInfo ci = cn.Get(1);
 
                 this.txtCompanyName1.Text = ci.CompanyName;
 

@@ -43,13 +43,13 @@ namespace ObveTra.Tests
             o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
 
         /// <summary>Answers the next modal dialog of type T (shown by the code under test) with the given action.</summary>
-        public static void WhenShown<T>(Action<T> answer) where T : Form
+        public static void WhenShown<T>(Action<T> answer, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T t && f.Visible)
+                    if (f is T t && f.Visible && (which == null || which(t)))
                     {
                         timer.Stop();
                         timer.Dispose();

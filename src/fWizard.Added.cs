@@ -1,0 +1,63 @@
+// Members of fWizard that its parts use but no part declares, written from their callers.
+using System;
+
+namespace ObveTra
+{
+    public partial class fWizard
+    {
+        // The parts' names for the form's CommonFunction.
+        private CommonFunction cf3162aa41fdc50c6b5f848daa93d6124 = new CommonFunction();
+        private CommonFunction Source { get { return cf3162aa41fdc50c6b5f848daa93d6124; } }
+
+        // The string table under the name fWizard.4.cs calls.
+        private static class StringResources
+        {
+            public static string Get(int offset) { return A.StringTable.GetString(offset); }
+        }
+
+        // fWizard.4.cs's name for the session values and the five default e-mail templates (in NewCompanyDefaultData's order).
+        private static class GlobalVariables
+        {
+            public static int CompanyID { get { return GlobalVariableInfo.CompanyID; } }
+            public const string EmailTo1 = ReportEnc.QUOTATION_TO, EmailCC1 = ReportEnc.QUOTATION_CC, EmailSubject1 = ReportEnc.QUOTATION_SUBJECT, EmailContent1 = ReportEnc.QUOTATION_CONTENT;
+            public const string EmailTo2 = ReportEnc.SALES_TO, EmailCC2 = ReportEnc.SALES_CC, EmailSubject2 = ReportEnc.SALES_SUBJECT, EmailContent2 = ReportEnc.SALES_CONTENT;
+            public const string EmailTo3 = ReportEnc.INVOICE_TO, EmailCC3 = ReportEnc.INVOICE_CC, EmailSubject3 = ReportEnc.INVOICE_SUBJECT, EmailContent3 = ReportEnc.INVOICE_CONTENT;
+            public const string EmailTo4 = ReportEnc.CREDIT_NOTE_TO, EmailCC4 = ReportEnc.CREDIT_NOTE_CC, EmailSubject4 = ReportEnc.CREDIT_NOTE_SUBJECT, EmailContent4 = ReportEnc.CREDIT_NOTE_CONTENT;
+            public const string EmailTo5 = ReportEnc.STATEMENT_TO, EmailCC5 = ReportEnc.STATEMENT_CC, EmailSubject5 = ReportEnc.STATEMENT_SUBJECT, EmailContent5 = ReportEnc.STATEMENT_CONTENT;
+        }
+
+        // fWizard.cs's name for the company number and the templates the close writes; their texts are not in the code.
+        private static class CF
+        {
+            public static int CompanyNo { get { return GlobalVariableInfo.CompanyID; } }
+            public const string BillTo = "", BillCC = "", BillSubject = "", BillMessage = "";
+            public const string ReceiptTo = "", ReceiptCC = "", ReceiptSubject = "", ReceiptMessage = "";
+            public const string PaymentTo = "", PaymentCC = "", PaymentSubject = "", PaymentMessage = "";
+            public const string BillPaymentTo = "", BillPaymentCC = "", BillPaymentSubject = "", BillPaymentMessage = "";
+            public const string LedgerPrintTo = "", LedgerPrintCC = "", LedgerPrintSubject = "", LedgerPrintMessage = "";
+        }
+
+        // An existing company opens with its stored details.
+        private void LoadCompanyDetails() { LoadData(); }
+
+        // The numbering schemes open as stored; their editors' change handlers rebuild the previews.
+        private void InitializeDefaults() { setYHYZM(); setKHBH(); setShsh(); }
+
+        // Each tax's name and rate boxes show only while the tax is ticked.
+        private void AdjustControls(bool visible) { setYhkhVisible(visible); }
+        private void AdjustControls2(bool visible) { setKhdzVisible(visible); }
+        private void AdjustControls3(bool visible) { setKhdhVisible(visible); }
+
+        // The copied logo keeps the chosen file's name.
+        private string GetLogoFileName(string filePath) { return getFileName(filePath); }
+
+        // The wizard has no month list, e-mail settings, backup settings or tax captions to fill beyond what LoadData sets.
+        private void FillCombo_MonthName() { }
+        private void InitializeEmailSettings() { }
+        private void InitializeBackupSettings() { }
+        private void toggleSwitchEnableEMailSetting_Toggled(object sender, EventArgs e) { }
+        private void ReloadLabel() { }
+        private void ReloadTaxOptions() { }
+        private void ReloadDefaultTaxOptions() { }
+    }
+}
