@@ -151,6 +151,8 @@ namespace ObveTra {
 
                 dteExpiryDate.Properties.EditMask = Globals.EMaskDate;
                 dteExpiryDate.DateTime = now;
+                // The time lists must be filled before BindData or Save read them.
+                PeriodValidation();
 
                 InitInventoryGrid();
 

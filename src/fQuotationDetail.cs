@@ -247,60 +247,35 @@ namespace ObveTra
 			// created there and are null before it runs.
 			this.Load += new EventHandler(fQuotationDetail_Load);
 			this.FormClosing += new FormClosingEventHandler(fQuotationDetail_FormClosing);
-			this.ClientSizeChanged += new EventHandler(fQuotationDetail_ClientSizeChanged);
 
-			// The handler names are numbered and do not follow the control names, so this block is
-			// the only place that ties each lookup to its handler. Keep it in step when renaming.
-			cboCustomer.EditValueChanged += new EventHandler(comboBoxEdit1_EditValueChanged);
-			// The shipping contact goes to the handler numbered 2 and the billing contact to the
-			// one numbered 3, which is not the on-screen order.
-			cboShippingCustomerContact.EditValueChanged += new EventHandler(comboBoxEdit2_EditValueChanged);
-			cboBillingCustomerContact.EditValueChanged += new EventHandler(comboBoxEdit3_EditValueChanged);
-			cboSales.EditValueChanged += new EventHandler(comboBoxEdit4_EditValueChanged_1);
-			cboPaymentTerms.EditValueChanged += new EventHandler(comboBoxEdit5_EditValueChanged);
+			// Each lookup is tied to the handler named after it.
+			cboCustomer.EditValueChanged += new EventHandler(cboCustomer_EditValueChanged);
+			cboShippingCustomerContact.EditValueChanged += new EventHandler(cboShippingCustomerContact_EditValueChanged);
+			cboBillingCustomerContact.EditValueChanged += new EventHandler(cboBillingCustomerContact_EditValueChanged);
+			cboSales.EditValueChanged += new EventHandler(cboSales_EditValueChanged);
+			cboPaymentTerms.EditValueChanged += new EventHandler(cboPaymentTerms_EditValueChanged);
 
-			// The picture handlers are numbered differently from the controls (e1 goes to
-			// pictureEdit3, ee1 to pictureEdit1), so check here before moving one.
-			ee1.Click += new EventHandler(pictureEdit1_Click);
-			e2.Click += new EventHandler(pictureEdit2_Click);
-			e1.Click += new EventHandler(pictureEdit3_Click);
-			e3.Click += new EventHandler(pictureEdit4_Click);
-			e4.Click += new EventHandler(pictureEdit5_Click);
-			ee.Click += new EventHandler(pictureEdit6_Click);
+			// Each picture opens the screen for the field it sits beside.
+			ee1.Click += new EventHandler(addQuotation_Click);
+			e2.Click += new EventHandler(customerToolStripMenuItem_Click_1);
+			e1.Click += new EventHandler(customerMasterToolStripMenuItem_Click);
+			e3.Click += new EventHandler(EditPaymentTermsClick);
+			e4.Click += new EventHandler(taxToolStripMenuItem_Click);
+			ee.Click += new EventHandler(btnLargeNote_Click);
 
-			txtInvoiceName.KeyUp += new KeyEventHandler(txtInvoiceName_KeyUp);
-			// The three header text boxes share this Leave handler, so it must work from its
-			// sender and not assume any one box.
-			txtInvoiceName.Leave += new EventHandler(txtHeader_Leave);
-	
-			txtShippingAddress.KeyUp += new KeyEventHandler(txtShippingAddress_KeyUp);
-			txtShippingAddress.Leave += new EventHandler(txtHeader_Leave);
-
-			txtSalesOrderNo.KeyUp += new KeyEventHandler(txtSalesOrderNo_KeyUp);
-			txtSalesOrderNo.Leave += new EventHandler(txtHeader_Leave);
- 
 			// RowCellStyle runs on every repaint of every visible cell, so any work it does is
 			// repeated often.
-			gridView1.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gridView1_RowCellStyle);
-			// RowCountChanged fires for both added and removed rows, including when the grid is
-			// filled by code.
-			gridView1.RowCountChanged += new EventHandler(gridView1_RowCountChanged);
+			gridView1.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gridQuotationItem_RowCellStyle);
 			// CellValueChanged fires after the value is committed to the row, not while the user
 			// is still typing.
 			gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView1_CellValueChanged);
 
-			rSearchProduct.Click += new EventHandler(rSearchProduct_Click);
-			rUnitOfMeasureLookup.Click += new EventHandler(rUnitOfMeasureLookup_Click);
+			rSearchProduct.Click += new EventHandler(gridView1_MouseDown);
 			
-			// e5 is wired here, apart from the other pictures, to a handler numbered 11.
-			e5.Click += new EventHandler(pictureEdit11_Click);
+			e5.Click += new EventHandler(btnAttach_Click);
 
-			// The UDF grid has its own style handler, so styling rules for the product grid do not
-			// apply to it.
-			cust_gridViewUDF.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(cust_gridViewUDF_RowCellStyle);
-			rUdfValue.Click += new EventHandler(rUdfValue_Click);
-			rUdfSelect.Click += new EventHandler(rUdfSelect_Click);
-			rUdfLookupChoice.Click += new EventHandler(rUdfLookupChoice_Click);
+			// The UDF grid takes the banded style of the attachment grid, not the product grid's.
+			cust_gridViewUDF.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(grdVWAttachment_RowStyle);
 
 		}
 

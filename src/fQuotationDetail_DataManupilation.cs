@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using ObveTra.Properties;
 
 namespace ObveTra
 {
@@ -145,9 +146,7 @@ namespace ObveTra
 
                     quotationItem = new QuotationItem();
                     // One info object is reused for every row, so every field that is written must
-                    // be set on each pass. QuotationItemID is only set for existing rows, so once
-                    // one existing row has set it, later rows with no item ID still carry that ID
-                    // when they go to Add.
+                    // be set on each pass.
                     quotationItemInfo = new QuotationItemInfo();
 
                     // Every stored item row for this quotation is deleted before the grid is
@@ -188,16 +187,8 @@ namespace ObveTra
                         { }
                         else
                         {
-                            // Because DeleteAll ran first, rows that already carry an item ID are
-                            // passed to Update rather than Add; the grid's row ID alone decides
-                            // which call is made.
-                            if (itemID == 0)
-                                quotationItem.Add(quotationItemInfo);
-                            else
-                            {
-                                quotationItemInfo.QuotationItemID = itemID;
-                                quotationItem.Update(quotationItemInfo);
-                            }
+                            // Because DeleteAll ran first, every row is added back.
+                            quotationItem.Add(quotationItemInfo);
                         }
                     }
                     if (pSkipMessage == false)

@@ -21,5 +21,11 @@ namespace ObveTra.Properties
         internal static string ErrorInLoad { get { return "Load"; } }
         internal static string ErrorInInit { get { return "InitForm"; } }
         internal static string ErrorInLanguage { get { return "BindLanguage"; } }
+        internal static string statUpdate { get { return "Update this record?"; } }
+        internal static string statUpdatedBut { get { return "The record was changed but not saved."; } }
+        internal static string statSaveNow { get { return "Save now"; } }
+        internal static string userAdded { get { return "Saved."; } }
+        internal static string actSuccess { get { return "Success"; } }
+        internal static string sysZalriNor { get { return "Confirm"; } }
     }
 }

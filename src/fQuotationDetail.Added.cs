@@ -1,0 +1,146 @@
+// Members of fQuotationDetail that its parts use but no part declares, written from their callers.
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace ObveTra
+{
+    public partial class fQuotationDetail
+    {
+        // The parts' names for the form's one CommonFunction.
+        private CommonFunction Generic { get { return cf; } }
+        private CommonFunction _common { get { return cf; } }
+        private CommonFunction fMain { get { return cf; } }
+        private CommonFunction fBase { get { return cf; } }
+        private CommonFunction cf3162aa41fdc50c6b5f848daa93d6124 { get { return cf; } }
+
+        // The hidden string table under the names the parts call (hidden strings read as empty).
+        private static class Strings { internal static string GetString(int offset) { return A.StringTable.GetString(offset); } }
+        private static class ConstTable { internal static class Customer { internal static string GetString(int offset) { return A.StringTable.GetString(offset); } } }
+        // Session values under the parts' holder name.
+        private static class Globals
+        {
+            internal static string EMaskDate { get { return GlobalVariableInfo.DateFormat; } }
+            internal static string CultureName { get { return GlobalVariableInfo.Language; } }
+        }
+        // The login mode PeriodValidation reads; nothing in the program sets it.
+        private static class Function { internal static class LogIn { internal static bool boolIsOsEP = false; } }
+        // The layout resource set's error caption, as in Properties.Resources.
+        private static class Resources_Layout { internal static string ErrorInLanguage { get { return Properties.Resources.ErrorInLanguage; } } }
+        // RefCode ID of quotations (Save generates the code with 1).
+        private enum RefCodeEnum { Quotation = 1 }
+        // Decimals of prices and amounts (BindData shows them with "n2").
+        private const int UseDecForPrice = 2;
+
+        // Captions BindLanguage fills.
+        private string strFormTitleNew = "", strFormTitleEdit = "", strCurrency = "", strUnitCost = "", strQuantity = "", strDescription = "";
+        private string strCode = "", strName = "", strUOM = "", strInValidate = "", strEditInventory = "", strSetInventoryCode = "", strInventoryCode = "";
+        private string strNumber = "", isVoucher1 = "", strCodeInvoice = "", strVoucherCulture = "", strTax = "", strDiscount = "", strListPrice = "";
+        // Messages (hidden texts, empty).
+        private string c0271c49b1f42568fc801e72df25672e7 = "", c360093435b6056027855f5d4d7754e75 = "", c890fffe98e31d067a072ac5691aee4c3 = "";
+        private string c89a5306f3dd856cad36d53c725d88971 = "", c8eea1eae301ed3e54f30228169aec918 = "", cb91a8b0cb89c6f9f18f1f04f93352666 = "";
+        private string cbe9e59a585a01d0d9831bd8c732f873a = "", cd18b07083890a7fb9776700bb55210c5 = "", cd790ee6f7ff907fe1cf761f78d3b12c5 = "";
+        // Taxes InitTax reads from the settings.
+        private decimal decTaxPercent1, decTaxPercent2, decTaxPercent3;
+        private string strTaxName1 = "", strTaxName2 = "", strTaxName3 = "";
+        // Flags and counters of the item grid.
+        private bool isloading, isAddnew, BeforeUnitCellValueChanged, c5144b5ed41ada6d04fcfc00a03f254d6, c1d5e06e23673a4ce0d3b65688e542f55;
+        private int S_No = 1;
+        private DataTable dtbDetail;
+        // Columns of the item table (quotationitemMN) that Save and the snapshot read.
+        private const string u_rowid = "QuotationItemID", u_invdtlid = "QuotationItemID", u_code = "ItemCode", u_invid = "InventoryID";
+        private const string u_description = "ItemDescription", u_unit = "Unit", u_rate = "UnitPrice", u_qty = "Quantity", u_amt = "Amount";
+        private const string u_disc1prct = "DiscountPercent", u_disc1amt = "DiscountAmount", u_finamt = "FinalAmount", u_taxcd = "TaxCode", u_taxcd2 = "TaxCode2", u_seq = "Seq";
+        // Form data as last loaded or saved (GetSnapshot), compared by CheckSnapshotChange.
+        private string snapCode, snapCurrencyCode, snapDateTime, snapOrderNo, snapShippingDateTime, snapShippingTerms, snapPaymentMethod, snapItemData, snapMemo;
+        private string snapSubTotal, snapTax, snapTax2, snapTax3, snapDiscount, snapShipping, snapTotal, snapDeposit, snapBalance;
+        private int snapCustomerID, snapSalesID, snapShippingCustomerContactID, snapBillingCustomerContactID, snapPaymentTermsID;
+        private DateTime snapDate, snapShippingDate;
+
+        // The names the other parts use for the controls and values above.
+        private DataTable dtb { get { return dtbDetail; } }
+        private DataTable cadc5f6f63750b1096bd1fa4f33c11826 { get { return dtbDetail; } set { dtbDetail = value; } }
+        private int c59c0282a62802e34f7a35e3112720323 { get { return S_No; } set { S_No = value; } }
+        private decimal cef7fce5cb7b42acdfaafb7b8fddde680 { get { return decTaxPercent1; } }
+        private decimal c26ff52947c7a19eb6d1973bbdef11890 { get { return decTaxPercent2; } }
+        private decimal c394306c972dbb97876d43b06ee0074d5 { get { return decTaxPercent3; } }
+        private string taxName1 { get { return strTaxName1; } }
+        private string taxName2 { get { return strTaxName2; } }
+        private string taxName3 { get { return strTaxName3; } }
+        private DevExpress.XtraGrid.Views.Grid.GridView grvDetail { get { return gridView1; } }
+        private DevExpress.XtraGrid.Views.Grid.GridView cf26a508dfe4f9d57a22a65c417540311 { get { return gridView1; } }
+        private DevExpress.XtraGrid.GridControl c9bd9e989a492efdbf4b13a41b5de7643 { get { return gridControl1; } }
+        private BindingSource c43e9a8edd75374471889b380f4fd401e { get { return documentBindingSource; } }
+        private DevExpress.XtraEditors.DateEdit dteDate { get { return dteDocDate; } }
+        private DevExpress.XtraEditors.DateEdit dteQuotationDate { get { return dteDocDate; } }
+        private DevExpress.XtraEditors.DateEdit c8d3e04d5a4b658e240ea42211237fb15 { get { return dteDocDate; } }
+        private DevExpress.XtraEditors.DateEdit dteExpiryDate { get { return dteDueDate; } }
+        private DevExpress.XtraEditors.DateEdit cf55dde42bd85a99e5f6b2d3387c7dbaa { get { return dteShippingDate; } }
+        private DevExpress.XtraEditors.ComboBoxEdit cboCurrency { get { return cmbCurrencyCode; } }
+        private DevExpress.XtraEditors.ComboBoxEdit ccb08f5f21d4b8210375eb7b29308287a { get { return cmbCurrencyCode; } }
+        private DevExpress.XtraEditors.ComboBoxEdit c9335d9fe1769250099d6b85fb1350e58 { get { return cmbUM; } }
+        private DevExpress.XtraEditors.TextEdit cboPaymentTermsName { get { return txtPaymentMethod; } }
+        private DevExpress.XtraEditors.TextEdit c14b6217d234d910b8ecf483e229a0d29 { get { return txtPaymentMethod; } }
+        private DevExpress.XtraEditors.TextEdit txtOrderNo { get { return txtSalesOrderNo; } }
+        private DevExpress.XtraEditors.TextEdit c033a31ae5b6022424b600a896e762601 { get { return txtSalesOrderNo; } }
+        private DevExpress.XtraEditors.MemoEdit memMemo { get { return txtRemark; } }
+        private DevExpress.XtraEditors.MemoEdit txtNote { get { return txtRemark; } }
+        private DevExpress.XtraEditors.MemoEdit c14a7c41ad1e21b179c44440d01c1c428 { get { return txtRemark; } }
+        private DevExpress.XtraEditors.TextEdit c501bccbf1c202154fcd97db2dac11b61 { get { return txtSubTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC { get { return txtSubTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC0 { get { return txtSubTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC5 { get { return txtSubTotal; } }
+        private DevExpress.XtraEditors.TextEdit ca473e4e54d9f97ec5f773d37dfb749cd { get { return txtDiscount; } }
+        private DevExpress.XtraEditors.TextEdit c2c8ab163d1ade3f2bae60c988b3cb720 { get { return txtTax; } }
+        private DevExpress.XtraEditors.TextEdit txtTaxAmountOC { get { return txtTax; } }
+        private DevExpress.XtraEditors.TextEdit ca08783e2cf5e92db7f1494c05f33ee68 { get { return txtTax2; } }
+        private DevExpress.XtraEditors.TextEdit txtTaxAmountOC0 { get { return txtTax2; } }
+        private DevExpress.XtraEditors.TextEdit c2e5032ec3cf93764f9e41cd802785c79 { get { return txtTax3; } }
+        private DevExpress.XtraEditors.TextEdit txtTaxAmountOC5 { get { return txtTax3; } }
+        private DevExpress.XtraEditors.TextEdit cca669b658ed9a020cc73cf72c470bf8f { get { return txtShipping; } }
+        private DevExpress.XtraEditors.TextEdit c8811a6ed0d664f778f977db240476212 { get { return txtTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC { get { return txtTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC0 { get { return txtTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC5 { get { return txtTotal; } }
+        private DevExpress.XtraEditors.TextEdit c275944f91079f42c7fec059d7a575f5c { get { return txtDeposit; } }
+        private DevExpress.XtraEditors.TextEdit c7bf6b088b075a49fd2d995d64fc6b5b4 { get { return txtBalance; } }
+
+        // The item grid keeps one blank row to type into (BindQuotationGridControl's name for AddNewRow).
+        private void c7db3ffa6478cef8f8e6fa2fe7954fffd() { AddNewRow(); }
+
+        private void InitInventoryGrid() { gridControl1.DataSource = documentBindingSource; }
+
+        // A new quotation starts with an empty item table.
+        private void ClearData(int pQuotationID) { BindQuotationGridControl(pQuotationID); }
+
+        // Reloads the form from storage after a save.
+        private void GetData(int pQuotationID) { BindData(pQuotationID); BindAttachment(); }
+
+        private void ClearChanged() { GetSnapshot(); }
+
+        private void CalculateFooterValue() { CalculateTotal(); }
+
+        private int GetLineID() { return GetMaxItemOrder(); }
+
+        private void SetFocusFirstControl() { cboCustomer.Focus(); }
+
+        public void ExportToExcel()
+        {
+            try
+            {
+                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                saveFileDialog1.FileName = "QU" + DateTime.Now.ToString("ddMMyyHmmss");
+                saveFileDialog1.Filter = "|*.xls";
+                saveFileDialog1.RestoreDirectory = true;
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    gridView1.ExportToXls(saveFileDialog1.FileName);
+                }
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ExportToExcel()");
+            }
+        }
+    }
+}
