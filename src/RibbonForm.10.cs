@@ -22,7 +22,6 @@ using ICSharpCode.SharpZipLib.Zip;
 using System.Management;
 using System.Security.Cryptography;
 
-using SC = ValvivanSolroTor.Helper.StringConverter;
 
 namespace ObveTra
 {
@@ -368,7 +367,7 @@ namespace ObveTra
                             // under the setup page, and it never gets Delete. Any other company's
                             // detail form uses the company page and only allows Delete once its id
                             // is nonzero.
-                            if (fCompanyDetail.CompanyID == GlobalVariable.CurrentCompanyID) {
+                            if (fCompanyDetail.CompanyID == GlobalVariableInfo.CompanyID) {
                                 ribbonControl1.SelectedPage = ribbonPageSetup;
                                 biSave.Enabled = true;
                                 biNew.Enabled = true;
@@ -405,7 +404,7 @@ namespace ObveTra
             catch (Exception ex) {
                 // Errors are logged and swallowed, so a failure partway through leaves the ribbon
                 // with only the buttons enabled before the exception.
-                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "xtraTabbedMdiManager1_SelectedPageChanged");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "xtraTabbedMdiManager1_SelectedPageChanged");
             }
         }
         #endregion

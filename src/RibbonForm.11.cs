@@ -21,13 +21,13 @@ namespace ObveTra
 				// stops at 240.
 				if (panMessage.Left >= 180)
 				{
-					c41645c6e99fdb350bd79c3df56ce27d8.Enabled=(false);
+					timer2.Enabled=(false);
 				}
 				panMessage.Left=(panMessage.Left + 40);
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace ObveTra
 				if (panMessage.Left > Width)
 				{
 					cb94798929507566e649c5faba10b8b89=(10);
-					c6c568d5414824447a97f0fea0985d761.Enabled=(false);
+					timer3.Enabled=(false);
 					closeMessage();
 				}
 				// The step grows by 10 on every tick, so the slide-out speeds up. From a step of
@@ -51,7 +51,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -87,7 +87,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -167,7 +167,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -239,7 +239,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -289,7 +289,7 @@ namespace ObveTra
 					50, Cursor.Position.Y);
 				// The invoice form is opened only if one is not already open as a child of this
 				// window.
-				if (!cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this, "fInvoice"))
+				if (!cf.CheckChildFormOpenned(this, "fInvoice"))
 				{
 					fInvoice fInvoice = new fInvoice();
 					fInvoice.MdiParent=(this);
@@ -297,7 +297,7 @@ namespace ObveTra
 				}
 			}
 			catch (Exception ex){
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -417,7 +417,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -437,7 +437,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -485,7 +485,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -527,7 +527,7 @@ namespace ObveTra
 					// arms the update timer and stores the id for the download dialog.
 					if (latestPatch != Database.CurrentPatch && latestPatch != "")
 					{
-						c7abf2e7936b9809ff5fbde439548a7b0.Enabled=(true);
+						timer4.Enabled=(true);
 						c48727499ca1eb991d9ba29e2026c6ede = latestPatch;
 					}
 				}
@@ -548,12 +548,12 @@ namespace ObveTra
 				showPanelUpdate();
 				// The timer is rearmed to five minutes (300000 ms) but left disabled, so this tick
 				// shows the panel only once.
-				c7abf2e7936b9809ff5fbde439548a7b0.Interval = 300000;
-				c7abf2e7936b9809ff5fbde439548a7b0.Enabled = false;
+				timer4.Interval = 300000;
+				timer4.Enabled = false;
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, 
 					"");
 			}
 		}
@@ -577,7 +577,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -589,7 +589,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -597,7 +597,7 @@ namespace ObveTra
 		{
 			try
 			{
-				ca8173bdbddde541220479393312e2d63.Enabled=(true);
+				timer5.Enabled=(true);
 				// The panel starts at the form's bottom edge, out of sight, and tiMovingUp slides
 				// it up into view.
 				c7da55b419269a424d4ac5deddf31ace0.Top=Height;
@@ -605,7 +605,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -617,7 +617,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -630,12 +630,12 @@ namespace ObveTra
 				// pixels above the form's bottom edge. There it stops.
 				if (c7da55b419269a424d4ac5deddf31ace0.Top <= Height - (c7da55b419269a424d4ac5deddf31ace0.Height + 25))
 				{
-					ca8173bdbddde541220479393312e2d63.Enabled=(false);
+					timer5.Enabled=(false);
 				}
 			}
 			catch (Exception ex)
 			{
-				cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
+				cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "");
 			}
 		}
 
@@ -650,7 +650,7 @@ namespace ObveTra
 				// never called.
 				if (!Database.AllowCheckAnnounce)
 				{
-					ca81174a96120a5a47bdf019989f51376.Enabled=(false);
+					timer6.Enabled=(false);
 					return;
 				}
 				// Turning off Expect100Continue makes the web-service POST send its body at once,
@@ -663,7 +663,7 @@ namespace ObveTra
 				// off.
 				if (text == "")
 				{
-					ca81174a96120a5a47bdf019989f51376.Enabled= (false);
+					timer6.Enabled= (false);
 				}
 				else
 				{
@@ -698,12 +698,12 @@ namespace ObveTra
 					}
 					c536bcb9ba72fbab8be521a9098e28083.Visible=(true);
 					showAnnouncement();
-					ca81174a96120a5a47bdf019989f51376.Enabled= (true);
+					timer6.Enabled= (true);
 				}
 			}
 			catch (Exception)
 			{
-				ca81174a96120a5a47bdf019989f51376.Enabled=(false);
+				timer6.Enabled=(false);
 			}
 		}
 	}

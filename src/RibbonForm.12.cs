@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ObveTra.modules.master.company;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Data.SqlClient;
 using System.Management;
@@ -20,7 +19,7 @@ namespace ObveTra
     public partial class RibbonForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         /// <summary>
-        /// Sets the banner text from the day of the week of CommonData.getCurrentDate. Any
+        /// Sets the banner text from the day of the week of DateTime.Now. Any
         /// exception is logged and not rethrown, so the label keeps its previous text.
         /// </summary>
         private void showDateAndTime()
@@ -29,7 +28,7 @@ namespace ObveTra
             {
                 // Enum ToString gives the English member name whatever the UI culture, so the
                 // weekday case labels match.
-                string day = CommonData.getCurrentDate.DayOfWeek.ToString();
+                string day = DateTime.Now.DayOfWeek.ToString();
                 switch (day)
                 {
                     case "Sunday":

@@ -10,13 +10,9 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Helpers;
 
-using ObveTra.InvoiceReport;
 using ObveTra.WebRefSetup;
 using System.Security.Principal;
 
-using FaxService;
-using ObveTra.WebRefService;
-using CalraVia;
 using System.Security.Cryptography;
 
 namespace ObveTra
@@ -222,9 +218,9 @@ namespace ObveTra
             try
             {
                 // The trial title takes precedence over the multi-company title.
-                if (CommonVariable.TrialVersion)
+                if (GlobalVariableInfo.isTrial)
                 {
-                    this.Text = "   [Trial] - " + CommonVariable.CompanyName;
+                    this.Text = "   [Trial] - " + GlobalVariableInfo.CompanyName;
                 }
                 else if (CommonVariable.MultiCompanyVersion)
                 {
@@ -234,21 +230,21 @@ namespace ObveTra
                     switch (CommonVariable.MultiCompanyNo)
                     {
                         case 0:
-                            this.Text = _CompanyName + "   " + CommonVariable.CompanyName + " - " + _VersionStr + "";
+                            this.Text = _CompanyName + "   " + GlobalVariableInfo.CompanyName + " - " + _VersionStr + "";
                             break;
 
                         case 1:
-                            this.Text = _CompanyName + "   " + CommonVariable.CompanyName + " - " + CommonVariable.MultiCompanyNo.ToString() + "   " + _MultiVersionStr + "";
+                            this.Text = _CompanyName + "   " + GlobalVariableInfo.CompanyName + " - " + CommonVariable.MultiCompanyNo.ToString() + "   " + _MultiVersionStr + "";
                             break;
 
                         default:
-                            this.Text = _CompanyName + "   " + CommonVariable.CompanyName + " - " + CommonVariable.MultiCompanyNo.ToString() + "   " + _MultiVersionStr + "";
+                            this.Text = _CompanyName + "   " + GlobalVariableInfo.CompanyName + " - " + CommonVariable.MultiCompanyNo.ToString() + "   " + _MultiVersionStr + "";
                             break;
                     }
                 }
                 else
                 {
-                    this.Text = _CompanyName + "   " + CommonVariable.CompanyName;
+                    this.Text = _CompanyName + "   " + GlobalVariableInfo.CompanyName;
                 }
 
 

@@ -15,54 +15,55 @@ namespace ObveTra
         #region Events
 
         /// <summary>
-        /// The name of the selected MDI child picks which form field to close. If the active tab
-        /// has no matching field, or the field is null, nothing happens. Any exception, such as
-        /// having no selected page, is logged and not rethrown.
+        /// The name of the selected MDI child picks which form field to close; a tab with no
+        /// matching field is closed as it is. Any exception, such as having no selected page, is
+        /// logged and not rethrown.
         /// </summary>
         private void biCloseTab_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             try
             {
-                switch (mdiManager1.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     // Unlike the other cases, the home form is closed with no null check, so this
                     // case relies on fHome1 having been set.
                     case C.Q_HOME_FORM_NAME: fHome1.Close(); break;
-                    case C.Q_QUOTATION_FORM_NAME: if (fQuotation1 != null) fQuotation1.Close(); break;
-                    case C.Q_INVOICE_FORM_NAME: if (fInvoice1 != null) fInvoice1.Close(); break;
-                    case C.Q_COLLECT_FORM_NAME: if (fReceive1 != null) fReceive1.Close(); break;
-                    case C.Q_CREDIT_NOTE_FORM_NAME: if (fCreditNote1 != null) fCreditNote1.Close(); break;
-                    case C.Q_CUSTOMER_FORM_NAME: if (fCustomer1 != null) fCustomer1.Close(); break;
-                    case C.Q_SALES_FORM_NAME: if (fSales1 != null) fSales1.Close(); break;
-                    case C.Q_PRODUCT_FORM_NAME: if (fInventory1 != null) fInventory1.Close(); break;
-                    case C.Q_COMPANY_FORM_NAME: if (fCompany1 != null) fCompany1.Close(); break;
-                    case C.Q_SETTING_FORM_NAME: if (fSetting1 != null) fSetting1.Close(); break;
-                    case C.Q_TAX_FORM_NAME: if (fTax1 != null) fTax1.Close(); break;
-                    case C.Q_PAYMENT_TERMS_FORM_NAME: if (fPaymentTerms1 != null) fPaymentTerms1.Close(); break;
+                    case C.Q_QUOTATION_FORM_NAME: if (fQuotation != null) fQuotation.Close(); break;
+                    case C.Q_INVOICE_FORM_NAME: if (fInvoice != null) fInvoice.Close(); break;
+                    case C.Q_COLLECT_FORM_NAME: if (fReceive != null) fReceive.Close(); break;
+                    case C.Q_CREDIT_NOTE_FORM_NAME: if (fCreditNote != null) fCreditNote.Close(); break;
+                    case C.Q_CUSTOMER_FORM_NAME: if (fCustomer != null) fCustomer.Close(); break;
+                    case C.Q_SALES_FORM_NAME: if (fSales != null) fSales.Close(); break;
+                    case C.Q_PRODUCT_FORM_NAME: if (fInventory != null) fInventory.Close(); break;
+                    case C.Q_COMPANY_FORM_NAME: if (fCompany != null) fCompany.Close(); break;
+                    case C.Q_SETTING_FORM_NAME: if (fSetting != null) fSetting.Close(); break;
+                    case C.Q_TAX_FORM_NAME: if (fTax != null) fTax.Close(); break;
+                    case C.Q_PAYMENT_TERMS_FORM_NAME: if (fPaymentTerms != null) fPaymentTerms.Close(); break;
                     case C.Q_CONTACT_FORM_NAME: if (fContact1 != null) fContact1.Close(); break;
-                    case C.Q_CUSTOMER_DETAIL_FORM_NAME: if (fCustomerDetail1 != null) fCustomerDetail1.Close(); break;
-                    case C.Q_QUOTATION_DETAIL_FORM_NAME: if (fQuotationDetail1 != null) fQuotationDetail1.Close(); break;
-                    case C.Q_INVOICE_DETAIL_FORM_NAME: if (fInvoiceDetail1 != null) fInvoiceDetail1.Close(); break;
-                    case C.Q_CREDIT_NOTE_DETAIL_FORM_NAME: if (fCreditNoteDetail1 != null) fCreditNoteDetail1.Close(); break;
-                    case C.Q_SALES_DETAIL_FORM_NAME: if (fSalesDetail1 != null) fSalesDetail1.Close(); break;
-                    case C.Q_INVENTORY_DETAIL_FORM_NAME: if (fInventoryDetail1 != null) fInventoryDetail1.Close(); break;
+                    case C.Q_CUSTOMER_DETAIL_FORM_NAME: if (fCustomerDetail != null) fCustomerDetail.Close(); break;
+                    case C.Q_QUOTATION_DETAIL_FORM_NAME: if (fQuotationDetail != null) fQuotationDetail.Close(); break;
+                    case C.Q_INVOICE_DETAIL_FORM_NAME: if (fInvoiceDetail != null) fInvoiceDetail.Close(); break;
+                    case C.Q_CREDIT_NOTE_DETAIL_FORM_NAME: if (fCreditNoteDetail != null) fCreditNoteDetail.Close(); break;
+                    case C.Q_SALES_DETAIL_FORM_NAME: if (fSalesDetail != null) fSalesDetail.Close(); break;
+                    case C.Q_INVENTORY_DETAIL_FORM_NAME: if (fInventoryDetail != null) fInventoryDetail.Close(); break;
                     case C.Q_UNIT_FORM_NAME: if (fUnit1 != null) fUnit1.Close(); break;
-                    case C.Q_COMPANY_DETAIL_FORM_NAME: if (fCompanyDetail1 != null) fCompanyDetail1.Close(); break;
+                    case C.Q_COMPANY_DETAIL_FORM_NAME: if (fCompanyDetail != null) fCompanyDetail.Close(); break;
                     case C.Q_PRODUCT_TRANSFER_FORM_NAME: if (fInventoryTransfer1 != null) fInventoryTransfer1.Close(); break;
                     case C.Q_INVENTORY_ADJUST_FORM_NAME: if (fInventoryAdjust1 != null) fInventoryAdjust1.Close(); break;
                     case C.Q_REFERENCE_FORM_NAME: if (fReferences1 != null) fReferences1.Close(); break;
-                    case C.Q_QUOTATION_PREVIEW_FORM_NAME: if (fQuotationPreview1 != null) fQuotationPreview1.Close(); break;
+                    case C.Q_QUOTATION_PREVIEW_FORM_NAME: if (QuotationFormContent != null) QuotationFormContent.Close(); break;
                     case C.Q_INVOICE_PREVIEW_FORM_NAME: if (fInvoicePreview1 != null) fInvoicePreview1.Close(); break;
                     case C.Q_CREDIT_NOTE_PREVIEW_FORM_NAME: if (fCreditNotePreview1 != null) fCreditNotePreview1.Close(); break;
                     case C.Q_RECEIPT_FORM_NAME: if (fReceipt1 != null) fReceipt1.Close(); break;
                     case C.Q_INVENTORY_HISTORY_FORM_NAME: if (fInventoryHistory1 != null) fInventoryHistory1.Close(); break;
-                    case C.Q_REPORT_FORM_NAME: if (fReport1 != null) fReport1.Close(); break;
-                    case C.Q_BACKUP_FORM_NAME: if (fBackup1 != null) fBackup1.Close(); break;
+                    case C.Q_REPORT_FORM_NAME: if (fReport != null) fReport.Close(); break;
+                    case C.Q_BACKUP_FORM_NAME: if (fBackupRestore != null) fBackupRestore.Close(); break;
+                    default: xtraTabbedMdiManager1.SelectedPage.MdiChild.Close(); break;
                 }
             }
             catch (Exception ex)
             {
-                F.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "biCloseTab_ItemClick");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "biCloseTab_ItemClick");
             }
         }
 
@@ -87,14 +88,14 @@ namespace ObveTra
         {
             try
             {
-                switch (mdiManager1.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     // A new quotation asks through fSaveOption how to save. Cancel returns without
                     // saving, Yes saves with the second Save argument false, and No saves it with
                     // true. Any other dialog result leaves the flag false.
                     case C.Q_QUOTATION_DETAIL_FORM_NAME:
                         bool isInvoice = false;
-                        if(fQuotationDetail1.IsNew)
+                        if(fQuotationDetail.IsNew)
                         {
                             fSaveOption fo = new fSaveOption();
                             fo.ShowDialog();
@@ -116,24 +117,24 @@ namespace ObveTra
                         {
                             // An existing quotation keeps its IsDraft value as the second Save
                             // argument, so the dialog is shown only once, for a new record.
-                            isInvoice = fQuotationDetail1.IsDraft;
+                            isInvoice = fQuotationDetail.IsDraft;
                         }
                         // Focus moves to the dummy button before Save is called. This lets the
                         // editor that still has focus finish and push its value before Save reads
                         // the form.
-                        fQuotationDetail1.btnDummyFocus.Focus();
-                        int QuotationID = fQuotationDetail1.Save(false, isInvoice);
+                        fQuotationDetail.btnDummyFocus.Focus();
+                        int QuotationID = fQuotationDetail.Save(false, isInvoice);
                         // The sales and customer IDs are read after Save and used only to decide
                         // which open detail views to refresh. EditValue must not be null here, or
                         // ToString throws and the catch block logs the error. In that case the
                         // related views are not refreshed, even though the record has already been
                         // saved.
-                        int salesID = (int)F.GetInteger(fQuotationDetail1.cboSales.EditValue.ToString());
-                        int customerID = (int)F.GetInteger(fQuotationDetail1.cboCustomer.EditValue.ToString());
+                        int salesID = (int)cf.GetInteger(fQuotationDetail.cboSales.EditValue.ToString());
+                        int customerID = (int)cf.GetInteger(fQuotationDetail.cboCustomer.EditValue.ToString());
                         // An ID of 0 means the save did not succeed. A new record that saved
                         // closes its tab and reopens it as a detail view bound to the returned ID.
                         // IsNew is checked on the old form before that form is closed.
-                        if (fQuotationDetail1.IsNew && QuotationID != 0)
+                        if (fQuotationDetail.IsNew && QuotationID != 0)
                         {
                             // With null arguments, this closes the selected tab, which is still
                             // the form that was just saved. It has to run before the replacement
@@ -181,7 +182,7 @@ namespace ObveTra
                     // flag comes from Status, where only Status 1 counts as a draft.
                     case C.Q_INVOICE_DETAIL_FORM_NAME:
                         bool isDraft = false;
-                        if (fInvoiceDetail1.IsNew)
+                        if (fInvoiceDetail.IsNew)
                         {
                             fSaveOption fSaveOption = new fSaveOption();
                             // The result is checked through the form's DialogResult property. For
@@ -204,14 +205,14 @@ namespace ObveTra
                         }
                         else
                         {
-                            isDraft = (fInvoiceDetail1.Status == 1 ? true : false);
+                            isDraft = (fInvoiceDetail.Status == 1 ? true : false);
                         }
-                        fInvoiceDetail1.btnDummyFocus.Focus();
-                        int InvoiceID = fInvoiceDetail1.Save(false, isDraft);
+                        fInvoiceDetail.btnDummyFocus.Focus();
+                        int InvoiceID = fInvoiceDetail.Save(false, isDraft);
                         // The customer ID is read after Save, so a null EditValue here fails after
                         // the invoice is already stored.
-                        int customerInvoiceID = (int)F.GetInteger(fInvoiceDetail1.cboCustomer.EditValue.ToString());
-                        if (fInvoiceDetail1.IsNew && InvoiceID != 0)
+                        int customerInvoiceID = (int)cf.GetInteger(fInvoiceDetail.cboCustomer.EditValue.ToString());
+                        if (fInvoiceDetail.IsNew && InvoiceID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
                             // หน้า ข้อมูลใบวางบิล
@@ -262,7 +263,7 @@ namespace ObveTra
                     case C.Q_COLLECT_FORM_NAME:
                         // A true result from Save on the collect form is taken as success. The
                         // related invoice and customer views reload only then.
-                        bool sendContact = fReceive1.Save();
+                        bool sendContact = fReceive.Save();
                         if (sendContact)
                         {
                             foreach (Form item in this.MdiChildren)
@@ -275,9 +276,9 @@ namespace ObveTra
                                 if (item.Name == C.Q_CUSTOMER_DETAIL_FORM_NAME)
                                 {
                                     fCustomerDetail f = (fCustomerDetail)item;
-                                    // The match uses fReceive1.CustomerID as read after Save, so
+                                    // The match uses fReceive.CustomerID as read after Save, so
                                     // it reflects the state of the form after the save.
-                                    if (f.CustomerID == fReceive1.CustomerID)
+                                    if (f.CustomerID == fReceive.CustomerID)
                                     {
                                         f.BindInvoice();
                                     }
@@ -294,7 +295,7 @@ namespace ObveTra
                     // for existing records.
                     case C.Q_CREDIT_NOTE_DETAIL_FORM_NAME:
                         bool isDraft2 = false;
-                        if (fCreditNoteDetail1.IsNew)
+                        if (fCreditNoteDetail.IsNew)
                         {
                             fSaveOption fSaveOption = new fSaveOption();
                             fSaveOption.ShowDialog();
@@ -316,12 +317,12 @@ namespace ObveTra
                         {
                             // The existing draft state carries through, so re-saving does not
                             // change whether the record is a draft.
-                            isDraft2 = fCreditNoteDetail1.IsDraft;
+                            isDraft2 = fCreditNoteDetail.IsDraft;
                         }
-                        fCreditNoteDetail1.btnDummyFocus.Focus();
-                        int CreditNoteID = fCreditNoteDetail1.Save(false, isDraft2);
-                        int customerID2 = (int)F.GetInteger(fCreditNoteDetail1.cboCustomer.EditValue.ToString());
-                        if (fCreditNoteDetail1.IsNew && CreditNoteID != 0)
+                        fCreditNoteDetail.btnDummyFocus.Focus();
+                        int CreditNoteID = fCreditNoteDetail.Save(false, isDraft2);
+                        int customerID2 = (int)cf.GetInteger(fCreditNoteDetail.cboCustomer.EditValue.ToString());
+                        if (fCreditNoteDetail.IsNew && CreditNoteID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
                             // หน้า ข้อมูลใบลดหนี้
@@ -356,12 +357,12 @@ namespace ObveTra
                     case C.Q_CUSTOMER_DETAIL_FORM_NAME:
                         // The return value of Focus is not used. Only the side effect of moving
                         // focus out of the editors matters here.
-                        bool isCloseButton = fCustomerDetail1.btnDummyFocus.Focus();
+                        bool isCloseButton = fCustomerDetail.btnDummyFocus.Focus();
                         // Customer, sales, product and company details share the same pattern. A
                         // non-zero ID marks a successful save, a new record reopens under that ID,
                         // and then a shared refresh helper runs.
-                        int CustomerID = fCustomerDetail1.Save();
-                        if (fCustomerDetail1.IsNew && CustomerID != 0)
+                        int CustomerID = fCustomerDetail.Save();
+                        if (fCustomerDetail.IsNew && CustomerID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
                             // หน้า รายละเอียดลูกค้า
@@ -379,8 +380,8 @@ namespace ObveTra
                     case C.Q_SALES_DETAIL_FORM_NAME:
                         // Unlike the quotation and customer cases, no focus change comes before
                         // Save here.
-                        int SalesID = fSalesDetail1.Save();
-                        if (fSalesDetail1.IsNew && SalesID != 0)
+                        int SalesID = fSalesDetail.Save();
+                        if (fSalesDetail.IsNew && SalesID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
                             // หน้า รายละเอียดพนักงาน
@@ -396,8 +397,8 @@ namespace ObveTra
                         }
                         break;
                     case C.Q_INVENTORY_DETAIL_FORM_NAME:
-                        int InventoryID = fInventoryDetail1.Save();
-                        if (fInventoryDetail1.IsNew && InventoryID != 0)
+                        int InventoryID = fInventoryDetail.Save();
+                        if (fInventoryDetail.IsNew && InventoryID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
                             // หน้า รายละเอียดสินค้า
@@ -413,8 +414,8 @@ namespace ObveTra
                         }
                         break;
                     case C.Q_COMPANY_DETAIL_FORM_NAME:
-                        int CompanyID = fCompanyDetail1.Save();
-                        if (fCompanyDetail1.IsNew && CompanyID != 0)
+                        int CompanyID = fCompanyDetail.Save();
+                        if (fCompanyDetail.IsNew && CompanyID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
                             // หน้า รายละเอียดบริษัท
@@ -432,49 +433,24 @@ namespace ObveTra
                     case C.Q_SETTING_FORM_NAME:
                         // Settings, tax and payment terms save with no success check, so the
                         // refresh helper always runs, even when Save fails without throwing.
-                        fSetting1.Save();
+                        fSetting.Save();
                         // The checkbox state is read after Save and handed to the refresh helper.
-                        RefreshChildFormAfterSaveSetting(fSetting1.chkDoNotAskAgain.Checked);
+                        RefreshChildFormAfterSaveSetting(fSetting.chkDoNotAskAgain.Checked);
                         break;
                     case C.Q_TAX_FORM_NAME:
-                        fTax1.Save();
+                        fTax.Save();
                         RefreshChildFormAfterSaveTax();
                         break;
                     case C.Q_PAYMENT_TERMS_FORM_NAME:
-                        bool isCloseButton2 = fPaymentTerms1.btnDummyFocus.Focus();
-                        fPaymentTerms1.Save();
+                        bool isCloseButton2 = fPaymentTerms.btnDummyFocus.Focus();
+                        fPaymentTerms.Save();
                         RefreshChildFormAfterSavePaymentTerms();                        
-                        break;
-                    case C.Q_UNIT_FORM_NAME:
-                        // Saving units, stock moves and quick references triggers no refresh of
-                        // other open views.
-                        fUnit1.Save();
-                        break;
-                    case C.Q_PRODUCT_TRANSFER_FORM_NAME:
-                        bool isCloseButton3 = fInventoryTransfer1.btnDummyFocus.Focus();
-                        fInventoryTransfer1.Save();
-                        break;
-                    case C.Q_INVENTORY_ADJUST_FORM_NAME:
-                        fInventoryAdjust1.Save();
-                        break;
-                    case C.Q_QUICK_REFERENCE_FORM_NAME:
-                        // The false argument is passed through to Save, and its result is not
-                        // used.
-                        bool isCompleted = fQuickReference1.Save(false);
-                        break;
-                    case C.Q_REFERENCE_FORM_NAME:
-                        // Only this case checks the form field for null before calling Save. Every
-                        // other case assumes the field for the selected tab has been set.
-                        if (fReferences1 != null)
-                        {
-                           fReferences1.Save();
-                        }
                         break;
                 }
             }
             catch (Exception ex)
             {
-                F.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "biSave_ItemClick");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "biSave_ItemClick");
             }
         }
 

@@ -66,9 +66,9 @@ namespace ObveTra
 					// renamed contacts.
 					fQuotationDetail.BindCustomer();
 					
-					_cfMaster.SetComboBoxValue(fQuotationDetail.cboCustomer, vCustomerID);
-					_cfMaster.SetComboBoxValue(fQuotationDetail.cboBillingCustomerContact, vBillingContactID);
-					_cfMaster.SetComboBoxValue(fQuotationDetail.cboShippingCustomerContact, vShippingContactID);
+					cf.SetComboBoxValue(fQuotationDetail.cboCustomer, vCustomerID);
+					cf.SetComboBoxValue(fQuotationDetail.cboBillingCustomerContact, vBillingContactID);
+					cf.SetComboBoxValue(fQuotationDetail.cboShippingCustomerContact, vShippingContactID);
 				}
 				
 				if (vForm.Name == ScreenName.InvoiceDetail)
@@ -80,9 +80,9 @@ namespace ObveTra
 					
 					fInvoiceDetail.BindCustomer();
 					
-					_cfMaster.SetComboBoxValue(fInvoiceDetail.cboCustomer, vCustomerID);
-					_cfMaster.SetComboBoxValue(fInvoiceDetail.cboBillingCustomerContact, vBillingContactID);
-					_cfMaster.SetComboBoxValue(fInvoiceDetail.cboShippingCustomerContact, vShippingContactID);
+					cf.SetComboBoxValue(fInvoiceDetail.cboCustomer, vCustomerID);
+					cf.SetComboBoxValue(fInvoiceDetail.cboBillingCustomerContact, vBillingContactID);
+					cf.SetComboBoxValue(fInvoiceDetail.cboShippingCustomerContact, vShippingContactID);
 				}
 				
 				if (vForm.Name == ScreenName.CreditNoteDetail)
@@ -94,9 +94,9 @@ namespace ObveTra
 					
 					fCreditNoteDetail.BindCustomer();
 					
-					_cfMaster.SetComboBoxValue(fCreditNoteDetail.cboCustomer, vCustomerID);
-					_cfMaster.SetComboBoxValue(fCreditNoteDetail.cboBillingCustomerContact, vBillingContactID);
-					_cfMaster.SetComboBoxValue(fCreditNoteDetail.cboShippingCustomerContact, vShippingContactID);
+					cf.SetComboBoxValue(fCreditNoteDetail.cboCustomer, vCustomerID);
+					cf.SetComboBoxValue(fCreditNoteDetail.cboBillingCustomerContact, vBillingContactID);
+					cf.SetComboBoxValue(fCreditNoteDetail.cboShippingCustomerContact, vShippingContactID);
 				}
 				
 				// The customer list has no selection to keep, so it only reloads its data.
@@ -134,7 +134,7 @@ namespace ObveTra
 					
 					fQuotationDetail.BindSales();
 					
-					_cfMaster.SetComboBoxValue(fQuotationDetail.cboSales, vSalesID);
+					cf.SetComboBoxValue(fQuotationDetail.cboSales, vSalesID);
 				}
 				
 				if (vForm.Name == ScreenName.InvoiceDetail)
@@ -144,7 +144,7 @@ namespace ObveTra
 					
 					fInvoiceDetail.BindSales();
 					
-					_cfMaster.SetComboBoxValue(fInvoiceDetail.cboSales, vSalesID);
+					cf.SetComboBoxValue(fInvoiceDetail.cboSales, vSalesID);
 				}
 				
 				if (vForm.Name == ScreenName.CreditNoteDetail)
@@ -154,7 +154,7 @@ namespace ObveTra
 					
 					fCreditNoteDetail.BindSales();
 					
-					_cfMaster.SetComboBoxValue(fCreditNoteDetail.cboSales, vSalesID);
+					cf.SetComboBoxValue(fCreditNoteDetail.cboSales, vSalesID);
 				}
 				
 				if (vForm.Name == ScreenName.Sales)
@@ -258,7 +258,7 @@ namespace ObveTra
 					
 					fQuotationDetail.BindPaymentTerms();
 					
-					_cfMaster.SetComboBoxValue(fQuotationDetail.cboPaymentTerms, vPaymentTermsID);
+					cf.SetComboBoxValue(fQuotationDetail.cboPaymentTerms, vPaymentTermsID);
 				}
 				
 				if (vForm.Name == ScreenName.InvoiceDetail)
@@ -268,7 +268,7 @@ namespace ObveTra
 					
 					fInvoiceDetail.BindPaymentTerms();
 					
-					_cfMaster.SetComboBoxValue(fInvoiceDetail.cboPaymentTerms, vPaymentTermsID);
+					cf.SetComboBoxValue(fInvoiceDetail.cboPaymentTerms, vPaymentTermsID);
 				}
 				
 				if (vForm.Name == ScreenName.CreditNoteDetail)
@@ -278,7 +278,7 @@ namespace ObveTra
 					
 					fCreditNoteDetail.BindPaymentTerms();
 					
-					_cfMaster.SetComboBoxValue(fCreditNoteDetail.cboPaymentTerms, vPaymentTermsID);
+					cf.SetComboBoxValue(fCreditNoteDetail.cboPaymentTerms, vPaymentTermsID);
 				}
 				
 				if (vForm.Name == ScreenName.CustomerDetail)
@@ -288,7 +288,7 @@ namespace ObveTra
 					
 					fCustomerDetail.BindPaymentTerms();
 					
-					_cfMaster.SetComboBoxValue(fCustomerDetail.cboPaymentTerms, vPaymentTermsID);
+					cf.SetComboBoxValue(fCustomerDetail.cboPaymentTerms, vPaymentTermsID);
 				}
 				
 				if (vForm.Name == ScreenName.Invoice)
@@ -354,38 +354,38 @@ namespace ObveTra
 			try {
 				// SelectedPage is null when no tab is open; any exception from this is logged by
 				// the catch below.
-				switch (_tmdiManager.SelectedPage.MdiChild.Name) 
+				switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name) 
 				{
 					case ScreenName.Quotation:
-						fQuotationDetail.Edit();
+						fQuotation.Edit();
 						break;
 					case ScreenName.Invoice:
-						fInvoiceDetail.Edit();
+						fInvoice.Edit();
 						break;
 					case ScreenName.CreditNote:
-						fCreditNoteDetail.Edit();
+						fCreditNote.Edit();
 						break;
 					case ScreenName.Customer:
-						fCustomerDetail.Edit();
+						fCustomer.Edit();
 						break;
 					case ScreenName.Sales:
-						fSalesDetail.Edit();
+						fSales.Edit();
 						break;
 					case ScreenName.Inventory:
-						fInventoryDetail.Edit();
+						fInventory.Edit();
 						break;
 					case ScreenName.Attachment:
-						fAttachmentDetail.Edit();
+						fAttachment.Edit();
 						break;
 					case ScreenName.Company:
-						fCompanyDetail.Edit();
+						fCompany.Edit();
 						break;
 					case ScreenName.CustomTemplate:
-						fTemplateManageDetail.Edit();
+						fTemplateManage.Edit();
 						break;					
 				}
 			}
-			catch (Exception ex){_cfMaster.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "bbiNew_ItemClick");}
+			catch (Exception ex){cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "bbiNew_ItemClick");}
 		}
 
 		/// <summary>
@@ -395,61 +395,61 @@ namespace ObveTra
 		private void bbiDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			try {
-				switch (_tmdiManager.SelectedPage.MdiChild.Name) 
+				switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name) 
 				{
 					case ScreenName.Quotation:
-						DeleteQuotation(fQuotationDetail.QuotationID, fQuotationDetail.Code);
+						DeleteQuotation(fQuotation.QuotationID, fQuotation.Code);
 						break;
 					case ScreenName.QuotationDetail:
-						DeleteQuotation(fQuotationDetailDetail.QuotationID, fQuotationDetailDetail.Code);
+						DeleteQuotation(fQuotationDetail.QuotationID, fQuotationDetail.Code);
 						break;
 					case ScreenName.Invoice:
-						DeleteInvoice(fInvoiceDetail.InvoiceID, fInvoiceDetail.Code);
+						DeleteInvoice(fInvoice.InvoiceID, fInvoice.Code);
 						break;
 					case ScreenName.InvoiceDetail:
-						DeleteInvoice(fInvoiceDetailDetail.InvoiceID, fInvoiceDetailDetail.Code);
+						DeleteInvoice(fInvoiceDetail.InvoiceID, fInvoiceDetail.Code);
 						break;
 					case ScreenName.CreditNote:
-						DeleteCreditNote(fCreditNoteDetail.CreditNoteID, fCreditNoteDetail.Code);
+						DeleteCreditNote(fCreditNote.CreditNoteID, fCreditNote.Code);
 						break;
 					case ScreenName.CreditNoteDetail:
-						DeleteCreditNote(fCreditNoteDetailDetail.CreditNoteID, fCreditNoteDetailDetail.Code);
+						DeleteCreditNote(fCreditNoteDetail.CreditNoteID, fCreditNoteDetail.Code);
 						break;
 					case ScreenName.Customer:
-						DeleteCustomer(fCustomerDetail.CustomerID, fCustomerDetail.CustomerName);
+						DeleteCustomer(fCustomer.CustomerID, fCustomer.CustomerName);
 						break;
 					case ScreenName.CustomerDetail:
-						DeleteCustomer(fCustomerDetailDetail.CustomerID, fCustomerDetailDetail.CustomerName);
+						DeleteCustomer(fCustomerDetail.CustomerID, fCustomerDetail.CustomerName);
 						break;
 					case ScreenName.Sales:
-						DeleteSales(fSalesDetail.SalesID, fSalesDetail.SalesName);
+						DeleteSales(fSales.SalesID, fSales.SalesName);
 						break;
 					case ScreenName.SalesDetail:
-						DeleteSales(fSalesDetailDetail.SalesID, fSalesDetailDetail.SalesName);
+						DeleteSales(fSalesDetail.SalesID, fSalesDetail.SalesName);
 						break;
 					case ScreenName.Inventory:
-						DeleteInventory(fInventoryDetail.InventoryID, fInventoryDetail.InventoryName);
+						DeleteInventory(fInventory.InventoryID, fInventory.InventoryName);
 						break;
 					case ScreenName.InventoryDetail:
-						DeleteInventory(fInventoryDetailDetail.InventoryID, fInventoryDetailDetail.InventoryName);
+						DeleteInventory(fInventoryDetail.InventoryID, fInventoryDetail.InventoryName);
 						break;
 					case ScreenName.Attachment:
-						DeleteAttachment(fAttachmentDetail.AttachmentID, fAttachmentDetail.FileName);
+						DeleteAttachment(fAttachment.AttachmentID, fAttachment.FileName);
 						break;
 					case ScreenName.Company:
-						DeleteCompany(fCompanyDetail.CompanyID, fCompanyDetail.CompanyName);
+						DeleteCompany(fCompany.CompanyID, fCompany.CompanyName);
 						break;
 					case ScreenName.CompanyDetail:
-						DeleteCompany(fCompanyDetailDetail.CompanyID, fCompanyDetailDetail.CompanyName);
+						DeleteCompany(fCompanyDetail.CompanyID, fCompanyDetail.CompanyName);
 						break;
 					case ScreenName.CustomTemplate:
 						// The file path is passed as well so the template's file can be handled
 						// along with its record.
-						DeleteCustomTemplate(fTemplateManageDetail.CustomTemplateID, fTemplateManageDetail.TemplateName, fTemplateManageDetail.FilePath);
+						DeleteCustomTemplate(fTemplateManage.CustomTemplateID, fTemplateManage.TemplateName, fTemplateManage.FilePath);
 						break;
 				}
 			}
-			catch (Exception ex){_cfMaster.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "bbiDelete_ItemClick");}
+			catch (Exception ex){cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "bbiDelete_ItemClick");}
 		}
 
 		/// <summary>
@@ -509,7 +509,7 @@ namespace ObveTra
 					XtraMessageBox.Show(_deleteSuccessfulMessage, _succesfulMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
-			catch (Exception ex){_cfMaster.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "DeleteQuotation");}
+			catch (Exception ex){cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "DeleteQuotation");}
 		}
 		
 		/// <summary>
@@ -589,7 +589,7 @@ namespace ObveTra
 					DialogResult vResult2 = XtraMessageBox.Show(_deleteSuccessfulMessage, _succesfulMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
-			catch (Exception ex){_cfMaster.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "DeleteInvoice");}
+			catch (Exception ex){cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "DeleteInvoice");}
 		}
 		
 		/// <summary>
@@ -639,7 +639,7 @@ namespace ObveTra
 					DialogResult vResult2 = XtraMessageBox.Show(_deleteSuccessfulMessage, _succesfulMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
-			catch (Exception ex){_cfMaster.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "DeleteCreditNote");}
+			catch (Exception ex){cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "DeleteCreditNote");}
 		}
 		#endregion
     }

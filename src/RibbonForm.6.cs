@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ReportPreview;
 using System.Globalization;
 using System.Resources;
 using System.Reflection;
@@ -343,25 +342,25 @@ namespace ObveTra
                         fQuotationDetailContent.ExportToExcel();
                         break;
                     case "fInvoice":
-                        fInvoiceContent.ExportToExcel();
+                        fInvoice.ExportToExcel();
                         break;
                     case "fCreditNote":
-                        fCreditNoteContent.ExportToExcel();
+                        fCreditNote.ExportToExcel();
                         break;
                     case "fCustomer":
-                        fCustomerContent.ExportToExcel();
+                        fCustomer.ExportToExcel();
                         break;
                     case "fSales":
-                        fSalesContent.ExportToExcel();
+                        fSales.ExportToExcel();
                         break;
                     case "fInventory":
-                        fInventoryContent.ExportToExcel();
+                        fInventory.ExportToExcel();
                         break;
                     case "fCompany":
-                        fCompanyContent.ExportToExcel();
+                        fCompany.ExportToExcel();
                         break;
                     case "fAttachment":
-                        fAttachmentContent.ExportToExcel();
+                        fAttachment.ExportToExcel();
                         break;
                 }
             }
@@ -385,19 +384,19 @@ namespace ObveTra
                         fImportFromExcel frmp = new fImportFromExcel();
                         frmp.Module = "Product";
                         frmp.ShowDialog();
-                        fInventoryContent.BindData();
+                        fInventory.BindData();
                         break;
                     case "fCustomer":
                         fImportFromExcel frm = new fImportFromExcel();
                         frm.Module = "Customer";
                         frm.ShowDialog();
-                        fCustomerContent.BindData();
+                        fCustomer.BindData();
                         break;
                     case "fSales":
                         fImportFromExcel frmI = new fImportFromExcel();
                         frmI.Module = "SalesInvoice";
                         DialogResult d = frmI.ShowDialog();
-                        fSalesContent.BindData();
+                        fSales.BindData();
                         break;
                 }
             }
@@ -489,7 +488,7 @@ namespace ObveTra
                 // The culture is always en-US here, whatever the current culture is. Both the
                 // resource captions and the custom template list follow it.
                 ci = CultureInfo.CreateSpecificCulture("en-US");
-                ResourceManager rm = new ResourceManager("RibbonForm", Assembly.GetExecutingAssembly());
+                ResourceManager rm = new ResourceManager(typeof(RibbonForm));
                 string elements = rm.GetString("Elements", ci);
                 string elementsLandscape = rm.GetString("ElementsLandscape", ci);
 

@@ -34,10 +34,10 @@ namespace ObveTra
                     int FormCode = 0;
                     // Only the invoice list and detail forms supply an ID. Any other page leaves
                     // FormCode at 0, and then nothing is generated.
-                    if (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name == "fInvoice")
-                        FormCode = c93d3ac40f51a25f25ccfbbbb61109c8e.InvoiceID;
-                    else if (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name == "fInvoiceDetail")
-                        FormCode = c2bc1286838c22cf714d3ad3849cf8e7f.InvoiceID;
+                    if (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name == "fInvoice")
+                        FormCode = fInvoice.InvoiceID;
+                    else if (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name == "fInvoiceDetail")
+                        FormCode = fInvoiceDetail.InvoiceID;
 
                     if (FormCode != 0)
                     {
@@ -116,7 +116,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Convert Quotation");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Convert Quotation");
             }
         }
 
@@ -134,7 +134,7 @@ namespace ObveTra
                     // The import flags and the quotation ID are set before Show, so the new detail
                     // form opens with them already in place.
                     cChildForm.IsImport = true;
-                    cChildForm.ImportFromQuotationID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cForm.txtQuotationID.Text);
+                    cChildForm.ImportFromQuotationID = cf.GetInteger(cForm.txtQuotationID.Text);
                     cChildForm.MdiParent = this;
                     cChildForm.IsNew = true;
                     cChildForm.Show();
@@ -142,7 +142,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Advanced Payment");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Advanced Payment");
             }
         }
 
@@ -151,10 +151,10 @@ namespace ObveTra
             try
             {
                 int FormCode = 0;
-                if (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name == "fInvoice")
-                    FormCode = c93d3ac40f51a25f25ccfbbbb61109c8e.InvoiceID;
-                else if (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name == "fInvoiceDetail")
-                    FormCode = c2bc1286838c22cf714d3ad3849cf8e7f.InvoiceID;
+                if (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name == "fInvoice")
+                    FormCode = fInvoice.InvoiceID;
+                else if (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name == "fInvoiceDetail")
+                    FormCode = fInvoiceDetail.InvoiceID;
 
                 fRecurringSet cForm = new fRecurringSet();
                 // FormCode may be 0 when the current page is not an invoice form. The dialog
@@ -176,7 +176,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Set Recurring Invoice");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Set Recurring Invoice");
             }
 
         }
@@ -192,7 +192,7 @@ namespace ObveTra
             {
                 // Only one invoice list window is opened. A second click while it is open does
                 // nothing here.
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(this, "fInvoice") == false)
+                if (cf.CheckChildFormOpenned(this, "fInvoice") == false)
                 {
                     fInvoice cForm = new fInvoice();
                     cForm.MdiParent = this;
@@ -201,7 +201,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "ช่องตารางราคาค่าขายสินค้า 1");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "ช่องตารางราคาค่าขายสินค้า 1");
             }
         }
 
@@ -209,17 +209,17 @@ namespace ObveTra
         {
             try
             {
-                switch (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case "fInvoice":
                         // A template ID of 0 means the preview runs without a chosen template. The
                         // invoice's saved template is not changed here.
-                        int Prints = c93d3ac40f51a25f25ccfbbbb61109c8e.PrintInvoice(0);
+                        int Prints = fInvoice.PrintInvoice(0);
                         break;
                     case "fInvoiceDetail":
                         InvoiceForm cInvoice = new InvoiceForm();
                         cInvoice.MdiParent = this;
-                        cInvoice.InvoiceID = c2bc1286838c22cf714d3ad3849cf8e7f.InvoiceID;
+                        cInvoice.InvoiceID = fInvoiceDetail.InvoiceID;
                         // The preview uses template 0 and does not record a template choice for
                         // the invoice.
                         cInvoice.TemplateID = 0;
@@ -229,7 +229,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Set Prnt Invoice Preview");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Set Prnt Invoice Preview");
             }
         }
 
@@ -278,7 +278,7 @@ namespace ObveTra
                 // Only template rows that pass the file-existence filter become menu entries.
                 // Their TemplateID is stored as the item Name, which the click handler parses back
                 // to an int.
-                DataTable InvTemplate = cf3162aa41fdc50c6b5f848daa93d6124.DataTableCheckFileExist(InvoiceTemplateList.List("InvoiceIndigenous.exe").Tables[0]);
+                DataTable InvTemplate = cf.DataTableCheckFileExist(InvoiceTemplateList.List("InvoiceIndigenous.exe").Tables[0]);
 
                 foreach (DataRow Row in InvTemplate.Rows)
                 {
@@ -291,7 +291,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "LoadInvoiceTemplatePopup");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "LoadInvoiceTemplatePopup");
             }
         }
 
@@ -304,7 +304,7 @@ namespace ObveTra
         {
             try
             {
-                int DefaultTemplateID = cf3162aa41fdc50c6b5f848daa93d6124.GetInvoiceTemplateID(pInvoiceID);
+                int DefaultTemplateID = cf.GetInvoiceTemplateID(pInvoiceID);
                 foreach (BarItemLink cItem in c8387f1cf8d99de331059ba3c17400d18.ItemLinks)
                 {
                     if (cItem.Item.Name == DefaultTemplateID.ToString())
@@ -318,7 +318,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "SelectDefaultInvoiceTemplate");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "SelectDefaultInvoiceTemplate");
             }
         }
 
@@ -333,17 +333,17 @@ namespace ObveTra
         {
             try
             {
-                int pTemplateID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(e.Item.Name);
+                int pTemplateID = cf.GetInteger(e.Item.Name);
                 int pInvoiceID = 0;
-                switch (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case "fInvoice":
                         // On the list form, PrintInvoice returns the invoice it printed. That
                         // return value is the ID the template choice is saved against.
-                        pInvoiceID = c93d3ac40f51a25f25ccfbbbb61109c8e.PrintInvoice(pTemplateID);
+                        pInvoiceID = fInvoice.PrintInvoice(pTemplateID);
                         break;
                     case "fInvoiceDetail":
-                        pInvoiceID = c2bc1286838c22cf714d3ad3849cf8e7f.InvoiceID;
+                        pInvoiceID = fInvoiceDetail.InvoiceID;
                         InvoiceForm cInvoice = new InvoiceForm();
                         cInvoice.MdiParent = this;
                         cInvoice.InvoiceID = pInvoiceID;
@@ -361,7 +361,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "barInvTemplateDefault");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "barInvTemplateDefault");
             }
         }
 
@@ -369,15 +369,15 @@ namespace ObveTra
         {
             try
             {
-                switch (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case "fInvoice":
-                        int Prints = c93d3ac40f51a25f25ccfbbbb61109c8e.PrintDeliveryNote(0);
+                        int Prints = fInvoice.PrintDeliveryNote(0);
                         break;
                     case "fInvoiceDetail":
                         DeliveryNoteForm cInvoice = new DeliveryNoteForm();
                         cInvoice.MdiParent = this;
-                        cInvoice.InvoiceID = c2bc1286838c22cf714d3ad3849cf8e7f.InvoiceID;
+                        cInvoice.InvoiceID = fInvoiceDetail.InvoiceID;
                         // Template 0 is used, and the stored delivery note template is left
                         // unchanged.
                         cInvoice.TemplateID = 0;
@@ -387,7 +387,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "barDeliveryNotePreview_ItemClick");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "barDeliveryNotePreview_ItemClick");
             }
         }
 
@@ -426,7 +426,7 @@ namespace ObveTra
                 }
 
                 CustomTemplate InvoiceTemplateList = new CustomTemplate();
-                DataTable InvTemplate = cf3162aa41fdc50c6b5f848daa93d6124.DataTableCheckFileExist(InvoiceTemplateList.List("DeliveryNoteIndigenous.exe").Tables[0]);
+                DataTable InvTemplate = cf.DataTableCheckFileExist(InvoiceTemplateList.List("DeliveryNoteIndigenous.exe").Tables[0]);
 
                 foreach (DataRow Row in InvTemplate.Rows)
                 {
@@ -439,7 +439,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "LoadInvoiceTemplatePopup");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "LoadInvoiceTemplatePopup");
             }
         }
 
@@ -451,7 +451,7 @@ namespace ObveTra
         {
             try
             {
-                int DefaultTemplateID = cf3162aa41fdc50c6b5f848daa93d6124.GetDeliveryNoteTemplateID(pInvoiceID);
+                int DefaultTemplateID = cf.GetDeliveryNoteTemplateID(pInvoiceID);
                 foreach (BarItemLink cItem in c1b7066c082334d04fea0787f7626abc4.ItemLinks)
                 {
                     if (cItem.Item.Name == DefaultTemplateID.ToString())
@@ -465,7 +465,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "SelectDefaultDeliveryNoteTemplate");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "SelectDefaultDeliveryNoteTemplate");
             }
         }
 
@@ -477,17 +477,17 @@ namespace ObveTra
         {
             try
             {
-                int pTemplateID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(e.Item.Name);
+                int pTemplateID = cf.GetInteger(e.Item.Name);
                 int pInvoiceID = 0;
-                switch (c8bc299030d8b31ed2d7d5a040feef35a.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case "fInvoice":
                         // The returned invoice ID is the one the delivery note template is saved
                         // against.
-                        pInvoiceID = c93d3ac40f51a25f25ccfbbbb61109c8e.PrintDeliveryNote(pTemplateID);
+                        pInvoiceID = fInvoice.PrintDeliveryNote(pTemplateID);
                         break;
                     case "fInvoiceDetail":
-                        pInvoiceID = c2bc1286838c22cf714d3ad3849cf8e7f.InvoiceID;
+                        pInvoiceID = fInvoiceDetail.InvoiceID;
                         DeliveryNoteForm cInvoice = new DeliveryNoteForm();
                         cInvoice.MdiParent = this;
                         cInvoice.InvoiceID = pInvoiceID;
@@ -505,7 +505,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "barInvTemplateDefault1");
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "barInvTemplateDefault1");
             }
         }
 

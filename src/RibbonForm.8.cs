@@ -20,8 +20,6 @@ using DevExpress.XtraCharts;
 using System.Data.SqlServerCe;
 using System.Data.SqlClient;
 
-using Inv;
-using Inv.My; 
 
 namespace ObveTra
 {
@@ -50,18 +48,16 @@ namespace ObveTra
                 Application.DoEvents();
 
                 // The global language is set before anything is rebuilt, because the later Bind
-                // and Load calls read Global.Language to pick their text.
-                Global.Language = language;                
+                // and Load calls read GlobalVariableInfo.Language to pick their text.
+                GlobalVariableInfo.Language = language;                
 
                 Company cls = new Company();
                 // The choice is saved for the current company so it persists. If this call throws,
-                // nothing below runs, but Global.Language has already changed.
-                cls.UpdateLanguage(Global.CompanyID);                
+                // nothing below runs, but GlobalVariableInfo.Language has already changed.
+                cls.UpdateLanguage(language);                
 
                 // The main form's own menus, title and template popups are rebuilt before any
                 // child windows are refreshed.
-                LoadRibbonControlRecentlyUsedDocument(); 
-                LoadRibbonApplicationMenu();
                 SetCompanyName();
                  
                 LoadQuotationTemplatePopup();
@@ -71,9 +67,7 @@ namespace ObveTra
                 LoadStatementTemplatePopup();
                 LoadRecentDocumentPopup(); 
 
-                // The user-manual and language menus are rebuilt so their captions and checked
-                // item match the new language.
-                LoadRibbonUserManualLanguage(); 
+                // The language menu is rebuilt so its checked item matches the new language.
                 LoadRibbonMultiLanguage(); 
 
                 foreach (System.Windows.Forms.Form form in this.MdiChildren)
@@ -115,11 +109,11 @@ namespace ObveTra
                             quotationDetail.BindPaymentTerms();
 
                             //bind customer, contact, sales, payment terms
-                            pro01.SetComboBoxValue(quotationDetail.cboCustomer, quotationCustomerID);
-                            pro01.SetComboBoxValue(quotationDetail.cboBillingCustomerContact, quotationBillingCustomerContactID);
-                            pro01.SetComboBoxValue(quotationDetail.cboShippingCustomerContact, quotationShippingCustomerContactID);
-                            pro01.SetComboBoxValue(quotationDetail.cboSales, quotationSalesID);
-                            pro01.SetComboBoxValue(quotationDetail.cboPaymentTerms, quotationPaymentTermsID);
+                            cf.SetComboBoxValue(quotationDetail.cboCustomer, quotationCustomerID);
+                            cf.SetComboBoxValue(quotationDetail.cboBillingCustomerContact, quotationBillingCustomerContactID);
+                            cf.SetComboBoxValue(quotationDetail.cboShippingCustomerContact, quotationShippingCustomerContactID);
+                            cf.SetComboBoxValue(quotationDetail.cboSales, quotationSalesID);
+                            cf.SetComboBoxValue(quotationDetail.cboPaymentTerms, quotationPaymentTermsID);
                             break;
                         case "QuotationForm": //update word report
                             QuotationForm quotationForm = (QuotationForm)form;
@@ -157,11 +151,11 @@ namespace ObveTra
                             invoiceDetail.BindPaymentTerms();
 
                             //bind customer, contact, sales, payment terms
-                            pro01.SetComboBoxValue(invoiceDetail.cboCustomer, invoiceCustomerID);
-                            pro01.SetComboBoxValue(invoiceDetail.cboBillingCustomerContact, invoiceBillingCustomerContactID);
-                            pro01.SetComboBoxValue(invoiceDetail.cboShippingCustomerContact, invoiceShippingCustomerContactID);
-                            pro01.SetComboBoxValue(invoiceDetail.cboSales, invoiceSalesID);
-                            pro01.SetComboBoxValue(invoiceDetail.cboPaymentTerms, invoicePaymentTermsID);
+                            cf.SetComboBoxValue(invoiceDetail.cboCustomer, invoiceCustomerID);
+                            cf.SetComboBoxValue(invoiceDetail.cboBillingCustomerContact, invoiceBillingCustomerContactID);
+                            cf.SetComboBoxValue(invoiceDetail.cboShippingCustomerContact, invoiceShippingCustomerContactID);
+                            cf.SetComboBoxValue(invoiceDetail.cboSales, invoiceSalesID);
+                            cf.SetComboBoxValue(invoiceDetail.cboPaymentTerms, invoicePaymentTermsID);
                             break;
                         case "InvoiceForm":
                             InvoiceForm invoiceForm = (InvoiceForm)form;
@@ -178,7 +172,7 @@ namespace ObveTra
                             // selection before it could be saved.
                             string ReceiveTypeID = receive.cboReceiveType.EditValue.ToString();
                             receive.BindDropDownColumn();
-                            pro01.SetComboBoxValue(receive.cboReceiveType, ReceiveTypeID);
+                            cf.SetComboBoxValue(receive.cboReceiveType, ReceiveTypeID);
                             // History is reloaded only after the receive type is restored, so the
                             // rows match the restored filter.
                             receive.BindHistoryData();
@@ -209,11 +203,11 @@ namespace ObveTra
                             creditNoteDetail.BindPaymentTerms();
 
                             //bind customer, contact, sales, payment terms
-                            pro01.SetComboBoxValue(creditNoteDetail.cboCustomer, creditNoteCustomerID);
-                            pro01.SetComboBoxValue(creditNoteDetail.cboBillingCustomerContact, creditNoteBillingCustomerContactID);
-                            pro01.SetComboBoxValue(creditNoteDetail.cboShippingCustomerContact, creditNoteShippingCustomerContactID);
-                            pro01.SetComboBoxValue(creditNoteDetail.cboSales, creditNoteSalesID);
-                            pro01.SetComboBoxValue(creditNoteDetail.cboPaymentTerms, creditNotePaymentTermsID);
+                            cf.SetComboBoxValue(creditNoteDetail.cboCustomer, creditNoteCustomerID);
+                            cf.SetComboBoxValue(creditNoteDetail.cboBillingCustomerContact, creditNoteBillingCustomerContactID);
+                            cf.SetComboBoxValue(creditNoteDetail.cboShippingCustomerContact, creditNoteShippingCustomerContactID);
+                            cf.SetComboBoxValue(creditNoteDetail.cboSales, creditNoteSalesID);
+                            cf.SetComboBoxValue(creditNoteDetail.cboPaymentTerms, creditNotePaymentTermsID);
                             break;
                         case "CreditNoteForm":
                             CreditNoteForm creditNoteForm = (CreditNoteForm)form;
@@ -254,12 +248,12 @@ namespace ObveTra
                             customerDetail.BindCreditNoteTemplate();
                             customerDetail.BindStatementTemplate();
 
-                            pro01.SetComboBoxValue(customerDetail.cboPaymentTerms, paymentTermsID);
-                            pro01.SetComboBoxValue(customerDetail.cboQuotationTemplate, quotationTemplateID);
-                            pro01.SetComboBoxValue(customerDetail.cboInvoiceTemplate, invoiceTemplateID);
-                            pro01.SetComboBoxValue(customerDetail.cboDeliveryNoteTemplate, deliveryNoteTemplateID);
-                            pro01.SetComboBoxValue(customerDetail.cboCreditNoteTemplate, creditNoteTemplateID);
-                            pro01.SetComboBoxValue(customerDetail.cboStatementTemplate, statementTemplateID);
+                            cf.SetComboBoxValue(customerDetail.cboPaymentTerms, paymentTermsID);
+                            cf.SetComboBoxValue(customerDetail.cboQuotationTemplate, quotationTemplateID);
+                            cf.SetComboBoxValue(customerDetail.cboInvoiceTemplate, invoiceTemplateID);
+                            cf.SetComboBoxValue(customerDetail.cboDeliveryNoteTemplate, deliveryNoteTemplateID);
+                            cf.SetComboBoxValue(customerDetail.cboCreditNoteTemplate, creditNoteTemplateID);
+                            cf.SetComboBoxValue(customerDetail.cboStatementTemplate, statementTemplateID);
 
                             // The related document grids are reloaded only after the templates and
                             // payment terms have been restored.
@@ -303,7 +297,7 @@ namespace ObveTra
                             // Only the category list needs rebinding here; its selection is saved
                             // and then restored around the rebind.
                             InventoryDetail.BindCategory();
-                            pro01.SetComboBoxValue(InventoryDetail.cboCategory, categoryID);
+                            cf.SetComboBoxValue(InventoryDetail.cboCategory, categoryID);
                             break;
                         #endregion
 
@@ -323,7 +317,7 @@ namespace ObveTra
                             reportmanage.BindData();
                             break;
 
-                        case "fReportCustom1":
+                        case "ReportCustom1":
                             ReportCustom1 reportcustom1 = (ReportCustom1)form;
                             reportcustom1.BindLanguage();
                             reportcustom1.BindDropDownColumn();
@@ -336,13 +330,13 @@ namespace ObveTra
                             // filter.
                             string rpCustomerID = reportcustom1.cboCustomer.EditValue.ToString();
                             reportcustom1.BindCustomer();
-                            pro01.SetComboBoxValue(reportcustom1.cboCustomer, rpCustomerID);
+                            cf.SetComboBoxValue(reportcustom1.cboCustomer, rpCustomerID);
                             // The handler is called directly with null arguments, so it must not
                             // use its sender or event args.
                             reportcustom1.btnOK_Click(null, null);
                             break;
 
-                        case "fReport1":
+                        case "Report1":
                             Report1 report1 = (Report1)form;
                             report1.BindLanguage();
                             report1.BindDropDownColumn();
@@ -351,11 +345,11 @@ namespace ObveTra
 
                             string rpCustomerID1 = report1.cboCustomer.EditValue.ToString();
                             report1.BindCustomer();
-                            pro01.SetComboBoxValue(report1.cboCustomer, rpCustomerID1);
+                            cf.SetComboBoxValue(report1.cboCustomer, rpCustomerID1);
                             report1.btnOK_Click(null, null);
                             break;
 
-                        case "fReport2":
+                        case "Report2":
                             Report2 report2 = (Report2)form;
                             report2.BindLanguage();
                             report2.BindDropDownColumn();
@@ -364,24 +358,11 @@ namespace ObveTra
 
                             string rpCustomerID2 = report2.cboCustomer.EditValue.ToString();
                             report2.BindCustomer();
-                            pro01.SetComboBoxValue(report2.cboCustomer, rpCustomerID2);
+                            cf.SetComboBoxValue(report2.cboCustomer, rpCustomerID2);
                             report2.btnOK_Click(null, null);
                             break;
 
-                        case "fReport3":
-                            Report3 report3 = (Report3)form;
-                            report3.BindLanguage();
-                            report3.BindDropDownColumn();
-                            report3.BindSortBy();
-                            report3.BindSortDirection();
-
-                            string rpCustomerID3 = report3.cboCustomer.EditValue.ToString();
-                            report3.BindCustomer();
-                            pro01.SetComboBoxValue(report3.cboCustomer, rpCustomerID3);
-                            report3.btnOK_Click(null, null);
-                            break;
-
-                        case "fReport4":
+                        case "Report4":
                             Report4 report4 = (Report4)form;
                             report4.BindLanguage();
                             report4.BindDropDownColumn();
@@ -391,11 +372,11 @@ namespace ObveTra
 
                             string rpCustomerID4 = report4.cboCustomer.EditValue.ToString();
                             report4.BindCustomer();
-                            pro01.SetComboBoxValue(report4.cboCustomer, rpCustomerID4);
+                            cf.SetComboBoxValue(report4.cboCustomer, rpCustomerID4);
                             report4.btnOK_Click(null, null);
                             break;
 
-                        case "fReport5":
+                        case "Report5":
                             Report5 report5 = (Report5)form;
                             report5.BindLanguage();
                             report5.BindDropDownColumn();
@@ -406,7 +387,7 @@ namespace ObveTra
                             report5.btnOK_Click(null, null);
                             break;
 
-                        case "fReport6":
+                        case "Report6":
                             Report6 report6 = (Report6)form;
                             report6.BindLanguage();
                             report6.BindDropDownColumn();
@@ -415,7 +396,7 @@ namespace ObveTra
                             report6.btnOK_Click(null, null);
                             break;
 
-                        case "fReport7":
+                        case "Report7":
                             Report7 report7 = (Report7)form;
                             report7.BindLanguage();
                             report7.BindDropDownColumn();
@@ -424,7 +405,7 @@ namespace ObveTra
                             report7.btnOK_Click(null, null);
                             break;
 
-                        case "fReport8":
+                        case "Report8":
                             Report8 report8 = (Report8)form;
                             report8.BindLanguage();
                             report8.BindDropDownColumn();
@@ -433,11 +414,11 @@ namespace ObveTra
 
                             string rpCustomerID8 = report8.cboCustomer.EditValue.ToString();
                             report8.BindCustomer();
-                            pro01.SetComboBoxValue(report8.cboCustomer, rpCustomerID8);
+                            cf.SetComboBoxValue(report8.cboCustomer, rpCustomerID8);
                             report8.btnOK_Click(null, null);
                             break;
 
-                        case "fReport9":
+                        case "Report9":
                             Report9 report9 = (Report9)form;
                             report9.BindLanguage();
                             report9.BindDropDownColumn();
@@ -448,11 +429,11 @@ namespace ObveTra
                             // save, rebind and restore order applies before it reruns.
                             string rpSalesPersonID9 = report9.cboSalesPerson.EditValue.ToString();
                             report9.BindSalesPerson();
-                            pro01.SetComboBoxValue(report9.cboSalesPerson, rpSalesPersonID9);
+                            cf.SetComboBoxValue(report9.cboSalesPerson, rpSalesPersonID9);
                             report9.btnOK_Click(null, null);
                             break;
 
-                        case "fReport10":
+                        case "Report10":
                             Report10 report10 = (Report10)form;
                             report10.BindLanguage();
                             report10.BindDropDownColumn();
@@ -461,11 +442,11 @@ namespace ObveTra
                             // before it reruns.
                             string rpSalesPersonID10 = report10.cboSalesPerson.EditValue.ToString();
                             report10.BindSalesPerson();
-                            pro01.SetComboBoxValue(report10.cboSalesPerson, rpSalesPersonID10);
+                            cf.SetComboBoxValue(report10.cboSalesPerson, rpSalesPersonID10);
                             report10.btnOK_Click(null, null);
                             break;
 
-                        case "fReport11":
+                        case "Report11":
                             Report11 report11 = (Report11)form;
                             report11.BindLanguage();
                             report11.BindDropDownColumn();
@@ -474,11 +455,11 @@ namespace ObveTra
 
                             string rpCustomerID11 = report11.cboCustomer.EditValue.ToString();
                             report11.BindCustomer();
-                            pro01.SetComboBoxValue(report11.cboCustomer, rpCustomerID11);
+                            cf.SetComboBoxValue(report11.cboCustomer, rpCustomerID11);
                             report11.btnOK_Click(null, null);
                             break;
 
-                        case "fReport12":
+                        case "Report12":
                             Report12 report12 = (Report12)form;
                             report12.BindLanguage();
                             report12.BindDropDownColumn();
@@ -487,11 +468,11 @@ namespace ObveTra
 
                             string rpCustomerID12 = report12.cboCustomer.EditValue.ToString();
                             report12.BindCustomer();
-                            pro01.SetComboBoxValue(report12.cboCustomer, rpCustomerID12);
+                            cf.SetComboBoxValue(report12.cboCustomer, rpCustomerID12);
                             report12.btnOK_Click(null, null);
                             break;
 
-                        case "fReport13":
+                        case "Report13":
                             Report13 report13 = (Report13)form;
                             report13.BindLanguage();
                             report13.BindDropDownColumn();
@@ -500,11 +481,11 @@ namespace ObveTra
 
                             string rpCustomerID13 = report13.cboCustomer.EditValue.ToString();
                             report13.BindCustomer();
-                            pro01.SetComboBoxValue(report13.cboCustomer, rpCustomerID13);
+                            cf.SetComboBoxValue(report13.cboCustomer, rpCustomerID13);
                             report13.btnOK_Click(null, null);
                             break;
 
-                        case "fReport14":
+                        case "Report14":
                             Report14 report14 = (Report14)form;
                             report14.BindLanguage();
                             report14.BindDropDownColumn();
@@ -513,18 +494,18 @@ namespace ObveTra
 
                             string rpCustomerID14 = report14.cboCustomer.EditValue.ToString();
                             report14.BindCustomer();
-                            pro01.SetComboBoxValue(report14.cboCustomer, rpCustomerID14);
+                            cf.SetComboBoxValue(report14.cboCustomer, rpCustomerID14);
                             report14.btnOK_Click(null, null);
                             break;
 
-                        case "fReport15":
+                        case "Report15":
                             Report15 report15 = (Report15)form;
                             report15.BindLanguage();
                             report15.BindDropDownColumn();
                             report15.btnOK_Click(null, null);
                             break;
 
-                        case "fReport16":
+                        case "Report16":
                             Report16 report16 = (Report16)form;
                             report16.BindLanguage();
                             report16.BindDropDownColumn();
@@ -535,28 +516,28 @@ namespace ObveTra
                             report16.btnOK_Click(null, null);
                             break;
 
-                        case "fReport17":
+                        case "Report17":
                             Report17 report17 = (Report17)form;
                             report17.BindLanguage();
                             report17.BindDropDownColumn();
                             report17.btnOK_Click(null, null);
                             break;
 
-                        case "fReport18":
+                        case "Report18":
                             Report18 report18 = (Report18)form;
                             report18.BindLanguage();
                             report18.BindDropDownColumn();
                             report18.btnOK_Click(null, null);
                             break;
 
-                        case "fReport19":
+                        case "Report19":
                             Report19 report19 = (Report19)form;
                             report19.BindLanguage();
                             report19.BindDropDownColumn();
 
                             string rpCustomerID19 = report19.cboCustomer.EditValue.ToString();
                             report19.BindCustomer();
-                            pro01.SetComboBoxValue(report19.cboCustomer, rpCustomerID19);
+                            cf.SetComboBoxValue(report19.cboCustomer, rpCustomerID19);
                             report19.btnOK_Click(null, null);
                             break;
                         #endregion
@@ -630,11 +611,11 @@ namespace ObveTra
                             template.BindCreditNoteTemplate();
                             template.BindStatementTemplate();
 
-                            pro01.SetComboBoxValue(template.cboQuotationTemplate, templateQuotationTemplateID);
-                            pro01.SetComboBoxValue(template.cboInvoiceTemplate, templateInvoiceTemplateID);
-                            pro01.SetComboBoxValue(template.cboDeliveryNoteTemplate, templateDeliveryNoteTemplateID);
-                            pro01.SetComboBoxValue(template.cboCreditNoteTemplate, templateCreditNoteTemplateID);
-                            pro01.SetComboBoxValue(template.cboStatementTemplate, templateStatementTemplateID);
+                            cf.SetComboBoxValue(template.cboQuotationTemplate, templateQuotationTemplateID);
+                            cf.SetComboBoxValue(template.cboInvoiceTemplate, templateInvoiceTemplateID);
+                            cf.SetComboBoxValue(template.cboDeliveryNoteTemplate, templateDeliveryNoteTemplateID);
+                            cf.SetComboBoxValue(template.cboCreditNoteTemplate, templateCreditNoteTemplateID);
+                            cf.SetComboBoxValue(template.cboStatementTemplate, templateStatementTemplateID);
 
                             template.Loading = false;
 
@@ -667,8 +648,8 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // The language recorded in the log is the newly chosen one, because
-                // Global.Language was already set above.
-                pro01.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Global.Language);
+                // GlobalVariableInfo.Language was already set above.
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GlobalVariableInfo.Language);
                 pnlWaiting.Visible = false;
             }
         }

@@ -1,13 +1,10 @@
 using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using ObveTra.Classes;
 using DevExpress.XtraCharts;
 using System.Windows.Forms;
 
 #region APP USING NAMESPACE
-using ObveTra.Report;
-using ObveTra.report_Class;
 #endregion
 
 namespace ObveTra
@@ -199,7 +196,7 @@ namespace ObveTra
                 // The error is logged and not rethrown, so a failure while switching icons leaves
                 // the ribbon as it was and the click has no further effect. The handler and event
                 // name passed here let the log entry be traced to this ribbon click.
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "biReport.ItemClick");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "biReport.ItemClick");
             }
         }
     }

@@ -20,8 +20,14 @@ namespace ObveTra.Tests
 
         public static void FreshDatabase()
         {
+            // A test whose code ended in Application.Exit leaves a quit message that would end the next dialog at once.
+            Application.DoEvents();
+            // Connections the code leaves open keep the old file; the fresh copy is a new file beside them.
             Directory.CreateDirectory(WebData);
-            File.Copy(Fresh, Path.Combine(WebData, "Invoices_Quotations.sdf"), true);
+            string db = Path.Combine(WebData, "Invoices_Quotations.sdf");
+            foreach (string f in new[] { db, db + "-wal", db + "-shm" })
+                File.Delete(f);
+            File.Copy(Fresh, db);
         }
 
         public static void RemoveLicenceKey()

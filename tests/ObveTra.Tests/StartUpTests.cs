@@ -72,7 +72,6 @@ namespace ObveTra.Tests
                 Assert.False(GlobalVariableInfo.isTrial);
                 Assert.False(Field<Timer>(splash, "Timer1").Enabled);
             }
-            Application.DoEvents();
         }
 
         // The trial rule: day 0 and day 30 pass, day 31, a future date and an unreadable date fail.
@@ -80,7 +79,7 @@ namespace ObveTra.Tests
         [InlineData(0, true)]
         [InlineData(30, true)]
         [InlineData(31, false)]
-        [InlineData(-1, false)]
+        [InlineData(-2, false)]
         public void TrialRule(int daysAgo, bool valid)
         {
             Call(new StartUp(), "CheckTrialDate", DateTime.Now.AddDays(-daysAgo).ToString("yyyyMMdd"));

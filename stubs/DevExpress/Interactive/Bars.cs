@@ -43,6 +43,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkAlignment Alignment { get; set; }
         public BarShortcut ItemShortcut { get; set; }
         public BarManager Manager { get; set; }
+        public object Tag { get; set; }
         public string Caption { get => caption; set { caption = value; foreach (var v in Views) v.Text = value; } }
         public bool Enabled { get => enabled; set { enabled = value; foreach (var v in Views) v.Enabled = value; } }
         public BarItemVisibility Visibility
@@ -321,5 +322,4 @@ namespace DevExpress.XtraBars.Docking
     }
 }
 
-namespace DevExpress.XtraBars.Helpers { internal static class NamespaceAnchor { } }
 namespace DevExpress.XtraBars.Localization { internal static class NamespaceAnchor { } }

@@ -10,12 +10,22 @@ using DevExpress.XtraEditors;
 namespace DevExpress.XtraBars.Ribbon
 {
     public delegate void GalleryItemClickEventHandler(object sender, GalleryItemClickEventArgs e);
-    public class GalleryItemClickEventArgs : EventArgs { }
+    public class GalleryItemClickEventArgs : EventArgs
+    {
+        public GalleryItemClickEventArgs(GalleryItem item) { Item = item; }
+        public GalleryItem Item { get; }
+    }
+
+    public class GalleryItem
+    {
+        public string Caption { get; set; }
+    }
 
     public class InRibbonGallery
     {
         public event GalleryItemClickEventHandler ItemClick;
-        internal void RaiseItemClick(object sender) { ItemClick?.Invoke(sender, new GalleryItemClickEventArgs()); }
+        internal readonly List<GalleryItem> Items = new List<GalleryItem>();
+        internal void RaiseItemClick(object sender, GalleryItem item) { ItemClick?.Invoke(sender, new GalleryItemClickEventArgs(item)); }
     }
 
     public class RibbonForm : XtraForm { }
@@ -69,6 +79,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItems Items { get; } = new BarItems();
         public int MaxItemId { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
+        public System.Drawing.Image ApplicationIcon { get; set; }
         public RibbonPage SelectedPage
         {
             get => selected;
@@ -114,9 +125,35 @@ namespace DevExpress.XtraBars.Ribbon
 
 namespace DevExpress.XtraBars
 {
+    /// <summary>A gallery shown as a drop-down of its items' captions; picking one raises the gallery's ItemClick.</summary>
     public class RibbonGalleryBarItem : BarItem
     {
         public Ribbon.InRibbonGallery Gallery { get; } = new Ribbon.InRibbonGallery();
+        protected override ToolStripItem CreateToolStripItem(bool inMenu)
+        {
+            var v = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton { DisplayStyle = ToolStripItemDisplayStyle.Text };
+            v.DropDownOpening += (s, e) =>
+            {
+                v.DropDownItems.Clear();
+                foreach (var item in Gallery.Items)
+                    v.DropDownItems.Add(item.Caption, null, (s2, e2) => Gallery.RaiseItemClick(this, item));
+            };
+            v.DropDownItems.Add("");
+            return v;
+        }
+    }
+}
+
+namespace DevExpress.XtraBars.Helpers
+{
+    public static class SkinHelper
+    {
+        /// <summary>The skins this stand-in offers; they only name the look, drawing stays plain.</summary>
+        public static void InitSkinGallery(RibbonGalleryBarItem gallery)
+        {
+            foreach (string name in new[] { "Default", "Blue", "Black", "Silver" })
+                gallery.Gallery.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem { Caption = name });
+        }
     }
 }
 

@@ -1,0 +1,600 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+
+namespace ObveTra
+{
+    // The members the other pieces call but that no piece defines.
+    public partial class RibbonForm
+    {
+        // Captions and messages: their texts are resources this build does not have, so they read as empty.
+        private string _NoRecurringInvoiceMessage = "", _MessageTitle = "", _CompanyName = "", _VersionStr = "", _MultiVersionStr = "", _TemmplateInstallMessage1 = "",
+            _deleteMessage = "", _general = "", _generalAppend = "", _message = "", _deleteSuccessfulMessage = "", _succesfulMessage = "",
+            message2 = "", title2 = "", message3 = "", title3 = "",
+            strMessage = "", strMessage1 = "", strMessage2 = "", strMessage3 = "", strMessage4 = "", strMessage5 = "", strMessage6 = "", strMessage7 = "", strMessage8 = "", strMessage9 = "",
+            c8a029ce8219014358938446c6d4856d1 = "", c003659357ea405ef07a8871790dc381c = "", c7d82d129073bad44456e404759bd6d92 = "", c9121831e8d9942fce4b4b65ac38e09dc = "",
+            c3f7479fe1d5b7fe12663ad2e3d85569a = "", c3022a817d70efed1cc7fb59946a893da = "";
+        // announcement fields, latest patch id, tour caption and its dots
+        private string ca44850f623ddae35fa63f01589fad7ff, c1ed4a75d12da9da6867bbae6ca5f1440, cd7daa3f6814ec78593614d764aa27bc6, c03479521f465df87b02c1df14df27dae, cd06f7533d9c318d077425f4cb122fb5b,
+            cfc5a619aa20f8a2b2681bdbbb01d112f, c7cafdb618e540c4f65af68014508f373, c3506c1b4185b1176ea592ac9dd0e07d1, c1e97023a6a4378760e99e9785978f573, c0c9eba7390177ce5bc8fb301b1ebaa9f,
+            c48727499ca1eb991d9ba29e2026c6ede = "", cf5d8e20db672dc9679de0dc68a6f0131 = "", ce63dde62fcfa78b1ce0d679905e7b5d1 = "";
+        private int cb94798929507566e649c5faba10b8b89 = 10;
+        // c49ecd9c…: set when the program exits to upgrade
+        private bool c49ecd9c2852ed81b932d74cc4a3a98fe, freezeChange;
+        // the tour steps' targets
+        private object c0f927122a44d2e8924107270f0c037be, c0d8a39ac99be9ce41c0ce831b86da4fa, c6f95a15509672857297e3a0ad29a7a1b, ce71c4048fc259efd89480a4d6fb31a33, c5ea3dc394e826731351a929f7cbb1cfe, c1c13b4aeb8d8934c6c1bd883ea218261;
+
+        #region the form in the active tab, under the names the pieces use
+
+        private fQuotation fQuotation => ActiveMdiChild as fQuotation;
+        private fQuotationDetail fQuotationDetail => ActiveMdiChild as fQuotationDetail;
+        private fInvoice fInvoice => ActiveMdiChild as fInvoice;
+        private fInvoiceDetail fInvoiceDetail => ActiveMdiChild as fInvoiceDetail;
+        private fReceive fReceive => ActiveMdiChild as fReceive;
+        private fCreditNote fCreditNote => ActiveMdiChild as fCreditNote;
+        private fCreditNoteDetail fCreditNoteDetail => ActiveMdiChild as fCreditNoteDetail;
+        private fCustomer fCustomer => ActiveMdiChild as fCustomer;
+        private fCustomerDetail fCustomerDetail => ActiveMdiChild as fCustomerDetail;
+        private fSales fSales => ActiveMdiChild as fSales;
+        private fSalesDetail fSalesDetail => ActiveMdiChild as fSalesDetail;
+        private fInventory fInventory => ActiveMdiChild as fInventory;
+        private fInventoryDetail fInventoryDetail => ActiveMdiChild as fInventoryDetail;
+        private fAttachment fAttachment => ActiveMdiChild as fAttachment;
+        private fCompany fCompany => ActiveMdiChild as fCompany;
+        private fCompanyDetail fCompanyDetail => ActiveMdiChild as fCompanyDetail;
+        private fSetting fSetting => ActiveMdiChild as fSetting;
+        private fTax fTax => ActiveMdiChild as fTax;
+        private fPaymentTerms fPaymentTerms => ActiveMdiChild as fPaymentTerms;
+        private fTemplateManage fTemplateManage => ActiveMdiChild as fTemplateManage;
+        private fBackupRestore fBackupRestore => ActiveMdiChild as fBackupRestore;
+        private ReportManage fReport => ActiveMdiChild as ReportManage;
+        // screens of biCloseTab that only close
+        private Form fHome1 => ActiveMdiChild;
+        private Form fContact1 => ActiveMdiChild;
+        private Form fUnit1 => ActiveMdiChild;
+        private Form fInventoryTransfer1 => ActiveMdiChild;
+        private Form fInventoryAdjust1 => ActiveMdiChild;
+        private Form fReferences1 => ActiveMdiChild;
+        private Form fInvoicePreview1 => ActiveMdiChild;
+        private Form fCreditNotePreview1 => ActiveMdiChild;
+        private Form fReceipt1 => ActiveMdiChild;
+        private Form fInventoryHistory1 => ActiveMdiChild;
+
+        #endregion
+
+        #region form events
+
+        private void RibbonForm_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                SetCompanyName();
+                SetLicenseDetail();
+                LoadQuotationTemplatePopup();
+                LoadInvoiceTemplatePopup();
+                LoadDeliveryNoteTemplatePopup();
+                LoadCreditNoteTemplatePopup();
+                LoadStatementTemplatePopup();
+                LoadRecentDocumentPopup();
+                LoadRibbonMultiLanguage();
+                xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+                showDateAndTime();
+                barStaticItemDateTime.Caption = DateTime.Now.ToLongDateString();
+                timer1.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RibbonForm_Load");
+            }
+        }
+
+        private void RibbonForm_Shown(object sender, EventArgs e)
+        {
+            RunSetupWizard();
+            ShowRecurringInvoice(false);
+            ApplyPermissionSetting();
+            checkPatchUpdate();
+        }
+
+        // The hidden splash form is the application's main form, so closing the main window ends the program.
+        private void RibbonForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void RibbonForm_ClientSizeChanged(object sender, EventArgs e)
+        {
+            c7da55b419269a424d4ac5deddf31ace0.Left = Math.Max(0, ClientSize.Width - c7da55b419269a424d4ac5deddf31ace0.Width - 10);
+        }
+
+        private void SetLicenseDetail()
+        {
+            barStaticItem.Caption = GlobalVariableInfo.isTrial ? "[Trial] " + GlobalVariableInfo.TrialDaysLeft.ToString() : "";
+        }
+
+        #endregion
+
+        #region ribbon commands
+
+        // The items that open a form carry the form's type in Tag.
+        private void OpenForm_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (e.Item.Tag is Type) OpenForm((Type)e.Item.Tag);
+        }
+
+        private void OpenForm(Type pFormType)
+        {
+            try
+            {
+                if (cf.CheckChildFormOpenned(this, pFormType.Name)) return;
+                Form frm = (Form)Activator.CreateInstance(pFormType);
+                if (pFormType == typeof(About) || pFormType == typeof(fFeedback))
+                {
+                    frm.ShowDialog();
+                    return;
+                }
+                frm.MdiParent = this;
+                frm.Show();
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "OpenForm " + pFormType.Name);
+            }
+        }
+
+        public void biPaymentTerms_ItemClick(object sender, ItemClickEventArgs e) { OpenForm(typeof(fPaymentTerms)); }
+
+        public void biTemplate_ItemClick(object sender, ItemClickEventArgs e) { OpenForm(typeof(fTemplate)); }
+
+        private void biTaxPayer_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fTax)); }
+
+        private void biBranchControl_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fCompanyDetail)); }
+
+        private void biUserControl_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fSecurity)); }
+
+        private void biImport_ItemClick(object sender, EventArgs e) { btnImport_ItemClick(null, null); }
+
+        private void biMasterExport_ItemClick(object sender, EventArgs e) { subitemExport_ItemClick(null, null); }
+
+        private void barButtonItem51_ItemClick(object sender, ItemClickEventArgs e) { ShowRecurringInvoice(true); }
+
+        private void biCopy_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (fQuotation != null || fQuotationDetail != null) btnCopyFromQuotation_ItemClick_1(sender, e);
+            else if (fInvoice != null || fInvoiceDetail != null) btnCopyFromSalesInvoice_ItemClick(sender, e);
+        }
+
+        private void biReceive_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (fInvoice != null) ShowReceive(fInvoice.InvoiceID);
+            else if (fInvoiceDetail != null) ShowReceive(fInvoiceDetail.InvoiceID);
+        }
+
+        // New on the active tab's kind of document, or the kind the New item names.
+        private void biNew_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            string name = ActiveMdiChild == null ? "" : ActiveMdiChild.Name;
+            if (name == ScreenName.Quotation || name == ScreenName.QuotationDetail) btnNewEmptyQuotation_ItemClick(sender, e);
+            else if (name == ScreenName.Invoice || name == ScreenName.InvoiceDetail) newSalesInvoiceItem_ItemClick(sender, e);
+            else if (name == ScreenName.CreditNote || name == ScreenName.CreditNoteDetail) biNewCreditNoteItem_ItemClick(sender, e);
+            else if (name == ScreenName.Customer || name == ScreenName.CustomerDetail) biNewContact_ItemClick(sender, e);
+            else if (name == ScreenName.Sales || name == ScreenName.SalesDetail) biNewSales_ItemClick(sender, e);
+            else if (name == ScreenName.Inventory || name == ScreenName.InventoryDetail) biNewInventory_ItemClick(sender, e);
+            else if (name == ScreenName.Company || name == ScreenName.CompanyDetail) biNewCompany_ItemClick(sender, e);
+        }
+
+        private void biNewCreditNoteItem_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fCreditNoteDetail() { IsNew = true }); }
+
+        private void biNewContact_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fCustomerDetail() { IsNew = true }); }
+
+        private void biNewSales_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fSalesDetail() { IsNew = true }); }
+
+        private void biNewInventory_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fInventoryDetail() { IsNew = true }); }
+
+        private void biNewCompany_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fCompanyDetail() { IsNew = true }); }
+
+        private void ShowNew(Form pForm)
+        {
+            pForm.MdiParent = this;
+            pForm.Show();
+        }
+
+        private void biPrint_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (fQuotation != null || fQuotationDetail != null) btnPrintQuotation_ItemClick(sender, e);
+            else if (fInvoice != null || fInvoiceDetail != null) barInvoice1_ItemClick(sender, e);
+            else if (fCreditNote != null || fCreditNoteDetail != null) PrintCreditNote(0);
+            else if (fCustomer != null || fCustomerDetail != null) PrintStatement(0);
+        }
+
+        private void biVoidInvoice_ItemClick(object sender, ItemClickEventArgs e) { SetInvoiceVoid(true); }
+
+        private void biUnVoidInvoice_ItemClick(object sender, ItemClickEventArgs e) { SetInvoiceVoid(false); }
+
+        // Status 3 is void and 2 a numbered invoice (RibbonForm.10.cs); the detail form does it itself.
+        private void SetInvoiceVoid(bool pVoid)
+        {
+            try
+            {
+                if (fInvoiceDetail != null)
+                {
+                    if (pVoid) fInvoiceDetail.VoidInvoice(); else fInvoiceDetail.UnVoidInvoice();
+                }
+                else if (fInvoice != null)
+                {
+                    Invoice invoice = new Invoice();
+                    int invoiceID = fInvoice.InvoiceID;
+                    invoice.UpdateStatus(invoiceID, pVoid ? 3 : 2);
+                    new Customer().UpdateInvoicedReceived(invoice.Get(invoiceID).CustomerID);
+                }
+                foreach (Form frm in this.MdiChildren)
+                    if (frm.Name == ScreenName.Invoice) ((fInvoice)frm).BindData();
+                xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetInvoiceVoid");
+            }
+        }
+
+        // Numbers a draft credit note with reference code 3, as the credit note detail does.
+        private void biGenerateCreditNote_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                int creditNoteID = fCreditNote != null ? fCreditNote.CreditNoteID : (fCreditNoteDetail != null ? fCreditNoteDetail.CreditNoteID : 0);
+                if (creditNoteID == 0) return;
+                RefCode rc = new RefCode();
+                CreditNoteInfo info = new CreditNoteInfo();
+                info.Code = rc.Get(3).Status ? rc.Generate(3, false) : "";
+                info.CreditNoteID = creditNoteID;
+                new CreditNote().Generate(info);
+                foreach (Form frm in this.MdiChildren)
+                {
+                    if (frm.Name == ScreenName.CreditNote) ((fCreditNote)frm).BindData();
+                    if (frm.Name == ScreenName.CreditNoteDetail && ((fCreditNoteDetail)frm).CreditNoteID == creditNoteID) ((fCreditNoteDetail)frm).BindData(creditNoteID);
+                }
+                xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "biGenerateCreditNote_ItemClick");
+            }
+        }
+
+        private void DisableAllToolbar()
+        {
+            foreach (BarItem item in new BarItem[] { biNew, biSave, biEdit, biDelete, biCopy, biPrint, biExport, biImport, biReceive, biPrintQuotation, biPrintInvoice, biPrintDeliveryNote,
+                biVoidInvoice, biUnVoidInvoice, biRecurring, biGenerateInvoice, biGenerateQuotation, biGenerateCreditNote, biVoidCreditNote, biPrintStatement,
+                biReportList, biPreviewReport, biRefreshReport, biSummaryReport })
+                item.Enabled = false;
+            // the New items are switched off only while their own list is the active tab
+            foreach (BarItem item in new BarItem[] { biNewQuotation, biNewInvoice, biNewCreditNoteItem, biNewContact, biNewSales, biNewInventory, biNewCompany })
+                item.Enabled = true;
+        }
+
+        // J15: the ribbon items can be shown or hidden; the choice lasts for the session.
+        private void CustomizeMenu(bool pShowDialog)
+        {
+            if (!pShowDialog) return;
+            using (Form dialog = new Form() { Text = barButtonItem14.Caption, Size = new Size(320, 480), StartPosition = FormStartPosition.CenterParent })
+            {
+                CheckedListBox list = new CheckedListBox() { Dock = DockStyle.Fill, CheckOnClick = true };
+                Button ok = new Button() { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                System.Collections.Generic.List<BarItem> items = new System.Collections.Generic.List<BarItem>();
+                foreach (RibbonPage page in ribbonControl1.Pages)
+                    foreach (RibbonPageGroup group in page.Groups)
+                        foreach (BarItemLink link in group.ItemLinks)
+                        {
+                            items.Add(link.Item);
+                            list.Items.Add(page.Text + " / " + link.Item.Caption, link.Item.Visibility != BarItemVisibility.Never);
+                        }
+                dialog.Controls.Add(list);
+                dialog.Controls.Add(ok);
+                dialog.AcceptButton = ok;
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                for (int i = 0; i < items.Count; i++)
+                    items[i].Visibility = list.GetItemChecked(i) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            }
+        }
+
+        #endregion
+
+        #region skin, language, recent documents
+
+        // J14
+        private void galleryImages_ItemClick(object sender, GalleryItemClickEventArgs e)
+        {
+            try
+            {
+                string skinName = e.Item.Caption;
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(skinName);
+                GlobalVariableInfo.SkinName = skinName;
+                new Company().UpdateSkinName(skinName);
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "galleryImages_ItemClick");
+            }
+        }
+
+        // J13: one entry per language the program knows; the active one is marked.
+        private void LoadRibbonMultiLanguage()
+        {
+            popupLanguage.ClearLinks();
+            foreach (string culture in new string[] { GlobalVariableInfo.LanguageEnglish, GlobalVariableInfo.LanguageChinese, GlobalVariableInfo.LanguageJapanese, GlobalVariableInfo.LanguageKorean,
+                GlobalVariableInfo.LanguageVietnamese, GlobalVariableInfo.LanguageFinland, GlobalVariableInfo.LanguageFrench, GlobalVariableInfo.LanguageSpanish, GlobalVariableInfo.LanguageGerman })
+            {
+                BarButtonItem item = new BarButtonItem();
+                item.Caption = CultureInfo.GetCultureInfo(culture).NativeName;
+                item.Name = culture;
+                item.ImageIndex = culture == GlobalVariableInfo.Language ? 29 : -1;
+                item.ItemClick += new ItemClickEventHandler(Language_ItemClick);
+                popupLanguage.AddItem(item);
+            }
+        }
+
+        private void Language_ItemClick(object sender, ItemClickEventArgs e) { LoadLanguage(e.Item.Name); }
+
+        // J12: RecentDocument.List's SQL and column names are hidden strings, so the list comes back empty here.
+        public void LoadRecentDocumentPopup()
+        {
+            try
+            {
+                popupRecentDocument.ClearLinks();
+                foreach (DataRow row in new RecentDocument().List().Tables[0].Rows)
+                {
+                    BarButtonItem item = new BarButtonItem();
+                    item.Caption = row["Description"].ToString();
+                    item.Name = row["ID"].ToString();
+                    item.Tag = row["ModuleName"].ToString();
+                    item.ItemClick += new ItemClickEventHandler(RecentDocument_ItemClick);
+                    popupRecentDocument.AddItem(item);
+                }
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadRecentDocumentPopup");
+            }
+        }
+
+        private void RecentDocument_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            cf.OpenFile(e.Item.Tag.ToString(), this, cf.GetInteger(e.Item.Name));
+        }
+
+        #endregion
+
+        #region credit note and statement templates, as for quotations (RibbonForm.6.cs)
+
+        // The custom report layouts are listed in the template menus of their document type.
+        public void LoadInvoiceCustomReport() { LoadInvoiceTemplatePopup(); }
+        public void LoadQuotationCustomReport() { LoadQuotationTemplatePopup(); }
+        public void LoadCreditNoteCustomReport() { LoadCreditNoteTemplatePopup(); }
+
+        public void LoadCreditNoteTemplatePopup() { LoadTemplatePopup(popupCreditNoteTemplate, "CreditNote", new ItemClickEventHandler(BarButtonItem_OnClickCreditNoteTemplate)); }
+
+        public void LoadStatementTemplatePopup() { LoadTemplatePopup(popupStatementTemplate, "Statement", new ItemClickEventHandler(BarButtonItem_OnClickStatementTemplate)); }
+
+        private void LoadTemplatePopup(PopupMenu pPopup, string pType, ItemClickEventHandler pHandler)
+        {
+            try
+            {
+                pPopup.ClearLinks();
+                for (int i = 1; i <= 14; i++)
+                {
+                    BarButtonItem btn = new BarButtonItem();
+                    btn.Caption = pType + " " + i.ToString();
+                    btn.Name = (i * -1).ToString();
+                    btn.ItemClick += pHandler;
+                    pPopup.AddItem(btn);
+                }
+                DataTable dt = cf.DataTableCheckFileExist(new CustomTemplate().List(pType).Tables[0]);
+                foreach (DataRow row in dt.Rows)
+                {
+                    BarButtonItem btn = new BarButtonItem();
+                    btn.Caption = row["FileName"].ToString();
+                    btn.Name = row["CustomTemplateID"].ToString();
+                    btn.ItemClick += pHandler;
+                    pPopup.AddItem(btn);
+                }
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadTemplatePopup " + pType);
+            }
+        }
+
+        private static void MarkTemplate(PopupMenu pPopup, int pTemplateID)
+        {
+            foreach (BarItemLink link in pPopup.ItemLinks)
+                link.ImageIndex = link.Item.Name == pTemplateID.ToString() ? 29 : -1;
+        }
+
+        public void SelectDefaultCreditNoteTemplate(int pCreditNoteID) { MarkTemplate(popupCreditNoteTemplate, cf.GetCreditNoteTemplateID(pCreditNoteID)); }
+
+        public void SelectDefaultStatementTemplate(int pCustomerID) { MarkTemplate(popupStatementTemplate, cf.GetStatementTemplateID(pCustomerID)); }
+
+        private void biPrintCreditNote_ItemClick(object sender, ItemClickEventArgs e) { PrintCreditNote(0); }
+
+        private void BarButtonItem_OnClickCreditNoteTemplate(object sender, ItemClickEventArgs e)
+        {
+            int templateID = cf.GetInteger(e.Item.Name);
+            int creditNoteID = PrintCreditNote(templateID);
+            CreditNoteInfo info = new CreditNoteInfo();
+            info.CreditNoteID = creditNoteID;
+            info.CreditNoteTemplateID = templateID;
+            new CreditNote().UpdateTemplate(info);
+            SelectDefaultCreditNoteTemplate(creditNoteID);
+        }
+
+        private int PrintCreditNote(int pTemplateID)
+        {
+            if (fCreditNote != null) return fCreditNote.Print(pTemplateID);
+            if (fCreditNoteDetail == null) return 0;
+            CreditNoteForm frm = new CreditNoteForm();
+            frm.MdiParent = this;
+            frm.CreditNoteID = fCreditNoteDetail.CreditNoteID;
+            frm.TemplateID = pTemplateID;
+            frm.Show();
+            return frm.CreditNoteID;
+        }
+
+        private void biPrintStatement_ItemClick(object sender, ItemClickEventArgs e) { PrintStatement(0); }
+
+        private void BarButtonItem_OnClickStatementTemplate(object sender, ItemClickEventArgs e)
+        {
+            int templateID = cf.GetInteger(e.Item.Name);
+            int customerID = PrintStatement(templateID);
+            CustomerInfo info = new CustomerInfo();
+            info.CustomerID = customerID;
+            info.StatementTemplateID = templateID;
+            new Customer().UpdateStatementTemplate(info);
+            SelectDefaultStatementTemplate(customerID);
+        }
+
+        private int PrintStatement(int pTemplateID)
+        {
+            int customerID = fCustomer != null ? fCustomer.CustomerID : (fCustomerDetail != null ? fCustomerDetail.CustomerID : 0);
+            if (customerID == 0) return 0;
+            StatementForm frm = new StatementForm();
+            frm.MdiParent = this;
+            frm.CustomerID = customerID;
+            frm.TemplateID = pTemplateID;
+            frm.Show();
+            return customerID;
+        }
+
+        #endregion
+
+        #region deletes called by bbiDelete, as DeleteQuotation (RibbonForm.5.cs)
+
+        private void DeleteCustomer(int pCustomerID, string pCustomerName)
+        {
+            DeleteRecord(pCustomerName, () => new Customer().Delete(pCustomerID), ScreenName.Customer, f => ((fCustomer)f).BindData(), ScreenName.CustomerDetail, f => ((fCustomerDetail)f).CustomerID == pCustomerID);
+        }
+
+        private void DeleteSales(int pSalesID, string pSalesName)
+        {
+            DeleteRecord(pSalesName, () => new Sales().Delete(pSalesID), ScreenName.Sales, f => ((fSales)f).BindData(), ScreenName.SalesDetail, f => ((fSalesDetail)f).SalesID == pSalesID);
+        }
+
+        private void DeleteInventory(int pInventoryID, string pInventoryName)
+        {
+            DeleteRecord(pInventoryName, () => new Inventory().Delete(pInventoryID), ScreenName.Inventory, f => ((fInventory)f).BindData(), ScreenName.InventoryDetail, f => ((fInventoryDetail)f).InventoryID == pInventoryID);
+        }
+
+        private void DeleteAttachment(int pAttachmentID, string pFileName)
+        {
+            DeleteRecord(pFileName, () => new Attachment().Delete(pAttachmentID), ScreenName.Attachment, f => ((fAttachment)f).BindData(), null, null);
+        }
+
+        private void DeleteCompany(int pCompanyID, string pCompanyName)
+        {
+            DeleteRecord(pCompanyName, () => new Company().Delete(pCompanyID), ScreenName.Company, f => ((fCompany)f).BindData(), ScreenName.CompanyDetail, f => ((fCompanyDetail)f).CompanyID == pCompanyID);
+        }
+
+        private void DeleteCustomTemplate(int pCustomTemplateID, string pTemplateName, string pFilePath)
+        {
+            DeleteRecord(pTemplateName, () => { new CustomTemplate().Delete(pCustomTemplateID); if (System.IO.File.Exists(pFilePath)) System.IO.File.Delete(pFilePath); },
+                ScreenName.CustomTemplate, f => ((fTemplateManage)f).BindData(), null, null);
+        }
+
+        // Asks, deletes, closes the record's own detail tab, reloads the open lists and the recent documents.
+        private void DeleteRecord(string pName, Action pDelete, string pListScreen, Action<Form> pRebindList, string pDetailScreen, Func<Form, bool> pIsRecord)
+        {
+            try
+            {
+                if (XtraMessageBox.Show(_deleteMessage + _general + pName + _generalAppend, _message, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+                pDelete();
+                foreach (Form vForm in this.MdiChildren)
+                {
+                    if (vForm.Name == pDetailScreen && pIsRecord(vForm)) vForm.Close();
+                    if (vForm.Name == pListScreen) pRebindList(vForm);
+                }
+                LoadRecentDocumentPopup();
+                XtraMessageBox.Show(_deleteSuccessfulMessage, _succesfulMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Delete " + pName);
+            }
+        }
+
+        #endregion
+
+        #region message panel, announcement, guided tour
+
+        private void ShowMessage(string pMessage, string pTitle, int pX, int pY)
+        {
+            label1.Text = pTitle;
+            label2.Text = pMessage;
+            panMessage.Location = new Point(pX, pY);
+            panMessage.Visible = true;
+            panMessage.BringToFront();
+        }
+
+        private void closeMessage()
+        {
+            timer2.Enabled = false;
+            timer3.Enabled = false;
+            panMessage.Visible = false;
+        }
+
+        // The announcement slides in from the left edge (timer2).
+        private void showAnnouncement()
+        {
+            panMessage.Left = 0;
+            panMessage.Top = ClientSize.Height - panMessage.Height - 40;
+            panMessage.Visible = true;
+            panMessage.BringToFront();
+            timer2.Enabled = true;
+        }
+
+        private void labAnnounceMsg_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start("IExplore", ((Control)sender).Tag.ToString());
+            }
+            catch (Exception ex)
+            {
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "labAnnounceMsg_Click");
+            }
+        }
+
+        private void buttonGroup1_Click(object sender, EventArgs e)
+        {
+            if (sender == simpleButton1) showInvoice();
+            else if (sender == simpleButton2) showSubscriptionPromotion();
+            else if (sender == simpleButton3) showVatPromotion();
+        }
+
+        private void biInvoiceDetail_ItemClick(object sender, EventArgs e) { showInvoiceDetail(); }
+
+        private void biInvoiceHeader_ItemClick(object sender, EventArgs e) { showInvoiceHeader(); }
+
+        // A tour step: the caption shows on the tour panel and the pointer moves to the place it is about.
+        private void loadingCursor(object pTarget, string pCaption, int pX, int pY)
+        {
+            c9fdf8668d3505cb1199964f289be289a.Text = pCaption;
+            cf5d8e20db672dc9679de0dc68a6f0131 = pCaption;
+            ce63dde62fcfa78b1ce0d679905e7b5d1 = "";
+            cb655ec036ab5afa709515243fc42a7ce.Text = pCaption;
+            if (pX != 0 || pY != 0) Cursor.Position = new Point(pX, pY);
+        }
+
+        // The sizes are in twips (15 to a pixel): the pointer is placed there on the screen.
+        private void resizeInvoice(int pWidth, int pHeight)
+        {
+            Cursor.Position = new Point(pWidth / 15, pHeight / 15);
+        }
+
+        #endregion
+    }
+}
