@@ -104,7 +104,6 @@ namespace System.Data.SqlServerCe
     {
         private readonly SqliteParameterCollection inner;
         internal SqlCeParameterCollection(SqliteParameterCollection inner) { this.inner = inner; }
-        public void AddWithValue(string parameterName, object value) { inner.AddWithValue(parameterName, value); }
         public void Clear() { inner.Clear(); }
     }
 

@@ -163,7 +163,7 @@ namespace DevExpress.XtraBars
         {
             busy = true;
             foreach (var v in Views)
-                if (v is ToolStripComboBox c) c.SelectedIndex = Edit is RepositoryItemLookUpEdit lu ? lu.IndexOf(editValue) : c.Items.IndexOf(editValue);
+                if (v is ToolStripComboBox c) Load(c); // the list may have been filled since the combo was made
                 else v.Text = Convert.ToString(editValue);
             busy = false;
         }

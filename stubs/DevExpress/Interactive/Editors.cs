@@ -314,6 +314,8 @@ namespace DevExpress.XtraEditors
     {
         public CheckedListBoxControl() { CheckOnClick = true; }
         public HighlightStyle HighlightedItemStyle { get; set; }
+        // The checks are the selection; a multi-select mode (which the base refuses) is accepted and kept.
+        public new SelectionMode SelectionMode { get; set; }
         public int ItemCount => Items.Count;
         public object GetItemValue(int index) => FilterItemOnProperty(Items[index], ValueMember);
         public void BeginInit() { }

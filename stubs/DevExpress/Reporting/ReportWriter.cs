@@ -114,7 +114,9 @@ namespace DevExpress.XtraReports.UI
                         detailRow = null;
                         foreach (DetailReportBand dr in b.Bands.OfType<DetailReportBand>().OrderBy(x => x.Level))
                         {
-                            List<DataRow> child = Filter(Rows(dr.DataSource ?? b.DataSource, dr.DataMember, row, out bool linked), dr.FilterString);
+                            // A band left on the design-time data set (no tables at print time) reads the rows the report was given.
+                            object source = dr.DataSource is DataSet own && own.Tables.Count == 0 ? null : dr.DataSource;
+                            List<DataRow> child = Filter(Rows(source ?? b.DataSource, dr.DataMember, row, out bool linked), dr.FilterString);
                             if (linked || first) RenderBase(dr, child, false);
                         }
                     });
