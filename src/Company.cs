@@ -229,10 +229,11 @@ namespace ObveTra
 		/// <returns>Dataset.</returns>
 		public DataSet List(string pSearchText, string pColumnName){
 			CommonFunction vFunction = new CommonFunction();
-			string vSearchPhrase = "WHERE ";
+			string vSearchPhrase = "";
 			// pSearchText must not be null, because Trim is called on it before the column name is
 			// looked at.
 			if (pSearchText.Trim() != ""){
+				vSearchPhrase = "WHERE ";
 				// "All" and "Address" are fixed keys that search several columns joined with OR.
 				// Any other value is taken as a single column name.
 				switch (pColumnName){

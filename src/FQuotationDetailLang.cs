@@ -19,10 +19,10 @@ namespace ObveTra
     bool boolHasTaxType=false;
     System.Data.DataTable dtTaxType=new System.Data.DataTable();
     System.Data.DataColumn dcTaxType= dtTaxType.Columns.Add("ID",Type.GetType("System.Int32"));
-    // Row -1 is always added first, so the tax list has one entry even when every tax is switched
-    // off; tax 1, 2 and 3 add rows 0, 1 and 2.
+    // Row 0 (no tax) is always added first, so the tax list has one entry even when every tax is
+    // switched off; tax 1, 2 and 3 add rows 1, 2 and 3, the levels CalculateTax reads.
     DataRow drl=dtTaxType.NewRow();
-    drl["ID"]="-1";
+    drl["ID"]="0";
     dtTaxType.Rows.Add(drl);   
 
     if(oSettingInfo.HasTax1)
@@ -33,7 +33,7 @@ namespace ObveTra
       this.lblTaxType1.Text="类型"+oSettingInfo.TaxName1+"(%"+oSettingInfo.TaxPercent1.ToString("0.000000")+")";
       boolHasTaxType=true;
       DataRow drtt=dtTaxType.NewRow();
-      drtt["ID"]="0";
+      drtt["ID"]="1";
       dtTaxType.Rows.Add(drtt);
     }
     else
@@ -48,7 +48,7 @@ namespace ObveTra
       this.lblTaxType2.Text="类型"+oSettingInfo.TaxName2+"(%"+oSettingInfo.TaxPercent2.ToString("0.000000")+")";
       boolHasTaxType=true;
       DataRow drtt=dtTaxType.NewRow();
-      drtt["ID"]="1";
+      drtt["ID"]="2";
       dtTaxType.Rows.Add(drtt);
     }
     else
@@ -64,7 +64,7 @@ namespace ObveTra
       this.lblTaxType3.Text="类型"+oSettingInfo.TaxName3+"(%"+oSettingInfo.TaxPercent3.ToString("0.000000")+")";
       boolHasTaxType=true;
       DataRow drtt=dtTaxType.NewRow();
-      drtt["ID"]="2";
+      drtt["ID"]="3";
       dtTaxType.Rows.Add(drtt);
     }
     else
@@ -299,7 +299,7 @@ namespace ObveTra
     Customer oCustomer=new Customer();
     // Two empty arguments ask for the list with no filter, so every customer is loaded.
     System.Data.DataSet ds=oCustomer.List("","");  
-    fBase.PopulateComboBox(this.cboCustomer,ds,"ID","Name",true,true);     
+    fBase.PopulateComboBox(this.cboCustomer,ds,"CustomerName","CustomerID",true,true);     
    }
    catch(Exception ex)
    {
@@ -313,8 +313,8 @@ namespace ObveTra
     // Needs a customer to be chosen first; if EditValue is null, ToString throws, and the catch
     // below logs the error without filling the contact lists.
     System.Data.DataSet ds=oCustomerContact.List(fBase.GetInteger(this.cboCustomer.EditValue.ToString()));  
-    fBase.PopulateComboBox(this.cboBillingCustomerContact,ds,"EngName","Name",true,true);     
-    fBase.PopulateComboBox(this.cboShippingCustomerContact,ds,"EngName","Name",true,true);     
+    fBase.PopulateComboBox(this.cboBillingCustomerContact,ds,"Name","CustomerContactID",true,true);     
+    fBase.PopulateComboBox(this.cboShippingCustomerContact,ds,"Name","CustomerContactID",true,true);     
    }
    catch(Exception ex)
    {
@@ -326,7 +326,7 @@ namespace ObveTra
    {    
     Sales oSales=new Sales();
     System.Data.DataSet ds=oSales.List("","");  
-    fBase.PopulateComboBox(this.cboSales,ds,"Name","ID",true,true);     
+    fBase.PopulateComboBox(this.cboSales,ds,"name","sales_id",true,true);     
    }
    catch(Exception ex)
    {
@@ -338,7 +338,7 @@ namespace ObveTra
    {    
     PaymentTerms oPaymentTerms=new PaymentTerms();
     System.Data.DataSet ds=oPaymentTerms.List();  
-    fBase.PopulateComboBox(this.cboPaymentTerms,ds,"Name","Year",true,true);     
+    fBase.PopulateComboBox(this.cboPaymentTerms,ds,"Description","PaymentTermsID",true,true);     
    }
    catch(Exception ex)
    {

@@ -428,9 +428,8 @@ namespace ObveTra
 
 			sqlCmd = "SELECT SUM(ID.Amount) AS TotalAmount FROM InvoiceDetail AS ID WHERE ID.InvoiceDetailInvoiceID=" + pInvoiceID + " GROUP BY ID.InvoiceDetailInvoiceID";
 			dr = dba.GetDataReader(sqlCmd);
-			dr.Read();
-
-			int totalAmount = cm.GetInteger(dr["TotalAmount"].ToString());
+			// An invoice whose lines are not yet written has no row here.
+			int totalAmount = dr.Read() ? cm.GetInteger(dr["TotalAmount"].ToString()) : 0;
 
 			if (received == 0) 
 			{

@@ -291,6 +291,8 @@ namespace ObveTra
                     foreach (RibbonPageGroup group in page.Groups)
                         foreach (BarItemLink link in group.ItemLinks)
                         {
+                            // the Edit group stands on every page: each item is listed once
+                            if (items.Contains(link.Item)) continue;
                             items.Add(link.Item);
                             list.Items.Add(page.Text + " / " + link.Item.Caption, link.Item.Visibility != BarItemVisibility.Never);
                         }

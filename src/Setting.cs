@@ -62,25 +62,26 @@ namespace ObveTra
             // so a text or null value is parsed rather than cast.
             SettingInfo lSettingInfo =  new SettingInfo(  dr["DefaultPaymentMethod"].ToString(), dr["DefaultCurrencyCode"].ToString(),
                                                         dr["DefaultNoteQuotation"].ToString(), dr["DefaultNoteInvoice"].ToString(),
-                                                         dr["DefaultNoteCreditNote"].ToString(),(bool)dr["DateFormat"], (bool)dr["DefaultCurrentTime"],
-                                                         dr["AuthorizedSignatureURL"].ToString(), 
-                                                         lCommonFunction.GetDecimal(dr["BackupReminder"].ToString()),
-                                                         (bool)dr["DoShowTax1"], dr["DefaultTaxName"].ToString(), 
+                                                         dr["DefaultNoteCreditNote"].ToString(),
+                                                         (bool)dr["DoShowTax1"], (bool)dr["DoShowTax2"], dr["DefaultTaxName"].ToString(), 
                                                          lCommonFunction.GetDecimal(dr["DefaultTaxPercent"].ToString()),
-                                                         (bool)dr["DoShowTax2"], dr["DefaultTax2Name"].ToString(), 
+                                                         (bool)dr["DoShowTax3"], dr["DefaultTax2Name"].ToString(), 
                                                          lCommonFunction.GetDecimal(dr["DefaultTax2Percent"].ToString()),
+                                                         (bool)dr["DoShowTax4"], dr["DefaultTax3Name"].ToString(), 
+                                                         lCommonFunction.GetDecimal(dr["DefaultTax3Percent"].ToString()),
+                                                         lCommonFunction.GetInteger(dr["DefaultTaxPercent1"].ToString()),
+                                                         lCommonFunction.GetInteger(dr["DefaultTaxPercent2"].ToString()),
+                                                         dr["DateFormat"].ToString(), dr["AuthorizedSignatureURL"].ToString(), 
+                                                         lCommonFunction.GetInteger(dr["SelectInventoryMethod"].ToString()),
+                                                         (bool)dr["HasUom"], (bool)dr["DoNotAskAgain"],
                                                          lCommonFunction.GetInteger(dr["DefaultQuotationTemplateID"].ToString()),
                                                          lCommonFunction.GetInteger(dr["DefaultInvoiceTemplateID"].ToString()),
-                                                         dr["DefaultQuotationTemplateName"].ToString(),dr["DefaultInvoiceTemplateName"].ToString(),
                                                          lCommonFunction.GetInteger(dr["DefaultDeliveryNoteTemplateID"].ToString()), 
-                                                         (bool)dr["EntrySaleNoBalanceQty"],(bool)dr["AutoCheckOrderStatus"],
-                                                         lCommonFunction.GetInteger(dr["SelectInventoryMethod"].ToString()),
-                                                         lCommonFunction.GetInteger(dr["TaxationMethod"].ToString()),
                                                           lCommonFunction.GetInteger(dr["DefaultCreditNoteTemplateID"].ToString()),
-                                                         lCommonFunction.GetInteger(dr["DefaultReceiptTemplateID"].ToString()),
                                                          lCommonFunction.GetInteger(dr["DefaultStatementTemplateID"].ToString()),
-                                                         (bool)dr["HasUom"], lCommonFunction.GetInteger(dr["FaxConnectTypeID"].ToString()),
-                                                         (bool)dr["PrintWaterMark"]);
+                                                         (bool)dr["PrintWaterMark"],
+                                                         lCommonFunction.GetInteger(dr["TaxationMethod"].ToString()),
+                                                         (bool)dr["DefaultCurrentTime"]);
                                                         
             lDbAdapter.Dispose();
 

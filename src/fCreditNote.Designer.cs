@@ -279,7 +279,7 @@ namespace ObveTra
             this.InvoiceNo.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.InvoiceNo.AppearanceCell.Options.UseForeColor = true;
             this.InvoiceNo.Caption = "InvoiceNo";
-            this.InvoiceNo.FieldName = "InvoiceNo";
+            this.InvoiceNo.FieldName = "Code";
             this.InvoiceNo.Name = "InvoiceNo";
             this.InvoiceNo.OptionsColumn.AllowEdit = false;
             this.InvoiceNo.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -292,7 +292,7 @@ namespace ObveTra
             this.InvoiceDate.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 9F);
             this.InvoiceDate.AppearanceCell.Options.UseFont = true;
             this.InvoiceDate.Caption = "Tanggal";
-            this.InvoiceDate.FieldName = "CreditNoteDate";
+            this.InvoiceDate.FieldName = "Date";
             this.InvoiceDate.Name = "InvoiceDate";
             this.InvoiceDate.OptionsColumn.AllowEdit = false;
             this.InvoiceDate.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -303,7 +303,7 @@ namespace ObveTra
             // ClientName
             // 
             this.ClientName.Caption = "Kepada";
-            this.ClientName.FieldName = "ClientName";
+            this.ClientName.FieldName = "CustomerName";
             this.ClientName.Name = "ClientName";
             this.ClientName.OptionsColumn.AllowEdit = false;
             this.ClientName.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -328,7 +328,7 @@ namespace ObveTra
             // InvoiceAmount
             // 
             this.InvoiceAmount.Caption = "CreditNoteAmount";
-            this.InvoiceAmount.FieldName = "CreditNoteAmount";
+            this.InvoiceAmount.FieldName = "Total";
             this.InvoiceAmount.Name = "InvoiceAmount";
             this.InvoiceAmount.OptionsColumn.AllowEdit = false;
             this.InvoiceAmount.Visible = true;

@@ -51,9 +51,9 @@ namespace ObveTra
             {
                 string Code = "";
                 // Returns an empty string when no row is focused.
-                if (gridViewList.GetFocusedRowCellValue("InvoiceNo") != null)
+                if (gridViewList.GetFocusedRowCellValue("Code") != null)
                 {
-                    Code = gridViewList.GetFocusedRowCellValue("InvoiceNo").ToString();
+                    Code = gridViewList.GetFocusedRowCellValue("Code").ToString();
                 }
                 return Code;
             }
@@ -112,10 +112,10 @@ namespace ObveTra
                 BindLanguage();
                 BindDropDownColumn();
 
-                InvoiceAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                InvoiceAmount.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
-                Subject.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                Subject.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
+                InvoiceDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                InvoiceDate.DisplayFormat.FormatString = GlobalVariableInfo.DateFormat;
+                InvoiceAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                InvoiceAmount.DisplayFormat.FormatString = GlobalVariableInfo.AmountFormat;
 
                 // The default range runs from the first of the current month to today. On the
                 // 17th, for example, it covers days 1 to 17. A saved filter below overrides it.
@@ -228,31 +228,30 @@ namespace ObveTra
                 DataColumn column1 = dt.Columns.Add("ColDesc");
                 DataRow row = dt.NewRow();
 
-                // The ColValue codes C, N, D, S and R are the field keys passed to CreditNote.List
-                // and saved as FilterOption2; renaming one breaks both the search and the restore
-                // of saved filters.
-                row["ColValue"] = "C";
+                // The ColValue keys are the field keys passed to CreditNote.List ("All", "InvoiceNo" or a
+                // column name) and saved as FilterOption2.
+                row["ColValue"] = "All";
                 row["ColDesc"] = _searchField;
 
                 dt.Rows.Add(row);
 
                 row = dt.NewRow();
-                row["ColValue"] = "N";
+                row["ColValue"] = "InvoiceNo";
                 row["ColDesc"] = _searchFieldValueNo;
                 dt.Rows.Add(row);
 
                 row = dt.NewRow();
-                row["ColValue"] = "D";
+                row["ColValue"] = "Date";
                 row["ColDesc"] = _searchFieldValueDate;
                 dt.Rows.Add(row);
 
                 row = dt.NewRow();
-                row["ColValue"] = "S";
+                row["ColValue"] = "Note";
                 row["ColDesc"] = _searchFieldValueSubject;
                 dt.Rows.Add(row);
 
                 row = dt.NewRow();
-                row["ColValue"] = "R";
+                row["ColValue"] = "OrderNo";
                 row["ColDesc"] = _searchFieldValueRef;
                 dt.Rows.Add(row);
 
@@ -263,6 +262,7 @@ namespace ObveTra
                 cboField.Properties.Columns[0].Visible = false;
                 cboField.Properties.DisplayMember = "ColDesc";
                 cboField.Properties.ValueMember = "ColValue";
+                if (cboField.EditValue == null) cboField.EditValue = "All";
             }
             catch (Exception ex)
             {

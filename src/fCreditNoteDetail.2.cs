@@ -157,13 +157,13 @@ namespace ObveTra
                     lcbQuote.Text = sInfo.DefaultNoteCreditNote;
                 }
                 // The item column is switched between a free-text code editor and a lookup, and
-                // the field name changes with it ("txtCode" versus "Id"), so the grid's data
+                // the field name changes with it ("COL_ITEM_CODE" versus "COL_INVENTORY_ID"), so the grid's data
                 // source must offer the matching column.
                 if (sInfo.SelectInventoryMethod == (int)SELECT_INVENTORY_METHOD.AUTO_COMPLETE_TEXT)
                 {
                     colItemCode.ColumnEdit = txtEditCode;
                     colItemCode.Caption = List.GetInstance().Code;
-                    colItemCode.FieldName = "txtCode";
+                    colItemCode.FieldName = "COL_ITEM_CODE";
                     colItemCode.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 }
                 else//lookup edit
@@ -172,35 +172,23 @@ namespace ObveTra
                     // The inventory list is read once here; items added elsewhere after the form
                     // opens do not appear in the lookup until it is reopened.
                     DataTable dt = inventory.List("", "").Tables[0];
-                    dt.Columns["Id"].Caption = "Id";
-                    dt.Columns["txtCode"].Caption = lblCodeStr;
-                    dt.Columns["txtDescription"].Caption = lblDescription;
-                    dt.Columns["txtUOM"].Caption = lblUOM;
-                    dt.Columns["txtOrigin"].Caption = lblOrigin;
-                    // These columns are dropped before PopulateColumns so the dropdown shows only
-                    // id, code, description, unit and origin; each Remove throws if the column is
-                    // absent, which aborts the rest of this method.
-                    dt.Columns.Remove("CategoryCode");
-                    dt.Columns.Remove("TradeMarkCode");
-                    dt.Columns.Remove("DepartmentCode");
-                    dt.Columns.Remove("curUnitPrice");
-                    dt.Columns.Remove("curExtendedPrice");
-                    dt.Columns.Remove("txtUnitType");
-                    dt.Columns.Remove("txtSale");
-                    dt.Columns.Remove("IsPurchaseOrSale");
-                    dt.Columns.Remove("Al1");
-                    dt.Columns.Remove("Al2");
+                    dt.Columns["InventoryID"].Caption = "Id";
+                    dt.Columns["Code"].Caption = lblCodeStr;
+                    dt.Columns["InventoryName"].Caption = lblDescription;
+                    // The photo column is dropped before PopulateColumns so the dropdown shows only
+                    // id, code and name.
+                    dt.Columns.Remove("PhotoURL");
                     lcbeItemEdit.DataSource = dt;
                     lcbeItemEdit.PopulateColumns();
                     // The id column is kept as the value member but hidden, so users pick by code
                     // while the grid stores the id.
-                    lcbeItemEdit.Columns["Id"].Visible = false;
-                    lcbeItemEdit.DisplayMember = "txtCode";
-                    lcbeItemEdit.ValueMember = "Id";
+                    lcbeItemEdit.Columns["InventoryID"].Visible = false;
+                    lcbeItemEdit.DisplayMember = "Code";
+                    lcbeItemEdit.ValueMember = "InventoryID";
                     lcbeItemEdit.NullText = "";
                     colItemCode.ColumnEdit = lcbeItemEdit;
                     colItemCode.Caption = cbInventoryText;
-                    colItemCode.FieldName = "Id";
+                    colItemCode.FieldName = "COL_INVENTORY_ID";
                     colItemCode.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                 }
                 //UOM
@@ -210,6 +198,7 @@ namespace ObveTra
                 //set up Tax
                 InitTax();
                 //Date
+                PopulateTime();
                 DateTime date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 // Both date editors use the long date mask and start at today's date with the time
                 // part cut to midnight.

@@ -151,17 +151,16 @@ namespace ObveTra
 				this.cboDateTime.Properties.DataSource = tbl;
 				this.cboDateTime.Properties.PopulateColumns();
 				this.cboDateTime.Properties.Columns[0].Visible = false;
-				this.cboDateTime.Properties.DisplayMember = "Description";
-				this.cboDateTime.Properties.ValueMember =("ID");
+				this.cboDateTime.Properties.DisplayMember = "Text";
+				this.cboDateTime.Properties.ValueMember =("Value");
 
 				if (GlobalVariableInfo.CurrentTime)
 				{
 					string _Hour, _Minute, _TimeCode;
 
-					_Hour = DateTime.Now.ToString("hh");
+					_Hour = DateTime.Now.ToString("HH");
 					_Minute = DateTime.Now.ToString("mm");
-					// Minutes are rounded down to the half hour, so 14:47 gives "02:30" because
-					// "hh" is a 12-hour clock with no AM/PM, and 09:12 gives "09:00".
+					// Minutes are rounded down to the half hour, so 14:47 gives "14:30" and 09:12 gives "09:00".
 					_TimeCode = (int.Parse(_Minute) >= 30 ? "30" : "00");
 					// EditValue must match an ID in the generated time table for the picker to
 					// show a selection.
@@ -171,17 +170,17 @@ namespace ObveTra
 				}
 				else
 				{
-					cboDateTime.EditValue = ("12:00 00");
+					cboDateTime.EditValue = ("12:00");
 				}
 
 				// now use the same for combo shipping
 				this.cboShippingDateTime.Properties.DataSource = tbl;
 				this.cboShippingDateTime.Properties.PopulateColumns();
 				this.cboShippingDateTime.Properties.Columns[0].Visible = false;
-				this.cboShippingDateTime.Properties.DisplayMember = "Description";
-				this.cboShippingDateTime.Properties.ValueMember =("ID");
+				this.cboShippingDateTime.Properties.DisplayMember = "Text";
+				this.cboShippingDateTime.Properties.ValueMember =("Value");
 			
-				cboShippingDateTime.EditValue = ("12:00 00"); // set as default
+				cboShippingDateTime.EditValue = ("12:00"); // set as default
 
 			}
 			catch(Exception ex)
@@ -352,7 +351,7 @@ namespace ObveTra
 				// bind Customer
 				Customer oCustomer = new Customer();
 				DataSet ds = oCustomer.List("","Code");
-				Function.PopulateComboBox(cboCustomer,ds,"Code","Name",true,true);
+				Function.PopulateComboBox(cboCustomer,ds,"CustomerName","CustomerID",true,true);
 			}
 			catch(Exception ex)
 			{
@@ -369,8 +368,8 @@ namespace ObveTra
 				// This reads the selected customer; if the combo has no value, the ToString call
 				// throws and is only logged, so both contact lists keep their old data.
 				DataSet ds = oCustomerContact.List(Function.GetInteger(cboCustomer.EditValue.ToString()));
-				Function.PopulateComboBox(cboBillingCustomerContact,ds,"ContactName","ID",true,true);
-				Function.PopulateComboBox(cboShippingCustomerContact,ds,"ContactName","ID",true,true);
+				Function.PopulateComboBox(cboBillingCustomerContact,ds,"Name","CustomerContactID",true,true);
+				Function.PopulateComboBox(cboShippingCustomerContact,ds,"Name","CustomerContactID",true,true);
 			}
 			catch(Exception ex)
 			{
@@ -385,7 +384,7 @@ namespace ObveTra
 				// bind sales
 				Sales oSales = new Sales();
 				DataSet ds = oSales.List("","Code");
-				Function.PopulateComboBox(cboSales,ds,"Name","Code",true,true);
+				Function.PopulateComboBox(cboSales,ds,"name","sales_id",true,true);
 			}
 			catch(Exception ex)
 			{
@@ -400,7 +399,7 @@ namespace ObveTra
 				// bind payment terms
 				PaymentTerms oPaymentTerms = new PaymentTerms();
 				DataSet ds = oPaymentTerms.List();
-				Function.PopulateComboBox(cboPaymentTerms,ds,"Description","ID",true,true);
+				Function.PopulateComboBox(cboPaymentTerms,ds,"Description","PaymentTermsID",true,true);
 
 			}
 			catch(Exception ex)

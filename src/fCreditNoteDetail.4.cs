@@ -36,9 +36,9 @@ namespace ObveTra
                     this.Code = info.Code;                 
                     txtCode.Text = info.Code;
                     this.dtDateTime.DateTime = info.Date;
-                    this.commonFunction.SetComboBoxValue(this.cboDateTime, info.Date.ToString("MMMM yyyy"));
+                    this.commonFunction.SetComboBoxValue(this.cboDateTime, info.Date.ToString("HH:mm"));
                     this.dtShippingDateTime.DateTime = info.ShippingDate;
-                    this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("MMMM yyyy"));
+                    this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("HH:mm"));
                 }
 
                 this.cboCurrency.Text = info.CurrencyCode;
@@ -95,9 +95,9 @@ namespace ObveTra
                         // price. It also takes the next line number from the running counter. If
                         // the counter holds 1, three rows get 1, 2 and 3, and the counter ends at
                         // 4.
-                        row["CreditNoteID"] = 0;
-                        row["No"] = this.c59c0282a62802e34f7a35e3112720323;
-                        row["TotalPrice"] = 0;
+                        row["COL_CREDIT_NOTE_ID"] = 0;
+                        row["COL_SEQ"] = this.c59c0282a62802e34f7a35e3112720323;
+                        row["COL_CREDIT_NOTE_ITEM_ID"] = 0;
                         this.c59c0282a62802e34f7a35e3112720323 += 1;
                     }
                 }
@@ -137,7 +137,7 @@ namespace ObveTra
                 this.commonFunction.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
                 this.cboPaymentMethod.Text = info.PaymentMethod;
                 this.dtShippingDateTime.DateTime = info.ShippingDate;
-                this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("MMMM yyyy"));
+                this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("HH:mm"));
                 this.txtShippingTerms.Text = info.ShippingTerms;
                 this.txtOrderNo.Text = info.OrderNo;
                 this.commonFunction.SetComboBoxValue(this.cboSales, info.SalesID.ToString());
@@ -167,12 +167,15 @@ namespace ObveTra
                 // Every invoice line becomes a new credit note line: the ID is 0, the line number
                 // comes from the counter and the total price is 0, as with a copy.
                 this.tableItem = bllInvoiceItem.List(pInvoiceID).Tables[0];
+                // The invoice's line columns stand in the same order as the credit note's.
+                DataTable creditNoteLines = new CreditNoteItem().List(0).Tables[0];
+                for (int i = 0; i < creditNoteLines.Columns.Count; i++) this.tableItem.Columns[i].ColumnName = creditNoteLines.Columns[i].ColumnName;
 
                 foreach (DataRow row in tableItem.Rows)
                 {
-                    row["CreditNoteID"] = 0;
-                    row["No"] = this.c59c0282a62802e34f7a35e3112720323;
-                    row["TotalPrice"] = 0;
+                    row["COL_CREDIT_NOTE_ID"] = 0;
+                    row["COL_SEQ"] = this.c59c0282a62802e34f7a35e3112720323;
+                    row["COL_CREDIT_NOTE_ITEM_ID"] = 0;
                     this.c59c0282a62802e34f7a35e3112720323 += 1;
                 }
 

@@ -34,7 +34,7 @@ namespace ObveTra
 
                 if (e.Column.Name == "ITEMCODE")
                 {
-                    string haveInventoryCode = commonFunction.GetInteger(this.gridView1.GetRowCellValue(e.RowHandle, "INVENTORYID").ToString()).ToString();
+                    string haveInventoryCode = commonFunction.GetInteger(this.gridView1.GetRowCellValue(e.RowHandle, "COL_INVENTORY_ID").ToString()).ToString();
 
                     // GetInteger turns an empty or unparsable INVENTORYID into 0. This treats the
                     // typed code as an unknown item, so the user may be offered the add-item
@@ -70,12 +70,12 @@ namespace ObveTra
                             if (f.DialogResult == DialogResult.Yes)
                             {
                                 fInventoryAdd f2 = new fInventoryAdd();
-                                f2.txtCode.Text = this.gridView1.GetFocusedRowCellValue("ITEMCODE").ToString();
-                                f2.txtInventoryName.Text = this.gridView1.GetFocusedRowCellValue("INVENTORYNAME").ToString();
-                                f2.txtUnit.Text = this.gridView1.GetFocusedRowCellValue("UNITCODE").ToString();
-                                if (this.gridView1.GetFocusedRowCellValue("UNITPRICE").ToString() != "")
+                                f2.txtCode.Text = this.gridView1.GetFocusedRowCellValue("COL_ITEM_CODE").ToString();
+                                f2.txtInventoryName.Text = this.gridView1.GetFocusedRowCellValue("COL_ITEM_DESCRIPTION").ToString();
+                                f2.txtUnit.Text = this.gridView1.GetFocusedRowCellValue("COL_UNIT").ToString();
+                                if (this.gridView1.GetFocusedRowCellValue("COL_UNIT_PRICE").ToString() != "")
                                 {
-                                    f2.txtUnitPrice.Text = this.gridView1.GetFocusedRowCellValue("UNITPRICE").ToString();
+                                    f2.txtUnitPrice.Text = this.gridView1.GetFocusedRowCellValue("COL_UNIT_PRICE").ToString();
                                 }
                                 DialogResult result = f2.ShowDialog();
                                 if (f2.DialogResult == DialogResult.Yes)
@@ -85,27 +85,27 @@ namespace ObveTra
                                     // are set directly to price × quantity, and the discount is
                                     // reset to zero.
                                     insideLoop = true;
-                                    this.gridView1.SetFocusedRowCellValue("ITEMCODE", f2.txtCode.Text);
-                                    this.gridView1.SetFocusedRowCellValue("INVENTORYID", f2.InventoryID.ToString());
-                                    this.gridView1.SetFocusedRowCellValue("INVENTORYNAME", f2.txtInventoryName.Text);
-                                    this.gridView1.SetFocusedRowCellValue("UNITCODE", f2.txtUnit.Text);
+                                    this.gridView1.SetFocusedRowCellValue("COL_ITEM_CODE", f2.txtCode.Text);
+                                    this.gridView1.SetFocusedRowCellValue("COL_INVENTORY_ID", f2.InventoryID.ToString());
+                                    this.gridView1.SetFocusedRowCellValue("COL_ITEM_DESCRIPTION", f2.txtInventoryName.Text);
+                                    this.gridView1.SetFocusedRowCellValue("COL_UNIT", f2.txtUnit.Text);
                                     // Quantity defaults to 1 when it is empty or zero, so the new
                                     // line gets a non-zero amount.
-                                    if (commonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("QTY").ToString()) == 0)
+                                    if (commonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("COL_QUANTITY").ToString()) == 0)
                                     {
-                                        this.gridView1.SetFocusedRowCellValue("QTY", 1d);
+                                        this.gridView1.SetFocusedRowCellValue("COL_QUANTITY", 1d);
                                     }
-                                    this.gridView1.SetFocusedRowCellValue("UNITPRICE", f2.txtUnitPrice.Text);
-                                    this.gridView1.SetFocusedRowCellValue("DEFAULTTAX_CODE", f2.cboDefaultTax.EditValue.ToString());
-                                    this.gridView1.SetFocusedRowCellValue("DEFAULTTAX2_CODE", f2.cboDefaultTax2.EditValue.ToString());
-                                    decimal totalUnitPrices = commonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("UNITPRICE").ToString());
-                                    decimal totalQtys = commonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("QTY").ToString());
+                                    this.gridView1.SetFocusedRowCellValue("COL_UNIT_PRICE", f2.txtUnitPrice.Text);
+                                    this.gridView1.SetFocusedRowCellValue("COL_TAX_CODE", f2.cboDefaultTax.EditValue.ToString());
+                                    this.gridView1.SetFocusedRowCellValue("COL_TAX_CODE2", f2.cboDefaultTax2.EditValue.ToString());
+                                    decimal totalUnitPrices = commonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("COL_UNIT_PRICE").ToString());
+                                    decimal totalQtys = commonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("COL_QUANTITY").ToString());
                                     decimal totalGrandTotal = totalUnitPrices * totalQtys;
-                                    this.gridView1.SetRowCellValue(e.RowHandle, "AMOUNT", totalGrandTotal);
-                                    this.gridView1.SetRowCellValue(e.RowHandle, "TOTALAMOUNT", totalGrandTotal);
+                                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_AMOUNT", totalGrandTotal);
+                                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_FINAL_AMOUNT", totalGrandTotal);
 
-                                    this.gridView1.SetFocusedRowCellValue("DISCOUNT", 0);
-                                    this.gridView1.SetFocusedRowCellValue("BEFORETAX", 0);
+                                    this.gridView1.SetFocusedRowCellValue("COL_DISCOUNT_PERCENT", 0);
+                                    this.gridView1.SetFocusedRowCellValue("COL_DISCOUNT_AMOUNT", 0);
 
                                     insideLoop = false;
                                     summaryAmount();
@@ -122,18 +122,18 @@ namespace ObveTra
                 if (e.Column.Name == "UNITPRICE"
                    || e.Column.Name == "QTY")
                 {
-                    decimal totalUnitPrice = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "UNITPRICE").ToString());
-                    decimal totalQty = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "QTY").ToString());
+                    decimal totalUnitPrice = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_UNIT_PRICE").ToString());
+                    decimal totalQty = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_QUANTITY").ToString());
                     decimal totalGrandTotal = totalUnitPrice * totalQty;
 
                     // AMOUNT is written before DISCOUNT is read, so the discount is taken from the
                     // new amount. The guard keeps this write from entering the DISCOUNT/AMOUNT
                     // branches.
                     insideLoop = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "AMOUNT", totalGrandTotal);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_AMOUNT", totalGrandTotal);
                     insideLoop = false;
 
-                    decimal totalDiscounts = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DISCOUNT").ToString());
+                    decimal totalDiscounts = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_DISCOUNT_PERCENT").ToString());
                     // The discount is a percentage of AMOUNT, rounded to two decimals through the
                     // "0.00" format before it is subtracted. For example, 7.5% of 333.33 gives
                     // 24.99975, which is stored as 25.00, so TOTALAMOUNT becomes 308.33.
@@ -141,8 +141,8 @@ namespace ObveTra
                     decimal totaldbAmountTotal = totalGrandTotal - totalDiscounttotal;
 
                     insideLoop = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "BEFORETAX", totalDiscounttotal);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TOTALAMOUNT", totaldbAmountTotal);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_DISCOUNT_AMOUNT", totalDiscounttotal);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_FINAL_AMOUNT", totaldbAmountTotal);
                     insideLoop = false;
                     summaryAmount();
                 }
@@ -153,15 +153,15 @@ namespace ObveTra
                 if (e.Column.Name == "DISCOUNT")
                 {
 
-                    decimal totalGrandTotal1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "AMOUNT").ToString());
+                    decimal totalGrandTotal1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_AMOUNT").ToString());
 
-                    decimal totalDiscounts4 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DISCOUNT").ToString());
+                    decimal totalDiscounts4 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_DISCOUNT_PERCENT").ToString());
                     decimal totalDiscounttotal4 = commonFunction.GetDecimal((totalDiscounts4 / 100 * totalGrandTotal1).ToString("#########0.00"));
                     decimal totaldbAmountTotal4 = totalGrandTotal1 - totalDiscounttotal4;
 
                     insideLoop = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "BEFORETAX", totalDiscounttotal4);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TOTALAMOUNT", totaldbAmountTotal4);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_DISCOUNT_AMOUNT", totalDiscounttotal4);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_FINAL_AMOUNT", totaldbAmountTotal4);
                     insideLoop = false;
                     summaryAmount();
                 }
@@ -171,8 +171,8 @@ namespace ObveTra
                 // guarded so the UNITPRICE branch does not recompute AMOUNT from the new price.
                 if (e.Column.Name == "UNITPRICE_CALCULATE")
                 {
-                    decimal totalUnitPrice1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "QTY").ToString());
-                    decimal totalGrandTotal1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "AMOUNT").ToString());
+                    decimal totalUnitPrice1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_QUANTITY").ToString());
+                    decimal totalGrandTotal1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_AMOUNT").ToString());
 
                     decimal totalcalculateunitprice1 = 0;
                     // A quantity of zero leaves the unit price at 0 instead of dividing by zero.
@@ -181,17 +181,17 @@ namespace ObveTra
                         totalcalculateunitprice1 = totalGrandTotal1 / totalUnitPrice1;
 
                     insideLoop = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "UNITPRICE", totalcalculateunitprice1);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_UNIT_PRICE", totalcalculateunitprice1);
                     insideLoop = false;
 
 
-                    decimal totalDiscounts1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DISCOUNT").ToString());
+                    decimal totalDiscounts1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_DISCOUNT_PERCENT").ToString());
                     decimal totalDiscounttotal1 = commonFunction.GetDecimal((totalDiscounts1 / 100 * totalGrandTotal1).ToString("#########0.00"));
                     decimal totaldbAmountTotal1 = totalGrandTotal1 - totalDiscounttotal1;
 
                     insideLoop = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "BEFORETAX", totalDiscounttotal1);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TOTALAMOUNT", totaldbAmountTotal1);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_DISCOUNT_AMOUNT", totalDiscounttotal1);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_FINAL_AMOUNT", totaldbAmountTotal1);
                     insideLoop = false;
                     summaryAmount();
                 }
@@ -200,16 +200,16 @@ namespace ObveTra
                 // DISCOUNT percent from it, the opposite of the DISCOUNT branch.
                 if (e.Column.Name == "DISCOUNT_CALCULATE")
                 {
-                    decimal totalGrandTotal1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "AMOUNT").ToString());
-                    decimal totalDiscounttotal3 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "BEFORETAX").ToString());
+                    decimal totalGrandTotal1 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_AMOUNT").ToString());
+                    decimal totalDiscounttotal3 = commonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "COL_DISCOUNT_AMOUNT").ToString());
                     decimal totalDiscounts3 = 0;
                     if (totalGrandTotal1 != 0)
                         totalDiscounts3 = commonFunction.GetDecimal((totalDiscounttotal3 * 100 / totalGrandTotal1).ToString("#########0.00"));
                     decimal totaldbAmountTotal3 = totalGrandTotal1 - totalDiscounttotal3;
 
                     insideLoop = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "DISCOUNT", totalDiscounts3);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TOTALAMOUNT", totaldbAmountTotal3);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_DISCOUNT_PERCENT", totalDiscounts3);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_FINAL_AMOUNT", totaldbAmountTotal3);
                     insideLoop = false;
                     summaryAmount();
                 }
@@ -241,12 +241,12 @@ namespace ObveTra
                     string inventoryName = lookupRow["NAME"].ToString();
                     string unitCode = lookupRow["UNITCODE"].ToString();
                     string unitPrice = lookupRow["UNITPRICE"].ToString();
-                    this.gridView1.SetRowCellValue(e.RowHandle, "ITEMCODE", itemCode);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "INVENTORYID", inventoryId);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "INVENTORYNAME", inventoryName);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "UNITCODE", unitCode);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "QTY", 1d);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "UNITPRICE", unitPrice);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_ITEM_CODE", itemCode);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_INVENTORY_ID", inventoryId);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_ITEM_DESCRIPTION", inventoryName);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_UNIT", unitCode);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_QUANTITY", 1d);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_UNIT_PRICE", unitPrice);
                 }
 
                 // Editing the last row appends a new row when the current one has data, so there

@@ -133,12 +133,12 @@ namespace ObveTra
         {
             try
             {
-                if (gvListView.GetFocusedRowCellValue("ODItemID") == null)
+                if (gvListView.GetFocusedRowCellValue("COL_CREDIT_NOTE_ITEM_ID") == null)
                 {
                     return;
                 }
 
-                int lRowIndex = int.Parse(gvListView.GetFocusedRowCellValue("ODItemID").ToString());
+                int lRowIndex = m.GetInteger(gvListView.GetFocusedRowCellValue("COL_CREDIT_NOTE_ITEM_ID").ToString());
 
                 fInventoryFind fInventory = new fInventoryFind();
 
@@ -167,50 +167,50 @@ namespace ObveTra
                         // for the next item.
                         if (i == 0)
                         {
-                            gvListView.SetFocusedRowCellValue("ODCode", var);
-                            gvListView.SetFocusedRowCellValue("ODItemName", lCode[i]);
-                            gvListView.SetFocusedRowCellValue("ODDescription", lName[i]);
-                            gvListView.SetFocusedRowCellValue("ODQuantity", 1.00);
-                            gvListView.SetFocusedRowCellValue("ODUnit", lUnit[i]);
-                            gvListView.SetFocusedRowCellValue("ODSalesUnitPrice", lUPFIS[i]);
-                            gvListView.SetFocusedRowCellValue("ODDiscount", 0);
+                            gvListView.SetFocusedRowCellValue("COL_INVENTORY_ID", var);
+                            gvListView.SetFocusedRowCellValue("COL_ITEM_CODE", lCode[i]);
+                            gvListView.SetFocusedRowCellValue("COL_ITEM_DESCRIPTION", lName[i]);
+                            gvListView.SetFocusedRowCellValue("COL_QUANTITY", 1.00);
+                            gvListView.SetFocusedRowCellValue("COL_UNIT", lUnit[i]);
+                            gvListView.SetFocusedRowCellValue("COL_UNIT_PRICE", lUPFIS[i]);
+                            gvListView.SetFocusedRowCellValue("COL_DISCOUNT_PERCENT", 0);
                             gvListView.SetFocusedRowCellValue("ODLineTotal", 0);
 
                             // An empty tax option leaves whatever tax option the row already
                             // holds.
                             if (lTaxOption1[i] != "")
                             {
-                                gvListView.SetFocusedRowCellValue("ODTaxOption1", lTaxOption1[i]);
+                                gvListView.SetFocusedRowCellValue("COL_TAX_CODE", lTaxOption1[i]);
                             }
 
                             if (lTaxOption2[i] != "")
                             {
-                                gvListView.SetFocusedRowCellValue("ODTaxOption2", lTaxOption2[i]);
+                                gvListView.SetFocusedRowCellValue("COL_TAX_CODE2", lTaxOption2[i]);
                             }
                         }
                         else
                         {
                             LastRow = gvListView.RowCount - 2;
 
-                            gvListView.SetRowCellValue(LastRow, "ODCode", var);
-                            gvListView.SetRowCellValue(LastRow, "ODItemName", lCode[i]);
-                            gvListView.SetRowCellValue(LastRow, "ODDescription", lName[i]);
-                            gvListView.SetRowCellValue(LastRow, "ODQuantity", 1.00);
-                            gvListView.SetRowCellValue(LastRow, "ODUnit", lUnit[i]);
-                            gvListView.SetRowCellValue(LastRow, "ODSalesUnitPrice", lUPFIS[i]);
-                            gvListView.SetRowCellValue(LastRow, "ODDiscount", 0);
+                            gvListView.SetRowCellValue(LastRow, "COL_INVENTORY_ID", var);
+                            gvListView.SetRowCellValue(LastRow, "COL_ITEM_CODE", lCode[i]);
+                            gvListView.SetRowCellValue(LastRow, "COL_ITEM_DESCRIPTION", lName[i]);
+                            gvListView.SetRowCellValue(LastRow, "COL_QUANTITY", 1.00);
+                            gvListView.SetRowCellValue(LastRow, "COL_UNIT", lUnit[i]);
+                            gvListView.SetRowCellValue(LastRow, "COL_UNIT_PRICE", lUPFIS[i]);
+                            gvListView.SetRowCellValue(LastRow, "COL_DISCOUNT_PERCENT", 0);
                             gvListView.SetRowCellValue(LastRow, "ODLineTotal", 0);
 
                             // As with the first item, an empty value here keeps the row's existing
                             // tax option.
                             if (lTaxOption1[i] != "")
                             {
-                                gvListView.SetRowCellValue(LastRow, "ODTaxOption1", lTaxOption1[i]);
+                                gvListView.SetRowCellValue(LastRow, "COL_TAX_CODE", lTaxOption1[i]);
                             }
 
                             if (lTaxOption2[i] != "")
                             {
-                                gvListView.SetRowCellValue(LastRow, "ODTaxOption2", lTaxOption2[i]);
+                                gvListView.SetRowCellValue(LastRow, "COL_TAX_CODE2", lTaxOption2[i]);
                             }
                             AddNewODI();
                         }
@@ -238,7 +238,7 @@ namespace ObveTra
                 decimal lAmt = new decimal(0);
                 foreach (DataRow lRow in mODI.Rows)
                 {
-                    lAmt = lAmt + m.GetDecimal(lRow["ODLineTotal"].ToString());
+                    lAmt = lAmt + m.GetDecimal(lRow["COL_AMOUNT"].ToString());
                 }
 
                 txtTotalSalesAmtVATExc.Text = lAmt.ToString("#0.00");
@@ -261,7 +261,7 @@ namespace ObveTra
                 decimal lAmt = new decimal(0);
                 foreach (DataRow lRow in mODI.Rows)
                 {
-                    lAmt = lAmt + m.GetDecimal(lRow["ODLineTotalDis"].ToString());
+                    lAmt = lAmt + m.GetDecimal(lRow["COL_FINAL_AMOUNT"].ToString());
                 }
 
                 txtItemTotalDisc.Text = lAmt.ToString("#0.00");
@@ -288,11 +288,11 @@ namespace ObveTra
 
                 foreach (DataRow lRow in mODI.Rows)
                 {
-                    decimal fLineTotalAmt = m.GetDecimal(lRow["ODLineTotalDis"].ToString());
+                    decimal fLineTotalAmt = m.GetDecimal(lRow["COL_FINAL_AMOUNT"].ToString());
                     // Both option values are converted through their text form, so a blank cell
                     // comes through as whatever GetInteger returns for an empty string.
-                    int lTaxOption1 = m.GetInteger(lRow["ODTaxOption1"].ToString());
-                    int lTaxOption2 = m.GetInteger(lRow["ODTaxOption2"].ToString());
+                    int lTaxOption1 = m.GetInteger(lRow["COL_TAX_CODE"].ToString());
+                    int lTaxOption2 = m.GetInteger(lRow["COL_TAX_CODE2"].ToString());
 
                     decimal fODItemTaxAmt = new decimal(0);
 

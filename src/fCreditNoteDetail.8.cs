@@ -137,19 +137,19 @@ namespace ObveTra
                     decimal tTotalProfit = 0;
                     foreach (DataRow dr in ((DataTable)tableItem).Rows)
                     {
-                        int tID = TextTool.GetInteger(dr["ID"].ToString());
+                        int tID = TextTool.GetInteger(dr["COL_CREDIT_NOTE_ITEM_ID"].ToString());
 
                         tCreditNoteItemInfo.CreditNoteID = CreditNoteID;
-                        tCreditNoteItemInfo.ItemCode = dr["ItemCode"].ToString();
-                        tCreditNoteItemInfo.InventoryID = TextTool.GetInteger(dr["InventoryID"].ToString());
-                        tCreditNoteItemInfo.ItemDescription = dr["Description"].ToString();
-                        tCreditNoteItemInfo.Unit = dr["Unit"].ToString();
-                        tCreditNoteItemInfo.UnitPrice = TextTool.GetDecimal(dr["UnitPrice"].ToString());
-                        tCreditNoteItemInfo.Quantity = TextTool.GetDecimal(dr["Quantity"].ToString());
-                        tCreditNoteItemInfo.Amount = TextTool.GetDecimal(dr["Amount"].ToString());
-                        tCreditNoteItemInfo.DiscountAmount = TextTool.GetDecimal(dr["DiscountAmount"].ToString());
-                        tCreditNoteItemInfo.DiscountPercent = TextTool.GetDecimal(dr["DiscountPercent"].ToString());
-                        tCreditNoteItemInfo.FinalAmount = TextTool.GetDecimal(dr["FinalAmount"].ToString());
+                        tCreditNoteItemInfo.ItemCode = dr["COL_ITEM_CODE"].ToString();
+                        tCreditNoteItemInfo.InventoryID = TextTool.GetInteger(dr["COL_INVENTORY_ID"].ToString());
+                        tCreditNoteItemInfo.ItemDescription = dr["COL_ITEM_DESCRIPTION"].ToString();
+                        tCreditNoteItemInfo.Unit = dr["COL_UNIT"].ToString();
+                        tCreditNoteItemInfo.UnitPrice = TextTool.GetDecimal(dr["COL_UNIT_PRICE"].ToString());
+                        tCreditNoteItemInfo.Quantity = TextTool.GetDecimal(dr["COL_QUANTITY"].ToString());
+                        tCreditNoteItemInfo.Amount = TextTool.GetDecimal(dr["COL_AMOUNT"].ToString());
+                        tCreditNoteItemInfo.DiscountAmount = TextTool.GetDecimal(dr["COL_DISCOUNT_AMOUNT"].ToString());
+                        tCreditNoteItemInfo.DiscountPercent = TextTool.GetDecimal(dr["COL_DISCOUNT_PERCENT"].ToString());
+                        tCreditNoteItemInfo.FinalAmount = TextTool.GetDecimal(dr["COL_FINAL_AMOUNT"].ToString());
 
                         // A line with no inventory link counts as pure profit. For example, Amount
                         // 50 with no InventoryID gives cost 0 and profit 50.
@@ -178,20 +178,20 @@ namespace ObveTra
                         tCreditNoteItemInfo.Profit = tItemProfit;
 
                         // An empty tax code cell is stored as 0.
-                        tCreditNoteItemInfo.TaxCode = dr["TaxCode"].ToString() == "" ? 0 : TextTool.GetInteger(dr["TaxCode"].ToString());
-                        tCreditNoteItemInfo.TaxCode2 = dr["TaxCode2"].ToString() == "" ? 0 : TextTool.GetInteger(dr["TaxCode2"].ToString());
-                        tCreditNoteItemInfo.Seq = TextTool.GetInteger(dr["Seq"].ToString());
-                        int tInventoryID = TextTool.GetInteger(dr["BomID"].ToString());
+                        tCreditNoteItemInfo.TaxCode = dr["COL_TAX_CODE"].ToString() == "" ? 0 : TextTool.GetInteger(dr["COL_TAX_CODE"].ToString());
+                        tCreditNoteItemInfo.TaxCode2 = dr["COL_TAX_CODE2"].ToString() == "" ? 0 : TextTool.GetInteger(dr["COL_TAX_CODE2"].ToString());
+                        tCreditNoteItemInfo.Seq = TextTool.GetInteger(dr["COL_SEQ"].ToString());
+                        int tInventoryID = TextTool.GetInteger(dr["COL_INVENTORY_ID"].ToString());
 
                         // A row counts as blank, and is skipped, only when code, description and
                         // unit are all empty and unit price, quantity and amount are all zero.
                         if (!(
-                            dr["ItemCode"].ToString() == "" &&
-                            dr["Description"].ToString() == "" &&
-                            dr["Unit"].ToString() == "" &&
-                            TextTool.GetDecimal(dr["UnitPrice"].ToString()) == 0 &&
-                            TextTool.GetDecimal(dr["Quantity"].ToString()) == 0 &&
-                            TextTool.GetDecimal(dr["Amount"].ToString()) == 0
+                            dr["COL_ITEM_CODE"].ToString() == "" &&
+                            dr["COL_ITEM_DESCRIPTION"].ToString() == "" &&
+                            dr["COL_UNIT"].ToString() == "" &&
+                            TextTool.GetDecimal(dr["COL_UNIT_PRICE"].ToString()) == 0 &&
+                            TextTool.GetDecimal(dr["COL_QUANTITY"].ToString()) == 0 &&
+                            TextTool.GetDecimal(dr["COL_AMOUNT"].ToString()) == 0
                             ))
                         {
                             tCreditNoteItem.Add(tCreditNoteItemInfo);
@@ -299,19 +299,19 @@ namespace ObveTra
                 foreach (DataRow dr in ((DataTable)tableItem).Rows)
                 {
                     // Text fields are trimmed, so whitespace-only edits do not count as changes.
-                    string tItemCode = dr["ItemCode"].ToString().Trim();
-                    int tInventoryID = TextTool.GetInteger(dr["InventoryID"].ToString());
-                    string tItemDescription = dr["Description"].ToString().Trim();
-                    string tUnit = dr["Unit"].ToString().Trim();
-                    decimal tUnitPrice = TextTool.GetDecimal(dr["UnitPrice"].ToString());
-                    decimal tQuantity = TextTool.GetDecimal(dr["Quantity"].ToString());
-                    decimal tAmount = TextTool.GetDecimal(dr["Amount"].ToString());
-                    decimal tDiscountPercent = TextTool.GetDecimal(dr["DiscountPercent"].ToString());
-                    decimal tDiscountAmount = TextTool.GetDecimal(dr["DiscountAmount"].ToString());
-                    decimal tFinalTotal = TextTool.GetDecimal(dr["FinalAmount"].ToString());
-                    int tTaxCode = TextTool.GetInteger(dr["TaxCode"].ToString());
-                    int tTaxCode2 = TextTool.GetInteger(dr["TaxCode2"].ToString());
-                    int tSeq = TextTool.GetInteger(dr["Seq"].ToString());
+                    string tItemCode = dr["COL_ITEM_CODE"].ToString().Trim();
+                    int tInventoryID = TextTool.GetInteger(dr["COL_INVENTORY_ID"].ToString());
+                    string tItemDescription = dr["COL_ITEM_DESCRIPTION"].ToString().Trim();
+                    string tUnit = dr["COL_UNIT"].ToString().Trim();
+                    decimal tUnitPrice = TextTool.GetDecimal(dr["COL_UNIT_PRICE"].ToString());
+                    decimal tQuantity = TextTool.GetDecimal(dr["COL_QUANTITY"].ToString());
+                    decimal tAmount = TextTool.GetDecimal(dr["COL_AMOUNT"].ToString());
+                    decimal tDiscountPercent = TextTool.GetDecimal(dr["COL_DISCOUNT_PERCENT"].ToString());
+                    decimal tDiscountAmount = TextTool.GetDecimal(dr["COL_DISCOUNT_AMOUNT"].ToString());
+                    decimal tFinalTotal = TextTool.GetDecimal(dr["COL_FINAL_AMOUNT"].ToString());
+                    int tTaxCode = TextTool.GetInteger(dr["COL_TAX_CODE"].ToString());
+                    int tTaxCode2 = TextTool.GetInteger(dr["COL_TAX_CODE2"].ToString());
+                    int tSeq = TextTool.GetInteger(dr["COL_SEQ"].ToString());
                     rAllDetail = rAllDetail + tItemCode + tInventoryID + tItemDescription + tUnit + tUnitPrice + tQuantity + tAmount + tDiscountPercent + tDiscountAmount + tFinalTotal + tTaxCode + tTaxCode2 + tSeq;
                 }
                 return rAllDetail;

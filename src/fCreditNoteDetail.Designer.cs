@@ -16,8 +16,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtShippingTerms;
         private DevExpress.XtraEditors.TextEdit txtOrderNo;
         private DevExpress.XtraEditors.TextEdit txtReferenceNo;
-        private DevExpress.XtraEditors.DateEdit dteDate;
-        private DevExpress.XtraEditors.DateEdit dteDateOrder;
         private DevExpress.XtraEditors.ComboBoxEdit cboCurrency;
         private DevExpress.XtraEditors.ComboBoxEdit cboPaymentMethod;
         private DevExpress.XtraEditors.SimpleButton btnRefCode;
@@ -50,8 +48,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repTax1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repItemGLIDLookup;
         private System.Windows.Forms.BindingSource c43e9a8edd75374471889b380f4fd401e;
-        private DevExpress.XtraGrid.GridControl c9bd9e989a492efdbf4b13a41b5de7643;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvCreditNoteItem;
         private System.Windows.Forms.Label lblTax1;
         private DevExpress.XtraEditors.TextEdit txtTax1Amount;
         private System.Windows.Forms.Label lblTax2;
@@ -71,13 +67,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtTotal;
         private DevExpress.XtraEditors.TextEdit txtDeposit;
         private DevExpress.XtraEditors.TextEdit txtBalance;
-        private DevExpress.XtraEditors.TextEdit txtSaleAmt;
-        private DevExpress.XtraEditors.TextEdit txtDiscAmt;
-        private DevExpress.XtraEditors.TextEdit txtTax;
         private DevExpress.XtraEditors.TextEdit txtItemTotalDisc;
-        private DevExpress.XtraEditors.TextEdit txtTotalSalesAmtVATExc;
-        private DevExpress.XtraEditors.TextEdit txtNetPayable;
-        private DevExpress.XtraEditors.TextEdit txtBalanceAmt;
         private DevExpress.XtraEditors.TextEdit txtSubTotal1;
         private DevExpress.XtraEditors.TextEdit txtSubTotal2;
         private DevExpress.XtraEditors.TextEdit txtTaxAmount;
@@ -155,6 +145,17 @@ namespace ObveTra
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
+        // Names the pieces read for the controls above (one control each).
+        private DevExpress.XtraEditors.TextEdit txtTotalSalesAmtVATExc { get { return txtSubTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtTax { get { return txtTax1; } }
+        private DevExpress.XtraEditors.TextEdit txtDiscAmt { get { return txtDiscount; } }
+        private DevExpress.XtraEditors.TextEdit txtNetPayable { get { return txtTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtSaleAmt { get { return txtDeposit; } }
+        private DevExpress.XtraEditors.TextEdit txtBalanceAmt { get { return txtBalance; } }
+        private DevExpress.XtraEditors.DateEdit dteDate { get { return dtDateTime; } }
+        private DevExpress.XtraEditors.DateEdit dteDateOrder { get { return dtShippingDateTime; } }
+        private DevExpress.XtraGrid.GridControl c9bd9e989a492efdbf4b13a41b5de7643 { get { return gridControl1; } }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -175,8 +176,6 @@ namespace ObveTra
             this.txtShippingTerms = new DevExpress.XtraEditors.TextEdit();
             this.txtOrderNo = new DevExpress.XtraEditors.TextEdit();
             this.txtReferenceNo = new DevExpress.XtraEditors.TextEdit();
-            this.dteDate = new DevExpress.XtraEditors.DateEdit();
-            this.dteDateOrder = new DevExpress.XtraEditors.DateEdit();
             this.btnDummyFocus = new DevExpress.XtraEditors.SimpleButton();
             this.cboCustomer = new DevExpress.XtraEditors.LookUpEdit();
             this.cboBillingCustomerContact = new DevExpress.XtraEditors.LookUpEdit();
@@ -224,8 +223,6 @@ namespace ObveTra
             this.repItemGLIDLookup = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.RepositoryItemHyperLinkProduct = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
             this.c43e9a8edd75374471889b380f4fd401e = new System.Windows.Forms.BindingSource(this.components);
-            this.c9bd9e989a492efdbf4b13a41b5de7643 = new DevExpress.XtraGrid.GridControl();
-            this.gvCreditNoteItem = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.lblTax1 = new System.Windows.Forms.Label();
             this.txtTax1Amount = new DevExpress.XtraEditors.TextEdit();
             this.lblTax2 = new System.Windows.Forms.Label();
@@ -245,13 +242,7 @@ namespace ObveTra
             this.txtTotal = new DevExpress.XtraEditors.TextEdit();
             this.txtDeposit = new DevExpress.XtraEditors.TextEdit();
             this.txtBalance = new DevExpress.XtraEditors.TextEdit();
-            this.txtSaleAmt = new DevExpress.XtraEditors.TextEdit();
-            this.txtDiscAmt = new DevExpress.XtraEditors.TextEdit();
-            this.txtTax = new DevExpress.XtraEditors.TextEdit();
             this.txtItemTotalDisc = new DevExpress.XtraEditors.TextEdit();
-            this.txtTotalSalesAmtVATExc = new DevExpress.XtraEditors.TextEdit();
-            this.txtNetPayable = new DevExpress.XtraEditors.TextEdit();
-            this.txtBalanceAmt = new DevExpress.XtraEditors.TextEdit();
             this.txtSubTotal1 = new DevExpress.XtraEditors.TextEdit();
             this.txtSubTotal2 = new DevExpress.XtraEditors.TextEdit();
             this.txtTaxAmount = new DevExpress.XtraEditors.TextEdit();
@@ -332,8 +323,6 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.repItemGLIDLookup)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RepositoryItemHyperLinkProduct)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.c43e9a8edd75374471889b380f4fd401e)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c9bd9e989a492efdbf4b13a41b5de7643)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvCreditNoteItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtEditCode)).BeginInit();
             this.pnlGeneral.SuspendLayout();
             this.pnlCustomer.SuspendLayout();
@@ -360,8 +349,6 @@ namespace ObveTra
             this.pnlGeneral.Controls.Add(this.txtShippingTerms);
             this.pnlGeneral.Controls.Add(this.txtOrderNo);
             this.pnlGeneral.Controls.Add(this.txtReferenceNo);
-            this.pnlGeneral.Controls.Add(this.dteDate);
-            this.pnlGeneral.Controls.Add(this.dteDateOrder);
             this.pnlGeneral.Controls.Add(this.btnDummyFocus);
             // 
             // pnlCustomer
@@ -443,13 +430,7 @@ namespace ObveTra
             this.pnlFrmlotcNetTotal.Controls.Add(this.txtTotal);
             this.pnlFrmlotcNetTotal.Controls.Add(this.txtDeposit);
             this.pnlFrmlotcNetTotal.Controls.Add(this.txtBalance);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtSaleAmt);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtDiscAmt);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTax);
             this.pnlFrmlotcNetTotal.Controls.Add(this.txtItemTotalDisc);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTotalSalesAmtVATExc);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtNetPayable);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtBalanceAmt);
             this.pnlFrmlotcNetTotal.Controls.Add(this.txtSubTotal1);
             this.pnlFrmlotcNetTotal.Controls.Add(this.txtSubTotal2);
             this.pnlFrmlotcNetTotal.Controls.Add(this.txtTaxAmount);
@@ -465,7 +446,6 @@ namespace ObveTra
             this.panelGeneral.Name = "panelGeneral";
             this.panelGeneral.Size = new System.Drawing.Size(1000, 200);
             this.panelGeneral.AutoScroll = true;
-            this.panelGeneral.Controls.Add(this.c9bd9e989a492efdbf4b13a41b5de7643);
             this.panelGeneral.Controls.Add(this.grid);
             this.panelGeneral.Controls.Add(this.panel5);
             this.panelGeneral.Controls.Add(this.panel6);
@@ -577,17 +557,9 @@ namespace ObveTra
             this.txtReferenceNo.Name = "txtReferenceNo";
             this.txtReferenceNo.Size = new System.Drawing.Size(160, 20);
             // 
-            // dteDate
             // 
-            this.dteDate.Location = new System.Drawing.Point(180, 34);
-            this.dteDate.Name = "dteDate";
-            this.dteDate.Size = new System.Drawing.Size(160, 20);
             // 
-            // dteDateOrder
             // 
-            this.dteDateOrder.Location = new System.Drawing.Point(180, 60);
-            this.dteDateOrder.Name = "dteDateOrder";
-            this.dteDateOrder.Size = new System.Drawing.Size(160, 20);
             // 
             // btnDummyFocus
             // 
@@ -776,8 +748,8 @@ namespace ObveTra
             // colItemCode
             // 
             this.colItemCode.Caption = "ItemCode";
-            this.colItemCode.FieldName = "ItemCode";
-            this.colItemCode.Name = "colItemCode";
+            this.colItemCode.FieldName = "COL_ITEM_CODE";
+            this.colItemCode.Name = "ITEMCODE";
             this.colItemCode.ColumnEdit = this.lcbeItemEdit;
             this.colItemCode.Visible = true;
             this.colItemCode.VisibleIndex = 0;
@@ -785,7 +757,7 @@ namespace ObveTra
             // colDescription1
             // 
             this.colDescription1.Caption = "Description";
-            this.colDescription1.FieldName = "Description";
+            this.colDescription1.FieldName = "COL_ITEM_DESCRIPTION";
             this.colDescription1.Name = "colDescription1";
             this.colDescription1.Visible = true;
             this.colDescription1.VisibleIndex = 1;
@@ -793,7 +765,7 @@ namespace ObveTra
             // colmUOM
             // 
             this.colmUOM.Caption = "Unit";
-            this.colmUOM.FieldName = "Unit";
+            this.colmUOM.FieldName = "COL_UNIT";
             this.colmUOM.Name = "colmUOM";
             this.colmUOM.Visible = true;
             this.colmUOM.VisibleIndex = 2;
@@ -801,31 +773,31 @@ namespace ObveTra
             // colQty1
             // 
             this.colQty1.Caption = "Quantity";
-            this.colQty1.FieldName = "Quantity";
-            this.colQty1.Name = "colQty1";
+            this.colQty1.FieldName = "COL_QUANTITY";
+            this.colQty1.Name = "QTY";
             this.colQty1.Visible = true;
             this.colQty1.VisibleIndex = 3;
             // 
             // colPriceEach1
             // 
             this.colPriceEach1.Caption = "UnitPrice";
-            this.colPriceEach1.FieldName = "UnitPrice";
-            this.colPriceEach1.Name = "colPriceEach1";
+            this.colPriceEach1.FieldName = "COL_UNIT_PRICE";
+            this.colPriceEach1.Name = "UNITPRICE";
             this.colPriceEach1.Visible = true;
             this.colPriceEach1.VisibleIndex = 4;
             // 
             // colcDiscount
             // 
             this.colcDiscount.Caption = "DiscountPercent";
-            this.colcDiscount.FieldName = "DiscountPercent";
-            this.colcDiscount.Name = "colcDiscount";
+            this.colcDiscount.FieldName = "COL_DISCOUNT_PERCENT";
+            this.colcDiscount.Name = "DISCOUNT";
             this.colcDiscount.Visible = true;
             this.colcDiscount.VisibleIndex = 5;
             // 
             // colExtAmt1
             // 
             this.colExtAmt1.Caption = "Amount";
-            this.colExtAmt1.FieldName = "Amount";
+            this.colExtAmt1.FieldName = "COL_AMOUNT";
             this.colExtAmt1.Name = "colExtAmt1";
             this.colExtAmt1.Visible = true;
             this.colExtAmt1.VisibleIndex = 6;
@@ -833,7 +805,7 @@ namespace ObveTra
             // colTax
             // 
             this.colTax.Caption = "TaxCode";
-            this.colTax.FieldName = "TaxCode";
+            this.colTax.FieldName = "COL_TAX_CODE";
             this.colTax.Name = "colTax";
             this.colTax.ColumnEdit = this.repTax;
             this.colTax.Visible = true;
@@ -842,7 +814,7 @@ namespace ObveTra
             // colTaxable
             // 
             this.colTaxable.Caption = "TaxCode2";
-            this.colTaxable.FieldName = "TaxCode2";
+            this.colTaxable.FieldName = "COL_TAX_CODE2";
             this.colTaxable.Name = "colTaxable";
             this.colTaxable.ColumnEdit = this.repTax1;
             this.colTaxable.Visible = true;
@@ -872,7 +844,7 @@ namespace ObveTra
             // coleAmount
             // 
             this.coleAmount.Caption = "Amount";
-            this.coleAmount.FieldName = "Amount";
+            this.coleAmount.FieldName = "COL_FINAL_AMOUNT";
             this.coleAmount.Name = "coleAmount";
             // 
             // coleShippingAmount
@@ -923,17 +895,9 @@ namespace ObveTra
             // c43e9a8edd75374471889b380f4fd401e
             // 
             // 
-            // c9bd9e989a492efdbf4b13a41b5de7643
             // 
-            this.c9bd9e989a492efdbf4b13a41b5de7643.MainView = this.gvCreditNoteItem;
-            this.c9bd9e989a492efdbf4b13a41b5de7643.Location = new System.Drawing.Point(0, 0);
-            this.c9bd9e989a492efdbf4b13a41b5de7643.Name = "c9bd9e989a492efdbf4b13a41b5de7643";
-            this.c9bd9e989a492efdbf4b13a41b5de7643.Size = new System.Drawing.Size(10, 10);
             // 
-            // gvCreditNoteItem
             // 
-            this.gvCreditNoteItem.GridControl = this.c9bd9e989a492efdbf4b13a41b5de7643;
-            this.gvCreditNoteItem.Name = "gvCreditNoteItem";
             // 
             // lblTax1
             // 
@@ -1054,27 +1018,15 @@ namespace ObveTra
             this.txtBalance.Name = "txtBalance";
             this.txtBalance.Size = new System.Drawing.Size(160, 20);
             // 
-            // txtSaleAmt
             // 
-            this.txtSaleAmt.Location = new System.Drawing.Point(180, 34);
-            this.txtSaleAmt.Name = "txtSaleAmt";
-            this.txtSaleAmt.Size = new System.Drawing.Size(160, 20);
-            this.txtSaleAmt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SaleAmt_KeyDown);
-            this.txtSaleAmt.Leave += new System.EventHandler(this.txt_Leave);
+            this.txtDeposit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SaleAmt_KeyDown);
+            this.txtDeposit.Leave += new System.EventHandler(this.txt_Leave);
             // 
-            // txtDiscAmt
             // 
-            this.txtDiscAmt.Location = new System.Drawing.Point(180, 60);
-            this.txtDiscAmt.Name = "txtDiscAmt";
-            this.txtDiscAmt.Size = new System.Drawing.Size(160, 20);
-            this.txtDiscAmt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDiscAmt_KeyDown);
-            this.txtDiscAmt.Leave += new System.EventHandler(this.txt_Leave);
+            this.txtDiscount.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDiscAmt_KeyDown);
+            this.txtDiscount.Leave += new System.EventHandler(this.txt_Leave);
             // 
-            // txtTax
             // 
-            this.txtTax.Location = new System.Drawing.Point(180, 86);
-            this.txtTax.Name = "txtTax";
-            this.txtTax.Size = new System.Drawing.Size(160, 20);
             // 
             // txtItemTotalDisc
             // 
@@ -1082,23 +1034,11 @@ namespace ObveTra
             this.txtItemTotalDisc.Name = "txtItemTotalDisc";
             this.txtItemTotalDisc.Size = new System.Drawing.Size(160, 20);
             // 
-            // txtTotalSalesAmtVATExc
             // 
-            this.txtTotalSalesAmtVATExc.Location = new System.Drawing.Point(180, 138);
-            this.txtTotalSalesAmtVATExc.Name = "txtTotalSalesAmtVATExc";
-            this.txtTotalSalesAmtVATExc.Size = new System.Drawing.Size(160, 20);
             // 
-            // txtNetPayable
             // 
-            this.txtNetPayable.Location = new System.Drawing.Point(180, 164);
-            this.txtNetPayable.Name = "txtNetPayable";
-            this.txtNetPayable.Size = new System.Drawing.Size(160, 20);
             // 
-            // txtBalanceAmt
             // 
-            this.txtBalanceAmt.Location = new System.Drawing.Point(180, 190);
-            this.txtBalanceAmt.Name = "txtBalanceAmt";
-            this.txtBalanceAmt.Size = new System.Drawing.Size(160, 20);
             // 
             // txtSubTotal1
             // 
@@ -1565,8 +1505,6 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.repItemGLIDLookup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RepositoryItemHyperLinkProduct)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.c43e9a8edd75374471889b380f4fd401e)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c9bd9e989a492efdbf4b13a41b5de7643)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvCreditNoteItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtEditCode)).EndInit();
             this.pnlGeneral.ResumeLayout(false);
             this.pnlCustomer.ResumeLayout(false);

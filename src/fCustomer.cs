@@ -196,7 +196,7 @@ namespace ObveTra {
 
 
                 oRow = oDataTable.NewRow();
-                oRow["FieldName"] = "cCustomerName";
+                oRow["FieldName"] = "CustomerName";
                 oRow["DisplayName"] = this.strSearchByName;
                 oDataTable.Rows.Add(oRow);
 
@@ -206,7 +206,7 @@ namespace ObveTra {
                 oDataTable.Rows.Add(oRow);
 
                 oRow = oDataTable.NewRow();
-                oRow["FieldName"] = "cPhone";
+                oRow["FieldName"] = "Phone";
                 oRow["DisplayName"] = this.strSearchByPhone;
                 oDataTable.Rows.Add(oRow);
 
@@ -216,7 +216,7 @@ namespace ObveTra {
                 oDataTable.Rows.Add(oRow);
 
                 oRow = oDataTable.NewRow();
-                oRow["FieldName"] = "mBillingAddress";
+                oRow["FieldName"] = "BillingAddress1";
                 oRow["DisplayName"] = this.strSearchByBillingAddress;
                 oDataTable.Rows.Add(oRow);
 
@@ -629,7 +629,7 @@ namespace ObveTra {
             this.colCustomerName.AppearanceCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colCustomerName.AppearanceCell.Options.UseFont = true;
             this.colCustomerName.Caption = "Customer Name";
-            this.colCustomerName.FieldName = "cCustomerName";
+            this.colCustomerName.FieldName = "CustomerName";
             this.colCustomerName.Name = "colCustomerName";
             this.colCustomerName.OptionsColumn.AllowEdit = false;
             this.colCustomerName.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -640,7 +640,7 @@ namespace ObveTra {
             // colCreditCardNumber
             // 
             this.colCreditCardNumber.Caption = "Phone";
-            this.colCreditCardNumber.FieldName = "cPhone";
+            this.colCreditCardNumber.FieldName = "Phone";
             this.colCreditCardNumber.Name = "colCreditCardNumber";
             this.colCreditCardNumber.OptionsColumn.AllowEdit = false;
             this.colCreditCardNumber.Visible = true;
@@ -660,7 +660,7 @@ namespace ObveTra {
             // colContact
             // 
             this.colContact.Caption = "cPhone";
-            this.colContact.FieldName = "cPhone";
+            this.colContact.FieldName = "Phone";
             this.colContact.Name = "colContact";
             this.colContact.OptionsColumn.AllowEdit = false;
             this.colContact.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -680,7 +680,7 @@ namespace ObveTra {
             // colBillingAddress
             // 
             this.colBillingAddress.Caption = "Billing Address";
-            this.colBillingAddress.FieldName = "mBillingAddress";
+            this.colBillingAddress.FieldName = "BillingAddress1";
             this.colBillingAddress.Name = "colBillingAddress";
             this.colBillingAddress.OptionsColumn.AllowEdit = false;
             this.colBillingAddress.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -695,7 +695,7 @@ namespace ObveTra {
             this.colPhone.AppearanceHeader.Options.UseTextOptions = true;
             this.colPhone.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colPhone.Caption = "Email Address";
-            this.colPhone.FieldName = "cEmail";
+            this.colPhone.FieldName = "Email";
             this.colPhone.Name = "colPhone";
             this.colPhone.OptionsColumn.AllowEdit = false;
             this.colPhone.Visible = true;

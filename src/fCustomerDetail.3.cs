@@ -199,7 +199,7 @@ namespace ObveTra
             {
                 PaymentTerms objPaymentTerms = new PaymentTerms();
                 DataSet ds = objPaymentTerms.List();
-                cf.PopulateComboBox(cboPaymentTerms, ds, "DisplayMember", "ValueMember", true, false);
+                cf.PopulateComboBox(cboPaymentTerms, ds, "Description", "PaymentTermsID", true, false);
             }
 
             catch (Exception ex)

@@ -399,9 +399,9 @@ namespace ObveTra
             {
                 EmailProvider oEP = new EmailProvider();
                 DataSet ds = oEP.List();
-                // The provider list fills the lookup, and its Provider column serves both as
+                // The provider list fills the lookup, and its ProviderName column serves both as
                 // display text and as value. That value is the key passed to EmailProvider.Get.
-                cm.PopulateComboBox(cboProvider, ds, @"Provider", @"Provider", false, false);
+                cm.PopulateComboBox(cboProvider, ds, @"ProviderName", @"ProviderName", false, false);
             }
             catch (Exception ex)                    
             {

@@ -137,39 +137,36 @@ namespace ObveTra
               // Column 0 of the generated time table is hidden in the dropdown; the value member
               // is Id and the text shown is Time.
               this.cboDateTime.Properties.Columns[0].Visible = false;
-              this.cboDateTime.Properties.DisplayMember = "Time";
-              this.cboDateTime.Properties.ValueMember = "Id";
+              this.cboDateTime.Properties.DisplayMember = "Text";
+              this.cboDateTime.Properties.ValueMember = "Value";
 
             // The same time table instance is bound to all three time pickers.
             cboDueByTime.Properties.DataSource = timeDB;
             this.cboDueByTime.Properties.PopulateColumns();
             this.cboDueByTime.Properties.Columns[0].Visible = false;
-            this.cboDueByTime.Properties.DisplayMember = "Time";
-            this.cboDueByTime.Properties.ValueMember = "Id";            
+            this.cboDueByTime.Properties.DisplayMember = "Text";
+            this.cboDueByTime.Properties.ValueMember = "Value";            
               
               if (GlobalVariableInfo.CurrentTime)
               {
                   string today = DateTime.Now.ToString("d/M/yy");
                   string min = DateTime.Now.ToString("mm");
-                  // The rounded time is picked from the current minute: 30 or later gives "12.00
-                  // am", earlier gives "12.30 am", and it is prefixed with today's date in d/M/yy
-                  // form, e.g. "5/3/24 12.30 am".
-                  string time = int.Parse(min) >= 30 ? "12.00 am" : "12.30 am";
-                  this.cboDateTime.EditValue = today + " " + time;
-                  this.cboDueByTime.EditValue = today + " " + time;
+                  string time = int.Parse(min) >= 30 ? "00:00" : "00:30";
+                  this.cboDateTime.EditValue = time;
+                  this.cboDueByTime.EditValue = time;
               }
               else
               {
-                  this.cboDateTime.EditValue = "12.00 am";
-                  this.cboDueByTime.EditValue = "12.00 am";
+                  this.cboDateTime.EditValue = "00:00";
+                  this.cboDueByTime.EditValue = "00:00";
               }
 
             cboShippingDateTime.Properties.DataSource = timeDB;
             this.cboShippingDateTime.Properties.PopulateColumns();
             this.cboShippingDateTime.Properties.Columns[0].Visible = false;
-            this.cboShippingDateTime.Properties.DisplayMember = "Time";
-            this.cboShippingDateTime.Properties.ValueMember = "Id";
-            this.cboShippingDateTime.EditValue = "12.00 am";              
+            this.cboShippingDateTime.Properties.DisplayMember = "Text";
+            this.cboShippingDateTime.Properties.ValueMember = "Value";
+            this.cboShippingDateTime.EditValue = "00:00";              
 		  }
 		  catch(Exception ex)
 		  {
@@ -320,8 +317,8 @@ namespace ObveTra
                 DataSet ds = item.List("", "");
                 baseForm.PopulateComboBox(this.cboCustomer
                           , ds
-                          , "Id"
-                          , "Name"
+                          , "CustomerName"
+                          , "CustomerID"
                           , true, true);
             }
             catch (Exception ex)
@@ -340,14 +337,14 @@ namespace ObveTra
                 DataSet ds = item.List(baseForm.GetInteger(this.cboCustomer.EditValue.ToString()));
                 baseForm.PopulateComboBox(this.cboBillingCustomerContact
                           , ds
-                          , "Code"
                           , "Name"
+                          , "CustomerContactID"
                           , true, true);
                 // Billing and shipping contact lists are filled from the same DataSet.
                 baseForm.PopulateComboBox(this.cboShippingCustomerContact
                           , ds
-                          , "Code"
                           , "Name"
+                          , "CustomerContactID"
                           , true, true);
             }
             catch (Exception ex)
@@ -365,8 +362,8 @@ namespace ObveTra
                 // The salesperson name serves as both the value and the text shown.
                 baseForm.PopulateComboBox(this.cboSales
                           , ds
-                          , "SalePerson"
-                          , "SalePerson"
+                          , "name"
+                          , "sales_id"
                           , true, true);
             }
             catch (Exception ex)
@@ -384,7 +381,7 @@ namespace ObveTra
                 baseForm.PopulateComboBox(this.cboPaymentTerms
                           , ds
                           , "Description"
-                          , "Name"
+                          , "PaymentTermsID"
                           , true, true);
             }
             catch (Exception ex)

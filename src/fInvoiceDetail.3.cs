@@ -54,9 +54,9 @@ namespace ObveTra
                     this.txtDate.DateTime = cInvoiceInfo.Date;
                     // The time part goes into a separate combo as text, matched against the
                     // combo's values by SetComboBoxValue.
-                    commonFunction.SetComboBoxValue(cboDateTime, cInvoiceInfo.Date.ToString("hh:mm:ss"));
+                    commonFunction.SetComboBoxValue(cboDateTime, cInvoiceInfo.Date.ToString("HH:mm"));
                     this.dtShippingDate.DateTime = cInvoiceInfo.ShippingDate;
-                    commonFunction.SetComboBoxValue(cboShippingDateTime, cInvoiceInfo.ShippingDate.ToString("hh:mm:ss"));
+                    commonFunction.SetComboBoxValue(cboShippingDateTime, cInvoiceInfo.ShippingDate.ToString("HH:mm"));
                 }
                 this.cboCurrency.Text = cInvoiceInfo.CurrencyCode;
                 // The customer has to be set before BindCustomerContact, because the contact lists
@@ -71,7 +71,7 @@ namespace ObveTra
                 if (!IsCopy)
                 {
                     this.dtDueBy.DateTime = cInvoiceInfo.DueBy;
-                    commonFunction.SetComboBoxValue(cboDueByTime, cInvoiceInfo.DueBy.ToString("hh:mm:ss"));
+                    commonFunction.SetComboBoxValue(cboDueByTime, cInvoiceInfo.DueBy.ToString("HH:mm"));
                 }
                 this.txtPaymentMethod.Text = cInvoiceInfo.PaymentMethod;
                 this.txtShippingTerms.Text = cInvoiceInfo.ShippingTerms;
@@ -112,16 +112,13 @@ namespace ObveTra
                 InvoiceItem cInvoiceItem = new InvoiceItem();
                 dtbItem = cInvoiceItem.List(pInvoiceID).Tables[0];
                 // For a copy, each row is detached from the source invoice by setting InvoiceID to
-                // 0. It gets a new CItemID from the running cItemID counter and loses its
-                // out-of-stock approval.
+                // 0.
                 if (IsCopy == true)
                 {
                     //Replace Item No
                     foreach (DataRow dtr in dtbItem.Rows)
                     {
                         dtr["InvoiceID"] = 0;
-                        dtr["CItemID"] = cItemID;
-                        dtr["ItemOutOfStockApprovedBy"] = 0;
 
                         // The counter keeps increasing across calls. If it starts at 5, three rows
                         // get 5, 6 and 7, and the next added item continues at 8.
@@ -179,7 +176,7 @@ namespace ObveTra
                 commonFunction.SetComboBoxValue(cboPaymentTerms, cQuotationInfo.PaymentTermsID.ToString());
                 this.txtPaymentMethod.Text = cQuotationInfo.PaymentMethod;
                 this.dtShippingDate.DateTime = cQuotationInfo.ShippingDate;
-                commonFunction.SetComboBoxValue(cboShippingDateTime, cQuotationInfo.ShippingDate.ToString("hh:mm:ss"));
+                commonFunction.SetComboBoxValue(cboShippingDateTime, cQuotationInfo.ShippingDate.ToString("HH:mm"));
                 this.txtShippingTerms.Text = cQuotationInfo.ShippingTerms;
                 this.txtOrderNo.Text = cQuotationInfo.OrderNo;
                 commonFunction.SetComboBoxValue(cboSales, cQuotationInfo.SalesID.ToString());
@@ -209,14 +206,9 @@ namespace ObveTra
             {
                 QuotationItem cQuotationItem = new QuotationItem();
                 dtbItem = cQuotationItem.List(pQuotationID).Tables[0];
-                // Quotation items always get the same treatment as copied invoice items: no
-                // InvoiceID, a new CItemID from the running counter, and no out-of-stock approval.
+                // Quotation item rows carry the same line columns as invoice items.
                 foreach (DataRow dtr in dtbItem.Rows)
                 {
-                    dtr["InvoiceID"] = 0;
-                    dtr["CItemID"] = cItemID;
-                    dtr["ItemOutOfStockApprovedBy"] = 0;
-
                     cItemID = cItemID + 1;
                 }
 
@@ -250,7 +242,7 @@ namespace ObveTra
                     return;
                 }
                 //Add New Customer
-                if (this.cboCustomer.EditValue.ToString() == "0")
+                if (this.cboCustomer.EditValue.ToString() == "-1")
                 {
                     fCustomerAdd frm = new fCustomerAdd();
                     DialogResult pResult = frm.ShowDialog();
@@ -305,7 +297,7 @@ namespace ObveTra
             {
                 // "0" is the entry for adding a new contact; any other value is a normal selection
                 // and needs no work here.
-                if (this.cboShippingCustomerContact.EditValue.ToString() == "0")
+                if (this.cboShippingCustomerContact.EditValue.ToString() == "-1")
                 {
                     // A contact needs a customer, so the add dialog opens only after a customer is
                     // picked. Otherwise the contact selection is cleared.
@@ -360,7 +352,7 @@ namespace ObveTra
         {
             try
             {
-                if (this.cboBillingCustomerContact.EditValue.ToString() == "0")
+                if (this.cboBillingCustomerContact.EditValue.ToString() == "-1")
                 {
                     if (this.cboCustomer.EditValue.ToString() == "")
                     {
@@ -412,7 +404,7 @@ namespace ObveTra
             try
             {
                 // "0" is the entry for adding a new salesperson.
-                if (this.cboSales.EditValue.ToString() == "0")
+                if (this.cboSales.EditValue.ToString() == "-1")
                 {
                     fSalesAdd frm = new fSalesAdd();
                     DialogResult pResult = frm.ShowDialog();

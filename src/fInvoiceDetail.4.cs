@@ -73,14 +73,14 @@ namespace ObveTra
                         if (fi.DialogResult == System.Windows.Forms.DialogResult.Yes)
                         {
                             fInventoryAdd fInven = new fInventoryAdd();
-                            fInven.txtCode.Text = this.gridView1.GetFocusedRowCellValue("Code").ToString();
-                            fInven.txtInventoryName.Text = this.gridView1.GetFocusedRowCellValue("Description").ToString();
+                            fInven.txtCode.Text = this.gridView1.GetFocusedRowCellValue("ItemCode").ToString();
+                            fInven.txtInventoryName.Text = this.gridView1.GetFocusedRowCellValue("ItemDescription").ToString();
                             fInven.txtUnit.Text = this.gridView1.GetFocusedRowCellValue("Unit").ToString();
                             // An empty Price cell is not copied, so the add form keeps its own
                             // default unit price.
-                            if (this.gridView1.GetFocusedRowCellValue("Price").ToString() != "")
+                            if (this.gridView1.GetFocusedRowCellValue("UnitPrice").ToString() != "")
                             {
-                                fInven.txtUnitPrice.Text = this.gridView1.GetFocusedRowCellValue("Price").ToString();
+                                fInven.txtUnitPrice.Text = this.gridView1.GetFocusedRowCellValue("UnitPrice").ToString();
                             }
                             DialogResult dr = fInven.ShowDialog();
                             if (fInven.DialogResult == System.Windows.Forms.DialogResult.Yes)
@@ -88,28 +88,28 @@ namespace ObveTra
                                 // FlagProcessing stays on while the whole row is filled, so none
                                 // of these writes runs the Qty/Price or Discount branches below.
                                 FlagProcessing = true;
-                                this.gridView1.SetFocusedRowCellValue("Code", fInven.txtCode.Text);
+                                this.gridView1.SetFocusedRowCellValue("ItemCode", fInven.txtCode.Text);
                                 this.gridView1.SetFocusedRowCellValue("InventoryID", fInven.InventoryID.ToString());
-                                this.gridView1.SetFocusedRowCellValue("Description", fInven.txtInventoryName.Text);
+                                this.gridView1.SetFocusedRowCellValue("ItemDescription", fInven.txtInventoryName.Text);
                                 this.gridView1.SetFocusedRowCellValue("Unit", fInven.txtUnit.Text);
                                 // A line with no quantity gets 1, so the new item's line total is
                                 // not zero. For example, price 12.50 with quantity 1 gives 12.50.
-                                if (myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("Qty").ToString()) == 0)
+                                if (myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("Quantity").ToString()) == 0)
                                 {
-                                    this.gridView1.SetFocusedRowCellValue("Qty", 1d);
+                                    this.gridView1.SetFocusedRowCellValue("Quantity", 1d);
                                 }
-                                this.gridView1.SetFocusedRowCellValue("Price", fInven.txtUnitPrice.Text);
-                                this.gridView1.SetFocusedRowCellValue("CodeTax1", fInven.cboDefaultTax.EditValue.ToString());
-                                this.gridView1.SetFocusedRowCellValue("CodeTax2", fInven.cboDefaultTax2.EditValue.ToString());
-                                decimal price = myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("Price").ToString());
-                                decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("Qty").ToString());
+                                this.gridView1.SetFocusedRowCellValue("UnitPrice", fInven.txtUnitPrice.Text);
+                                this.gridView1.SetFocusedRowCellValue("TaxCode", fInven.cboDefaultTax.EditValue.ToString());
+                                this.gridView1.SetFocusedRowCellValue("TaxCode2", fInven.cboDefaultTax2.EditValue.ToString());
+                                decimal price = myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("UnitPrice").ToString());
+                                decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("Quantity").ToString());
                                 decimal totalafter = price * qty;
-                                this.gridView1.SetRowCellValue(e.RowHandle, "TotalBeforeDiscountFC", totalafter);
-                                this.gridView1.SetRowCellValue(e.RowHandle, "TotalAfterFC", totalafter);
+                                this.gridView1.SetRowCellValue(e.RowHandle, "Amount", totalafter);
+                                this.gridView1.SetRowCellValue(e.RowHandle, "FinalAmount", totalafter);
                                 // A newly created item starts with no discount, which is why both
                                 // totals above are set to the plain price times quantity.
-                                this.gridView1.SetFocusedRowCellValue("Discount", 0);
-                                this.gridView1.SetFocusedRowCellValue("DiscountAmountFC", 0);
+                                this.gridView1.SetFocusedRowCellValue("DiscountPercent", 0);
+                                this.gridView1.SetFocusedRowCellValue("DiscountAmount", 0);
 
                                 FlagProcessing = false;
                                 InvoiceDetailCalculate();
@@ -123,25 +123,25 @@ namespace ObveTra
                 // Line total before discount is Price times Qty, and the discount percent is kept.
                 // For example, Price 20 and Qty 3 give 60; at 10% the discount is 6.00 and the
                 // total after discount is 54.00.
-                if (e.Column.Name == gridView1.Columns["Qty"].Name || e.Column.Name == "PriceFC")
+                if (e.Column.Name == gridView1.Columns["Quantity"].Name || e.Column.Name == gridView1.Columns["UnitPrice"].Name)
                 {
-                    decimal price = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Price").ToString());
-                    decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Qty").ToString());
+                    decimal price = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "UnitPrice").ToString());
+                    decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Quantity").ToString());
                     decimal totalafter = price * qty;
                     // This write is guarded because TotalBeforeDiscountFC is itself an input to
                     // other branches.
                     FlagProcessing = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TotalBeforeDiscountFC", totalafter);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "Amount", totalafter);
                     FlagProcessing = false;
-                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Discount").ToString());
+                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
                     // The discount amount is rounded through the amount format before it is
                     // subtracted, so the stored amount and the total after discount agree to the
                     // displayed precision.
                     decimal discountamount = myCommonFunction.GetDecimal((discountpercent / 100 * totalafter).ToString(BaseInfo.AmountFomart));
                     decimal totalafterdiscount = totalafter - discountamount;
                     FlagProcessing = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmountFC", discountamount);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TotalAfterFC", totalafterdiscount);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmount", discountamount);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "FinalAmount", totalafterdiscount);
                     FlagProcessing = false;
                     InvoiceDetailCalculate();
 
@@ -149,43 +149,43 @@ namespace ObveTra
                 // The line total was entered directly, so the unit price is derived from it. For
                 // example, a total of 100 over a quantity of 8 gives a price of 12.5. With a
                 // quantity of 0, the price is left at 0 and no division happens.
-                if (e.Column.Name == gridView1.Columns["PriceAfterFC"].Name)
+                if (e.Column.Name == gridView1.Columns["Amount"].Name)
                 {
                     // The value read here is TotalBeforeDiscountFC, not a unit price, despite the
                     // local's name.
-                    decimal price = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "TotalBeforeDiscountFC").ToString());
-                    decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Qty").ToString());
+                    decimal price = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Quantity").ToString());
                     decimal unitprice = new decimal();
                     if (qty != 0)
                     {
                         unitprice = price / qty;
                     }
                     FlagProcessing = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "Price", unitprice);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "UnitPrice", unitprice);
                     FlagProcessing = false;
-                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Discount").ToString());
+                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
                     // The discount percent is applied to the line total read above, as in the
                     // Qty/Price branch.
                     decimal discountamount = myCommonFunction.GetDecimal((discountpercent / 100 * price).ToString(BaseInfo.AmountFomart));
                     decimal totalafterdiscount = price - discountamount;
                     FlagProcessing = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmountFC", discountamount);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TotalAfterFC", totalafterdiscount);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmount", discountamount);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "FinalAmount", totalafterdiscount);
                     FlagProcessing = false;
                     InvoiceDetailCalculate();
                 }
 
                 // A changed percent recomputes the amount. For example, 15% of 200 gives 30.00,
                 // leaving 170.00.
-                if (e.Column.Name == gridView1.Columns["Discount"].Name)
+                if (e.Column.Name == gridView1.Columns["DiscountPercent"].Name)
                 {
-                    decimal totalafter = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "TotalBeforeDiscountFC").ToString());
-                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Discount").ToString());
+                    decimal totalafter = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
                     decimal discountamount = myCommonFunction.GetDecimal((discountpercent / 100 * totalafter).ToString(BaseInfo.AmountFomart));
                     decimal totalafterdiscount = totalafter - discountamount;
                     FlagProcessing = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmountFC", discountamount);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TotalAfterFC", totalafterdiscount);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmount", discountamount);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "FinalAmount", totalafterdiscount);
                     FlagProcessing = false;
                     InvoiceDetailCalculate();
                 }
@@ -193,10 +193,10 @@ namespace ObveTra
                 // A changed discount amount recomputes the percent instead. For example, an amount
                 // of 25 on 200 gives 12.50%. When the line total is 0, the percent stays 0 and no
                 // division happens.
-                if (e.Column.Name == gridView1.Columns["DiscountAmountFC"].Name)
+                if (e.Column.Name == gridView1.Columns["DiscountAmount"].Name)
                 {
-                    decimal totalafter = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "TotalBeforeDiscountFC").ToString());
-                    decimal discountamount = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountAmountFC").ToString());
+                    decimal totalafter = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal discountamount = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountAmount").ToString());
                     decimal discountpercent = new decimal();
                     if (totalafter != 0)
                     {
@@ -204,8 +204,8 @@ namespace ObveTra
                     }
                     decimal totalafterdiscount = totalafter - discountamount;
                     FlagProcessing = true;
-                    this.gridView1.SetRowCellValue(e.RowHandle, "Discount", discountpercent);
-                    this.gridView1.SetRowCellValue(e.RowHandle, "TotalAfterFC", totalafterdiscount);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "DiscountPercent", discountpercent);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "FinalAmount", totalafterdiscount);
                     FlagProcessing = false;
                     InvoiceDetailCalculate();
                 }
@@ -214,7 +214,7 @@ namespace ObveTra
 
                 // Any edit to either discount cell marks the line as carrying its own item
                 // discount.
-                if (e.Column.Name == gridView1.Columns["Discount"].Name || e.Column.Name == gridView1.Columns["DiscountAmountFC"].Name)
+                if (e.Column.Name == gridView1.Columns["DiscountPercent"].Name || e.Column.Name == gridView1.Columns["DiscountAmount"].Name)
                 {
                     FlagProcessing = true;
                     this.gridView1.SetRowCellValue(e.RowHandle, "IsItemDiscount", 1);

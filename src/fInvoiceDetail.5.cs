@@ -18,7 +18,7 @@ namespace ObveTra
         // Column names of the line table.
         static class Trandetail
         {
-            public const string ID = "ID", TRANSACTIONID = "TransactionID", LINE = "Line", NO = "No", TOTAL = "Total", TAX = "Tax", TAX2 = "Tax2";
+            public const string ID = "ID", TRANSACTIONID = "TransactionID", LINE = "Line", NO = "No", TOTAL = "FinalAmount", TAX = "TaxCode", TAX2 = "TaxCode2";
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace ObveTra
                 {
                     // Null or unparsable totals go through GetDecimal, and the sum is shown
                     // rounded to Common.vReportRoundNumberAmount decimals.
-                    amount += _fun.GetDecimal(dr["Total"].ToString());
+                    amount += _fun.GetDecimal(dr[Trandetail.TOTAL].ToString());
                 }
                 // Tinh tong tien
                 txtAmountOC.Text = amount.ToString("n" + Common.vReportRoundNumberAmount);
@@ -203,7 +203,7 @@ namespace ObveTra
                 decimal amount2 = 0;
                 foreach (DataRow dr in _dtbl.Rows)
                 {
-                    amount2 += _fun.GetDecimal(dr["Total2"].ToString());
+                    amount2 += _fun.GetDecimal(dr[Trandetail.TOTAL].ToString());
                 }
                 // Tinh tong tien
                 txtAmountOC2.Text = amount2.ToString("n" + Common.vReportRoundNumberAmount);

@@ -125,9 +125,9 @@ namespace ObveTra
                         lAttach.UpdateReference(lAI);
                     }
 
-                    // Payment status is recalculated after every save, because Total or Deposit
-                    // may have changed.
-                    lInvoice.UpdatePaymentStatus(InvoiceID);
+                    // Payment status is recalculated after every final save, because Total or
+                    // Deposit may have changed; a draft keeps its draft status.
+                    if (!pIsDraft) lInvoice.UpdatePaymentStatus(InvoiceID);
 
                     Common.AddRecentDocument(CaptionString.MODULE_INVOICE, InvoiceID, txtCode.Text, (RibbonForm)this.MdiParent);
 
@@ -151,7 +151,7 @@ namespace ObveTra
                     // fields.
                     foreach (DataRow lRow in dtbItem.Rows)
                     {
-                        int lItemID = Common.GetInteger(lRow["ItemID"].ToString());
+                        int lItemID = Common.GetInteger(lRow["InventoryID"].ToString());
 
                         lInvoiceItemInfo.InvoiceID = InvoiceID;
                         lInvoiceItemInfo.ItemCode = lRow["ItemCode"].ToString();
@@ -162,7 +162,7 @@ namespace ObveTra
                         lInvoiceItemInfo.Quantity = Common.GetDecimal(lRow["Quantity"].ToString());
                         lInvoiceItemInfo.Amount = Common.GetDecimal(lRow["Amount"].ToString());
                         lInvoiceItemInfo.DiscountAmount = Common.GetDecimal(lRow["DiscountAmount"].ToString());
-                        lInvoiceItemInfo.DiscountPercent = Common.GetDecimal(lRow["Discount"].ToString());
+                        lInvoiceItemInfo.DiscountPercent = Common.GetDecimal(lRow["DiscountPercent"].ToString());
                         lInvoiceItemInfo.FinalAmount = Common.GetDecimal(lRow["FinalAmount"].ToString());
 
                         // A line with no inventory link has no stock cost, so its whole Amount
@@ -191,10 +191,9 @@ namespace ObveTra
 
                         lInvoiceItemInfo.Cost = lAmountCost;
                         lInvoiceItemInfo.Profit = lAmountProfit;
-                          lInvoiceItemInfo.TaxCode = (lRow["Tax1Code"].ToString() == "0" ? 0 : Common.GetInteger(lRow["Tax1Code"].ToString()));
-                        lInvoiceItemInfo.TaxCode2 = (lRow["Tax2Code"].ToString() == "0" ? 0 : Common.GetInteger(lRow["Tax2Code"].ToString()));                        
+                          lInvoiceItemInfo.TaxCode = (lRow["TaxCode"].ToString() == "0" ? 0 : Common.GetInteger(lRow["TaxCode"].ToString()));
+                        lInvoiceItemInfo.TaxCode2 = (lRow["TaxCode2"].ToString() == "0" ? 0 : Common.GetInteger(lRow["TaxCode2"].ToString()));                        
                         lInvoiceItemInfo.Seq = Common.GetInteger(lRow["Seq"].ToString());
-                        Common.GetInteger(lRow["InventorySerialNoID"].ToString());
                         
 
                         // A row counts as blank only when every one of these six values is empty
@@ -272,10 +271,10 @@ namespace ObveTra
         // Invoice.Status values (Invoice.cs: 0 draft, 1 open, 2 partially paid, 3 paid, 4 void).
         enum InvoiceStatus { Draft = 0, Invoiced = 1, Void = 4 }
 
-        // RefCodes rows (CommonFunction.NewCompanyDefaultData): 2 Sales, 3 Invoice.
+        // RefCodes row 3 (Invoice) numbers both: Prefix for the invoice, Prefix2 for its DO, as fInvoiceDetail_Load shows them.
         static class RefCodeModuleType
         {
-            public const int DO = 2, Invoice = 3;
+            public const int DO = 3, Invoice = 3;
         }
 
         private void RefreshPage(int pInvoiceID)
@@ -438,11 +437,11 @@ namespace ObveTra
                     decimal lUnitPrice = Common.GetDecimal(lRow["UnitPrice"].ToString());
                     decimal lQuantity = Common.GetDecimal(lRow["Quantity"].ToString());
                     decimal lAmount = Common.GetDecimal(lRow["Amount"].ToString());
-                    decimal lDiscountPercent = Common.GetDecimal(lRow["Discount"].ToString());
+                    decimal lDiscountPercent = Common.GetDecimal(lRow["DiscountPercent"].ToString());
                     decimal lDiscountAmount = Common.GetDecimal(lRow["DiscountAmount"].ToString());
                     decimal lFinalAmount = Common.GetDecimal(lRow["FinalAmount"].ToString());
-                    int lTaxCode = Common.GetInteger(lRow["Tax1Code"].ToString());
-                    int lTaxCode2 = Common.GetInteger(lRow["Tax2Code"].ToString());
+                    int lTaxCode = Common.GetInteger(lRow["TaxCode"].ToString());
+                    int lTaxCode2 = Common.GetInteger(lRow["TaxCode2"].ToString());
                     int lSeq = Common.GetInteger(lRow["Seq"].ToString());
                     
                     lItem += lItemCode + lInventoryID + lItemDescription + lUnit + lUnitPrice + lQuantity + lAmount + lDiscountPercent + lDiscountAmount + lFinalAmount + lTaxCode + lTaxCode2 + lSeq;

@@ -256,9 +256,9 @@ namespace ObveTra
         {
             try
             {
-                // The "Add..." entry is a sentinel rather than an ID; choosing it opens the add
+                // The add-new entry ("-1") is a sentinel rather than an ID; choosing it opens the add
                 // dialog instead of applying a term.
-                if (cboPaymentTerms.EditValue.ToString() == "Add...")
+                if (cboPaymentTerms.EditValue.ToString() == "-1")
                 {
                     fPaymentTermsAdd Item = new fPaymentTermsAdd();
                     DialogResult result = Item.ShowDialog();
@@ -305,7 +305,7 @@ namespace ObveTra
         {
             try
             {
-                // Non-numeric values such as "Add..." pass this null check but fail IsInteger,
+                // Non-numeric values pass this null check but fail IsInteger,
                 // leaving the due date unchanged.
                 if (cboPaymentTerms.EditValue != null)
                 {

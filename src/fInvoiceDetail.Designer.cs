@@ -112,15 +112,16 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtTotal;
         private DevExpress.XtraEditors.TextEdit txtDeposit;
         private DevExpress.XtraEditors.TextEdit txtBalance;
-        private DevExpress.XtraEditors.TextEdit txtAmountOC;
-        private DevExpress.XtraEditors.TextEdit txtAmountOC2;
-        private DevExpress.XtraEditors.TextEdit txtInterestAmountOC;
-        private DevExpress.XtraEditors.TextEdit txtInterestAmountOC2;
-        private DevExpress.XtraEditors.TextEdit marketingFeesAmount;
-        private DevExpress.XtraEditors.TextEdit txtDiscountAmountOC;
-        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC;
-        private DevExpress.XtraEditors.TextEdit txtDepositAmountOC;
-        private DevExpress.XtraEditors.TextEdit txtBalanceAmountOC;
+        // The totals code (fInvoiceDetail.5.cs) names the total boxes by these names.
+        private DevExpress.XtraEditors.TextEdit txtAmountOC => this.txtSubTotal;
+        private DevExpress.XtraEditors.TextEdit txtAmountOC2 => this.txtSubTotal;
+        private DevExpress.XtraEditors.TextEdit txtInterestAmountOC => this.txtTax1;
+        private DevExpress.XtraEditors.TextEdit txtInterestAmountOC2 => this.txtTax2;
+        private DevExpress.XtraEditors.TextEdit marketingFeesAmount => this.txtTax3;
+        private DevExpress.XtraEditors.TextEdit txtDiscountAmountOC => this.txtShipping;
+        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC => this.txtTotal;
+        private DevExpress.XtraEditors.TextEdit txtDepositAmountOC => this.txtDeposit;
+        private DevExpress.XtraEditors.TextEdit txtBalanceAmountOC => this.txtBalance;
         private DevExpress.XtraEditors.TextEdit txtLVSummaryDiscount;
         private DevExpress.XtraEditors.TextEdit txtIODocSummaryAmount;
         private DevExpress.XtraEditors.TextEdit txtSummaryAmount;
@@ -165,9 +166,10 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl ttSearch;
         private DevExpress.XtraEditors.LabelControl ttPrintPrivate;
         private DevExpress.XtraEditors.LabelControl ttSTitle;
-        private DevExpress.XtraEditors.DateEdit wBillDate;
-        private DevExpress.XtraEditors.DateEdit wFromDate;
-        private DevExpress.XtraEditors.DateEdit wToDate;
+        // fInvoiceDetail_Load sets the invoice, due and shipping dates under these names.
+        private DevExpress.XtraEditors.DateEdit wBillDate => this.txtDate;
+        private DevExpress.XtraEditors.DateEdit wFromDate => this.dtDueBy;
+        private DevExpress.XtraEditors.DateEdit wToDate => this.dtShippingDate;
 
         #region Windows Form Designer generated code
 
@@ -306,15 +308,6 @@ namespace ObveTra
             this.txtTotal = new DevExpress.XtraEditors.TextEdit();
             this.txtDeposit = new DevExpress.XtraEditors.TextEdit();
             this.txtBalance = new DevExpress.XtraEditors.TextEdit();
-            this.txtAmountOC = new DevExpress.XtraEditors.TextEdit();
-            this.txtAmountOC2 = new DevExpress.XtraEditors.TextEdit();
-            this.txtInterestAmountOC = new DevExpress.XtraEditors.TextEdit();
-            this.txtInterestAmountOC2 = new DevExpress.XtraEditors.TextEdit();
-            this.marketingFeesAmount = new DevExpress.XtraEditors.TextEdit();
-            this.txtDiscountAmountOC = new DevExpress.XtraEditors.TextEdit();
-            this.txtTotalAmountOC = new DevExpress.XtraEditors.TextEdit();
-            this.txtDepositAmountOC = new DevExpress.XtraEditors.TextEdit();
-            this.txtBalanceAmountOC = new DevExpress.XtraEditors.TextEdit();
             this.txtLVSummaryDiscount = new DevExpress.XtraEditors.TextEdit();
             this.txtIODocSummaryAmount = new DevExpress.XtraEditors.TextEdit();
             this.txtSummaryAmount = new DevExpress.XtraEditors.TextEdit();
@@ -359,9 +352,6 @@ namespace ObveTra
             this.ttSearch = new DevExpress.XtraEditors.LabelControl();
             this.ttPrintPrivate = new DevExpress.XtraEditors.LabelControl();
             this.ttSTitle = new DevExpress.XtraEditors.LabelControl();
-            this.wBillDate = new DevExpress.XtraEditors.DateEdit();
-            this.wFromDate = new DevExpress.XtraEditors.DateEdit();
-            this.wToDate = new DevExpress.XtraEditors.DateEdit();
             ((System.ComponentModel.ISupportInitialize)(this.gcAttachment)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvAttachment)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcWaitingDODetail)).BeginInit();
@@ -533,15 +523,6 @@ namespace ObveTra
             this.pnlTotal.Controls.Add(this.txtTotal);
             this.pnlTotal.Controls.Add(this.txtDeposit);
             this.pnlTotal.Controls.Add(this.txtBalance);
-            this.pnlTotal.Controls.Add(this.txtAmountOC);
-            this.pnlTotal.Controls.Add(this.txtAmountOC2);
-            this.pnlTotal.Controls.Add(this.txtInterestAmountOC);
-            this.pnlTotal.Controls.Add(this.txtInterestAmountOC2);
-            this.pnlTotal.Controls.Add(this.marketingFeesAmount);
-            this.pnlTotal.Controls.Add(this.txtDiscountAmountOC);
-            this.pnlTotal.Controls.Add(this.txtTotalAmountOC);
-            this.pnlTotal.Controls.Add(this.txtDepositAmountOC);
-            this.pnlTotal.Controls.Add(this.txtBalanceAmountOC);
             this.pnlTotal.Controls.Add(this.txtLVSummaryDiscount);
             this.pnlTotal.Controls.Add(this.txtIODocSummaryAmount);
             this.pnlTotal.Controls.Add(this.txtSummaryAmount);
@@ -593,9 +574,6 @@ namespace ObveTra
             this.pnlCard.Controls.Add(this.ttSearch);
             this.pnlCard.Controls.Add(this.ttPrintPrivate);
             this.pnlCard.Controls.Add(this.ttSTitle);
-            this.pnlCard.Controls.Add(this.wBillDate);
-            this.pnlCard.Controls.Add(this.wFromDate);
-            this.pnlCard.Controls.Add(this.wToDate);
             // 
             // txtCode
             // 
@@ -1029,7 +1007,7 @@ namespace ObveTra
             // colDiscountPercent
             // 
             this.colDiscountPercent.Caption = "Discount";
-            this.colDiscountPercent.FieldName = "Discount";
+            this.colDiscountPercent.FieldName = "DiscountPercent";
             this.colDiscountPercent.Name = "colDiscountPercent";
             this.colDiscountPercent.Visible = true;
             this.colDiscountPercent.VisibleIndex = 7;
@@ -1061,7 +1039,7 @@ namespace ObveTra
             // colTax
             // 
             this.colTax.Caption = "Tax1Code";
-            this.colTax.FieldName = "Tax1Code";
+            this.colTax.FieldName = "TaxCode";
             this.colTax.Name = "colTax";
             this.colTax.ColumnEdit = this.rTax;
             this.colTax.Visible = true;
@@ -1070,7 +1048,7 @@ namespace ObveTra
             // colTax2
             // 
             this.colTax2.Caption = "Tax2Code";
-            this.colTax2.FieldName = "Tax2Code";
+            this.colTax2.FieldName = "TaxCode2";
             this.colTax2.Name = "colTax2";
             this.colTax2.ColumnEdit = this.rTax;
             this.colTax2.Visible = true;
@@ -1378,66 +1356,12 @@ namespace ObveTra
             this.txtBalance.Location = new System.Drawing.Point(10, 138);
             this.txtBalance.Name = "txtBalance";
             this.txtBalance.Size = new System.Drawing.Size(160, 20);
-            // 
-            // txtAmountOC
-            // 
-            this.txtAmountOC.Location = new System.Drawing.Point(10, 164);
-            this.txtAmountOC.Name = "txtAmountOC";
-            this.txtAmountOC.Size = new System.Drawing.Size(160, 20);
             this.txtAmountOC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.interestPercentOC_KeyUp);
-            // 
-            // txtAmountOC2
-            // 
-            this.txtAmountOC2.Location = new System.Drawing.Point(10, 190);
-            this.txtAmountOC2.Name = "txtAmountOC2";
-            this.txtAmountOC2.Size = new System.Drawing.Size(160, 20);
-            // 
-            // txtInterestAmountOC
-            // 
-            this.txtInterestAmountOC.Location = new System.Drawing.Point(180, 8);
-            this.txtInterestAmountOC.Name = "txtInterestAmountOC";
-            this.txtInterestAmountOC.Size = new System.Drawing.Size(160, 20);
             this.txtInterestAmountOC.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
-            // 
-            // txtInterestAmountOC2
-            // 
-            this.txtInterestAmountOC2.Location = new System.Drawing.Point(180, 34);
-            this.txtInterestAmountOC2.Name = "txtInterestAmountOC2";
-            this.txtInterestAmountOC2.Size = new System.Drawing.Size(160, 20);
             this.txtInterestAmountOC2.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
-            // 
-            // marketingFeesAmount
-            // 
-            this.marketingFeesAmount.Location = new System.Drawing.Point(180, 60);
-            this.marketingFeesAmount.Name = "marketingFeesAmount";
-            this.marketingFeesAmount.Size = new System.Drawing.Size(160, 20);
             this.marketingFeesAmount.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
-            // 
-            // txtDiscountAmountOC
-            // 
-            this.txtDiscountAmountOC.Location = new System.Drawing.Point(180, 86);
-            this.txtDiscountAmountOC.Name = "txtDiscountAmountOC";
-            this.txtDiscountAmountOC.Size = new System.Drawing.Size(160, 20);
             this.txtDiscountAmountOC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.interestPercent2OC_KeyUp);
-            // 
-            // txtTotalAmountOC
-            // 
-            this.txtTotalAmountOC.Location = new System.Drawing.Point(180, 112);
-            this.txtTotalAmountOC.Name = "txtTotalAmountOC";
-            this.txtTotalAmountOC.Size = new System.Drawing.Size(160, 20);
-            // 
-            // txtDepositAmountOC
-            // 
-            this.txtDepositAmountOC.Location = new System.Drawing.Point(180, 138);
-            this.txtDepositAmountOC.Name = "txtDepositAmountOC";
-            this.txtDepositAmountOC.Size = new System.Drawing.Size(160, 20);
             this.txtDepositAmountOC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.depositAmountOC_KeyUp);
-            // 
-            // txtBalanceAmountOC
-            // 
-            this.txtBalanceAmountOC.Location = new System.Drawing.Point(180, 164);
-            this.txtBalanceAmountOC.Name = "txtBalanceAmountOC";
-            this.txtBalanceAmountOC.Size = new System.Drawing.Size(160, 20);
             // 
             // txtLVSummaryDiscount
             // 
@@ -1738,24 +1662,6 @@ namespace ObveTra
             this.ttSTitle.Name = "ttSTitle";
             this.ttSTitle.Size = new System.Drawing.Size(160, 20);
             this.ttSTitle.Text = "";
-            // 
-            // wBillDate
-            // 
-            this.wBillDate.Location = new System.Drawing.Point(690, 112);
-            this.wBillDate.Name = "wBillDate";
-            this.wBillDate.Size = new System.Drawing.Size(160, 20);
-            // 
-            // wFromDate
-            // 
-            this.wFromDate.Location = new System.Drawing.Point(690, 138);
-            this.wFromDate.Name = "wFromDate";
-            this.wFromDate.Size = new System.Drawing.Size(160, 20);
-            // 
-            // wToDate
-            // 
-            this.wToDate.Location = new System.Drawing.Point(690, 164);
-            this.wToDate.Name = "wToDate";
-            this.wToDate.Size = new System.Drawing.Size(160, 20);
             this.gvAttachment.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvAttachment_RowStyle);
             this.gvAttachment.DoubleClick += new System.EventHandler(this.cAttachment_DoubleClick);
             this.lkPaymentTerms.Click += new System.EventHandler(this.lkPaymentTerms_Click);

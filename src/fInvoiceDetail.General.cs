@@ -88,25 +88,12 @@ namespace ObveTra
                     // Empty arguments are passed to List; the first table of the result feeds the
                     // drop-down.
                     dl2 = i2.List("", "").Tables[0];
-                    dl2.Columns["BarcodeNumber"].Caption = "BarcodeNumber";
                     dl2.Columns["Code"].Caption = Code;
-                    dl2.Columns["Description"].Caption = Description;
-                    dl2.Columns["InventoryGroupName"].Caption = InventoryGroupName;
-                    dl2.Columns["UOMName"].Caption = UOMName;
+                    dl2.Columns["InventoryName"].Caption = Description;
 
-                    // These columns are removed before PopulateColumns so the drop-down does not
-                    // create columns for them; each Remove throws if the column is missing, and
-                    // the catch below then skips the rest of the setup.
-                    dl2.Columns.Remove("IPCSNumber");
-                    dl2.Columns.Remove("Active");
-                    dl2.Columns.Remove("InventoryClassID");
-                    dl2.Columns.Remove("InventoryGroupID");
-                    dl2.Columns.Remove("LocationID");
-                    dl2.Columns.Remove("UOMID");
-                    dl2.Columns.Remove("TaxID");
-                    dl2.Columns.Remove("CurrencyCode");
-                    dl2.Columns.Remove("ModifiedDate");
-                    dl2.Columns.Remove("ModifiedUserID");
+                    // PhotoURL is removed before PopulateColumns so the drop-down does not
+                    // create a column for it.
+                    dl2.Columns.Remove("PhotoURL");
 
                     riInventoryDescription.DataSource = dl2;
                     riInventoryDescription.PopulateColumns();

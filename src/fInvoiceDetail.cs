@@ -305,6 +305,8 @@ namespace ObveTra
 					BindAttachment();
 					// The title is set after BindData so txtCode already holds the loaded code.
 					Text = titleInvoice +" : "+ txtCode.Text;
+					// The loaded values are the snapshot that closing compares with.
+					StoreData();
                     // Only saved invoices are added to the recent documents list. If MdiParent is
                     // some other form type, the cast throws and the catch below logs the error.
                     cmf.AddRecentDocument(CaptionString.MODULE_INVOICE, InvoiceID, txtCode.Text, (RibbonForm)MdiParent);
@@ -324,6 +326,7 @@ namespace ObveTra
 					{					
 						// This runs only when the invoice is neither copied nor imported.
 						spInvoiceDetailInsert(-1);
+						StoreData();
 					}
 				}
 				// Permissions are applied last so they act on controls that binding has already

@@ -106,22 +106,10 @@ namespace ObveTra {
                     System.Data.DataTable dt = inv.List("", "").Tables[0];
                     dt.Columns["InventoryID"].Caption = Resources.Code;
                     dt.Columns["Code"].Caption = strCode;
-                    dt.Columns["Name"].Caption = strName;
-                    dt.Columns["UOMName"].Caption = strUOM;
-                    dt.Columns["InValidate"].Caption = strInValidate;
-                    // These columns are dropped before PopulateColumns, which builds one lookup
-                    // column for each column left in the table. Any column that List returns and
-                    // is not removed here will appear in the dropdown.
-                    dt.Columns.Remove("GLAccountIDPurchase");
-                    dt.Columns.Remove("GLAccountIDSales");
-                    dt.Columns.Remove("InventoryTypeName");
-                    dt.Columns.Remove("InventoryDetail");
-                    dt.Columns.Remove("Note");
-                    dt.Columns.Remove("IsService");
-                    dt.Columns.Remove("Status");
-                    dt.Columns.Remove("Validate");
-                    dt.Columns.Remove("TaxInPrice");
-                    dt.Columns.Remove("IsNew");
+                    dt.Columns["InventoryName"].Caption = strName;
+                    // The one column List returns beyond these is dropped before PopulateColumns,
+                    // which builds one lookup column for each column left in the table.
+                    dt.Columns.Remove("PhotoURL");
 
                     LookUpInventoryCode.DataSource = dt;
                     LookUpInventoryCode.PopulateColumns();

@@ -83,7 +83,7 @@ namespace ObveTra
                     foreach (DataRow row in this.cadc5f6f63750b1096bd1fa4f33c11826.Rows)
                     {
                         row["QuotationID"] = 0;
-                        row["No"] = this.c59c0282a62802e34f7a35e3112720323;
+                        row["Seq"] = this.c59c0282a62802e34f7a35e3112720323;
                         row["QuotationItemID"] = 0;
                         // The counter keeps advancing, so rows added later continue the numbering.
                         this.c59c0282a62802e34f7a35e3112720323++;
@@ -118,9 +118,9 @@ namespace ObveTra
                 {
                     return;
                 }
-                // "create1" is the drop-down entry that opens the add dialog rather than naming a
+                // The add-new value is the drop-down entry that opens the add dialog rather than naming a
                 // customer.
-                if (this.cboCustomer.EditValue.ToString() == "create1")
+                if (this.cboCustomer.EditValue.ToString() == CommonConstant.ADD_NEW_VALUE)
                 {
                     fCustomerAdd add = new fCustomerAdd();
                     DialogResult result = add.ShowDialog();
@@ -172,7 +172,7 @@ namespace ObveTra
             try
             {
                 Form form;
-                if (this.cboShippingCustomerContact.EditValue.ToString() == "create1")
+                if (this.cboShippingCustomerContact.EditValue.ToString() == CommonConstant.ADD_NEW_VALUE)
                 {
                     // "0" means no customer is chosen. A contact can't be created without one, so
                     // the user is warned and the selection is reset.
@@ -215,7 +215,7 @@ namespace ObveTra
                             }
                         }
                         // A cancelled dialog returns 0, so the selection falls back to "0" and no
-                        // longer holds "create1".
+                        // longer holds the add-new value.
                         this.cboShippingCustomerContact.EditValue = customerContactID.ToString();
                     }
                 }
@@ -230,7 +230,7 @@ namespace ObveTra
         {
             try
             {
-                if (this.cboBillingCustomerContact.EditValue.ToString() == "create1")
+                if (this.cboBillingCustomerContact.EditValue.ToString() == CommonConstant.ADD_NEW_VALUE)
                 {
                     if (this.cboCustomer.EditValue.ToString() == "0")
                     {
@@ -268,7 +268,7 @@ namespace ObveTra
                             }
                         }
                         // A cancelled dialog returns 0, so the selection falls back to "0" and no
-                        // longer holds "create1".
+                        // longer holds the add-new value.
                         this.cboBillingCustomerContact.EditValue = customerContactID.ToString();
                     }
                 }
@@ -284,9 +284,9 @@ namespace ObveTra
             try
             {
                 Form form;
-                // "create1" opens the add dialog. Its result replaces the selection either way,
+                // The add-new value opens the add dialog. Its result replaces the selection either way,
                 // and a cancel gives "0".
-                if (this.cboSales.EditValue.ToString() == "create1")
+                if (this.cboSales.EditValue.ToString() == CommonConstant.ADD_NEW_VALUE)
                 {
                     fSalesAdd add = new fSalesAdd();
                     add.ShowDialog();
@@ -318,9 +318,9 @@ namespace ObveTra
             try
             {
                 Form form;
-                // "create1" opens the add dialog. Its result replaces the selection either way,
+                // The add-new value opens the add dialog. Its result replaces the selection either way,
                 // and a cancel gives "0".
-                if (this.cboPaymentTerms.EditValue.ToString() == "create1")
+                if (this.cboPaymentTerms.EditValue.ToString() == CommonConstant.ADD_NEW_VALUE)
                 {
                     fPaymentTermsAdd add = new fPaymentTermsAdd();
                     DialogResult result = add.ShowDialog();

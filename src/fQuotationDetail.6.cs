@@ -58,8 +58,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Appends a placeholder row with ProductID and GroupID 0; the inventory search later fills
-        /// it in.
+        /// Appends a placeholder row with InventoryID 0; the inventory search later fills it in.
         /// </summary>
         private void AddNewRow()
         {
@@ -68,13 +67,10 @@ namespace ObveTra
                 c5144b5ed41ada6d04fcfc00a03f254d6 = false;
 
                 DataRow r = cadc5f6f63750b1096bd1fa4f33c11826.NewRow();
-                r["ProductID"] = 0;
-                r["GroupID"] = 0;
-                // The GroupOrder counter is written first and then incremented, so each new row
-                // gets the next value: with a counter of 4 the row gets 4 and the counter becomes
-                // 5.
-                r["GroupOrder"] = c59c0282a62802e34f7a35e3112720323;
-                r["ItemOrder"] = GetMaxItemOrder();
+                r["InventoryID"] = 0;
+                // The row takes the next Seq after the highest one; the running counter (which
+                // numbers copied rows) advances as well.
+                r["Seq"] = GetMaxItemOrder();
                 c59c0282a62802e34f7a35e3112720323++;
 
                 cadc5f6f63750b1096bd1fa4f33c11826.Rows.Add(r);
@@ -87,7 +83,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Returns one more than the highest ItemOrder in the table, and 1 when the table has no
+        /// Returns one more than the highest Seq in the table, and 1 when the table has no
         /// rows. For example, orders 1, 2, 5 give 6.
         /// </summary>
         private int GetMaxItemOrder()
@@ -99,10 +95,10 @@ namespace ObveTra
                 if (dView.Count > 0)
                 {
                     // This sets Sort on the table's shared DefaultView, not on a copy, so every
-                    // other consumer of DefaultView also sees it sorted by ItemOrder afterwards.
-                    dView.Sort = "ItemOrder";
-                    // After an ascending sort, the last view entry holds the largest ItemOrder.
-                    itemOrder = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(dView[dView.Count - 1]["ItemOrder"].ToString());
+                    // other consumer of DefaultView also sees it sorted by Seq afterwards.
+                    dView.Sort = "Seq";
+                    // After an ascending sort, the last view entry holds the largest Seq.
+                    itemOrder = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(dView[dView.Count - 1]["Seq"].ToString());
                 }
                 return itemOrder + 1;
             }
@@ -121,11 +117,11 @@ namespace ObveTra
         {
             try
             {
-                if (cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID") == null)
+                if (cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("InventoryID") == null)
                     return;
-                // int.Parse throws on a non-numeric ProductID and sends control to the catch
+                // int.Parse throws on a non-numeric InventoryID and sends control to the catch
                 // block, unlike the GetInteger calls used elsewhere.
-                int currentGroupID = int.Parse(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID").ToString());
+                int currentGroupID = int.Parse(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("InventoryID").ToString());
 
                 fInventoryFind find = new fInventoryFind();
                 find.ShowDialog();
@@ -154,18 +150,18 @@ namespace ObveTra
                             // A new product always starts with quantity 1 and zero discount and
                             // amount; the tax levels are set only when the search returned a
                             // non-empty value.
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("ProductID", gID);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Code", gArrInven[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Name", gArrName[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("InventoryID", gID);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("ItemCode", gArrInven[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("ItemDescription", gArrName[iCount]);
                             cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Quantity", 1d);
                             cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Unit", gArrUnit[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Price", gArrPrice[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Discount", 0);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("UnitPrice", gArrPrice[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("DiscountAmount", 0);
                             cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Amount", 0);
                             if (gArrLocalPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("DefaultTax", gArrLocalPrice[iCount]);
+                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("TaxCode", gArrLocalPrice[iCount]);
                             if (gArrOutPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("DefaultTax2", gArrOutPrice[iCount]);
+                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("TaxCode2", gArrOutPrice[iCount]);
                         }
                         else
                         {
@@ -174,18 +170,18 @@ namespace ObveTra
                             // row, so the placeholder just filled moves up and a fresh one takes
                             // its place.
                             currentRow = cf26a508dfe4f9d57a22a65c417540311.RowCount - 2;
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ProductID", gID);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Code", gArrInven[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Name", gArrName[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "InventoryID", gID);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ItemCode", gArrInven[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ItemDescription", gArrName[iCount]);
                             cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Quantity", 1d);
                             cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Unit", gArrUnit[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Price", gArrPrice[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Discount", 0);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "UnitPrice", gArrPrice[iCount]);
+                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "DiscountAmount", 0);
                             cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Amount", 0);
                             if (gArrLocalPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "DefaultTax", gArrLocalPrice[iCount]);
+                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "TaxCode", gArrLocalPrice[iCount]);
                             if (gArrOutPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "DefaultTax2", gArrOutPrice[iCount]);
+                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "TaxCode2", gArrOutPrice[iCount]);
                             AddNewRow();
                         }
                         iCount++;
@@ -211,10 +207,10 @@ namespace ObveTra
                 {
                     total += cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Amount"].ToString());
                 }
-                // The "c" format uses the current culture's currency, so for example 1234.5 shows
-                // as "$1,234.50" under en-US. GetDecimal must be able to read these formatted
-                // strings back, because CalculateSum parses them.
-                ca473e4e54d9f97ec5f773d37dfb749cd.Text = total.ToString("c");
+                // "n2" is the format BindData shows amounts in, so for example 1234.5 shows as
+                // "1,234.50". GetDecimal must be able to read these formatted strings back,
+                // because CalculateSum and Save parse them.
+                c501bccbf1c202154fcd97db2dac11b61.Text = total.ToString("n2");
                 CalculateDiscount();
                 CalculateTax();
                 CalculateSum();
@@ -233,10 +229,10 @@ namespace ObveTra
                 Decimal discount = 0;
                 foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
                 {
-                    discount += cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Discount"].ToString());
+                    discount += cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["DiscountAmount"].ToString());
                 }
 
-                c501bccbf1c202154fcd97db2dac11b61.Text = discount.ToString("c");
+                ca473e4e54d9f97ec5f773d37dfb749cd.Text = discount.ToString("n2");
             }
             catch (Exception ex)
             {
@@ -246,7 +242,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Each row can carry two tax levels, DefaultTax and DefaultTax2, each from 1 to 3. Each
+        /// Each row can carry two tax levels, TaxCode and TaxCode2, each from 1 to 3. Each
         /// level selects one of three rate fields, and that rate is applied to the row amount as a
         /// percentage. Any other level, including 0 or blank, adds no tax.
         /// </summary>
@@ -261,8 +257,8 @@ namespace ObveTra
                 foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
                 {
                     Decimal rowAmount = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Amount"].ToString());
-                    int tax1Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["DefaultTax"].ToString());
-                    int tax2Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["DefaultTax2"].ToString());
+                    int tax1Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["TaxCode"].ToString());
+                    int tax2Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["TaxCode2"].ToString());
                     Decimal tax = 0;
                     switch (tax1Level)
                     {
@@ -298,9 +294,9 @@ namespace ObveTra
                             break;
                     }
                 }
-                c2c8ab163d1ade3f2bae60c988b3cb720.Text = tax1.ToString("c");
-                ca08783e2cf5e92db7f1494c05f33ee68.Text = tax2.ToString("c");
-                c2e5032ec3cf93764f9e41cd802785c79.Text = tax3.ToString("c");
+                c2c8ab163d1ade3f2bae60c988b3cb720.Text = tax1.ToString("n2");
+                ca08783e2cf5e92db7f1494c05f33ee68.Text = tax2.ToString("n2");
+                c2e5032ec3cf93764f9e41cd802785c79.Text = tax3.ToString("n2");
 
             }
             catch (Exception ex)
@@ -310,7 +306,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Reformats a text box's value as currency. The sender must be a TextEdit; any other
+        /// Reformats a text box's value as an amount (n2). The sender must be a TextEdit; any other
         /// sender makes the cast throw, and the error is only logged.
         /// </summary>
         private void CurrencyFormat(object sender, EventArgs e)
@@ -319,7 +315,7 @@ namespace ObveTra
             {
                 TextEdit txtBox = (TextEdit)sender;
                 decimal tmp = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(txtBox.Text);
-                txtBox.Text = tmp.ToString("c");
+                txtBox.Text = tmp.ToString("n2");
             }
             catch (Exception ex)
             {
@@ -373,8 +369,8 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// The sum adds the discount label, the three tax labels and the extra-charge field. The
-        /// line total shown in the first label is not part of it.
+        /// The sum adds the subtotal, the three tax labels and the shipping field. The discount
+        /// box is not part of it.
         /// </summary>
         private void CalculateSum()
         {
@@ -385,10 +381,10 @@ namespace ObveTra
                 Decimal tv3 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(ca08783e2cf5e92db7f1494c05f33ee68.Text);
                 Decimal tv4 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c2e5032ec3cf93764f9e41cd802785c79.Text);
                 Decimal tv5 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(cca669b658ed9a020cc73cf72c470bf8f.Text);
-                // Example: discount 10, taxes 5, 3 and 0, and a charge of 2 give 20.
+                // Example: subtotal 10, taxes 5, 3 and 0, and shipping of 2 give 20.
                 Decimal total = tv1 + tv2 + tv3 + tv4 + tv5;
 
-                c8811a6ed0d664f778f977db240476212.Text = total.ToString("c");
+                c8811a6ed0d664f778f977db240476212.Text = total.ToString("n2");
                 CalculateDiffer();
             }
             catch (Exception ex)
@@ -430,7 +426,7 @@ namespace ObveTra
                 // Example: a sum of 120 minus an entered 20 gives 100, and the result can be
                 // negative if the deduction is larger than the sum.
                 decimal tmp = leftover - discount;
-                c7bf6b088b075a49fd2d995d64fc6b5b4.Text = tmp.ToString("c");
+                c7bf6b088b075a49fd2d995d64fc6b5b4.Text = tmp.ToString("n2");
             }
             catch (Exception ex)
             {

@@ -548,7 +548,7 @@ namespace ObveTra
             // dgMenuList
             // 
             this.dgMenuList.Caption = "Â±Ã°Â¼ÃœÃ–Âµ";
-            this.dgMenuList.FieldName = "ReceiveID";
+            this.dgMenuList.FieldName = "receive_id";
             this.dgMenuList.Name = "dgMenuList";
             this.dgMenuList.Width = 24;
             // 
@@ -560,7 +560,7 @@ namespace ObveTra
             this.dgValue.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.dgValue.Caption = " ";
             this.dgValue.ColumnEdit = this.rEdit;
-            this.dgValue.FieldName = "ReceiveID";
+            this.dgValue.FieldName = "receive_id";
             this.dgValue.Name = "dgValue";
             this.dgValue.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.dgValue.Visible = true;
@@ -582,7 +582,7 @@ namespace ObveTra
             this.dgDelete.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.dgDelete.Caption = " ";
             this.dgDelete.ColumnEdit = this.rDelete;
-            this.dgDelete.FieldName = "ReceiveID";
+            this.dgDelete.FieldName = "receive_id";
             this.dgDelete.Name = "dgDelete";
             this.dgDelete.Visible = true;
             this.dgDelete.VisibleIndex = 1;
@@ -602,7 +602,7 @@ namespace ObveTra
             this.dgReceiveDate.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dgReceiveDate.AppearanceCell.Options.UseFont = true;
             this.dgReceiveDate.Caption = "ReceiveDate";
-            this.dgReceiveDate.FieldName = "ReceiveDate";
+            this.dgReceiveDate.FieldName = "Date";
             this.dgReceiveDate.Name = "dgReceiveDate";
             this.dgReceiveDate.OptionsColumn.AllowEdit = false;
             this.dgReceiveDate.Visible = true;
@@ -626,7 +626,7 @@ namespace ObveTra
             // dgReceiveType
             // 
             this.dgReceiveType.Caption = "ReceiveType";
-            this.dgReceiveType.FieldName = "ReceiveTypeName";
+            this.dgReceiveType.FieldName = "type_name";
             this.dgReceiveType.Name = "dgReceiveType";
             this.dgReceiveType.OptionsColumn.AllowEdit = false;
             this.dgReceiveType.Visible = true;
@@ -636,7 +636,7 @@ namespace ObveTra
             // dgReceiveRemark
             // 
             this.dgReceiveRemark.Caption = "Remark";
-            this.dgReceiveRemark.FieldName = "ReceiveRemark";
+            this.dgReceiveRemark.FieldName = "Description";
             this.dgReceiveRemark.Name = "dgReceiveRemark";
             this.dgReceiveRemark.OptionsColumn.AllowEdit = false;
             this.dgReceiveRemark.Visible = true;
@@ -1228,7 +1228,7 @@ namespace ObveTra
         {
             try
             {
-                int intReceiveID = int.Parse(dgvList.GetFocusedRowCellValue("ReceiveID").ToString());
+                int intReceiveID = int.Parse(dgvList.GetFocusedRowCellValue("receive_id").ToString());
                 if (intReceiveID == 0)
                 {
                     objCommon.OpenFile("Invoice", (RibbonForm)this.MdiParent, InvoiceID);
@@ -1261,7 +1261,7 @@ namespace ObveTra
         {
             try
             {
-                int intReceiveID = int.Parse(dgvList.GetFocusedRowCellValue("ReceiveID").ToString());
+                int intReceiveID = int.Parse(dgvList.GetFocusedRowCellValue("receive_id").ToString());
                 if (intReceiveID == 0)
                 {
                     XtraMessageBox.Show(strNotAllow, strNotValid, MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -207,7 +207,7 @@ namespace ObveTra
             // colSalesID
             // 
             this.colSalesID.Caption = "ID";
-            this.colSalesID.FieldName = "SalesID";
+            this.colSalesID.FieldName = "sales_id";
             this.colSalesID.Name = "colSalesID";
             this.colSalesID.Width = 24;
             // 
@@ -216,7 +216,7 @@ namespace ObveTra
             this.colSalesName.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 9F);
             this.colSalesName.AppearanceCell.Options.UseFont = true;
             this.colSalesName.Caption = "Name";
-            this.colSalesName.FieldName = "SalesName";
+            this.colSalesName.FieldName = "name";
             this.colSalesName.Name = "colSalesName";
             this.colSalesName.OptionsColumn.AllowEdit = false;
             this.colSalesName.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -227,7 +227,7 @@ namespace ObveTra
             // colTel
             // 
             this.colTel.Caption = "Tel";
-            this.colTel.FieldName = "Tel";
+            this.colTel.FieldName = "phone";
             this.colTel.Name = "colTel";
             this.colTel.OptionsColumn.AllowEdit = false;
             this.colTel.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -238,7 +238,7 @@ namespace ObveTra
             // colWebsite
             // 
             this.colWebsite.Caption = "Website";
-            this.colWebsite.FieldName = "Website";
+            this.colWebsite.FieldName = "email";
             this.colWebsite.Name = "colWebsite";
             this.colWebsite.OptionsColumn.AllowEdit = false;
             this.colWebsite.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;

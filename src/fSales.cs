@@ -32,9 +32,9 @@ namespace ObveTra
             {
                 // Returns 0 when no row is focused, or when the cell value is null.
                 int integer = 0;
-                if (this.gridViewMain.GetFocusedRowCellValue("SalesID") != null)
+                if (this.gridViewMain.GetFocusedRowCellValue("sales_id") != null)
                 {
-                    integer = cFunc.GetInteger(this.gridViewMain.GetFocusedRowCellValue("SalesID").ToString());
+                    integer = cFunc.GetInteger(this.gridViewMain.GetFocusedRowCellValue("sales_id").ToString());
                 }
                 return integer;
             }
@@ -45,9 +45,9 @@ namespace ObveTra
             get
             {
                 string strVal = "";
-                if (this.gridViewMain.GetFocusedRowCellValue("SalesName") != null)
+                if (this.gridViewMain.GetFocusedRowCellValue("name") != null)
                 {
-                    strVal = this.gridViewMain.GetFocusedRowCellValue("SalesName").ToString();
+                    strVal = this.gridViewMain.GetFocusedRowCellValue("name").ToString();
                 }
                 return strVal;
             }
@@ -173,17 +173,17 @@ namespace ObveTra
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
-                dr["Display"] = "SalesName";
+                dr["Display"] = "name";
                 dr["Value"] = txtSalesName;
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
-                dr["Display"] = "Tel";
+                dr["Display"] = "phone";
                 dr["Value"] = txtSalesTel;
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
-                dr["Display"] = "Website";
+                dr["Display"] = "email";
                 dr["Value"] = txtSalesWebsite;
                 dt.Rows.Add(dr);
 
@@ -340,7 +340,7 @@ namespace ObveTra
                 {
                     // int.Parse throws on a null or non-numeric ID. The exception is logged, and
                     // no record is opened.
-                    int iID = int.Parse(this.gridViewMain.GetFocusedRowCellValue("SalesID").ToString());
+                    int iID = int.Parse(this.gridViewMain.GetFocusedRowCellValue("sales_id").ToString());
                     cFunc.OpenFile(moduleName, (RibbonForm)this.MdiParent, iID);
                 }
             }

@@ -379,7 +379,7 @@ namespace ObveTra
 
                 CustomerContact objCustomerContact = new CustomerContact();
                 DataSet dsCustomerContact = objCustomerContact.List(iCustomerID);
-                cFun.PopulateComboBox(cbToCompany, dsCustomerContact, "CustomerContactID", "Company", true, false);
+                cFun.PopulateComboBox(cbToCompany, dsCustomerContact, "Name", "CustomerContactID", true, false);
                 cFun.SetComboBoxValue(cbToCompany, iCustomerContactID.ToString());
             }
             catch (Exception ex)

@@ -81,7 +81,7 @@ CREATE TABLE tblSetting (
     DefaultNoteQuotation          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
     DefaultNoteInvoice            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
     DefaultNoteCreditNote         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
-    DateFormat                    BIT     NOT NULL DEFAULT 0,  -- CONFLICT: Get casts (bool), Update writes a quoted string
+    DateFormat                    TEXT COLLATE NOCASE NOT NULL DEFAULT '',  -- a format string (Update writes it quoted)
     DefaultCurrentTime            BIT     NOT NULL DEFAULT 0,
     AuthorizedSignatureURL        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
     BackupReminder                NUMERIC(19,4) NOT NULL DEFAULT 0,
@@ -400,7 +400,7 @@ CREATE TABLE Quotation (
     QuotationTemplateID       INT     NOT NULL DEFAULT 0,
     CreationDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- (DateTime) cast
     ModifiedDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
-    IsDraft                   BIT     NOT NULL DEFAULT 0,   -- bool.Parse(ToString()); never written
+    IsDraft                   BIT     GENERATED ALWAYS AS (Status = 'Draft') VIRTUAL,   -- Add writes the draft as Status 'Draft'
     CustomerPONo              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- Quotation.cs:241 (search only)
     ID                        INT GENERATED ALWAYS AS (QuotationID) VIRTUAL  -- Quotation.cs:293,310 "SELECT Quotation.ID"
 );
@@ -471,7 +471,7 @@ CREATE TABLE CreditNote (
     CreditNoteTemplateID      INT     NOT NULL DEFAULT 0,
     CreatedDate               DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- not written; cast
     ModifiedDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
-    IsDraft                   BIT     NOT NULL DEFAULT 0,   -- not written; List compares IsDraft = N'FALSE'
+    IsDraft                   BIT     GENERATED ALWAYS AS (Code = 'DRAFT') VIRTUAL,   -- a draft is saved with Code 'DRAFT'
     CustomerName              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:217,227 (search only)
     BillingAddress            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:218,227
     ShippingAddress           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:219,227
@@ -519,6 +519,16 @@ CREATE TABLE receive (
     active          BIT     NOT NULL DEFAULT 1      -- name unknown (always written as 1)
 );
 CREATE INDEX ix_receive_Invoice ON receive(invoice_id);
+-- Invoice.PaymentReceived is the sum of the invoice's payments (Invoice.UpdateReceived only writes back what it reads).
+CREATE TRIGGER receive_ai AFTER INSERT ON receive BEGIN
+    UPDATE Invoice SET PaymentReceived = (SELECT IFNULL(SUM(amount), 0) FROM receive WHERE invoice_id = NEW.invoice_id) WHERE InvoiceID = NEW.invoice_id;
+END;
+CREATE TRIGGER receive_au AFTER UPDATE ON receive BEGIN
+    UPDATE Invoice SET PaymentReceived = (SELECT IFNULL(SUM(amount), 0) FROM receive WHERE invoice_id = NEW.invoice_id) WHERE InvoiceID = NEW.invoice_id;
+END;
+CREATE TRIGGER receive_ad AFTER DELETE ON receive BEGIN
+    UPDATE Invoice SET PaymentReceived = (SELECT IFNULL(SUM(amount), 0) FROM receive WHERE invoice_id = OLD.invoice_id) WHERE InvoiceID = OLD.invoice_id;
+END;
 
 -- ---------------------------------------------------------------------
 -- Inventory (items). Owner: Inventory.cs. Used by fImportFromExcel.cs, fCreditNoteDetail.2/.8.cs,
@@ -883,6 +893,11 @@ CREATE VIEW VW_CreditNote AS
 SELECT n.*, li.COL_SEQ AS RowIndex, li.COL_ITEM_CODE AS ItemCode, li.COL_ITEM_DESCRIPTION AS Description,
        li.COL_UNIT AS Unit, li.COL_UNIT_PRICE AS UnitPrice, li.COL_QUANTITY AS Quantity,
        li.COL_FINAL_AMOUNT AS Amount, '' AS SerialNo, '' AS Batch,
+       -- the same line columns under the names the built-in layouts bind to
+       li.COL_ITEM_DESCRIPTION AS ItemDescription, li.COL_UNIT_PRICE AS Price, li.COL_FINAL_AMOUNT AS LineTotal,
+       li.COL_FINAL_AMOUNT AS TotalPrice, li.COL_UNIT AS Uom, li.COL_QUANTITY AS Qty,
+       li.COL_ITEM_CODE AS IND_ITEM_CD, li.COL_ITEM_DESCRIPTION AS IND_DESC, li.COL_QUANTITY AS IND_QTY,
+       li.COL_UNIT AS IND_UNIT, li.COL_UNIT_PRICE AS IND_PRICE, li.COL_FINAL_AMOUNT AS IND_AMT,
        n.Note AS SalesNote, co.CompanyName, co.RegistrationNo, co.TaxNumberLabel, co.TaxNumber,
        co.Phone, co.Fax, co.Email, co.Website, co.Address1, co.Address2, co.Address3, co.Address4
 FROM CreditNote n
@@ -993,6 +1008,7 @@ INSERT INTO FilterOption (ModuleName, FilterOption1, FilterOption2, FilterOption
  ('CustomerStatus',      '', 'All', '',  '', '', '', '', '', '', '', 1),
  ('Company',              '', 'All', '',  '', '', '', '', '', '', '', 1),
  ('CompanyStatus',       '', 'All', '',  '', '', '', '', '', '', '', 1),
+ ('Attachment',           '', 'ALL', '',  '', '', '', '', '', '', '', 1),
  ('Statement',            'A', strftime('%Y','now','localtime'), CAST(CAST(strftime('%m','now','localtime') AS INTEGER) AS TEXT), '0', '', '', '', '', '', '', 1),
  ('CustomerAging',       '', strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', '', '', '', 1),
  ('Duplicate',            '', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', '', '', 1),

@@ -204,6 +204,7 @@ namespace System.Data.SqlServerCe
                         foreach (object[] row in rows) if (row[i] is int) row[i] = (decimal)(int)row[i];
                 }
                 foreach (object[] row in rows) table.Rows.Add(row);
+                table.AcceptChanges();
                 dataSet.Tables.Add(table);
                 return rows.Count;
             }

@@ -1,0 +1,156 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static ObveTra.Tests.ProgramFixture;
+
+namespace ObveTra.Tests
+{
+    [Collection("Program")]
+    public class CreditNoteTests
+    {
+        public CreditNoteTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
+
+        static bool IsBox(Form f) => f.GetType().Name.Contains("MessageBox");
+
+        static int Note(string code, int customerID = 0)
+        {
+            int id = new CreditNote().Add(new CreditNoteInfo { Code = code, CustomerID = customerID, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, SubTotal = 90m, Total = 90m });
+            new CreditNoteItem().Add(new CreditNoteItemInfo { CreditNoteID = id, ItemDescription = "Returned widget", Unit = "pc", UnitPrice = 45m, Quantity = 2, Amount = 90m, FinalAmount = 90m, Seq = 1 });
+            return id;
+        }
+
+        // The main window with the credit-note list open, as its ribbon item opens it.
+        static RibbonForm MainWithList(out fCreditNote list)
+        {
+            var main = new RibbonForm();
+            main.Show();
+            Call(main, "OpenForm", typeof(fCreditNote));
+            Application.DoEvents();
+            list = main.MdiChildren.OfType<fCreditNote>().Single();
+            return main;
+        }
+
+        static T Shown<T>(RibbonForm main, T form) where T : Form
+        {
+            form.MdiParent = main;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // J38: the list shows the credit notes, and a search by number keeps only the match.
+        [Fact]
+        public void List_ShowsAndSearchesCreditNotes()
+        {
+            Note("CN-1");
+            Note("CN-2");
+            var main = MainWithList(out var list);
+            Assert.Equal(2, list.RecordCount);
+            Field<TextEdit>(list, "txtSearch").Text = "CN-2";
+            Call(list, "Search", null, EventArgs.Empty);
+            Assert.Equal(1, list.RecordCount);
+            Assert.Equal("CN-2", list.Code);
+            main.Dispose();
+        }
+
+        // J40: a credit note made from an invoice opens with the invoice's customer and lines.
+        [Fact]
+        public void FromInvoice_LoadsInvoiceLines()
+        {
+            int customerID = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            int invoiceID = new Invoice().Add(new InvoiceInfo { Code = "INV-9", CustomerID = customerID, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = 1, SubTotal = 37.5m, Total = 37.5m });
+            new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = invoiceID, ItemDescription = "Blue widget", Unit = "pc", UnitPrice = 12.5m, Quantity = 3, Amount = 37.5m, FinalAmount = 37.5m, Seq = 1 });
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true, IsImport = true, ImportFromInvoiceID = invoiceID });
+            var line = Field<GridView>(form, "gridView1").GetDataRow(0);
+            Assert.Equal(customerID.ToString(), form.cboCustomer.EditValue.ToString());
+            Assert.Equal("Blue widget", line["COL_ITEM_DESCRIPTION"]);
+            Assert.Equal(37.5m, Convert.ToDecimal(line["COL_FINAL_AMOUNT"]));
+            Assert.Equal(0, Convert.ToInt32(line["COL_CREDIT_NOTE_ID"]));
+            main.Dispose();
+        }
+
+        // J41: a copy opens with the source's lines as lines of a new credit note.
+        [Fact]
+        public void Copy_LoadsSourceLinesAsNew()
+        {
+            int id = Note("CN-1");
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true, IsCopy = true, CopyFromCreditNoteID = id });
+            var line = Field<GridView>(form, "gridView1").GetDataRow(0);
+            Assert.Equal("Returned widget", line["COL_ITEM_DESCRIPTION"]);
+            Assert.Equal(0, Convert.ToInt32(line["COL_CREDIT_NOTE_ID"]));
+            Assert.Equal(0, form.CreditNoteID);
+            main.Dispose();
+        }
+
+        // J42: generating the number of the focused credit note gives it the next number of its sequence.
+        [Fact]
+        public void GenerateNumber_ReplacesDraftCode()
+        {
+            int id = Note("DRAFT");
+            var main = MainWithList(out _);
+            new CommonFunction().OpenFile(CaptionString.MODULE_CREDIT_NOTE, main, id);
+            Application.DoEvents();
+            string expected = new RefCode().Generate(3, true);
+            Call(main, "biGenerateCreditNote_ItemClick", null, null);
+            Assert.Equal(expected, new CreditNote().Get(id).Code);
+            main.Dispose();
+        }
+
+        // J43: deleting the focused credit note from the list removes it once the user confirms.
+        [Fact]
+        public void Delete_RemovesCreditNote()
+        {
+            Note("CN-1");
+            var main = MainWithList(out _);
+            WhenShown<Form>(box => box.DialogResult = DialogResult.Yes, IsBox);
+            Call(main, "bbiDelete_ItemClick", null, null);
+            Assert.Equal(0, new CreditNote().List("", "All", false, DateTime.Today, DateTime.Today).Tables[0].Rows.Count);
+            main.Dispose();
+        }
+
+        // J44: choosing built-in layout 7 previews the focused credit note with its lines and keeps the choice.
+        [Fact]
+        public void Print_ChosenLayoutShowsLines()
+        {
+            int id = Note("CN-1");
+            var main = MainWithList(out _);
+            Call(main, "BarButtonItem_OnClickCreditNoteTemplate", null, new ItemClickEventArgs(new BarButtonItem { Name = "-7" }));
+            Application.DoEvents();
+            var preview = main.MdiChildren.OfType<CreditNoteForm>().Single();
+            string file = Path.Combine(Path.GetTempPath(), "creditnote-" + Guid.NewGuid() + ".txt");
+            Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl1").PrintingSystem.ExportToText(file);
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            Assert.Contains("Returned widget", text);
+            Assert.Contains("90.00", text);
+            Assert.Equal(-7, new CreditNote().Get(id).CreditNoteTemplateID);
+            main.Dispose();
+        }
+
+        // Totals: a line's amount is quantity x unit price, its discount comes off, and the note's total sums the lines.
+        [Theory]
+        [InlineData(2, 50, 0, "100.00", "100.00")]
+        [InlineData(2, 50, 10, "100.00", "90.00")]
+        [InlineData(3, 12.5, 20, "37.50", "30.00")]
+        public void Totals_FollowLineEdits(double quantity, double unitPrice, double discountPercent, string subTotal, string total)
+        {
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            var grid = Field<GridView>(form, "gridView1");
+            grid.SetRowCellValue(0, "COL_QUANTITY", (decimal)quantity);
+            grid.SetRowCellValue(0, "COL_UNIT_PRICE", (decimal)unitPrice);
+            grid.SetRowCellValue(0, "COL_DISCOUNT_PERCENT", (decimal)discountPercent);
+            Assert.Equal(subTotal, Field<TextEdit>(form, "txtSubTotal").Text);
+            Assert.Equal(total, Field<TextEdit>(form, "txtTotal").Text);
+            main.Dispose();
+        }
+    }
+}

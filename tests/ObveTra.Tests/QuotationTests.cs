@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static ObveTra.Tests.ProgramFixture;
+
+namespace ObveTra.Tests
+{
+    [Collection("Program")]
+    public class QuotationTests
+    {
+        public QuotationTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
+
+        static bool IsBox(Form f) => f.GetType().Name.Contains("MessageBox");
+
+        static int Draft(string code)
+        {
+            int id = new Quotation().Add(new QuotationInfo { Code = code, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, IsDraft = true, Total = 100m });
+            new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Blue widget", Quantity = 2, UnitPrice = 50, Amount = 100, FinalAmount = 100, Seq = 1 });
+            return id;
+        }
+
+        static RibbonForm MainWithList()
+        {
+            var main = new RibbonForm();
+            main.Show();
+            Call(main, "newQuotationItem_ItemClick", null, null);
+            Application.DoEvents();
+            return main;
+        }
+
+        // J17: the ribbon opens the quotation list, which shows the company's quotations.
+        [Fact]
+        public void List_ShowsQuotations()
+        {
+            Draft("Q-1");
+            var main = MainWithList();
+            var list = main.MdiChildren.OfType<fQuotation>().Single();
+            Assert.Equal(1, list.RecordCount);
+            Assert.Equal("Q-1", list.Code);
+            main.Dispose();
+        }
+
+        // J20: generating the number of the draft focused in the list gives it the next quotation code.
+        [Fact]
+        public void GenerateNumber_ReplacesDraftCode()
+        {
+            int id = Draft("DRAFT");
+            var main = MainWithList();
+            string expected = new RefCode().Generate(1, true);
+            WhenShown<Form>(box => { box.DialogResult = DialogResult.Yes; WhenShown<Form>(ok => ok.DialogResult = DialogResult.OK, IsBox); }, IsBox);
+            Call(main, "btnSaveAsDraft_ItemClick", null, null);
+            Assert.Equal(expected, new Quotation().Get(id).Code);
+            main.Dispose();
+        }
+
+        // J21: deleting the focused quotation from the list removes it once the user confirms.
+        [Fact]
+        public void Delete_RemovesQuotation()
+        {
+            Draft("Q-1");
+            var main = MainWithList();
+            WhenShown<Form>(box => box.DialogResult = DialogResult.Yes, IsBox);
+            Call(main, "bbiDelete_ItemClick", null, null);
+            Assert.Equal(0, new Quotation().List("", "DocNo", false, DateTime.Today, DateTime.Today).Tables[0].Rows.Count);
+            main.Dispose();
+        }
+
+        // J19: a copy opens with the source's lines, as new lines of a new quotation with its own number.
+        [Fact]
+        public void Copy_LoadsSourceLinesAsNew()
+        {
+            int id = Draft("Q-1");
+            var main = MainWithList();
+            var copy = new fQuotationDetail { IsCopy = true, CopyFromQuotationID = id, IsNew = true, MdiParent = main };
+            copy.Show();
+            Application.DoEvents();
+            var first = Field<DataTable>(copy, "dtbDetail").Rows[0];
+            Assert.Equal("Blue widget", first["ItemDescription"]);
+            Assert.Equal(0, Convert.ToInt32(first["QuotationID"]));
+            Assert.NotEqual("Q-1", copy.txtCode.Text);
+            main.Dispose();
+        }
+
+        // The totals rule: subtotal = sum of line amounts; each tax code (1..3) adds its rate of the line
+        // amount; total = subtotal + taxes + shipping; balance = total - deposit.
+        [Theory]
+        [InlineData(0, 0, "100.00", "0.00", "0.00", "100.00")]
+        [InlineData(1, 0, "100.00", "10.00", "0.00", "110.00")]
+        [InlineData(2, 0, "100.00", "0.00", "5.00", "105.00")]
+        [InlineData(1, 2, "100.00", "10.00", "5.00", "115.00")]
+        public void Totals_AddTaxByCode(int taxCode, int taxCode2, string subTotal, string tax1, string tax2, string total)
+        {
+            var main = MainWithList();
+            var form = new fQuotationDetail { IsNew = true, MdiParent = main };
+            form.Show();
+            Application.DoEvents();
+            form.GetType().GetField("decTaxPercent1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, 10m);
+            form.GetType().GetField("decTaxPercent2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, 5m);
+            var items = Field<DataTable>(form, "dtbDetail");
+            foreach (var amount in new[] { 60m, 40m })
+            {
+                var row = items.NewRow();
+                row["Amount"] = amount; row["TaxCode"] = taxCode; row["TaxCode2"] = taxCode2;
+                items.Rows.Add(row);
+            }
+            Call(form, "CalculateTotal");
+            Assert.Equal(subTotal, Field<DevExpress.XtraEditors.TextEdit>(form, "txtSubTotal").Text);
+            Assert.Equal(tax1, Field<DevExpress.XtraEditors.TextEdit>(form, "txtTax").Text);
+            Assert.Equal(tax2, Field<DevExpress.XtraEditors.TextEdit>(form, "txtTax2").Text);
+            Assert.Equal(total, Field<DevExpress.XtraEditors.TextEdit>(form, "txtTotal").Text);
+            Assert.Equal(total, Field<DevExpress.XtraEditors.TextEdit>(form, "txtBalance").Text);
+            main.Dispose();
+        }
+    }
+}
