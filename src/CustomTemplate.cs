@@ -36,7 +36,7 @@ namespace ObveTra
             tmpSQL = "INSERT INTO CustomTemplate(FileName,Type,Url,UsState)  VALUES(" +
                 "'" + tmpCommonFunction.HandleSingleQuote(pInfo.FileName) + "'," + 
                 "'" + tmpCommonFunction.HandleSingleQuote(pInfo.Type) +"'," +
-                "'" + GlobalVariableInfo.UserID.ToString() + "'" +
+                "'" + GlobalVariableInfo.UserID.ToString() + "'," + GlobalVariableInfo.UserID.ToString() +
                 ")";
 
             tmpDbAdapter = new DbAdapter();

@@ -1405,10 +1405,9 @@ namespace ObveTra
                 this.exportToolItem.Caption = faxCaption;
                 this.exportToolItem.Hint = faxCaption;
 
-                // Status 3 takes precedence: it always gets the draft watermark. The paid
-                // watermark for PaymentStatus 3 appears only when the setting PrintWaterMark is on
-                // and the status is not 3.
-                if (sai.Status == 3)
+                // A draft (Status 0) always gets the draft watermark. The paid watermark for
+                // PaymentStatus 3 appears only when the setting PrintWaterMark is on.
+                if (sai.Status == 0)
                 {
                     invoice.Watermark.Text = printWaterMarkDraft;
                     invoice.Watermark.TextDirection = DevExpress.XtraPrinting.Drawing.DirectionMode.ForwardDiagonal;

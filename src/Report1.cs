@@ -472,7 +472,7 @@ namespace ObveTra
 				
 				Customer clsCustomer = new Customer();
 				DataSet dsCustomer = clsCustomer.List("", "BindCustomer");
-				clsFunc.PopulateComboBox2(cboCustomer,dsCustomer,"CustomerId","CustomerName",true, sAllCustomers);
+				clsFunc.PopulateComboBox2(cboCustomer,dsCustomer,"CustomerName","CustomerID",true, sAllCustomers);
 				
 			}
 			catch(Exception err){

@@ -1265,10 +1265,10 @@ namespace ObveTra
 			try
 			{
 				Sales o = new Sales();
-                // Only salespeople with a non-empty ShortName_ are listed. AllSalesPerson is the
+                // Every salesperson is listed (the search text is empty). AllSalesPerson is the
                 // caption passed for the extra all entry.
                 DataSet ds = o.List("", "ShortName_ <> ''");
-                cf.PopulateComboBox2(this.cboSalesPerson, ds, "ShortName_","Code_", true, AllSalesPerson);
+                cf.PopulateComboBox2(this.cboSalesPerson, ds, "name","sales_id", true, AllSalesPerson);
 			}
 			catch(Exception ex)
 			{

@@ -435,7 +435,7 @@ namespace ObveTra
             {
                 Customer oCustomer = new Customer();
                 DataSet ds = oCustomer.List("", "BodyDisplayPriority");
-                _cf.PopulateComboBox2(cboCustomer, ds, "Name", "AccountKey", true, _oAllCustomer);
+                _cf.PopulateComboBox2(cboCustomer, ds, "CustomerName", "CustomerID", true, _oAllCustomer);
             }
             catch (Exception ex)
             {

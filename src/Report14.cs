@@ -1309,7 +1309,7 @@ namespace ObveTra
             {
                 Customer objCustomer = new Customer();
                 System.Data.DataSet ds = objCustomer.List("","Area");
-                objCommon.PopulateComboBox2(cboCustomer, ds, "Area", "Area", true, mstrOrderNo);
+                objCommon.PopulateComboBox2(cboCustomer, ds, "CustomerName", "CustomerID", true, mstrOrderNo);
 
             }
             catch (System.Exception exc)

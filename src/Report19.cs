@@ -1163,7 +1163,7 @@ namespace ObveTra
                 // PopulateComboBox2 is given strAllCustomer as the text for its extra entry.
                 DataSet ds = cus.List("", "ALL");
 
-                ef.PopulateComboBox2(cboCustomer, ds, "Description", "Code", true, strAllCustomer);
+                ef.PopulateComboBox2(cboCustomer, ds, "CustomerName", "CustomerID", true, strAllCustomer);
 
             }
             catch (Exception er)

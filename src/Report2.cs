@@ -1284,7 +1284,7 @@ namespace ObveTra
                         {
                                 Customer objCustomer = new Customer();
                                 System.Data.DataSet ds = objCustomer.List("", " ORDER BY `Name`");
-                                objUTIL.PopulateComboBox2(cboCustomer,ds ,"CustomerCode","Name",true,_strCustomer);
+                                objUTIL.PopulateComboBox2(cboCustomer,ds ,"CustomerName","CustomerID",true,_strCustomer);
                         }
                         catch (System.Exception ex)
                         {
@@ -1364,7 +1364,7 @@ namespace ObveTra
                                 dtb.DefaultView.Sort = this.cboSortColumn.EditValue.ToString() + ResourceConstant.RESOURCE_SPACE + this.cboSortDirection.EditValue.ToString();
                                 foreach (System.Data.DataRow dr in dtb.Rows)
 			{
-				dr["SalesDate"] = System.DateTime.Parse(dr["SalesDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+				dr["DocDate"] = System.DateTime.Parse(dr["DocDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
 			}
 			Report2File xsa = new Report2File();
 

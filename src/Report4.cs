@@ -393,12 +393,12 @@ namespace ObveTra
 				DataColumn c2 = dt.Columns.Add("Display");
 
 				DataRow r = dt.NewRow();
-				r["Value"] = "1";
+				r["Value"] = "DocDate";
 				r["Display"] = COMMON00_SORT_RESULT_DATE;
 				dt.Rows.Add(r);
 
 				r = dt.NewRow();
-				r["Value"] = "2";
+				r["Value"] = "DocDateGrouping";
 				r["Display"] = COMMON00_SORT_CREATE_DATE;
 				dt.Rows.Add(r);
 
@@ -407,7 +407,7 @@ namespace ObveTra
 				cboSortType.Properties.Columns[0].Visible = false;
 				this.cboSortType.Properties.DisplayMember = "Display";
 				this.cboSortType.Properties.ValueMember = "Value";
-				this.cboSortType.EditValue = "1";
+				this.cboSortType.EditValue = "DocDate";
 
 			}
 			catch (Exception err)
@@ -429,17 +429,17 @@ namespace ObveTra
 				DataColumn c2 = dt.Columns.Add("Display");
 
 				DataRow r = dt.NewRow();
-				r["Value"] = "RiseinNo";
+				r["Value"] = "DocNo";
 				r["Display"] = COMMON00_SORT_RISEIN_NO;
 				dt.Rows.Add(r);
 
 				r = dt.NewRow();
-				r["Value"] = "CustomerName";
+				r["Value"] = "Customer";
 				r["Display"] = COMMON00_CONTROL_CUSTOMER;
 				dt.Rows.Add(r);
 
 				r = dt.NewRow();
-				r["Value"] = "ReceiveDate";
+				r["Value"] = "DocDate";
 				r["Display"] = COMMON00_SORT_RESULT_DATE;
 				dt.Rows.Add(r);
 
@@ -473,7 +473,7 @@ namespace ObveTra
 				cboOrder2.Properties.Columns[0].Visible = false;
 				this.cboOrder2.Properties.DisplayMember = "Display";
 				this.cboOrder2.Properties.ValueMember = "Value";
-				this.cboOrder2.EditValue = "RiseinNo";
+				this.cboOrder2.EditValue = "DocNo";
 
 			}
 			catch (Exception err)
@@ -624,7 +624,7 @@ namespace ObveTra
 				
 				ReportClass repClass = new ReportClass();
 				DataTable dt = repClass.ReportReceiveList(this.cboSortType.EditValue.ToString(),  bDate, startDate, endDate, constFunction.GetInteger(this.cboCustomer.EditValue.ToString()) ).Tables[0];
-				// Sort expression such as "ReceiveDate DESC", made of the sort column value and
+				// Sort expression such as "DocDate DESC", made of the sort column value and
 				// the direction value.
 				dt.DefaultView.Sort = this.cboOrder2.EditValue.ToString() + " " + this.cboOrder1.EditValue.ToString();
 
@@ -632,11 +632,9 @@ namespace ObveTra
 
 				foreach (DataRow r in dt.Rows) 
 				{
-					SEQ = constFunction.GetInteger(r["SEQ"].ToString());
 					// Dates are rewritten as text in the GlobalVariableInfo.DateFormat format before binding.
 					// DateTime.Parse reads the stored text with the current culture.
-					r["ResultDate"] = DateTime.Parse(r["ResultDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
-					r["CreateDate"] = DateTime.Parse(r["CreateDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+					r["DocDate"] = DateTime.Parse(r["DocDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
 				}
 
 				Report4File rpt = new Report4File();

@@ -331,7 +331,7 @@ namespace ObveTra
             {
                 Customer oCustomer = new Customer();
                 DataSet ds = oCustomer.List("", "1");
-                oCommFunc.PopulateComboBox2(cboCustomer, ds, "CustomerCode", "Name", true, strAll);
+                oCommFunc.PopulateComboBox2(cboCustomer, ds, "CustomerName", "CustomerID", true, strAll);
             }
             catch (Exception ex)
             {

@@ -425,7 +425,7 @@ namespace ObveTra
             try
             {
                 DataSet set = new Sales().List("", "CSTGroup");
-                this.commonFunction.PopulateComboBox2(this.cboSalesPerson, set, "Id", "Name", true, this.strAll);
+                this.commonFunction.PopulateComboBox2(this.cboSalesPerson, set, "name", "sales_id", true, this.strAll);
             }
             catch (Exception exception)
             {
@@ -522,7 +522,7 @@ namespace ObveTra
                 {
                     // Rewrites BillDate as text in the display format so the report prints it the
                     // same way as the pickers show it.
-                    current["BillDate"] = DateTime.Parse(current["BillDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                    current["DocDate"] = DateTime.Parse(current["DocDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
                 }
                 // A fresh report instance on every build, so the group field edit below starts
                 // from the designed layout each time.

@@ -131,7 +131,7 @@ namespace ObveTra
 
     public static class ModuleConstant
     {
-        public const string INVOICE = CaptionString.MODULE_INVOICE;
+        public const string INVOICE = "Report2";
     }
 
     public static class FormControlName

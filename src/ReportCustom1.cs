@@ -548,7 +548,7 @@ namespace ObveTra
         Customer oCustomer = new Customer();
         DataSet ds = oCustomer.List("", "CLOSE");
         // The list is loaded with the "CLOSE" argument and an extra AllCustomer entry.
-        oCommonFunction.PopulateComboBox2(cboCustomer, ds, "CUST_ID", "CUST_DESC", true, AllCustomer);
+        oCommonFunction.PopulateComboBox2(cboCustomer, ds, "CustomerName", "CustomerID", true, AllCustomer);
         // The value "0" goes through GetInteger into the report queries as the customer filter.
         cboCustomer.EditValue = "0";
       }

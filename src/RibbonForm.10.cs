@@ -134,20 +134,20 @@ namespace ObveTra
                                 // selected for the same invoice id.
                                 SelectDefaultInvoiceTemplate(invoiceID);
                                 SelectDefaultDeliveryNoteTemplate(invoiceID);
-                                // Status 1 enables Generate and disables receive, recurring, void
-                                // and un-void. Status 2 disables Generate and enables receive,
-                                // recurring and void. Status 3 enables only un-void among the void
+                                // Status 0 (draft) enables Generate and disables receive, recurring, void
+                                // and un-void. Status 1 (open) disables Generate and enables receive,
+                                // recurring and void. Status 4 (void) enables only un-void among the void
                                 // buttons and disables receive. Any other status keeps the general
                                 // enables from above unchanged.
                                 switch (fInvoiceDetail.Status) {
-                                    case 1:
+                                    case 0:
                                         biGenerateInvoice.Enabled = true;
                                         biReceive.Enabled = false;
                                         biRecurring.Enabled = false;
                                         biVoidInvoice.Enabled = false;
                                         biUnVoidInvoice.Enabled = false;
                                         break;
-                                    case 2:
+                                    case 1:
                                         biGenerateInvoice.Enabled = false;
                                         biReceive.Enabled = true;
                                         biRecurring.Enabled = true;
@@ -157,7 +157,7 @@ namespace ObveTra
                                     // This case does not touch Generate or Recurring. Generate
                                     // stays disabled from the reset, and Recurring stays enabled
                                     // from the block above.
-                                    case 3:
+                                    case 4:
                                         biVoidInvoice.Enabled = false;
                                         biUnVoidInvoice.Enabled = true;
                                         biReceive.Enabled = false;

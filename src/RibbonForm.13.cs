@@ -31,39 +31,41 @@ namespace ObveTra
 
         #region the form in the active tab, under the names the pieces use
 
-        private fQuotation fQuotation => ActiveMdiChild as fQuotation;
-        private fQuotationDetail fQuotationDetail => ActiveMdiChild as fQuotationDetail;
-        private fInvoice fInvoice => ActiveMdiChild as fInvoice;
-        private fInvoiceDetail fInvoiceDetail => ActiveMdiChild as fInvoiceDetail;
-        private fReceive fReceive => ActiveMdiChild as fReceive;
-        private fCreditNote fCreditNote => ActiveMdiChild as fCreditNote;
-        private fCreditNoteDetail fCreditNoteDetail => ActiveMdiChild as fCreditNoteDetail;
-        private fCustomer fCustomer => ActiveMdiChild as fCustomer;
-        private fCustomerDetail fCustomerDetail => ActiveMdiChild as fCustomerDetail;
-        private fSales fSales => ActiveMdiChild as fSales;
-        private fSalesDetail fSalesDetail => ActiveMdiChild as fSalesDetail;
-        private fInventory fInventory => ActiveMdiChild as fInventory;
-        private fInventoryDetail fInventoryDetail => ActiveMdiChild as fInventoryDetail;
-        private fAttachment fAttachment => ActiveMdiChild as fAttachment;
-        private fCompany fCompany => ActiveMdiChild as fCompany;
-        private fCompanyDetail fCompanyDetail => ActiveMdiChild as fCompanyDetail;
-        private fSetting fSetting => ActiveMdiChild as fSetting;
-        private fTax fTax => ActiveMdiChild as fTax;
-        private fPaymentTerms fPaymentTerms => ActiveMdiChild as fPaymentTerms;
-        private fTemplateManage fTemplateManage => ActiveMdiChild as fTemplateManage;
-        private fBackupRestore fBackupRestore => ActiveMdiChild as fBackupRestore;
-        private ReportManage fReport => ActiveMdiChild as ReportManage;
+        // the selected tab's form: while a tab opens, ActiveMdiChild is already the new form but the ribbon refresh is for the selected page
+        private Form SelectedChild => xtraTabbedMdiManager1.SelectedPage?.MdiChild;
+        private fQuotation fQuotation => SelectedChild as fQuotation;
+        private fQuotationDetail fQuotationDetail => SelectedChild as fQuotationDetail;
+        private fInvoice fInvoice => SelectedChild as fInvoice;
+        private fInvoiceDetail fInvoiceDetail => SelectedChild as fInvoiceDetail;
+        private fReceive fReceive => SelectedChild as fReceive;
+        private fCreditNote fCreditNote => SelectedChild as fCreditNote;
+        private fCreditNoteDetail fCreditNoteDetail => SelectedChild as fCreditNoteDetail;
+        private fCustomer fCustomer => SelectedChild as fCustomer;
+        private fCustomerDetail fCustomerDetail => SelectedChild as fCustomerDetail;
+        private fSales fSales => SelectedChild as fSales;
+        private fSalesDetail fSalesDetail => SelectedChild as fSalesDetail;
+        private fInventory fInventory => SelectedChild as fInventory;
+        private fInventoryDetail fInventoryDetail => SelectedChild as fInventoryDetail;
+        private fAttachment fAttachment => SelectedChild as fAttachment;
+        private fCompany fCompany => SelectedChild as fCompany;
+        private fCompanyDetail fCompanyDetail => SelectedChild as fCompanyDetail;
+        private fSetting fSetting => SelectedChild as fSetting;
+        private fTax fTax => SelectedChild as fTax;
+        private fPaymentTerms fPaymentTerms => SelectedChild as fPaymentTerms;
+        private fTemplateManage fTemplateManage => SelectedChild as fTemplateManage;
+        private fBackupRestore fBackupRestore => SelectedChild as fBackupRestore;
+        private ReportManage fReport => SelectedChild as ReportManage;
         // screens of biCloseTab that only close
-        private Form fHome1 => ActiveMdiChild;
-        private Form fContact1 => ActiveMdiChild;
-        private Form fUnit1 => ActiveMdiChild;
-        private Form fInventoryTransfer1 => ActiveMdiChild;
-        private Form fInventoryAdjust1 => ActiveMdiChild;
-        private Form fReferences1 => ActiveMdiChild;
-        private Form fInvoicePreview1 => ActiveMdiChild;
-        private Form fCreditNotePreview1 => ActiveMdiChild;
-        private Form fReceipt1 => ActiveMdiChild;
-        private Form fInventoryHistory1 => ActiveMdiChild;
+        private Form fHome1 => SelectedChild;
+        private Form fContact1 => SelectedChild;
+        private Form fUnit1 => SelectedChild;
+        private Form fInventoryTransfer1 => SelectedChild;
+        private Form fInventoryAdjust1 => SelectedChild;
+        private Form fReferences1 => SelectedChild;
+        private Form fInvoicePreview1 => SelectedChild;
+        private Form fCreditNotePreview1 => SelectedChild;
+        private Form fReceipt1 => SelectedChild;
+        private Form fInventoryHistory1 => SelectedChild;
 
         #endregion
 
@@ -153,6 +155,9 @@ namespace ObveTra
 
         private void biTaxPayer_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fTax)); }
 
+        // Setup's company item opens the company in use, as fCompany.Edit does.
+        private void barButtonItem24_ItemClick(object sender, ItemClickEventArgs e) { cf.OpenFile(CaptionString.MODULE_MY_COMPANY_SETTING, this, GlobalVariableInfo.CompanyID); }
+
         private void biBranchControl_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fCompanyDetail)); }
 
         private void biUserControl_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fSecurity)); }
@@ -216,7 +221,7 @@ namespace ObveTra
 
         private void biUnVoidInvoice_ItemClick(object sender, ItemClickEventArgs e) { SetInvoiceVoid(false); }
 
-        // Status 3 is void and 2 a numbered invoice (RibbonForm.10.cs); the detail form does it itself.
+        // Status 4 is void and 1 an open invoice (Invoice.List); the detail form does it itself.
         private void SetInvoiceVoid(bool pVoid)
         {
             try
@@ -229,7 +234,7 @@ namespace ObveTra
                 {
                     Invoice invoice = new Invoice();
                     int invoiceID = fInvoice.InvoiceID;
-                    invoice.UpdateStatus(invoiceID, pVoid ? 3 : 2);
+                    invoice.UpdateStatus(invoiceID, pVoid ? 4 : 1);
                     new Customer().UpdateInvoicedReceived(invoice.Get(invoiceID).CustomerID);
                 }
                 foreach (Form frm in this.MdiChildren)
@@ -462,6 +467,7 @@ namespace ObveTra
 
         private int PrintStatement(int pTemplateID)
         {
+            if (fCustomer != null) return fCustomer.Print(pTemplateID);
             int customerID = fCustomer != null ? fCustomer.CustomerID : (fCustomerDetail != null ? fCustomerDetail.CustomerID : 0);
             if (customerID == 0) return 0;
             StatementForm frm = new StatementForm();

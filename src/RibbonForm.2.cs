@@ -176,7 +176,7 @@ namespace ObveTra
             barButtonItem21.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem22.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem23.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
-            barButtonItem24.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
+            barButtonItem24.ItemClick += new ItemClickEventHandler(barButtonItem24_ItemClick);
             barButtonItem25.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem26.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem27.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);

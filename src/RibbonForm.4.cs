@@ -179,7 +179,7 @@ namespace ObveTra
                         }
                         break;
                     // This follows the same flow as quotations. For an existing invoice, the draft
-                    // flag comes from Status, where only Status 1 counts as a draft.
+                    // flag comes from Status, where only Status 0 counts as a draft.
                     case C.Q_INVOICE_DETAIL_FORM_NAME:
                         bool isDraft = false;
                         if (fInvoiceDetail.IsNew)
@@ -205,7 +205,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            isDraft = (fInvoiceDetail.Status == 1 ? true : false);
+                            isDraft = (fInvoiceDetail.Status == 0 ? true : false);
                         }
                         fInvoiceDetail.btnDummyFocus.Focus();
                         int InvoiceID = fInvoiceDetail.Save(false, isDraft);

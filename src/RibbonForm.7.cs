@@ -80,11 +80,11 @@ namespace ObveTra
                             {
                                 fInvoiceDetail cChildForm = (fInvoiceDetail)cForm;
                                 // Only a detail window for this same invoice is switched to status
-                                // 2 and shown its new numbers. Other detail windows are left
+                                // 1 and shown its new numbers. Other detail windows are left
                                 // alone.
                                 if (cChildForm.InvoiceID == FormCode)
                                 {
-                                    cChildForm.Status = 2;
+                                    cChildForm.Status = 1;
                                     cChildForm.Text = "Invoice - " + pCode;
                                     cChildForm.txtCode.Text = pCode;
                                     cChildForm.txtDOCode.Text = pDOCode;

@@ -169,7 +169,6 @@ namespace ObveTra {
             this.barButtonItem21.Tag = typeof(fEmailTemplate);
             this.barButtonItem22.Tag = typeof(fSecurity);
             this.barButtonItem23.Tag = typeof(fBackupRestore);
-            this.barButtonItem24.Tag = typeof(fCompanyDetail);
             this.barButtonItem25.Tag = typeof(About);
             this.barButtonItem26.Tag = typeof(fFeedback);
             this.barButtonItem27.Tag = typeof(ReportManage);

@@ -89,8 +89,7 @@ namespace ObveTra
         public int CustomerID = 0;
         public int TemplateID = 0;
         /// <summary>
-        /// Aging bucket totals filled by AgeCalc. Nothing here resets them, so each AgeCalc call
-        /// adds to whatever earlier calls left.
+        /// Aging bucket totals filled by AgeCalc; Load starts them from zero.
         /// </summary>
         private decimal TotalStatement = 0, TotalCurrent = 0, Total1_30 = 0, Total31_60 = 0, Total61_90 = 0, TotalOver90 = 0;
         private CommonFunction ocmFunction = new CommonFunction();
@@ -829,6 +828,7 @@ namespace ObveTra
                 // Must run before any export button is used. Save, E-Mail and the file extension
                 // are all chosen from the export format value set here.
                 PopulateProductExportFormat();
+                TotalCurrent = Total1_30 = Total31_60 = Total61_90 = TotalOver90 = 0;
 
                 Company ocmCompany = new Company();
                 CompanyInfo ocmCompanyInfo = ocmCompany.Get(GlobalVariableInfo.CompanyID);
@@ -852,6 +852,8 @@ namespace ObveTra
                     TemplateSelection = ocmFunction.GetStatementTemplateID(CustomerID);
                 else
                     TemplateSelection = ocmFunction.CheckTemplateFileExists(TemplateID);
+                // No template chosen (0): the first built-in layout, as for the other documents.
+                if (TemplateSelection == 0) TemplateSelection = -1;
 
                 // Built-in codes come in pairs. Codes 1 to 7 and 8 to 14 map to the same seven
                 // layouts, and only the signature block differs.

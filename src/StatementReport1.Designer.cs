@@ -671,7 +671,7 @@ namespace ObveTra {
             this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.CreditAmount", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.ReceiptAmount", "{0:n2}")});
             this.dataDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(500F, 5.209986F);
             this.dataDetailQuantity.Name = "dataDetailQuantity";
@@ -684,7 +684,7 @@ namespace ObveTra {
             this.lblBalance.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblBalance.CanGrow = false;
             this.lblBalance.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.BalanceAmount", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.RunningBalance", "{0:n2}")});
             this.lblBalance.Font = new System.Drawing.Font("Arial", 9.75F);
             this.lblBalance.LocationFloat = new DevExpress.Utils.PointFloat(635.7781F, 5.209986F);
             this.lblBalance.Name = "lblBalance";
@@ -1062,38 +1062,38 @@ namespace ObveTra {
             this.xrTableRow4.Weight = 1D;
             this.lblSummaryCurrent.BackColor = System.Drawing.Color.Transparent;
             this.lblSummaryCurrent.CanGrow = false;
-            this.lblSummaryCurrent.Name = "lblSummaryCurrent";
+            this.lblSummaryCurrent.Name = "xrtblCellCurrentMonth"; // the ageing cells take the names StatementForm fills
             this.lblSummaryCurrent.StylePriority.UseBackColor = false;
             this.lblSummaryCurrent.StylePriority.UseTextAlignment = false;
             this.lblSummaryCurrent.Text = "0.00";
             this.lblSummaryCurrent.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummaryCurrent.Weight = 0.49933419110683214D;
             this.lblSummary30.CanGrow = false;
-            this.lblSummary30.Name = "lblSummary30";
+            this.lblSummary30.Name = "xrtblCell30Days";
             this.lblSummary30.StylePriority.UseTextAlignment = false;
             this.lblSummary30.Text = "0.00";
             this.lblSummary30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummary30.Weight = 0.4993342321650668D;
             this.lblSummary60.BackColor = System.Drawing.Color.Transparent;
             this.lblSummary60.CanGrow = false;
-            this.lblSummary60.Name = "lblSummary60";
+            this.lblSummary60.Name = "xrtblCell60Days";
             this.lblSummary60.StylePriority.UseBackColor = false;
             this.lblSummary60.StylePriority.UseTextAlignment = false;
             this.lblSummary60.Text = "0.00";
             this.lblSummary60.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummary60.Weight = 0.4993342011990843D;
             this.lblSummary90.CanGrow = false;
-            this.lblSummary90.Name = "lblSummary90";
+            this.lblSummary90.Name = "xrtblCell90Days";
             this.lblSummary90.StylePriority.UseTextAlignment = false;
             this.lblSummary90.Text = "0.00";
             this.lblSummary90.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummary90.Weight = 0.49933424036104634D;
-            this.lblSummary91.Name = "lblSummary91";
+            this.lblSummary91.Name = "xrtblCell120Days";
             this.lblSummary91.StylePriority.UseTextAlignment = false;
             this.lblSummary91.Text = "0.00";
             this.lblSummary91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummary91.Weight = 0.49933423069983074D;
-            this.lblSummaryAmountDue.Name = "lblSummaryAmountDue";
+            this.lblSummaryAmountDue.Name = "xrtblCellTotalAmount";
             this.lblSummaryAmountDue.StylePriority.UseTextAlignment = false;
             this.lblSummaryAmountDue.Text = "0.00";
             this.lblSummaryAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;

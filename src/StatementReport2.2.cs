@@ -839,7 +839,7 @@ namespace ObveTra
             this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.CreditAmount", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.ReceiptAmount", "{0:n2}")});
             this.dataDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(500F, 5.209986F);
             this.dataDetailQuantity.Name = "dataDetailQuantity";
@@ -855,7 +855,7 @@ namespace ObveTra
             this.lblBalance.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblBalance.CanGrow = false;
             this.lblBalance.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.BalanceAmount", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustRegionDetailDoc.RunningBalance", "{0:n2}")});
             this.lblBalance.Font = new System.Drawing.Font("Arial", 9.75F);
             this.lblBalance.LocationFloat = new DevExpress.Utils.PointFloat(635.7781F, 5.209986F);
             this.lblBalance.Name = "lblBalance";

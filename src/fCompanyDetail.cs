@@ -656,7 +656,7 @@ try
 Attachment objAttachment = new Attachment();
 // Attachments are listed by module code and company ID. The grid's hidden ID and
 // AttachmentLocation columns are read by the link handlers below.
-DataTable dt = objAttachment.List(ModuleCode, "บริษัท", this.CompanyID).Tables[0];
+DataTable dt = objAttachment.List(ModuleCode, "ModuleName", this.CompanyID).Tables[0];
 gridControl1.DataSource = dt;
 }
 catch (Exception ex)

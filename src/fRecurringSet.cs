@@ -519,30 +519,27 @@ namespace ObveTra
                     {
                         switch (cboFrequency.EditValue.ToString())
                         {
-                            case "":
+                            case "1":
                                 dteRecurringNextDate.DateTime = DateTime.Now.AddDays(1);
                                 break;
-                            case "1":
+                            case "2":
                                 dteRecurringNextDate.DateTime = DateTime.Now.AddDays(7);
                                 break;
-                            case "2":
+                            case "3":
                                 // AddMonths clamps to the last valid day. For example, Jan 31 plus
                                 // 1 month gives Feb 28, or Feb 29 in a leap year. The time of day
                                 // comes from DateTime.Now, unlike the midnight default set on
                                 // load.
                                 dteRecurringNextDate.DateTime = DateTime.Now.AddMonths(1);
                                 break;
-                            case "3":
+                            case "4":
                                 dteRecurringNextDate.DateTime = DateTime.Now.AddMonths(2);
                                 break;
-                            case "4":
+                            case "5":
                                 dteRecurringNextDate.DateTime = DateTime.Now.AddMonths(3);
                                 break;
-                            case "5":
-                                dteRecurringNextDate.DateTime = DateTime.Now.AddMonths(6);
-                                break;
                             case "6":
-                                dteRecurringNextDate.DateTime = DateTime.Now.AddYears(1);
+                                dteRecurringNextDate.DateTime = DateTime.Now.AddMonths(6);
                                 break;
                         }
                     }

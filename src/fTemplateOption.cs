@@ -155,6 +155,8 @@ namespace ObveTra
                 int cusmTempID = cTemp.Add(Info);
 
                 DevExpress.XtraReports.UI.XtraReport rpt = null;
+                // The picked built-in template n (-n or -(n+7)) starts from base layout n, listed below under its page size.
+                string pageKey = new[] { "A4L", "A5L", "3.94\" x 8.27\"", "4.49\" x 5.98\"", "5.98\" x 8.27\"", "6.69\" x 9.46\"", "Letter" }[(-cFun.GetInteger(this.cboReport.EditValue.ToString()) - 1) % 7];
 
                 #region Report
                 // A null OptionType skips layout selection entirely.
@@ -167,7 +169,7 @@ namespace ObveTra
                             // so the user's orientation choice does not pick a different starting
                             // design. "A4" alone maps to layout 0, while "Letter" and "Custom"
                             // share layout 7. The same table is repeated for every document type.
-                            switch (this.cboReport.EditValue.ToString())
+                            switch (pageKey)
                             {
                                 case "A4":
                                     rpt = new QuotationReport0();
@@ -206,7 +208,7 @@ namespace ObveTra
                             rpt.DataSource = new Business.QuotationDataSet();
                             break;
                         case "Invoice":
-                            switch (this.cboReport.EditValue.ToString())
+                            switch (pageKey)
                             {
                                 case "A4":
                                     rpt = new InvoiceReport0();
@@ -243,7 +245,7 @@ namespace ObveTra
                             rpt.DataSource = new Business.InvoiceDataSet();
                             break;
                         case "DeliveryNote":
-                            switch (this.cboReport.EditValue.ToString())
+                            switch (pageKey)
                             {
                                 case "A4":
                                     rpt = new DeliveryNoteReport0();
@@ -280,7 +282,7 @@ namespace ObveTra
                             rpt.DataSource = new Business.DeliveryNoteDataSet();
                             break;
                         case "CreditNote":
-                            switch (this.cboReport.EditValue.ToString())
+                            switch (pageKey)
                             {
                                 case "A4":
                                     rpt = new CreditNoteReport0();
@@ -317,7 +319,7 @@ namespace ObveTra
                             rpt.DataSource = new Business.CreditNoteDataSet();
                             break;
                         case "Statement":
-                            switch (this.cboReport.EditValue.ToString())
+                            switch (pageKey)
                             {
                                 case "A4":
                                     rpt = new StatementReport0();

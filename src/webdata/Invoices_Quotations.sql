@@ -320,7 +320,7 @@ CREATE TABLE Invoice (
     RecurringStopAfter        INT     NOT NULL DEFAULT 0,  -- int.Parse(ToString()) -> NOT NULL
     RecurringNumber           INT     NOT NULL DEFAULT 0,  -- ISNULL(RecurringNumber,0)+1
     -- columns that only RibbonForm.3.cs:72-94 reads, through ListRecurring's SELECT *
-    RecurringPeriod           TEXT COLLATE NOCASE,                        -- 'Daily','Weekly','Monthly','Bi-Monthly','Quaterly','Half-Yearly','Yearly'
+    RecurringPeriod           TEXT GENERATED ALWAYS AS (CASE RecurringFrequency WHEN 1 THEN 'Daily' WHEN 2 THEN 'Weekly' WHEN 3 THEN 'Monthly' WHEN 4 THEN 'Bi-Monthly' WHEN 5 THEN 'Quaterly' WHEN 6 THEN 'Half-Yearly' END) VIRTUAL,  -- RecurringFrequency under the name the recurring prompt reads
     AutoBilling               BIT     NOT NULL DEFAULT 0,
     CustomerCompany           TEXT COLLATE NOCASE,
     Email                     TEXT COLLATE NOCASE,
@@ -720,21 +720,29 @@ CREATE TABLE ShippingSource (
     ShippingSourceID INTEGER PRIMARY KEY AUTOINCREMENT,
     Name             TEXT COLLATE NOCASE NOT NULL DEFAULT ''
 );
--- tPayment: statement source in Customer.Print (Customer.cs:207, 257). StatementForm.cs:1009-1157
--- also reads ID, TransactionType, TotalAmount, PaidAmount, PurchaseDate (cast DateTime), AmountReceived.
-CREATE TABLE tPayment (
-    ID              INTEGER PRIMARY KEY AUTOINCREMENT,
-    CompanyID       INT     NOT NULL DEFAULT 0,   -- compared to a quoted value
-    CustomerID      INT     NOT NULL DEFAULT 0,
-    PaymentDate     DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
-    Total           NUMERIC(19,4) NOT NULL DEFAULT 0,
-    IsDeleted       BIT     NOT NULL DEFAULT 0,
-    TransactionType TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
-    TotalAmount     NUMERIC(19,4) NOT NULL DEFAULT 0,
-    PaidAmount      NUMERIC(19,4) NOT NULL DEFAULT 0,
-    PurchaseDate    DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
-    AmountReceived  NUMERIC(19,4) NOT NULL DEFAULT 0
-);
+-- tPayment  [guess]: the customer's ledger that Customer.Print (Customer.cs:207) reads for the statement; the program
+-- writes it nowhere else: one row per invoice (Status 1-3; TransactionType 'AR Invoice', TotalAmount = Total,
+-- PaidAmount = Deposit) and one per payment in receive (AmountReceived negative: StatementForm credits 0 - AmountReceived).
+-- PaymentDate = PurchaseDate = the transaction date. Balance, ReceiptAmount and RunningBalance are written by
+-- StatementForm (decimal); the rest are the names the statement layouts bind to.
+CREATE VIEW tPayment AS
+SELECT t.*, 0.0 AS Balance, 0.0 AS ReceiptAmount, 0.0 AS RunningBalance,
+       co.CompanyName, co.Phone AS CompanyPhone, co.Fax AS CompanyFax, co.Email AS CompanyEmail, co.Website AS CompanyWebsite,
+       co.Address1 AS CompanyAddressLine2, co.Address2 AS CompanyAddressLine3, co.Address3 AS CompanyAddressLine4, co.Address4 AS CompanyAddressLine5,
+       c.CustomerName AS CustomerRegionDesc, c.Code AS CustomerCode, c.BillingAddress1 AS AddressLine2, c.BillingAddress2 AS AddressLine3,
+       c.BillingAddress3 AS AddressLine4, c.BillingAddress4 AS AddressLine5, c.Phone AS ContactPersonPhone, c.Fax AS ContactPersonFax,
+       c.RegistrationNo AS CompanyRegNo, c.TaxNumber AS TaxRegistrationNo
+FROM (SELECT i.InvoiceID AS ID, i.CompanyID, i.CustomerID, i.Date AS PaymentDate, i.Total, 0 AS IsDeleted,
+             'AR Invoice' AS TransactionType, i.Total AS TotalAmount, i.Deposit AS PaidAmount, i.Date AS PurchaseDate,
+             0.0 AS AmountReceived, i.InvoiceCode AS SourceReference, i.Date AS SourceReferenceDocType,
+             i.CurrencyCode AS CURRENCY_CODE
+      FROM Invoice i WHERE i.Status IN (1, 2, 3)
+      UNION ALL
+      SELECT r.receive_id, i.CompanyID, i.CustomerID, r.date, r.amount, 0, 'AR Receipt', 0.0, 0.0, r.date,
+             0 - r.amount, i.InvoiceCode, r.date, i.CurrencyCode
+      FROM receive r INNER JOIN Invoice i ON i.InvoiceID = r.invoice_id WHERE i.Status IN (1, 2, 3)) t
+LEFT JOIN company co ON co.CompanyID = t.CompanyID
+LEFT JOIN tCustomer c ON c.CustomerID = t.CustomerID;
 -- tCustomerAddress: LEFT OUTER JOIN in Customer.Print (Customer.cs:208).
 CREATE TABLE tCustomerAddress (
     CustomerAddressID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -833,6 +841,7 @@ SELECT InventoryID AS inventoryid, InventoryName AS inventoryname, Code AS code 
 -- InvoiceItem.cs writes the real lines to rw_invoiceitem. If InvoiceDetail were its own table it
 -- would stay empty, and UpdatePaymentStatus (called when an invoice is saved, fInvoiceDetail.6.cs:130)
 -- would throw on the missing row.
+-- The line discount is not shown here: Invoice.ListReceiveByDate joins this view to Invoice and reads [Discount].
 CREATE VIEW InvoiceDetail AS
 SELECT invoiceitemid   AS InvoiceDetailID,
        invoiceid       AS InvoiceDetailInvoiceID,
@@ -843,7 +852,6 @@ SELECT invoiceitemid   AS InvoiceDetailID,
        quantity        AS Qty,
        unitprice       AS Price,
        unit            AS Uom,
-       discountamount  AS Discount,
        finalamount     AS Amount,
        seq             AS SortDetail,
        0               AS SortHeader,
@@ -856,7 +864,7 @@ BEGIN
                                 discountamount, amount, finalamount, profit, seq)
     VALUES (NEW.InvoiceDetailInvoiceID, IFNULL(NEW.ItemID,0), IFNULL(NEW.Description,''),
             IFNULL(NEW.Quantity,0), IFNULL(NEW.Price,0), IFNULL(NEW.Uom,''),
-            IFNULL(NEW.Discount,0), IFNULL(NEW.Amount,0) + IFNULL(NEW.Discount,0), IFNULL(NEW.Amount,0),
+            0, IFNULL(NEW.Amount,0), IFNULL(NEW.Amount,0),
             IFNULL(NEW.ProfitLoss,0), IFNULL(NEW.SortDetail,0));
 END;
 
@@ -946,11 +954,12 @@ FROM Quotation q;
 -- The next three have no sensible source in this schema. DocType in vw_Receive would also
 -- have to equal localised resource strings. They are empty placeholders that carry the
 -- column names ReportClass.cs uses.
+-- vw_Receive: the payments received ('Receipt' is the receipt text ReportClass compares DocType with).
 CREATE VIEW vw_Receive AS
-SELECT NULL AS DocNo, NULL AS DocDate, NULL AS DocDateGrouping, NULL AS Remarks, NULL AS Description,
-       NULL AS CustomerID, NULL AS SalesID, NULL AS DocType, 0 AS NetTotal, 0 AS PaidNetTotal,
-       0 AS TempNetTotal, 0 AS Total, 0 AS GST, 1 AS Active
-WHERE 0;
+SELECT i.InvoiceCode AS DocNo, r.date AS DocDate, r.date AS DocDateGrouping, i.Note AS Remarks, r.remark AS Description,
+       i.CustomerID, i.SalesID, 'Receipt' AS DocType, 0 AS NetTotal, r.amount AS PaidNetTotal,
+       0 AS TempNetTotal, r.amount AS Total, 0 AS GST, r.active AS Active
+FROM receive r JOIN Invoice i ON i.InvoiceID = r.invoice_id;
 CREATE VIEW vw_InvoiceSales AS
 SELECT NULL AS InvoiceNo, NULL AS InvoiceDate, NULL AS CustomerID, NULL AS CustomerOrderNo,
        NULL AS SalesTitle, NULL AS SalesName, NULL AS SalesMobile, NULL AS SalesHomeNo,
@@ -1018,6 +1027,12 @@ INSERT INTO FilterOption (ModuleName, FilterOption1, FilterOption2, FilterOption
  ('SaleOrder',                   '', '', '', '', '', '', '', '', '', '', 0),   -- FilterOption.cs:56 (CompanyID 0)
  ('SalesList',                   '', '', '', '', '', '', '', '', '', '', 1),   -- Report1.cs:170
  ('Report4',                     '', '', '', '', '', '', '', '', '', '', 1),   -- Report4.cs:730
+ ('Report2', '', '', '', '', '', '', '', '', '', '', 1),
+ ('VProSPInvoice2', '', '', '', '', '', '', '', '', '', '', 1),
+ ('AllTrnList', '', '', '', '', '', '', '', '', '', '', 1),
+ ('TeamUserReports', '', '', '', '', '', '', '', '', '', '', 1),
+ ('GST_Report', '', '', '', '', '', '', '', '', '', '', 1),
+ ('frmReport5', '', '', '', '', '', '', '', '', '', '', 1),
  ('Invoice_Sales_Cus',           '', '', '', '', '', '', '', '', '', '', 1),   -- Report5.cs:1173
  ('REPORT6',                     '', '', '', '', '', '', '', '', '', '', 1),   -- Report6.cs:469
  ('frmReport8',                  '', '', '', '', '', '', '', '', '', '', 1),   -- Report8.cs:540

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -143,6 +144,42 @@ namespace ObveTra.Tests
 
             Field<SimpleButton>(main, "simpleButton13").PerformClick();
             Assert.Equal("DASHBOARD.", step.Text);
+        }
+        static DataRow InvoiceRow(int id) => new DbAdapter().GetDataSet("SELECT * FROM Invoice WHERE InvoiceID = " + id).Tables[0].Rows[0];
+
+        static int NewInvoice(int status) =>
+            new Invoice().Add(new InvoiceInfo { Code = "AUTO-", DOCode = "AUTO-", CustomerID = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" }), Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Total = 10m, Balance = 10m, Status = status });
+
+        static void AnswerBoxes(params DialogResult[] answers)
+        {
+            if (answers.Length > 0)
+                WhenShown<Form>(f => { f.DialogResult = answers[0]; f.Close(); AnswerBoxes(answers.Skip(1).ToArray()); }, f => f.GetType().Name == "MessageBoxForm");
+        }
+
+        // J74: Setup's Company item opens the company in use, not a blank new company.
+        [Fact]
+        public void J74_CompanyItemOpensCompanyInUse()
+        {
+            Click(Item("barButtonItem24"));
+
+            var detail = Assert.IsType<fCompanyDetail>(main.ActiveMdiChild);
+            Assert.Equal(GlobalVariableInfo.CompanyID, detail.CompanyID);
+        }
+
+        // J11: a new, untouched quotation or customer tab closes with Close Tab without asking.
+        [Theory]
+        [InlineData("barButtonItem2")]
+        [InlineData("biNewContact")]
+        public void J11_NewUntouchedTabClosesWithoutAsking(string newItem)
+        {
+            Click(Item(newItem));
+            Form tab = main.ActiveMdiChild;
+            Assert.NotNull(tab);
+
+            Click(Item("barButtonItem10"));
+            Application.DoEvents();
+            Assert.True(tab.IsDisposed);
+            Assert.Empty(main.MdiChildren);
         }
     }
 }

@@ -217,5 +217,107 @@ namespace ObveTra.Tests
             Assert.Equal("VAT", setting[0]);
             Assert.Equal(7.5m, Convert.ToDecimal(setting[1]));
         }
+
+        static fRecurringSet OpenRecurring(int invoiceId)
+        {
+            var form = new fRecurringSet { InvoiceID = invoiceId };
+            form.Show();
+            return form;
+        }
+
+        // J31: the settings chosen on fRecurringSet are stored on the invoice.
+        [Fact]
+        public void RecurringSet_IsStoredOnTheInvoice()
+        {
+            int id = NewInvoice(100m);
+            var form = OpenRecurring(id);
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "chkRecurring").Checked = true;
+            form.cboFrequency.EditValue = "3";
+            Assert.Equal("Monthly", form.cboFrequency.Text);
+            Field<DevExpress.XtraEditors.RadioGroup>(form, "rdgStopAfter").EditValue = 1;
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txtStopAfterCount").Text = "5";
+            Answer(DialogResult.Yes);
+            Field<DevExpress.XtraEditors.SimpleButton>(form, "btnOK").PerformClick();
+            form.Close();
+            DataRow row = new DbAdapter().GetDataSet("SELECT * FROM Invoice WHERE InvoiceID = " + id).Tables[0].Rows[0];
+            Assert.True(Convert.ToBoolean(row["IsRecurring"]));
+            Assert.Equal(3, Convert.ToInt32(row["RecurringFrequency"]));
+            Assert.Equal(5, Convert.ToInt32(row["RecurringStopAfter"]));
+            Assert.Equal(DateTime.Today.AddMonths(1), Convert.ToDateTime(row["RecurringNextDate"]).Date);
+        }
+
+        // The next date a frequency gives: 1 daily, 2 weekly, 3 monthly, 4 two-monthly, 5 three-monthly, 6 six-monthly.
+        [Theory]
+        [InlineData("1", 0, 1)]
+        [InlineData("2", 0, 7)]
+        [InlineData("3", 1, 0)]
+        [InlineData("4", 2, 0)]
+        [InlineData("5", 3, 0)]
+        [InlineData("6", 6, 0)]
+        public void RecurringFrequency_SetsTheNextDate(string key, int months, int days)
+        {
+            var form = OpenRecurring(NewInvoice(100m));
+            form.cboFrequency.EditValue = key;
+            DateTime next = Field<DevExpress.XtraEditors.DateEdit>(form, "dteRecurringNextDate").DateTime;
+            form.Close();
+            Assert.Equal(DateTime.Today.AddMonths(months).AddDays(days), next.Date);
+        }
+
+        // J32: a weekly invoice due three weeks ago is listed once for each week missed.
+        [Fact]
+        public void RecurringDue_ListsEachMissedPeriod()
+        {
+            int id = NewInvoice(100m);
+            new Invoice().UpdateRecurring(new InvoiceInfo { InvoiceID = id, IsRecurring = true, RecurringFrequency = 2, RecurringNextDate = DateTime.Today.AddDays(-21) });
+            var main = new RibbonForm();
+            DataTable rows = null;
+            WhenShown<fRecurringShow>(f => { rows = f.RecurringDataTable; f.Close(); });
+            Call(main, "ShowRecurringInvoice", false);
+            main.Dispose();
+            Assert.Equal(4, rows.Rows.Count);
+            Assert.Equal(DateTime.Today, (DateTime)rows.Rows[3]["NextRecurDT"]);
+        }
+
+        // J62: terms added on fPaymentTerms are saved once, however often Save runs.
+        [Fact]
+        public void PaymentTerms_AddedOnce()
+        {
+            var form = new fPaymentTerms();
+            form.Show();
+            DataTable data = Field<DataTable>(form, "data");
+            DataRow row = data.NewRow();
+            row["Description"] = "Net 45";
+            row["Day"] = 45;
+            data.Rows.Add(row);
+            form.Save();
+            form.Save();
+            form.Close();
+            DataRow[] saved = new PaymentTerms().List().Tables[0].Select("Description = 'Net 45'");
+            Assert.Single(saved);
+            Assert.Equal(45, Convert.ToInt32(saved[0]["Day"]));
+        }
+
+        // J59: a workbook's item rows become inventory items, with their category made and the markup computed.
+        [Fact]
+        public void ImportItems_FromExcel()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-" + Guid.NewGuid() + ".xlsx");
+            typeof(CustomerTests).GetMethod("WriteWorkbook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { path, new[] { new[] { "Name", "Code", "Category", "Unit", "Price", "Cost" }, new[] { "Red widget", "RW-1", "Widgets", "pc", "100", "80" } } });
+            using (var form = new fImportFromExcel { Module = "Product" })
+            {
+                form.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(form, "textEditSource").Text = path;
+                Answer(DialogResult.Yes, DialogResult.OK);
+                Call(form, "btnImport_Click", null, EventArgs.Empty);
+            }
+            System.IO.File.Delete(path);
+            DataRow[] items = new Inventory().List("", "ALL").Tables[0].Select();
+            Assert.Single(items);
+            InventoryInfo item = new Inventory().Get(Convert.ToInt32(items[0][0]));
+            Assert.Equal("Red widget", item.InventoryName);
+            Assert.Equal(25m, item.MarkupPercent);
+            Assert.Equal(new InventoryCategory().GetByName("Widgets").InventoryCategoryID, item.CategoryID);
+        }
     }
 }

@@ -87,7 +87,7 @@ namespace DevExpress.XtraReports.UI
             Controls = new XRControlCollection();
             DataBindings = new XRBindingCollection();
         }
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
         public virtual string Text { get; set; }
         public object Tag { get; set; }
         public bool Visible { get; set; } = true;

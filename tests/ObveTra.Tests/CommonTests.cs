@@ -1,0 +1,184 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using Xunit;
+using static ObveTra.Tests.ProgramFixture;
+
+namespace ObveTra.Tests
+{
+    /// <summary>Company, settings and numbering jobs (J63, J74-J77), and the combo boxes the detail forms fill.</summary>
+    [Collection("Program")]
+    public class CommonTests : IDisposable
+    {
+        readonly RibbonForm main;
+
+        public CommonTests()
+        {
+            FreshDatabase();
+            GlobalVariableInfo.CompanyID = 1;
+            main = new RibbonForm();
+            main.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            main.Close();
+            GlobalVariableInfo.CompanyID = 1;
+        }
+
+        static void Click(BarItem item) => Call(item, "OnItemClick", new ItemClickEventArgs(item));
+        T Open<T>(string item) where T : Form { Click(Field<BarButtonItem>(main, item)); return main.MdiChildren.OfType<T>().Single(); }
+        static void AnswerBox(params DialogResult[] answers)
+        {
+            if (answers.Length > 0)
+                WhenShown<Form>(f => { f.DialogResult = answers[0]; f.Close(); AnswerBox(answers.Skip(1).ToArray()); }, f => f.GetType().Name == "MessageBoxForm");
+        }
+        static int Rows(string sql) => new DbAdapter().GetDataSet(sql).Tables[0].Rows.Count;
+
+        // The detail forms fill their customer, contact, salesperson and payment-terms lists from the data classes.
+        [Theory]
+        [InlineData(typeof(fInvoiceDetail))]
+        [InlineData(typeof(fQuotationDetail))]
+        [InlineData(typeof(fCreditNoteDetail))]
+        public void DetailForms_FillTheirLookups(Type form)
+        {
+            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            new DbAdapter().ExecuteNonQuery("INSERT INTO tblCustomerContact (CustomerID, Name) VALUES (" + customer + ", 'Bob')");
+            var f = (Form)Activator.CreateInstance(form);
+            f.MdiParent = main;
+            f.Show();
+            Field<LookUpEdit>(f, "cboCustomer").EditValue = customer.ToString();
+            Application.DoEvents();
+
+            DataTable Items(string combo) => (DataTable)Field<LookUpEdit>(f, combo).Properties.DataSource;
+            Assert.Contains(Items("cboCustomer").Rows.Cast<DataRow>(), r => (string)r["Text"] == "Acme Ltd" && (string)r["Value"] == customer.ToString());
+            Assert.Contains(Items("cboBillingCustomerContact").Rows.Cast<DataRow>(), r => (string)r["Text"] == "Bob");
+            Assert.Equal("<Add New>", Items("cboSales").Rows[1]["Text"]);
+            Assert.Equal(7, Items("cboPaymentTerms").Rows.Count);
+            f.Dispose(); // a changed detail form asks before it closes
+
+        }
+
+        // J74: the company opened from the company list is saved under its own ID.
+        [Fact]
+        public void J74_CompanyDetailsAreSaved()
+        {
+            var list = Open<fCompany>("barButtonItem57");
+            Assert.Equal(1, list.RecordCount);
+            list.Edit();
+            var detail = main.MdiChildren.OfType<fCompanyDetail>().Single();
+            Field<TextEdit>(detail, "textEdit9").Text = "Northwind Trading";
+            Field<TextEdit>(detail, "textEdit12").Text = "555-0100";
+            AnswerBox(DialogResult.OK);
+            detail.Save();
+
+            CompanyInfo saved = new Company().Get(1);
+            Assert.Equal("Northwind Trading", saved.CompanyName);
+            Assert.Equal("555-0100", saved.Phone);
+            detail.Dispose();
+        }
+
+        // J75: a new company gets its row and the default data a company needs (settings, numbering).
+        [Fact]
+        public void J75_NewCompanyIsAddedWithDefaults()
+        {
+            Click(Field<BarButtonItem>(main, "biNewCompany"));
+            var detail = main.MdiChildren.OfType<fCompanyDetail>().Single();
+            Field<TextEdit>(detail, "textEdit9").Text = "Second Branch";
+            AnswerBox(DialogResult.OK);
+            detail.Save();
+
+            Assert.Equal(2, new Company().Count());
+            Assert.Equal(2, detail.CompanyID);
+            Assert.Equal("Second Branch", new Company().Get(2).CompanyName);
+            Assert.Equal(1, Rows("SELECT * FROM tblSetting WHERE CompanyID = 2"));
+            Assert.Equal(3, Rows("SELECT * FROM RefCodes WHERE CompanyID = 2"));
+            detail.Dispose();
+        }
+
+        // J76: the company chosen in the switch window becomes the active one.
+        [Fact]
+        public void J76_SwitchActiveCompany()
+        {
+            new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
+            var f = Open<fCompanySetActive>("barButtonItem58");
+            var combo = Field<LookUpEdit>(f, "cboCompany");
+            Assert.Equal(2, ((DataTable)combo.Properties.DataSource).Rows.Count);
+
+            combo.EditValue = "2";
+            Field<SimpleButton>(f, "btnSetActive").PerformClick();
+
+            Assert.Equal(2, new Company().GetActive().CompanyID);
+            Assert.Equal(2, GlobalVariableInfo.CompanyID);
+            Assert.Equal("Second Branch", GlobalVariableInfo.CompanyName);
+        }
+
+        // J77: general settings saved from the settings window are read back.
+        [Fact]
+        public void J77_GeneralSettingsAreSaved()
+        {
+            var f = Open<fSetting>("barButtonItem55");
+            Field<TextEdit>(f, "txtCurrencyCode").Text = "EUR";
+            Field<TextEdit>(f, "txtNoteInvoice").Text = "Thank you";
+            f.chkDoNotAskAgain.Checked = true;
+            Field<CheckEdit>(f, "chkPrintWaterMark").Checked = true;
+            Field<ComboBoxEdit>(f, "cboDateFormat").EditValue = "yyyy-MM-dd";
+            Click(Field<BarButtonItem>(main, "biSave"));
+
+            SettingInfo s = new Setting().Get();
+            Assert.Equal("EUR", s.DefaultCurrencyCode);
+            Assert.Equal("Thank you", s.DefaultNoteInvoice);
+            Assert.True(s.DoNotAskAgain);
+            Assert.True(s.PrintWaterMark);
+            Assert.Equal("yyyy-MM-dd", s.DateFormat);
+            Assert.False(s.DefaultCurrentTime);
+        }
+
+        // J63: a numbering set-up saved in the numbering window, and a sequence reset through its dialog.
+        [Fact]
+        public void J63_NumberingSavedAndSequenceReset()
+        {
+            var f = Open<fRefCode>("barButtonItem19");
+            Assert.Equal("INV", Field<TextEdit>(f, "txtPrefixIPD").Text);
+            Field<TextEdit>(f, "txtPrefixIPD").Text = "IV";
+            AnswerBox(DialogResult.Yes, DialogResult.OK);
+            Field<SimpleButton>(f, "cmdSaveIPD").PerformClick();
+
+            WhenShown<fRefCodeReset>(d =>
+            {
+                Field<TextEdit>(d, "txtNextSequenceVal").Text = "42";
+                AnswerBox(DialogResult.Yes, DialogResult.OK);
+                d.BeginInvoke((Action)(() => Field<SimpleButton>(d, "btnSave").PerformClick()));
+            });
+            Field<SimpleButton>(f, "cmdResetIPD").PerformClick();
+
+            Assert.Equal("0042", Field<Label>(f, "lblNextIPD").Text);
+            Assert.Equal("IV" + DateTime.Now.ToString("yyMM") + "0042", new RefCode().Generate(3, false));
+        }
+
+        // The numbering rule: prefix + yy + mm + the number padded to its length; display-only
+        // leaves the sequence, generating moves it on, and a reset sets the next number.
+        [Theory]
+        [InlineData(true, true, true, 4, "QTN" + "{0}" + "0001")]
+        [InlineData(true, false, false, 6, "QTN000001")]
+        [InlineData(false, true, false, 3, "{1}001")]
+        [InlineData(false, false, false, 1, "1")]
+        public void Numbering_FormatsIncrementsAndResets(bool prefix, bool year, bool month, int length, string first)
+        {
+            var rc = new RefCode();
+            rc.Update(new RefCodeInfo { RefCodeID = 1, Status = true, HasPrefix = prefix, Prefix = "QTN", HasYear = year, HasMonth = month, NumberLength = length }, 1);
+            string expected = string.Format(first, DateTime.Now.ToString("yyMM"), DateTime.Now.ToString("yy"));
+            string stem = expected.Substring(0, expected.Length - length);
+
+            Assert.Equal(expected, rc.Generate(1, true));
+            Assert.Equal(expected, rc.Generate(1, false));
+            Assert.Equal(stem + "2".PadLeft(length, '0'), rc.Generate(1, false));
+            rc.Reset(1, 120, 1);
+            Assert.Equal(stem + "120".PadLeft(length, '0'), rc.Generate(1, true));
+        }
+    }
+}

@@ -1,0 +1,286 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting.Control;
+using Xunit;
+using static ObveTra.Tests.ProgramFixture;
+
+namespace ObveTra.Tests
+{
+    /// <summary>The invoice jobs (J23-J30, J37), through the RibbonForm and the forms it opens.</summary>
+    [Collection("Program")]
+    public class InvoiceTests : IDisposable
+    {
+        readonly RibbonForm main;
+        readonly int customer;
+
+        public InvoiceTests()
+        {
+            FreshDatabase();
+            GlobalVariableInfo.CompanyID = 1;
+            customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            main = new RibbonForm();
+            main.Show();
+            Application.DoEvents();
+        }
+
+        // Detail windows left with unsaved changes ask on closing: No closes them.
+        public void Dispose()
+        {
+            foreach (var detail in main.MdiChildren.OfType<fInvoiceDetail>())
+            {
+                if ((bool)Call(detail, "FormHasChanged")) AnswerBox(DialogResult.No);
+                detail.Close();
+            }
+            main.Close();
+        }
+
+        static void Click(BarItem item) => Call(item, "OnItemClick", new ItemClickEventArgs(item));
+        BarButtonItem Item(string name) => Field<BarButtonItem>(main, name);
+        static void AnswerBox(params DialogResult[] answers)
+        {
+            if (answers.Length > 0)
+                WhenShown<Form>(f => { f.DialogResult = answers[0]; f.Close(); AnswerBox(answers.Skip(1).ToArray()); }, f => f.GetType().Name == "MessageBoxForm");
+        }
+        static DataRow Row(int id) => new DbAdapter().GetDataSet("SELECT * FROM Invoice WHERE InvoiceID = " + id).Tables[0].Rows[0];
+
+        // A saved invoice of one line (3 x 12.50), as the detail form stores it.
+        int Saved(string code, int status = 1)
+        {
+            int id = new Invoice().Add(new InvoiceInfo { Code = code, DOCode = "DO-" + code, CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, SubTotal = 37.5m, Total = 37.5m, Balance = 37.5m, Status = status });
+            new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Blue widget", Unit = "pc", UnitPrice = 12.5m, Quantity = 3, Amount = 37.5m, FinalAmount = 37.5m, Seq = 1 });
+            return id;
+        }
+
+        fInvoiceDetail NewInvoice()
+        {
+            Click(Item("biNewInvoice"));
+            var detail = (fInvoiceDetail)main.ActiveMdiChild;
+            detail.cboCustomer.EditValue = customer.ToString();
+            return detail;
+        }
+
+        static void TypeLine(fInvoiceDetail detail, int row, string text, decimal price, decimal qty, int taxCode = 0)
+        {
+            var grid = Field<GridView>(detail, "gridView1");
+            grid.SetRowCellValue(row, "ItemDescription", text);
+            if (taxCode != 0) grid.SetRowCellValue(row, "TaxCode", taxCode);
+            grid.SetRowCellValue(row, "UnitPrice", price);
+            grid.SetRowCellValue(row, "Quantity", qty);
+        }
+
+        static string Text(Form f, string name) => Field<Control>(f, name).Text;
+
+        static string PreviewText(Form preview, string control)
+        {
+            string path = Path.GetTempFileName();
+            Field<PrintControl>(preview, control).PrintingSystem.ExportToText(path);
+            string text = File.ReadAllText(path);
+            File.Delete(path);
+            return text;
+        }
+
+        // J23: the ribbon's Invoice list shows the company's invoices and the search narrows them.
+        [Fact]
+        public void J23_ListShowsAndSearches()
+        {
+            Saved("INV-1");
+            int other = new Customer().Add(new CustomerInfo { CustomerName = "Bolt Inc" });
+            new Invoice().Add(new InvoiceInfo { Code = "INV-2", CustomerID = other, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = 1 });
+            Click(Item("barButtonItem5"));
+            var list = main.MdiChildren.OfType<fInvoice>().Single();
+            Assert.Equal(2, list.RecordCount);
+
+            Field<Control>(list, "txtSearch").Text = "Bolt";
+            Field<DevExpress.XtraEditors.LookUpEdit>(list, "cboField").EditValue = "Customer";
+            Call(list, "Search", null, EventArgs.Empty);
+            Assert.Equal(1, list.RecordCount);
+            Assert.Equal("INV-2", list.Code);
+        }
+
+        // J24: a new invoice typed in the detail form is saved as final with the next invoice number and its totals.
+        [Fact]
+        public void J24_NewInvoiceIsSavedWithNumberAndTotals()
+        {
+            var detail = NewInvoice();
+            TypeLine(detail, 0, "Blue widget", 12.5m, 3);
+            Assert.Equal("37.50", Text(detail, "txtTotal"));
+
+            detail.Save(true, false);
+            DataRow saved = new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("INV" + DateTime.Now.ToString("yyMM") + "0001", saved["InvoiceCode"]);
+            Assert.Equal(customer, Convert.ToInt32(saved["CustomerID"]));
+            Assert.Equal(37.5m, Convert.ToDecimal(saved["Total"]));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(saved["Date"]).Date);
+            Assert.Equal(1, Convert.ToInt32(saved["Status"]));
+        }
+
+        // J24 (draft): a draft keeps the placeholder number and draft status, and uses up no number.
+        [Fact]
+        public void J24_DraftKeepsPlaceholderNumber()
+        {
+            var detail = NewInvoice();
+            TypeLine(detail, 0, "Blue widget", 12.5m, 3);
+            detail.Save(true, true);
+            DataRow saved = new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows[0];
+            Assert.StartsWith("AUTO-", saved["InvoiceCode"].ToString());
+            Assert.Equal(0, Convert.ToInt32(saved["Status"]));
+            Assert.EndsWith("0001", new RefCode().Generate(3, true));
+        }
+
+        // J24: an invoice opened and closed unchanged closes without asking to save.
+        [Fact]
+        public void J24_UnchangedInvoiceClosesWithoutPrompt()
+        {
+            int id = Saved("INV-1");
+            new CommonFunction().OpenFile(CaptionString.MODULE_INVOICE, main, id);
+            var detail = main.MdiChildren.OfType<fInvoiceDetail>().Single();
+            Assert.Equal("INV-1", detail.txtCode.Text);
+            Assert.True(detail.CheckFormHasChanged());
+            Field<Control>(detail, "txtOrderNo").Text = "PO-7";
+            AnswerBox(DialogResult.Cancel);
+            Assert.False(detail.CheckFormHasChanged());
+        }
+
+        // J25: a copy (as the ribbon opens it for the invoice picked) carries customer, lines and totals under a new number.
+        [Fact]
+        public void J25_CopyCarriesCustomerLinesAndTotals()
+        {
+            int id = Saved("INV-1");
+            var copy = new fInvoiceDetail { IsCopy = true, CopyFromInvoiceID = id, MdiParent = main, IsNew = true };
+            copy.Show();
+            Assert.Equal(customer.ToString(), copy.cboCustomer.EditValue.ToString());
+            Assert.Equal("Blue widget", Field<GridView>(copy, "gridView1").GetRowCellValue(0, "ItemDescription"));
+            Assert.Equal("37.5", Text(copy, "txtTotal"));
+            Assert.NotEqual("INV-1", copy.txtCode.Text);
+        }
+
+        // J26: converting a quotation (picked in the quotation finder) opens an invoice holding its customer and lines.
+        [Fact]
+        public void J26_QuotationConvertsToInvoice()
+        {
+            int q = new Quotation().Add(new QuotationInfo { Code = "Q-1", CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Total = 100m });
+            new QuotationItem().Add(new QuotationItemInfo { QuotationID = q, ItemDescription = "Red gadget", Quantity = 2, UnitPrice = 50, Amount = 100, FinalAmount = 100, Seq = 1 });
+            WhenShown<fQuotationFind>(f => { f.txtQuotationID.Text = q.ToString(); f.Close(); });
+            Click(Item("barButtonItem9"));
+            var detail = main.MdiChildren.OfType<fInvoiceDetail>().Single();
+            Assert.True(detail.IsImport);
+            Assert.Equal(customer.ToString(), detail.cboCustomer.EditValue.ToString());
+            Assert.Equal("Red gadget", Field<GridView>(detail, "gridView1").GetRowCellValue(0, "ItemDescription"));
+            Assert.Equal("100", Text(detail, "txtTotal"));
+        }
+
+        // J27: Generate Number on a draft gives it an invoice and delivery-order number and makes it open.
+        [Fact]
+        public void J27_GenerateNumberFinalisesDraft()
+        {
+            int id = Saved("AUTO-", 0);
+            new CommonFunction().OpenFile(CaptionString.MODULE_INVOICE, main, id);
+            AnswerBox(DialogResult.Yes, DialogResult.OK);
+            Click(Item("biGenerateInvoice"));
+            Application.DoEvents();
+            DataRow row = Row(id);
+            Assert.Equal(1, Convert.ToInt32(row["Status"]));
+            Assert.NotEqual("AUTO-", row["InvoiceCode"].ToString());
+            Assert.NotEqual("AUTO-", row["DOCode"].ToString());
+        }
+
+        // J28: void takes the invoice out of the customer's invoiced total; un-void puts it back.
+        [Fact]
+        public void J28_VoidAndUnvoid()
+        {
+            int id = Saved("INV-1");
+            new Customer().UpdateInvoicedReceived(customer);
+            new CommonFunction().OpenFile(CaptionString.MODULE_INVOICE, main, id);
+            Click(Item("biVoidInvoice"));
+            Assert.Equal(4, Convert.ToInt32(Row(id)["Status"]));
+            Assert.Equal(0m, new Customer().Get(customer).TotalInvoiced);
+            Click(Item("biUnVoidInvoice"));
+            Assert.Equal(1, Convert.ToInt32(Row(id)["Status"]));
+            Assert.Equal(37.5m, new Customer().Get(customer).TotalInvoiced);
+        }
+
+        // J29: Delete on the invoice list removes the focused invoice once confirmed.
+        [Fact]
+        public void J29_DeleteFromList()
+        {
+            Saved("INV-1");
+            Click(Item("barButtonItem5"));
+            AnswerBox(DialogResult.Yes);
+            Click(Item("biDelete"));
+            Assert.Equal(0, new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows.Count);
+        }
+
+        // J30/J37: Print on the invoice list previews the focused invoice; built-in layout 7 shows its line, as
+        // does the delivery note.
+        [Fact]
+        public void J30_J37_PreviewInvoiceAndDeliveryNote()
+        {
+            int id = Saved("INV-1");
+            Click(Item("barButtonItem5"));
+            Click(Item("biPrintInvoice"));
+            Assert.Single(main.MdiChildren.OfType<InvoiceForm>());
+
+            var invoice = new InvoiceForm { MdiParent = main, InvoiceID = id, TemplateID = -7 };
+            invoice.Show();
+            Assert.Contains("Blue widget", PreviewText(invoice, "printControl1"));
+            var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = -7 };
+            note.Show();
+            Assert.Contains("Blue widget", PreviewText(note, "printControl2"));
+        }
+
+        // Totals and tax: lines sum to the subtotal, tax code 1 adds the first tax rate, the deposit leaves the balance.
+        [Theory]
+        [InlineData(12.5, 3, 0, "37.50", "0.00", "37.50")]
+        [InlineData(100, 2, 1, "200.00", "12.00", "212.00")]
+        public void Totals_LinesTaxAndBalance(decimal price, decimal qty, int taxCode, string subTotal, string tax1, string total)
+        {
+            var setting = new Setting();
+            SettingInfo tax = setting.Get();
+            tax.HasTax1 = true;
+            tax.TaxName1 = "GST";
+            tax.TaxPercent1 = 6;
+            setting.UpdateTax(tax, 1);
+            var detail = NewInvoice();
+            TypeLine(detail, 0, "Line", price, qty, taxCode);
+            Assert.Equal(subTotal, Text(detail, "txtSubTotal"));
+            Assert.Equal(tax1, Text(detail, "txtTax1"));
+            Assert.Equal(total, Text(detail, "txtTotal"));
+            Field<Control>(detail, "txtDeposit").Text = "10";
+            Call(detail, "depositAmountOC_KeyUp", null, null);
+            Assert.Equal((decimal.Parse(total) - 10).ToString("n2"), Text(detail, "txtBalance"));
+        }
+
+        // Payment status: open until paid; a receipt short of the total is partly paid; a deposit equal to the total is paid.
+        [Theory]
+        [InlineData(100, 0, 0, 1)]
+        [InlineData(100, 0, 40, 2)]
+        [InlineData(100, 60, 40, 3)]
+        [InlineData(100, 100, 0, 3)]
+        public void PaymentStatus(decimal total, decimal deposit, decimal received, int status)
+        {
+            int id = new Invoice().Add(new InvoiceInfo { Code = "INV-1", CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Total = total, Deposit = deposit, Status = 0 });
+            new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET PaymentReceived = " + received + " WHERE InvoiceID = " + id);
+            new Invoice().UpdatePaymentStatus(id);
+            Assert.Equal(status, Convert.ToInt32(Row(id)["Status"]));
+        }
+
+        // Status filters of the list: draft, open, paid and void each show only their own invoices.
+        [Theory]
+        [InlineData(false, false, false, true, "D")]
+        [InlineData(false, false, true, false, "O")]
+        [InlineData(true, false, false, false, "P")]
+        [InlineData(false, true, false, false, "V")]
+        public void ListStatusFilters(bool paid, bool isVoid, bool unpaid, bool draft, string expected)
+        {
+            foreach (var (code, status) in new[] { ("D", 0), ("O", 1), ("P", 3), ("V", 4) })
+                new Invoice().Add(new InvoiceInfo { Code = code, CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = status });
+            DataTable list = new Invoice().List("", "CustomerReferenceNo", false, DateTime.Today, DateTime.Today, paid, isVoid, false, unpaid, draft).Tables[0];
+            Assert.Equal(new[] { expected }, list.Rows.Cast<DataRow>().Select(r => r["Invoice No"].ToString()));
+        }
+    }
+}

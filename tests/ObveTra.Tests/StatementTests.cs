@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using DevExpress.XtraPrinting.Control;
+using UglyToad.PdfPig;
+using Xunit;
+using static ObveTra.Tests.ProgramFixture;
+
+namespace ObveTra.Tests
+{
+    [Collection("Program")]
+    public class StatementTests
+    {
+        public StatementTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
+
+        // J52: two invoices and a payment, previewed on the default layout the way fCustomer.Print opens StatementForm,
+        // export a PDF listing both invoices, the payment, the running balance and the amount due.
+        [Fact]
+        public void Statement_ListsInvoicesPaymentAndBalance()
+        {
+            DateTime d = DateTime.Today;
+            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme" });
+            int first = new Invoice().Add(new InvoiceInfo { Code = "INV-1", CustomerID = customer, Date = d.AddDays(-40), DueBy = d, ShippingDate = d, Total = 100m, Balance = 100m, Status = 1 });
+            new Invoice().Add(new InvoiceInfo { Code = "INV-2", CustomerID = customer, Date = d.AddDays(-10), DueBy = d, ShippingDate = d, Total = 50m, Balance = 50m, Status = 1 });
+            new Receive().Add(new ReceiveInfo { InvoiceID = first, Date = d.AddDays(-5), Amount = 30m, Remark = "cheque" });
+
+            var form = new StatementForm { CustomerID = customer, StatementDate = d.AddDays(-60), Option = "Statement" };
+            form.Show();
+            string pdf = Path.Combine(Path.GetTempPath(), "statement-" + Guid.NewGuid() + ".pdf"), txt = pdf + ".txt";
+            var printing = Field<PrintControl>(form, "printControl1").PrintingSystem;
+            printing.ExportToPdf(pdf);
+            printing.ExportToText(txt);
+            form.Close();
+
+            string text;
+            using (var doc = PdfDocument.Open(pdf))
+                text = string.Join(" ", doc.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
+            string[] lines = File.ReadAllLines(txt).Select(l => Regex.Replace(l.Trim(), @"\s+", " ")).ToArray();
+            File.Delete(pdf);
+            File.Delete(txt);
+            Assert.Contains("INV-2", text);
+            Assert.Contains("120.00", text);
+            Assert.Contains(lines, l => l.StartsWith("AR Invoice INV-1") && l.EndsWith("100.00 0.00 100.00"));
+            Assert.Contains(lines, l => l.StartsWith("AR Invoice INV-2") && l.EndsWith("50.00 0.00 150.00"));
+            Assert.Contains(lines, l => l.StartsWith("AR Receipt INV-1") && l.EndsWith("0.00 30.00 120.00"));
+            Assert.Contains("120.00 0.00 0.00 0.00 0.00 120.00", lines);
+        }
+
+        // The ageing rule: an amount falls in one bucket by whole days before the statement date; later dates count as current.
+        [Theory]
+        [InlineData(-3, "TotalCurrent")]
+        [InlineData(0, "TotalCurrent")]
+        [InlineData(1, "Total1_30")]
+        [InlineData(30, "Total1_30")]
+        [InlineData(31, "Total31_60")]
+        [InlineData(60, "Total31_60")]
+        [InlineData(61, "Total61_90")]
+        [InlineData(90, "Total61_90")]
+        [InlineData(91, "TotalOver90")]
+        public void Ageing_PutsAnAmountInOneBucket(int daysBefore, string bucket)
+        {
+            var form = new StatementForm { StatementDate = new DateTime(2024, 6, 30) };
+            Call(form, "AgeCalc", form.StatementDate.AddDays(-daysBefore), 70m);
+            Call(form, "AgeCalc", form.StatementDate.AddDays(-daysBefore), -20m);
+            foreach (string b in new[] { "TotalCurrent", "Total1_30", "Total31_60", "Total61_90", "TotalOver90" })
+                Assert.Equal(b == bucket ? 50m : 0m, Field<decimal>(form, b));
+            form.Dispose();
+        }
+    }
+}
