@@ -13,7 +13,7 @@ namespace ObveTra
             public const int adv = 3;
             public const int pro = 4;
             public const int ent = 5;
-            public const int reg = 6;
+            public const int reg = 8;
         }
 
         public static int PackageID { get { return Common.AppInfo.PackageID; } }

@@ -987,8 +987,9 @@ WHERE 0;
 -- Active must be 1 here. The first-run wizard (RibbonForm.3.cs RunSetupWizard) only runs
 -- when HasSet() is false, but then GetActive() has already failed. A fresh database
 -- therefore cannot both start up and show the wizard.
+-- PackageID 3: the package a new install starts with (package.package_id's first value; About and fUpgrade treat 1-5 as unregistered).
 INSERT INTO company (CompanyID, CompanyName, Active, PackageID, TrialDate, Language, SkinName)
-VALUES (1, 'My Company', 1, 0, '', '', '');
+VALUES (1, 'My Company', 1, 3, '', '', '');
 
 -- settings row (Setting.Add writes only DoNotAskAgain, SelectInventoryMethod, CompanyID)
 INSERT INTO tblSetting (CompanyID, DoNotAskAgain, SelectInventoryMethod) VALUES (1, 0, 0);
