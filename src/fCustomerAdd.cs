@@ -21,12 +21,6 @@ namespace ObveTra
         {
             try
             {
-                if (txtCustomerName.Text.Trim() == "")
-                {
-                    XtraMessageBox.Show("Please enter a name.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    txtCustomerName.Focus();
-                    return;
-                }
                 CustomerInfo info = new CustomerInfo();
                 info.CustomerName = txtCustomerName.Text;
                 info.Phone = txtPhone.Text;

@@ -23,12 +23,6 @@ namespace ObveTra
         {
             try
             {
-                if (txtName.Text.Trim() == "")
-                {
-                    XtraMessageBox.Show("Please enter a name.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    txtName.Focus();
-                    return;
-                }
                 CustomerContactInfo info = new CustomerContactInfo();
                 info.CustomerID = CustomerID;
                 info.Name = txtName.Text;

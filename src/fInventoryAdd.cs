@@ -53,12 +53,6 @@ namespace ObveTra
         {
             try
             {
-                if (txtInventoryName.Text.Trim() == "")
-                {
-                    XtraMessageBox.Show("Please enter a name.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    txtInventoryName.Focus();
-                    return;
-                }
                 InventoryInfo info = new InventoryInfo();
                 info.Code = txtCode.Text;
                 info.InventoryName = txtInventoryName.Text;

@@ -61,7 +61,6 @@ namespace ObveTra
             try
             {
                 InventoryCategoryInfo info = new InventoryCategoryInfo(inventoryCategoryID, txtInventoryCategoryName.Text.Trim());
-                if (info.InventoryCategoryName == "") return;
                 if (inventoryCategoryID == 0)
                     new InventoryCategory().Add(info, GlobalVariableInfo.CompanyID);
                 else

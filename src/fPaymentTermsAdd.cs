@@ -21,12 +21,6 @@ namespace ObveTra
         {
             try
             {
-                if (txtDescription.Text.Trim() == "")
-                {
-                    XtraMessageBox.Show("Please enter a description.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    txtDescription.Focus();
-                    return;
-                }
                 PaymentTermsInfo info = new PaymentTermsInfo();
                 info.Description = txtDescription.Text;
                 info.Day = commonFunction.GetInteger(txtDay.Text);

@@ -21,12 +21,6 @@ namespace ObveTra
         {
             try
             {
-                if (txtSalesName.Text.Trim() == "")
-                {
-                    XtraMessageBox.Show("Please enter a name.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    txtSalesName.Focus();
-                    return;
-                }
                 SalesInfo info = new SalesInfo();
                 info.SalesName = txtSalesName.Text;
                 info.Phone = txtPhone.Text;
