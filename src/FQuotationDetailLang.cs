@@ -125,14 +125,14 @@ namespace ObveTra
     System.Data.DataTable dt=fBase.GenerateTimeDataTable();
     this.cboDateTime.Properties.DataSource=dt;
     this.cboDateTime.Properties.PopulateColumns();
-    // The first column is hidden so the list shows only the Name text while the stored value stays
-    // the ID.
+    // The first column is hidden so the list shows only the Text while the stored value stays
+    // the Value ("HH:mm", the form GenerateDateTimeValue reads).
     this.cboDateTime.Properties.Columns[0].Visible=false;
-    this.cboDateTime.Properties.DisplayMember="Name";
-    this.cboDateTime.Properties.ValueMember="ID";
+    this.cboDateTime.Properties.DisplayMember="Text";
+    this.cboDateTime.Properties.ValueMember="Value";
 
     // The date picker's starting value depends on the login mode; the shipping picker always
-    // starts at "00".
+    // starts at "00:00".
     if (Function.LogIn.boolIsOsEP)
     {
       string strD,strSec,day;
@@ -145,15 +145,15 @@ namespace ObveTra
     }
     else
     {
-      this.cboDateTime.EditValue="00";
+      this.cboDateTime.EditValue="00:00";
     }
 
     this.cboShippingDateTime.Properties.DataSource=dt;
     this.cboShippingDateTime.Properties.PopulateColumns();
     this.cboShippingDateTime.Properties.Columns[0].Visible=false;
-    this.cboShippingDateTime.Properties.DisplayMember="Name";
-    this.cboShippingDateTime.Properties.ValueMember="ID";
-    this.cboShippingDateTime.EditValue="00";
+    this.cboShippingDateTime.Properties.DisplayMember="Text";
+    this.cboShippingDateTime.Properties.ValueMember="Value";
+    this.cboShippingDateTime.EditValue="00:00";
    }
    catch(Exception ex)
    {

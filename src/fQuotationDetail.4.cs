@@ -27,11 +27,11 @@ namespace ObveTra
                     this.Code = info.Code;
                     this.txtCode.Text = info.Code;
                     this.c8d3e04d5a4b658e240ea42211237fb15.DateTime = info.Date;
-                    // The time is matched as text, so the "h:mm tt" form must equal the combo's
-                    // entries. For example, 14:05 becomes "2:05 PM".
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboDateTime, info.Date.ToString("h:mm tt"));
+                    // The time is matched as text, so the "HH:mm" form must equal the combo's
+                    // entries. For example, 14:00 becomes "14:00".
+                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboDateTime, info.Date.ToString("HH:mm"));
                     this.cf55dde42bd85a99e5f6b2d3387c7dbaa.DateTime = info.ShippingDate;
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("h:mm tt"));
+                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("HH:mm"));
                 }
                 this.ccb08f5f21d4b8210375eb7b29308287a.Text = info.CurrencyCode;
                 this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());

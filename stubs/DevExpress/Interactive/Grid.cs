@@ -30,6 +30,13 @@ namespace DevExpress.XtraGrid
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             DataError += (s, e) => e.ThrowException = false;
         }
+        // A real grid picks up the columns of a list its BindingSource is handed later: bind again then.
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (DataSource is BindingSource bs) { bs.DataSourceChanged -= Rebind; bs.DataSourceChanged += Rebind; }
+        }
+        void Rebind(object sender, EventArgs e) { if (DataSource == sender) { DataSource = null; DataSource = sender; } }
         public BaseView MainView
         {
             get => mainView;
