@@ -124,6 +124,21 @@ namespace ObveTra
 
                 //Get Quotation
                 DataTable dt = cQuotation.Print(QuotationID).Tables[0];
+                // The layouts print one detail row for each line of the quotation: each line's row
+                // carries the header's columns and the line's own (ItemDescription, Quantity, ...).
+                DataTable dtItem = new QuotationItem().List(QuotationID).Tables[0];
+                if (dt.Rows.Count > 0 && dtItem.Rows.Count > 0)
+                {
+                    DataRow header = dt.Rows[0];
+                    dt = dt.Clone();
+                    foreach (DataColumn col in dtItem.Columns)
+                        if (!dt.Columns.Contains(col.ColumnName)) dt.Columns.Add(col.ColumnName, col.DataType);
+                    foreach (DataRow item in dtItem.Rows)
+                    {
+                        DataRow row = dt.Rows.Add(header.ItemArray);
+                        foreach (DataColumn col in dtItem.Columns) row[col.ColumnName] = item[col];
+                    }
+                }
 
                 //Get SalesInfo
                 Sales cSales = new Sales();

@@ -23,6 +23,7 @@ namespace ObveTra.Tests
         public MainWindowTests()
         {
             FreshDatabase();
+            GlobalVariableInfo.CompanyID = 1;
             main = new RibbonForm();
             main.Show();
             Application.DoEvents();
