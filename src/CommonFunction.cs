@@ -1871,9 +1871,9 @@ namespace ObveTra
             lRefCode.Add(lRefCodeInfo, pCompanyID); 
 
             lRefCodeInfo.RefCodeID = 3; 
-            lRefCodeInfo.ModuleName = CaptionString.MODULE_INVOICE; 
+            lRefCodeInfo.ModuleName = CaptionString.MODULE_CREDIT_NOTE; 
             lRefCodeInfo.HasPrefix = true; 
-            lRefCodeInfo.Prefix = "INV";
+            lRefCodeInfo.Prefix = "CN";
             lRefCodeInfo.Prefix2 = ""; 
             lRefCodeInfo.HasYear = true; 
             lRefCodeInfo.HasMonth = true; 

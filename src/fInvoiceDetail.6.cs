@@ -271,10 +271,10 @@ namespace ObveTra
         // Invoice.Status values (Invoice.cs: 0 draft, 1 open, 2 partially paid, 3 paid, 4 void).
         enum InvoiceStatus { Draft = 0, Invoiced = 1, Void = 4 }
 
-        // RefCodes row 3 (Invoice) numbers both: Prefix for the invoice, Prefix2 for its DO, as fInvoiceDetail_Load shows them.
+        // RefCodes row 2 numbers both: Prefix for the invoice, Prefix2 for its DO, as the ribbon's finalise does (RibbonForm.7.cs).
         static class RefCodeModuleType
         {
-            public const int DO = 3, Invoice = 3;
+            public const int DO = 2, Invoice = 2;
         }
 
         private void RefreshPage(int pInvoiceID)

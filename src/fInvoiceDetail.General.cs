@@ -173,7 +173,7 @@ namespace ObveTra
 
         static class dbTransactionType
         {
-            public const int InvoiceInfo = 3;
+            public const int InvoiceInfo = 2;
         }
 
         static class Valvivan

@@ -950,7 +950,7 @@ namespace ObveTra
 			this.groupBox2.Size = new System.Drawing.Size(398, 238);
 			this.groupBox2.TabIndex = 66;
 			this.groupBox2.TabStop = false;
-			this.groupBox2.Text = "Duplicate";
+			this.groupBox2.Text = "Invoice / Delivery Order";
 			// 
 			// cmdResetSI
 			// 
@@ -1097,7 +1097,7 @@ namespace ObveTra
 			this.groupBox1.Size = new System.Drawing.Size(399, 238);
 			this.groupBox1.TabIndex = 68;
 			this.groupBox1.TabStop = false;
-			this.groupBox1.Text = "Original";
+			this.groupBox1.Text = "Quotation";
 			// 
 			// cmdResetSO
 			// 
@@ -1247,7 +1247,7 @@ namespace ObveTra
 			this.groupBox3.Size = new System.Drawing.Size(399, 238);
 			this.groupBox3.TabIndex = 69;
 			this.groupBox3.TabStop = false;
-			this.groupBox3.Text = "IPD";
+			this.groupBox3.Text = "Credit Note";
 			// 
 			// cmdResetIPD
 			// 

@@ -117,8 +117,8 @@ CREATE TABLE tblSetting (
 CREATE INDEX ix_tblSetting_Company ON tblSetting(CompanyID);
 
 -- ---------------------------------------------------------------------
--- RefCodes: document-number generators, ids 1=Quotation, 2=Sales/DO, 3=Invoice
--- (also used for credit notes, fCreditNoteDetail.8.cs:59).
+-- RefCodes: document-number generators, ids 1=Quotation, 2=Sales invoice (Prefix2: its DO,
+-- RibbonForm.7.cs), 3=Credit note (fCreditNoteDetail.8.cs).
 -- Owner: RefCode.cs. Rows come from CommonFunction.NewCompanyDefaultData.
 -- Also used by fWizard.3/.4.cs, fRefCode.cs, fRefCodeReset.cs, fInvoiceDetail.6.cs,
 -- fQuotationDetail_DataManupilation.cs, RibbonForm.6/.7.cs.
@@ -998,7 +998,7 @@ INSERT INTO tblSetting (CompanyID, DoNotAskAgain, SelectInventoryMethod) VALUES 
 INSERT INTO RefCodes (RefCodeID, ModuleName, HasPrefix, Prefix, Prefix2, HasYear, HasMonth, NumberLength, CompanyID)
 VALUES (1, 'Quotation', 1, 'QTN', '',    1, 1, 4, 1),   -- CaptionString.MODULE_QUOTATION
        (2, 'Sales',     1, 'SAL', 'No ', 1, 1, 4, 1),   -- CaptionString.MODULE_SALES
-       (3, 'Invoice',   1, 'INV', '',    1, 1, 4, 1);   -- CaptionString.MODULE_INVOICE
+       (3, 'CreditNote', 1, 'CN', '',    1, 1, 4, 1);   -- CaptionString.MODULE_CREDIT_NOTE
 
 -- filter options (CommonFunction.cs:1874-2128). ModuleName values are the CaptionString.MODULE_* constants.
 -- Rows marked "literal" use names that appear verbatim in the code.

@@ -143,7 +143,7 @@ namespace ObveTra.Tests
         public void J63_NumberingSavedAndSequenceReset()
         {
             var f = Open<fRefCode>("barButtonItem19");
-            Assert.Equal("INV", Field<TextEdit>(f, "txtPrefixIPD").Text);
+            Assert.Equal("CN", Field<TextEdit>(f, "txtPrefixIPD").Text);
             Field<TextEdit>(f, "txtPrefixIPD").Text = "IV";
             AnswerBox(DialogResult.Yes, DialogResult.OK);
             Field<SimpleButton>(f, "cmdSaveIPD").PerformClick();

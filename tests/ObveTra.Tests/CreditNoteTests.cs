@@ -99,6 +99,7 @@ namespace ObveTra.Tests
             new CommonFunction().OpenFile(CaptionString.MODULE_CREDIT_NOTE, main, id);
             Application.DoEvents();
             string expected = new RefCode().Generate(3, true);
+            Assert.StartsWith("CN", expected);
             Call(main, "biGenerateCreditNote_ItemClick", null, null);
             Assert.Equal(expected, new CreditNote().Get(id).Code);
             main.Dispose();

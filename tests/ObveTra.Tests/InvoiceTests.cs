@@ -112,7 +112,7 @@ namespace ObveTra.Tests
 
             detail.Save(true, false);
             DataRow saved = new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal("INV" + DateTime.Now.ToString("yyMM") + "0001", saved["InvoiceCode"]);
+            Assert.Equal("SAL" + DateTime.Now.ToString("yyMM") + "0001", saved["InvoiceCode"]);
             Assert.Equal(customer, Convert.ToInt32(saved["CustomerID"]));
             Assert.Equal(37.5m, Convert.ToDecimal(saved["Total"]));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(saved["Date"]).Date);
@@ -129,7 +129,7 @@ namespace ObveTra.Tests
             DataRow saved = new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows[0];
             Assert.StartsWith("AUTO-", saved["InvoiceCode"].ToString());
             Assert.Equal(0, Convert.ToInt32(saved["Status"]));
-            Assert.EndsWith("0001", new RefCode().Generate(3, true));
+            Assert.EndsWith("0001", new RefCode().Generate(2, true));
         }
 
         // J24: an invoice opened and closed unchanged closes without asking to save.
