@@ -196,14 +196,14 @@ namespace ObveTra
         #region List
 
         /// <summary>
-        /// Returns non-draft credit notes with CreditNoteID above zero, sorted by Code. pSearchText
+        /// Returns credit notes, drafts too, with CreditNoteID above zero, sorted by Code. pSearchText
         /// must not be null, because Trim is called on it.
         /// </summary>
         public DataSet List(string pSearchText, string pColumnName, bool pIsFilterDate, DateTime pDateFrom, DateTime pDateTo)
         {
             CommonFunction lxCommonFunction = new CommonFunction();
 
-            string condition = "WHERE CreditNoteID > 0 AND IsDraft = N'FALSE' ";
+            string condition = "WHERE CreditNoteID > 0 ";
 
             // Search text that is empty or only whitespace adds no text filter.
             if (pSearchText.Trim() != "")
@@ -257,7 +257,7 @@ namespace ObveTra
         #region ListByCustomer
 
         /// <summary>
-        /// Uses the same draft and ID filters as List, restricted to one customer and sorted by
+        /// Leaves drafts out and keeps the ID filter of List, restricted to one customer and sorted by
         /// Code.
         /// </summary>
         public DataSet ListByCustomer(int pCustomerID)

@@ -172,6 +172,8 @@ namespace ObveTra
         {
             if (fQuotation != null || fQuotationDetail != null) btnCopyFromQuotation_ItemClick_1(sender, e);
             else if (fInvoice != null || fInvoiceDetail != null) btnCopyFromSalesInvoice_ItemClick(sender, e);
+            else if (fCreditNote != null || fCreditNoteDetail != null)
+                ShowNew(new fCreditNoteDetail() { IsNew = true, IsCopy = true, CopyFromCreditNoteID = fCreditNote != null ? fCreditNote.CreditNoteID : fCreditNoteDetail.CreditNoteID });
         }
 
         private void biReceive_ItemClick(object sender, ItemClickEventArgs e)
@@ -194,6 +196,15 @@ namespace ObveTra
         }
 
         private void biNewCreditNoteItem_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fCreditNoteDetail() { IsNew = true }); }
+
+        // A credit note from an invoice, as an invoice from a quotation (barAdvancedIntPay_ItemClick).
+        private void credit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            fInvoiceFind frm = new fInvoiceFind();
+            frm.ShowDialog();
+            if (frm.txtInvoiceID.Text != "")
+                ShowNew(new fCreditNoteDetail() { IsNew = true, IsImport = true, ImportFromInvoiceID = cf.GetInteger(frm.txtInvoiceID.Text) });
+        }
 
         private void biNewContact_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fCustomerDetail() { IsNew = true }); }
 

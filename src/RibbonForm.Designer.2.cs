@@ -73,6 +73,7 @@ namespace ObveTra {
             this.biNewCreditNoteItem = Item("biNewCreditNoteItem", "New Credit Note");
             this.biGenerateCreditNote = Item("biGenerateCreditNote", "Generate Number");
             this.biVoidCreditNote = Item("biVoidCreditNote", "Void");
+            this.credit = Item("credit", "Credit Note from Invoice");
             this.biNewContact = Item("biNewContact", "New Customer");
             this.biPrintStatement = Item("biPrintStatement", "Print Statement");
             this.biNewSales = Item("biNewSales", "New Salesperson");
@@ -207,6 +208,7 @@ namespace ObveTra {
             this.biNew.ItemClick += new ItemClickEventHandler(this.biNew_ItemClick);
             this.biPrint.ItemClick += new ItemClickEventHandler(this.biPrint_ItemClick);
             this.biNewCreditNoteItem.ItemClick += new ItemClickEventHandler(this.biNewCreditNoteItem_ItemClick);
+            this.credit.ItemClick += new ItemClickEventHandler(this.credit_ItemClick);
             this.biNewContact.ItemClick += new ItemClickEventHandler(this.biNewContact_ItemClick);
             this.biNewSales.ItemClick += new ItemClickEventHandler(this.biNewSales_ItemClick);
             this.biNewInventory.ItemClick += new ItemClickEventHandler(this.biNewInventory_ItemClick);
@@ -231,7 +233,7 @@ namespace ObveTra {
             // 
             this.ribbonPageMainData = Page("Quotation", "Quotation", this.barButtonItem1, this.biNewQuotation, this.barButtonItem2, this.barButtonItem3, this.barButtonItem4, this.biGenerateQuotation, this.biPrintQuotation);
             this.ribbonPageMainDataInv = Page("Invoice", "Invoice", this.barButtonItem5, this.biNewInvoice, this.barButtonItem6, this.barButtonItem7, this.barButtonItem8, this.barButtonItem9, this.biGenerateInvoice, this.biReceive, this.biVoidInvoice, this.biUnVoidInvoice, this.biRecurring, this.barButtonItem51, this.biPrintInvoice, this.biPrintDeliveryNote);
-            this.ribbonPageMainDataCN = Page("Credit Note", "Credit Note", this.barButtonItem12, this.biNewCreditNoteItem, this.biGenerateCreditNote, this.barButtonItem59);
+            this.ribbonPageMainDataCN = Page("Credit Note", "Credit Note", this.barButtonItem12, this.biNewCreditNoteItem, this.credit, this.biGenerateCreditNote, this.barButtonItem59);
             this.ribbonPageMainContact = Page("Customer", "Customer", this.barButtonItem13, this.biNewContact, this.biPrintStatement);
             this.ribbonPageVendor = Page("Salesperson", "Salesperson", this.barButtonItem17, this.biNewSales);
             this.ribbonPageOthers = Page("Inventory", "Inventory", this.barButtonItem52, this.biNewInventory, this.barButtonItem53);

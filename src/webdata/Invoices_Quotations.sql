@@ -472,6 +472,7 @@ CREATE TABLE CreditNote (
     CreatedDate               DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')), -- not written; cast
     ModifiedDate              DATETIME NOT NULL DEFAULT (strftime('%Y-%m-%d %H:%M:%S','now','localtime')),
     IsDraft                   BIT     GENERATED ALWAYS AS (Code = 'DRAFT') VIRTUAL,   -- a draft is saved with Code 'DRAFT'
+    statusPrinted             INT     GENERATED ALWAYS AS (Code = 'DRAFT') VIRTUAL,   -- fCreditNote.cs: 1 enables Generate Number
     CustomerName              TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:217,227 (search only)
     BillingAddress            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:218,227
     ShippingAddress           TEXT COLLATE NOCASE    NOT NULL DEFAULT '',  -- CreditNote.cs:219,227
@@ -479,6 +480,22 @@ CREATE TABLE CreditNote (
     Type                      TEXT COLLATE NOCASE    NOT NULL DEFAULT 'Customer' -- CommonFunction.cs:2355
 );
 CREATE INDEX ix_CreditNote_Customer ON CreditNote(CustomerID);
+-- CustomerName and the addresses are read by the list, its search and VW_CreditNote; nothing in the
+-- code writes them, so they follow the note's customer (addresses as V_Invoice joins them).
+CREATE TRIGGER CreditNote_customer_ai AFTER INSERT ON CreditNote BEGIN
+    UPDATE CreditNote SET
+        CustomerName = IFNULL((SELECT CustomerName FROM tCustomer WHERE CustomerID = NEW.CustomerID), ''),
+        BillingAddress = IFNULL((SELECT BillingAddress1 || ', ' || BillingAddress2 || ', ' || BillingAddress3 || ', ' || BillingAddress4 FROM tCustomer WHERE CustomerID = NEW.CustomerID), ''),
+        ShippingAddress = IFNULL((SELECT ShippingAddress1 || ', ' || ShippingAddress2 || ', ' || ShippingAddress3 || ', ' || ShippingAddress4 FROM tCustomer WHERE CustomerID = NEW.CustomerID), '')
+    WHERE CreditNoteID = NEW.CreditNoteID;
+END;
+CREATE TRIGGER CreditNote_customer_au AFTER UPDATE OF CustomerID ON CreditNote BEGIN
+    UPDATE CreditNote SET
+        CustomerName = IFNULL((SELECT CustomerName FROM tCustomer WHERE CustomerID = NEW.CustomerID), ''),
+        BillingAddress = IFNULL((SELECT BillingAddress1 || ', ' || BillingAddress2 || ', ' || BillingAddress3 || ', ' || BillingAddress4 FROM tCustomer WHERE CustomerID = NEW.CustomerID), ''),
+        ShippingAddress = IFNULL((SELECT ShippingAddress1 || ', ' || ShippingAddress2 || ', ' || ShippingAddress3 || ', ' || ShippingAddress4 FROM tCustomer WHERE CustomerID = NEW.CustomerID), '')
+    WHERE CreditNoteID = NEW.CreditNoteID;
+END;
 
 -- CREDIT_NOTE_ITEM: credit-note lines. Owner: CreditNoteItem.cs. Used by fCreditNoteDetail.4/.8.cs.
 CREATE TABLE CREDIT_NOTE_ITEM (
