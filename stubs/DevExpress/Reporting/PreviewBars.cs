@@ -45,8 +45,23 @@ namespace DevExpress.XtraPrinting.Preview
     public class PrintBarManager : BarManager
     {
         public PrintBarManager() { ItemClick += OnItemClick; }
-        public PrintControl PrintControl { get; set; }
+        PrintControl printControl;
+        public PrintControl PrintControl
+        {
+            get => printControl;
+            set { printControl = value; if (value != null) value.DocumentShown += (s, e) => EnableCommands(); }
+        }
         public Bar PreviewBar { get; set; }
+
+        // A shown document allows every command but the stop of its building.
+        void EnableCommands()
+        {
+            foreach (BarItem i in Items)
+            {
+                var c = (i as PrintPreviewBarItem)?.Command ?? (i as PrintPreviewBarCheckItem)?.Command ?? (i as PrintPreviewSubItem)?.Command;
+                if (c != null) i.Enabled = printControl.HasPages && c != PrintingSystemCommand.StopPageBuilding;
+            }
+        }
 
         void OnItemClick(object sender, ItemClickEventArgs e)
         {

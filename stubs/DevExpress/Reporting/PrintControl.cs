@@ -34,7 +34,9 @@ namespace DevExpress.XtraPrinting.Control
         int PageCount { get { return Doc?.Pages.Count ?? 0; } }
         float Scale100 { get { return 96 / 100f * zoom; } }
 
-        void OnDocumentChanged(object sender, EventArgs e) { pageIndex = 0; Relayout(); }
+        internal event EventHandler DocumentShown;
+        internal bool HasPages => PageCount > 0;
+        void OnDocumentChanged(object sender, EventArgs e) { pageIndex = 0; Relayout(); DocumentShown?.Invoke(this, e); }
 
         void Relayout()
         {
