@@ -80,6 +80,7 @@ namespace DevExpress.XtraTabbedMdi
                 page = new XtraMdiTabPage(child);
                 pages.Add(page);
                 child.FormClosed += (s, a) => Remove(page);
+                child.Dock = DockStyle.Fill; // a page fills the parent's MDI area
                 PageAdded?.Invoke(this, new MdiTabPageEventArgs(page));
             }
             Select(page);
