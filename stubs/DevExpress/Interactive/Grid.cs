@@ -182,6 +182,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView, ISupportInitialize
     {
         GridControl grid; bool initializing; int focused = int.MinValue;
+        DataRowView newItem; DataTable hooked; // the blank bottom row of a bound table, added to it once edited
         public GridView()
         {
             Columns.Added = c => c.View = this;
@@ -215,6 +216,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) RaiseCellValueChanged(e.RowIndex, ColumnAt(e.ColumnIndex)); };
                 grid.CurrentCellChanged += (s, e) => CheckFocus();
                 grid.CellFormatting += OnCellFormatting;
+                grid.Leave += (s, e) => { if (newItem != null && newItem.IsNew && !IsBlank(newItem.Row)) newItem.EndEdit(); };
                 grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 grid.RowsAdded += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
                 grid.RowsRemoved += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
@@ -236,7 +238,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (grid == null || initializing) return;
             grid.ReadOnly = OptionsBehavior.ReadOnly;
-            grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None && NewItemView == null;
             grid.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
             grid.AutoGenerateColumns = Columns.Count == 0;
             if (Columns.Count == 0) return;
@@ -258,7 +260,38 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             int n = 0;
             foreach (var gc in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex)) gc.Column.DisplayIndex = n++;
+            AddNewItem();
         }
+
+        DataView NewItemView => OptionsView.NewItemRowPosition == NewItemRowPosition.None ? null
+            : (grid?.DataSource as DataTable)?.DefaultView ?? grid?.DataSource as DataView;
+
+        // Shows a pending row of the view below the rows; the table gets it when it is left edited, and a blank one follows.
+        void AddNewItem()
+        {
+            var v = NewItemView;
+            if (v == null || !v.AllowNew || (newItem != null && newItem.IsNew && newItem.DataView == v)) return;
+            if (hooked != v.Table)
+            {
+                hooked = v.Table;
+                hooked.RowChanged += (s, e) =>
+                {
+                    if (e.Action != DataRowAction.Add || grid == null || !grid.IsHandleCreated) return;
+                    grid.BeginInvoke((Action)(() =>
+                    {
+                        if (e.Row.RowState == DataRowState.Added && IsBlank(e.Row) && e.Row == newItem?.Row) e.Row.Delete();
+                        var at = grid.CurrentCellAddress;
+                        (grid.BindingContext[grid.DataSource, grid.DataMember] as CurrencyManager)?.Refresh(); // the grid keeps a row per pending row it saw
+                        AddNewItem();
+                        if (at.Y >= 0 && at.Y < grid.Rows.Count && at.X >= 0) grid.CurrentCell = grid.Rows[at.Y].Cells[at.X];
+                    }));
+                };
+            }
+            newItem = v.AddNew();
+        }
+
+        static bool IsBlank(DataRow row) => row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || Equals(row[c], c.DefaultValue));
+        bool IsNewItem(int r) => grid.Rows[r].IsNewRow || (newItem != null && newItem.IsNew && grid.Rows[r].DataBoundItem == newItem);
 
         static void Apply(GridColumn gc)
         {
@@ -292,7 +325,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         GridColumn ColumnAt(int index) => index < 0 ? null : Columns.FirstOrDefault(c => c.Column != null && c.Column.Index == index);
         GridColumn ColumnOf(string fieldName) => Columns.FirstOrDefault(c => c.FieldName == fieldName);
-        bool Valid(int rowHandle) => grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count && !grid.Rows[rowHandle].IsNewRow;
+        bool Valid(int rowHandle) => grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count && !IsNewItem(rowHandle);
         object RowObject(int rowHandle) => Valid(rowHandle) ? grid.Rows[rowHandle].DataBoundItem : null;
 
         public int FocusedRowHandle
@@ -301,10 +334,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 int r = grid?.CurrentCell?.RowIndex ?? -1;
                 if (r < 0) return int.MinValue;
-                return grid.Rows[r].IsNewRow ? int.MinValue + 1 : r;
+                return IsNewItem(r) ? int.MinValue + 1 : r;
             }
         }
-        public int RowCount => grid == null ? 0 : grid.Rows.Count - (grid.NewRowIndex >= 0 ? 1 : 0);
+        public int RowCount => grid == null ? 0 : grid.Rows.Count - (grid.NewRowIndex >= 0 || newItem?.IsNew == true ? 1 : 0);
         public bool IsLastRow => RowCount > 0 && FocusedRowHandle == RowCount - 1;
         public bool IsRowSelected(int rowHandle) => Valid(rowHandle) && grid.Rows[rowHandle].Selected;
         public DataRow GetDataRow(int rowHandle) => (RowObject(rowHandle) as DataRowView)?.Row;
