@@ -220,7 +220,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 grid.RowsAdded += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
                 grid.RowsRemoved += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
-                grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && ColumnAt(e.ColumnIndex)?.ColumnEdit is RepositoryItemHyperLinkEdit h) h.RaiseClick(grid); };
+                grid.CellClick += (s, e) => { if (e.RowIndex >= 0 && ColumnAt(e.ColumnIndex)?.ColumnEdit is RepositoryItemHyperLinkEdit h) h.RaiseClick(grid); };
                 grid.EditingControlShowing += (s, e) => { if (ColumnAt(grid.CurrentCell.ColumnIndex)?.ColumnEdit is RepositoryItemTextEdit t) t.RaiseEnter(e.Control); };
                 grid.CurrentCellDirtyStateChanged += (s, e) =>
                 {
@@ -247,7 +247,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var gc in Columns)
             {
                 Type want = gc.ColumnEdit is RepositoryItemLookUpEdit ? typeof(DataGridViewComboBoxColumn)
-                    : gc.ColumnEdit is RepositoryItemHyperLinkEdit ? typeof(DataGridViewLinkColumn)
                     : gc.ColumnEdit is RepositoryItemCheckEdit ? typeof(DataGridViewCheckBoxColumn)
                     : typeof(DataGridViewTextBoxColumn);
                 if (gc.Column == null || gc.Column.GetType() != want)
@@ -304,11 +303,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             c.ReadOnly = !gc.OptionsColumn.AllowEdit;
             c.DefaultCellStyle.Format = gc.DisplayFormat.FormatString;
             c.SortMode = gc.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
-            if (c is DataGridViewLinkColumn link && gc.ColumnEdit is RepositoryItemHyperLinkEdit h)
-            {
-                link.Text = h.Caption;
-                link.UseColumnTextForLinkValue = !string.IsNullOrEmpty(h.Caption);
-            }
+            if (gc.ColumnEdit is RepositoryItemHyperLinkEdit) c.DefaultCellStyle.ForeColor = Color.Blue; // an editable text that reads as a link
             if (c is DataGridViewComboBoxColumn combo && gc.ColumnEdit is RepositoryItemLookUpEdit lu)
             {
                 try
@@ -389,6 +384,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var column = ColumnAt(e.ColumnIndex);
+            if (column?.ColumnEdit is RepositoryItemHyperLinkEdit h && !string.IsNullOrEmpty(h.Caption)) { e.Value = h.Caption; e.FormattingApplied = true; }
             if (RowCellStyle == null || column == null || !Valid(e.RowIndex)) return;
             var font = e.CellStyle.Font ?? grid.Font;
             var look = new AppearanceObject { Font = font };
