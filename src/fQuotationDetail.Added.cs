@@ -74,7 +74,8 @@ namespace ObveTra
         private DevExpress.XtraEditors.DateEdit dteDate { get { return dteDocDate; } }
         private DevExpress.XtraEditors.DateEdit dteQuotationDate { get { return dteDocDate; } }
         private DevExpress.XtraEditors.DateEdit c8d3e04d5a4b658e240ea42211237fb15 { get { return dteDocDate; } }
-        private DevExpress.XtraEditors.DateEdit dteExpiryDate { get { return dteDueDate; } }
+        // The expiry date InitForm sets is the date Save and BindData keep as the quotation's ShippingDate.
+        private DevExpress.XtraEditors.DateEdit dteExpiryDate { get { return dteShippingDate; } }
         private DevExpress.XtraEditors.DateEdit cf55dde42bd85a99e5f6b2d3387c7dbaa { get { return dteShippingDate; } }
         private DevExpress.XtraEditors.ComboBoxEdit cboCurrency { get { return cmbCurrencyCode; } }
         private DevExpress.XtraEditors.ComboBoxEdit ccb08f5f21d4b8210375eb7b29308287a { get { return cmbCurrencyCode; } }

@@ -83,6 +83,69 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // J18: a final save takes the next quotation number and keeps the date with the time box's "00:00"
+        // and the expiry date as the shipping date; the recent-documents step (hidden SQL) ends it before the lines.
+        [Fact]
+        public void Save_Final_TakesNumberAndTime()
+        {
+            var main = MainWithList();
+            string expected = new RefCode().Generate(1, true);
+            var form = new fQuotationDetail { IsNew = true, MdiParent = main };
+            form.Show();
+            Application.DoEvents();
+            form.Save(true, false);
+            var saved = new Quotation().List("", "", false, DateTime.Today, DateTime.Today).Tables[0].Rows[0];
+            var info = new Quotation().Get(Convert.ToInt32(saved["QuotationID"]));
+            Assert.Equal(expected, info.Code);
+            Assert.Equal(DateTime.Today, info.Date);
+            Assert.Equal(DateTime.Today, info.ShippingDate);
+            main.Dispose();
+        }
+
+        // J18/J19: a reopened quotation shows its lines in the item grid.
+        [Fact]
+        public void Reopen_ShowsLinesInGrid()
+        {
+            int id = Draft("Q-1");
+            var main = MainWithList();
+            var form = new fQuotationDetail { QuotationID = id, MdiParent = main };
+            form.Show();
+            Application.DoEvents();
+            var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1");
+            Assert.Equal("Blue widget", grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "ItemDescription").Value);
+            main.Dispose();
+        }
+
+        // J22: each built-in layout written here, previewed the way QuotationForm joins it, shows the
+        // quotation's title, number, customer and both lines.
+        [Theory]
+        [InlineData(-2)]
+        [InlineData(-3)]
+        [InlineData(-4)]
+        public void Preview_LayoutShowsCustomerAndLines(int template)
+        {
+            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            int id = Draft("Q-7");
+            new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Red gadget", Quantity = 1, UnitPrice = 40, Amount = 40, Seq = 2 });
+            var info = new Quotation().Get(id);
+            info.CustomerID = customer;
+            new Quotation().Update(info);
+            var main = MainWithList();
+            var preview = new QuotationForm { QuotationID = id, TemplateID = template, MdiParent = main };
+            preview.Show();
+            Application.DoEvents();
+            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quotation-" + Guid.NewGuid() + ".pdf");
+            Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl").PrintingSystem.ExportToPdf(pdf);
+            string text;
+            using (var doc = UglyToad.PdfPig.PdfDocument.Open(pdf))
+                text = string.Join(" ", doc.GetPages().SelectMany(pg => pg.GetWords()).Select(w => w.Text));
+            System.IO.File.Delete(pdf);
+            foreach (string expected in new[] { "QUOTATION", "Q-7", "Acme", "Blue widget", "100.00", "Red gadget", "40.00" })
+                Assert.Contains(expected, text);
+            Assert.DoesNotContain("INVOICE", text);
+            main.Dispose();
+        }
+
         // The totals rule: subtotal = sum of line amounts; each tax code (1..3) adds its rate of the line
         // amount; total = subtotal + taxes + shipping; balance = total - deposit.
         [Theory]
