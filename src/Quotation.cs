@@ -236,7 +236,7 @@ namespace ObveTra
                         // Total compared as text. For example, QuotationID 1234567 matches the
                         // search "123456", because Substring is 1-based here. An ID of 42 matches
                         // only "42".
-                        vSearch = vSearch + @" AND (Code = '" + oCommon.HandleSingleQuote(pSearchText) + @"' 
+                        vSearch = vSearch + @" AND (Quotation.Code = '" + oCommon.HandleSingleQuote(pSearchText) + @"' 
                                             OR Substring(ConvertString(Quotation.QuotationID), 1, 6) = '" + oCommon.HandleSingleQuote(pSearchText) + @"' 
                                             OR CustomerPONo = '" + oCommon.HandleSingleQuote(pSearchText) + @"' 
                                             OR Total = '" + oCommon.HandleSingleQuote(pSearchText) + @"')";

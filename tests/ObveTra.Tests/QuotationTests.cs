@@ -39,6 +39,12 @@ namespace ObveTra.Tests
             var list = main.MdiChildren.OfType<fQuotation>().Single();
             Assert.Equal(1, list.RecordCount);
             Assert.Equal("Q-1", list.Code);
+            // Searching by No. finds the quotation by its code.
+            Draft("Q-2");
+            Field<DevExpress.XtraEditors.TextEdit>(list, "txtSearch").Text = "Q-2";
+            Call(list, "Search", null, null);
+            Assert.Equal(1, list.RecordCount);
+            Assert.Equal("Q-2", list.Code);
             main.Dispose();
         }
 
