@@ -98,7 +98,7 @@ namespace ObveTra {
 					localSqlCeDataReader["Reference"].ToString(),
 					localSqlCeDataReader["Name"].ToString(),
 					localSqlCeDataReader["Description"].ToString(),
-					localSqlCeDataReader["FileType"].ToString(),
+					localSqlCeDataReader["FileURL"].ToString(),
 					(DateTime)localSqlCeDataReader["CreatedDate"]);
 			}
 			
@@ -162,10 +162,10 @@ namespace ObveTra {
 						break;
 				}
 			}
-			// A pID of 0 means any attachment; any other value narrows the list to that one
-			// AttachmentID.
+			// A pID of 0 means any attachment; any other value narrows the list to the
+			// attachments of that owning record.
 			if (pID != 0){
-				localSQL += " and AttachmentID = " + pID.ToString();
+				localSQL += " and ID = " + pID.ToString();
 			}
 			// Sorts by the stored Name column, whatever heading it is shown under.
 			localSQL += " order by Name" ;

@@ -525,7 +525,7 @@ namespace ObveTra
 			dba.ExecuteNonQuery(sqlCmd);
 
 			sqlCmd = "INSERT INTO InvoiceDetail (InvoiceDetailInvoiceID, ItemID, Description,[Quantity], [Price], Uom, Discount, Amount, SortDetail, SortHeader, ProfitLoss) " + 
-				"SELECT InvoiceDetailInvoiceID, ItemID, Description, [Quantity], [Price], Uom, Discount, Amount, SortDetail, SortHeader, ProfitLoss " + 
+				"SELECT @@IDENTITY, ItemID, Description, [Quantity], [Price], Uom, Discount, Amount, SortDetail, SortHeader, ProfitLoss " + 
 				"FROM InvoiceDetail WHERE InvoiceDetailInvoiceID=" + pInfo.InvoiceID.ToString() + " ORDER BY SortDetail";
 			dba = new DbAdapter();
 			dba.ExecuteNonQuery(sqlCmd);

@@ -75,9 +75,9 @@ namespace ObveTra
 			if (pDeposit == 0)
 			{
 				// The first select returns no rows because of 1 = 2; it only fixes the column
-				// names and types for the union. With no deposit, only the invoice-total row
-				// follows.
-				sql = "select 0 as receive_id, 0 as invoice_id, '' as " + rcvDateString + ", 0 as " + rcvAmountString + ",'' as " + rcvDescriptionString + ",0 as receive_type_id,'' as type_name, 0 as " + rcvBalanceString + ", 0 as " + rcvTermsString + ", 0 as order_no from receive where 1 = 2  UNION SELECT 0, invoice_id, invoice.date, 0 receives, N'" + Constant.RECEIVE_INVOICE_TOTAL + "', 0, N'"+Constant.RECEIVE_INVOICE_TOTAL+"', invoice.total receives, 0, 0 order_no from invoice where invoice_id = " + pInvoiceID.ToString() + " order by " + rcvDateString;
+				// names and types for the union. With no deposit, the invoice-total row and
+				// each payment with order_no 1 follow.
+				sql = "select 0 as receive_id, 0 as invoice_id, '' as " + rcvDateString + ", 0 as " + rcvAmountString + ",'' as " + rcvDescriptionString + ",0 as receive_type_id,'' as type_name, 0 as " + rcvBalanceString + ", 0 as " + rcvTermsString + ", 0 as order_no from receive where 1 = 2  UNION SELECT 0, invoice_id, invoice.date, 0 receives, N'" + Constant.RECEIVE_INVOICE_TOTAL + "', 0, N'"+Constant.RECEIVE_INVOICE_TOTAL+"', invoice.total receives, 0, 0 order_no from invoice where invoice_id = " + pInvoiceID.ToString() + " UNION SELECT receive.receive_id,invoice_id, receive.date, amount as receives, remark,receive_type_id,'',0, 0, 1 order_no from receive where invoice_id = " + pInvoiceID.ToString() + " order by " + rcvDateString;
 			}
 			else
 			{

@@ -212,6 +212,7 @@ namespace ObveTra
                         case SC.strReceivePayment:
                             ribbonControl1.SelectedPage = ribbonPageMainDataInv;
                             biNew.Enabled = true;
+                            biSave.Enabled = true;
                             break;
                         case SC.strCustomer:
                             ribbonControl1.SelectedPage = ribbonPageMainContact;

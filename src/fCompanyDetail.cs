@@ -654,8 +654,8 @@ public void BindAttachment()
 try
 {
 Attachment objAttachment = new Attachment();
-// Attachments are listed by module code and company ID. The grid's hidden ID and
-// AttachmentLocation columns are read by the link handlers below.
+// Attachments are listed by module code and company ID. The grid's ID column is read by the
+// link handlers below, which take the file's location from the attachment itself.
 DataTable dt = objAttachment.List(ModuleCode, "ModuleName", this.CompanyID).Tables[0];
 gridControl1.DataSource = dt;
 }
@@ -776,8 +776,8 @@ try
 {
 int AttachmentID;
 AttachmentID = int.Parse((gridView1.GetFocusedRowCellValue("ID")).ToString());
-string AttachmentFile = (gridView1.GetFocusedRowCellValue("AttachmentFile")).ToString();
-string AttachmentLocation = (gridView1.GetFocusedRowCellValue("AttachmentLocation")).ToString();
+string AttachmentFile = (gridView1.GetFocusedRowCellValue("Name")).ToString();
+string AttachmentLocation = new Attachment().Get(AttachmentID).FileURL;
 DialogResult dlgConfirm = DevExpress.XtraEditors.XtraMessageBox.Show(deleteAttachmentMessage + "\n" + AttachmentFile + "\n\nหรือไม่?", messageTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 if (dlgConfirm == DialogResult.Yes)
 {
@@ -811,7 +811,7 @@ try
 {
 int AttachmentID ;
 AttachmentID = int.Parse((gridView1.GetFocusedRowCellValue("ID")).ToString());
-string AttachmentLocation = (gridView1.GetFocusedRowCellValue("AttachmentLocation")).ToString();
+string AttachmentLocation = new Attachment().Get(AttachmentID).FileURL;
 if (System.IO.File.Exists(AttachmentLocation))
 {
 Process p = new Process();

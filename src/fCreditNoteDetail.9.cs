@@ -209,7 +209,7 @@ namespace ObveTra
       try
       {
         Attachment o = new Attachment();
-        DataTable dt = o.List("CreditNote", "CreditNote", CreditNoteID).Tables[0];
+        DataTable dt = o.List("CreditNote", "ModuleName", CreditNoteID).Tables[0];
         gcAttachment.DataSource = dt;
       }
       catch (Exception ex)
@@ -323,7 +323,7 @@ namespace ObveTra
       {
         int id = int.Parse((gvAttachment.GetFocusedRowCellValue("ID")).ToString());
         string name = (gvAttachment.GetFocusedRowCellValue("Name")).ToString();
-        string filename = (gvAttachment.GetFocusedRowCellValue("FileName")).ToString();
+        string filename = new Attachment().Get(id).FileURL;
         DialogResult Result;
         Result = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + "Name: " + name + Environment.NewLine + Environment.NewLine,
         c890fffe98e31d067a072ac5691aee4c3,
@@ -368,7 +368,7 @@ namespace ObveTra
       try
       {
         int id = int.Parse((gvAttachment.GetFocusedRowCellValue("ID")).ToString());
-        string filename = (gvAttachment.GetFocusedRowCellValue("FileName")).ToString();
+        string filename = new Attachment().Get(id).FileURL;
         if (System.IO.File.Exists(filename))
         {
           System.Diagnostics.Process process = new System.Diagnostics.Process();

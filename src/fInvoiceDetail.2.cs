@@ -27,10 +27,12 @@ namespace ObveTra
                 bool r = false;
                 DataTable dt = new DataTable();
                 DataColumn dc = dt.Columns.Add("Name", Type.GetType("System.String"));
+                dt.Columns.Add("ID", Type.GetType("System.Int32"));
                 DataRow dr = dt.NewRow();
                 // A blank first row lets the tax lookups show no tax; its empty Name also matches
                 // the NullText set below.
                 dr["Name"] = "";
+                dr["ID"] = 0;
                 dt.Rows.Add(dr);
                 if (item.HasTax1)
                 {
@@ -40,6 +42,7 @@ namespace ObveTra
                     r = true;
                     dr = dt.NewRow();
                     dr["Name"] = "Normal";
+                    dr["ID"] = 1;
                     dt.Rows.Add(dr);
                 }
                 else
@@ -56,6 +59,7 @@ namespace ObveTra
                     r = true;
                     dr = dt.NewRow();
                     dr["Name"] = "Extra";
+                    dr["ID"] = 2;
                     dt.Rows.Add(dr);
                 }
                 else
@@ -72,6 +76,7 @@ namespace ObveTra
                     r = true;
                     dr = dt.NewRow();
                     dr["Name"] = "Business";
+                    dr["ID"] = 3;
                     dt.Rows.Add(dr);
                 }
                 else
@@ -86,14 +91,14 @@ namespace ObveTra
                     this.rTax.DataSource = dt;
                     this.rTax.PopulateColumns();
                     this.rTax.DisplayMember = "Name";
-                    this.rTax.ValueMember = "Name";
+                    this.rTax.ValueMember = "ID";
                     this.rTax.NullText = "";
                     // Both the header tax lookup and the line tax lookup share one table, so they
                     // always offer the same choices.
                     this.rLineTax.DataSource = dt;
                     this.rLineTax.PopulateColumns();
                     this.rLineTax.DisplayMember = "Name";
-                    this.rLineTax.ValueMember = "Name";
+                    this.rLineTax.ValueMember = "ID";
                     this.rLineTax.NullText = "";
                     // TaxationMethod 1 hides the per-line tax column and keeps only the line tax
                     // amount label; any other value shows both.

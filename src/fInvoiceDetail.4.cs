@@ -212,6 +212,11 @@ namespace ObveTra
 
 
 
+                if (e.Column.Name == gridView1.Columns["TaxCode"].Name || e.Column.Name == gridView1.Columns["TaxCode2"].Name)
+                {
+                    InvoiceDetailCalculate();
+                }
+
                 // Any edit to either discount cell marks the line as carrying its own item
                 // discount.
                 if (e.Column.Name == gridView1.Columns["DiscountPercent"].Name || e.Column.Name == gridView1.Columns["DiscountAmount"].Name)

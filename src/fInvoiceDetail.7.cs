@@ -343,8 +343,8 @@ namespace ObveTra
             try
             {
                 Attachment Item = new Attachment();
-                // Lists only attachments whose InvoiceID matches this invoice.
-                DataTable dtbl = Item.List("Invoice", "Attachment.InvoiceID", InvoiceID).Tables[0];
+                // Lists only attachments of module "Invoice" whose owner ID is this invoice.
+                DataTable dtbl = Item.List("Invoice", "ModuleName", InvoiceID).Tables[0];
                 gcAttachment.DataSource = dtbl; 
             }
             catch (Exception msg)
@@ -427,7 +427,7 @@ namespace ObveTra
             {
                 // Throws when no row is focused; the catch logs it and the edit dialog is not
                 // opened.
-                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("AttachmentID").ToString());
+                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("ID").ToString());
 
                 fAttachmentAdd fAtt = new fAttachmentAdd();
                 // Setting AttachmentID opens the dialog on an existing attachment rather than
@@ -462,9 +462,9 @@ namespace ObveTra
         {
             try
             {
-                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("AttachmentID").ToString());
-                string FileName = gvAttachment.GetFocusedRowCellValue("FileName").ToString();
-                string FilePath = gvAttachment.GetFocusedRowCellValue("FilePath").ToString();
+                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("ID").ToString());
+                string FileName = gvAttachment.GetFocusedRowCellValue("Name").ToString();
+                string FilePath = new Attachment().Get(AttachmentID).FileURL;
 
                 DialogResult result2;
                 result2 = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + FileName + Environment.NewLine + Environment.NewLine, c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -502,8 +502,8 @@ namespace ObveTra
         {
             try
             {
-                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("AttachmentID").ToString());
-                string FilePath = gvAttachment.GetFocusedRowCellValue("FilePath").ToString();
+                int AttachmentID = int.Parse(gvAttachment.GetFocusedRowCellValue("ID").ToString());
+                string FilePath = new Attachment().Get(AttachmentID).FileURL;
 
                 // Checking existence first gives the same error message as a failure to start,
                 // instead of an exception from Process.Start.

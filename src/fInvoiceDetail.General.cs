@@ -37,7 +37,7 @@ namespace ObveTra
                     if (InvoiceID == 0)
                     {
                         //只用于新增时,修改时不用
-                        txtCode.Text = codeClass.Generate(dbTransactionType.InvoiceInfo, true);
+                        txtCode.Text = ToBeGenerated = codeClass.Generate(dbTransactionType.InvoiceInfo, true);
                         txtDOCode.Text = codeClass.Generate2(dbTransactionType.InvoiceInfo);
                     }
 

@@ -1,5 +1,7 @@
-// Missing recurring-invoice notice, written from its caller (RibbonForm.ShowRecurringInvoice): lists RecurringDataTable.
+// Missing recurring-invoice notice, written from its caller (RibbonForm.ShowRecurringInvoice): lists RecurringDataTable;
+// OK raises each due row as a new invoice and moves the recurring invoice's next date.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -14,6 +16,64 @@ namespace ObveTra
         {
             InitializeComponent();
             Load += new EventHandler(fRecurringShow_Load);
+            btnOK.Click += new EventHandler(btnOK_Click);
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Invoice invoice = new Invoice();
+                RefCode refCode = new RefCode();
+                Dictionary<int, int> raised = new Dictionary<int, int>();
+                foreach (DataRow row in RecurringDataTable.Rows)
+                {
+                    DateTime due = Convert.ToDateTime(row["NextRecurDT"]);
+                    int sourceID = Convert.ToInt32(row["RecurInvoiceID"]);
+                    int times = Convert.ToInt32(row["TimesToRecur"]);
+                    if (!raised.ContainsKey(sourceID)) raised[sourceID] = Convert.ToInt32(row["RecurredTimes"]);
+                    // Rows not yet due, and invoices that have recurred as often as set, raise nothing.
+                    if (due > DateTime.Now.Date || (times > 0 && raised[sourceID] >= times)) continue;
+
+                    InvoiceInfo info = invoice.Get(sourceID);
+                    info.DueBy = due + (info.DueBy - info.Date);
+                    info.ShippingDate = due + (info.ShippingDate - info.Date);
+                    info.Date = due;
+                    // The sequence a new invoice takes when saved (fInvoiceDetail.Save).
+                    info.DOCode = refCode.Generate2(3);
+                    info.Code = refCode.Generate(3, false);
+                    info.Status = 1;
+                    int newID = invoice.Add(info);
+
+                    // Copies the lines into the invoice just added and moves the next date on.
+                    info.InvoiceID = sourceID;
+                    info.RecurringNextDate = NextDate(due, row["RecurringPeriod"].ToString());
+                    invoice.UpdateRecurringAfterGenerated(info);
+                    raised[sourceID]++;
+
+                    invoice.UpdatePaymentStatus(newID);
+                    new Customer().UpdateInvoicedReceived(info.CustomerID);
+                }
+            }
+            catch (Exception ex)
+            {
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnOK_Click");
+            }
+        }
+
+        // The periods RibbonForm.ShowRecurringInvoice steps by.
+        private static DateTime NextDate(DateTime date, string period)
+        {
+            switch (period)
+            {
+                case "Daily": return date.AddDays(1);
+                case "Weekly": return date.AddDays(7);
+                case "Monthly": return date.AddMonths(1);
+                case "Bi-Monthly": return date.AddMonths(2);
+                case "Quaterly": return date.AddMonths(3);
+                case "Half-Yearly": return date.AddMonths(6);
+                default: return date.AddYears(1);
+            }
         }
 
         private void fRecurringShow_Load(object sender, EventArgs e)

@@ -723,6 +723,8 @@ CREATE TABLE ShippingSource (
 -- tPayment  [guess]: the customer's ledger that Customer.Print (Customer.cs:207) reads for the statement; the program
 -- writes it nowhere else: one row per invoice (Status 1-3; TransactionType 'AR Invoice', TotalAmount = Total,
 -- PaidAmount = Deposit) and one per payment in receive (AmountReceived negative: StatementForm credits 0 - AmountReceived).
+-- One offset row per invoice (Total = Deposit - Total, never above 0, so the statement's Total > 0 leaves it out) makes
+-- SUM(Total) the deposits and payments received (Customer.cs:257), not the invoiced total.
 -- PaymentDate = PurchaseDate = the transaction date. Balance, ReceiptAmount and RunningBalance are written by
 -- StatementForm (decimal); the rest are the names the statement layouts bind to.
 CREATE VIEW tPayment AS
@@ -736,6 +738,10 @@ FROM (SELECT i.InvoiceID AS ID, i.CompanyID, i.CustomerID, i.Date AS PaymentDate
              'AR Invoice' AS TransactionType, i.Total AS TotalAmount, i.Deposit AS PaidAmount, i.Date AS PurchaseDate,
              0.0 AS AmountReceived, i.InvoiceCode AS SourceReference, i.Date AS SourceReferenceDocType,
              i.CurrencyCode AS CURRENCY_CODE
+      FROM Invoice i WHERE i.Status IN (1, 2, 3)
+      UNION ALL
+      SELECT i.InvoiceID, i.CompanyID, i.CustomerID, i.Date, i.Deposit - i.Total, 0, 'AR Invoice Offset', 0.0, 0.0, i.Date,
+             0.0, i.InvoiceCode, i.Date, i.CurrencyCode
       FROM Invoice i WHERE i.Status IN (1, 2, 3)
       UNION ALL
       SELECT r.receive_id, i.CompanyID, i.CustomerID, r.date, r.amount, 0, 'AR Receipt', 0.0, 0.0, r.date,
