@@ -99,7 +99,7 @@ namespace ObveTra
 			CommonFunction cm = new CommonFunction();
 			string invoiceIDList = Regex.Replace(pInvoiceIDList ?? "", @"[^0-9,\s]", "");
 			string sqlCmd = "SELECT InvoiceID, InvoiceCode, DOCode, Date, C.CurrencyCode, Customer, CustomerReferenceNo, Address1, Address2, Address3, Address4, PhoneNumber, FaxNumber, ContactPerson, ShippingTerms, SS.Name, TaxName1, TaxName2, TaxName3, TaxNumberLabel, TaxNumber, RegistrationNo, " +
-				"[Description], [Qty], [Price], [Uom], [Discount], [Amount], " + 
+				"[Description], [Qty], [Price], [Uom], ID.[Discount], [Amount], " + 
 				"[SubTotal], [TaxName1], [TotalTax1], [TaxName2], [TotalTax2], [TaxName3], [TotalTax3], [Shipping], [Total], [Balance], [Note] " + 
 				"FROM (Invoice AS INV INNER JOIN Currency AS C ON INV.CurrencyCode=C.CurrencyCode " +
 				"INNER JOIN InvoiceDetail AS ID ON INV.InvoiceID=ID.InvoiceDetailInvoiceID) " +

@@ -514,7 +514,7 @@ namespace ObveTra
             // 
             // pnlTotal
             // 
-            this.pnlTotal.Location = new System.Drawing.Point(330, 542);
+            this.pnlTotal.Location = new System.Drawing.Point(460, 542);
             this.pnlTotal.Name = "pnlTotal";
             this.pnlTotal.Size = new System.Drawing.Size(670, 240);
             this.pnlTotal.Controls.Add(this.txtSubTotal);
@@ -1680,8 +1680,8 @@ namespace ObveTra
             this.Controls.Add(this.pnlDetail1);
             this.Controls.Add(this.pnlTax);
             this.Controls.Add(this.pnlConsignment);
-            this.Controls.Add(this.pnlDetail);
             this.Controls.Add(this.pnlTotal);
+            this.Controls.Add(this.pnlDetail);
             this.Controls.Add(this.pnlCard);
             this.Name = "fInvoiceDetail";
             this.Text = "Invoice";

@@ -40,8 +40,8 @@ namespace ObveTra
                     info.ShippingDate = due + (info.ShippingDate - info.Date);
                     info.Date = due;
                     // The sequence a new invoice takes when saved (fInvoiceDetail.Save).
-                    info.DOCode = refCode.Generate2(3);
-                    info.Code = refCode.Generate(3, false);
+                    info.DOCode = refCode.Generate2(2);
+                    info.Code = refCode.Generate(2, false);
                     info.Status = 1;
                     int newID = invoice.Add(info);
 

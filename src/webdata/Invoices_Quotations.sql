@@ -847,7 +847,7 @@ SELECT InventoryID AS inventoryid, InventoryName AS inventoryname, Code AS code 
 -- InvoiceItem.cs writes the real lines to rw_invoiceitem. If InvoiceDetail were its own table it
 -- would stay empty, and UpdatePaymentStatus (called when an invoice is saved, fInvoiceDetail.6.cs:130)
 -- would throw on the missing row.
--- The line discount is not shown here: Invoice.ListReceiveByDate joins this view to Invoice and reads [Discount].
+-- Discount is the line's discount (UpdateRecurringAfterGenerated copies it); ListReceiveByDate reads it as ID.[Discount].
 CREATE VIEW InvoiceDetail AS
 SELECT invoiceitemid   AS InvoiceDetailID,
        invoiceid       AS InvoiceDetailInvoiceID,
@@ -858,6 +858,7 @@ SELECT invoiceitemid   AS InvoiceDetailID,
        quantity        AS Qty,
        unitprice       AS Price,
        unit            AS Uom,
+       discountamount  AS Discount,
        finalamount     AS Amount,
        seq             AS SortDetail,
        0               AS SortHeader,
@@ -870,7 +871,7 @@ BEGIN
                                 discountamount, amount, finalamount, profit, seq)
     VALUES (NEW.InvoiceDetailInvoiceID, IFNULL(NEW.ItemID,0), IFNULL(NEW.Description,''),
             IFNULL(NEW.Quantity,0), IFNULL(NEW.Price,0), IFNULL(NEW.Uom,''),
-            0, IFNULL(NEW.Amount,0), IFNULL(NEW.Amount,0),
+            IFNULL(NEW.Discount,0), IFNULL(NEW.Amount,0), IFNULL(NEW.Amount,0),
             IFNULL(NEW.ProfitLoss,0), IFNULL(NEW.SortDetail,0));
 END;
 

@@ -244,7 +244,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!Columns.Any(gc => gc.Column == c)) grid.Columns.Remove(c);
             foreach (var gc in Columns)
             {
-                Type want = gc.ColumnEdit is RepositoryItemLookUpEdit ? typeof(DataGridViewComboBoxColumn)
+                Type want = gc.ColumnEdit is RepositoryItemLookUpEdit ? typeof(LookUpColumn)
                     : gc.ColumnEdit is RepositoryItemHyperLinkEdit ? typeof(DataGridViewLinkColumn)
                     : gc.ColumnEdit is RepositoryItemCheckEdit ? typeof(DataGridViewCheckBoxColumn)
                     : typeof(DataGridViewTextBoxColumn);
@@ -258,6 +258,30 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             int n = 0;
             foreach (var gc in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex)) gc.Column.DisplayIndex = n++;
+        }
+
+        // Mono's combo cell parses the picked text straight into the column's type and shows the raw
+        // value; a lookup cell maps between the value member and the text of the row that holds it.
+        class LookUpColumn : DataGridViewComboBoxColumn
+        {
+            public LookUpColumn() { CellTemplate = new LookUpCell(); }
+        }
+        class LookUpCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (DataSource is DataView v && !string.IsNullOrEmpty(ValueMember) && !string.IsNullOrEmpty(DisplayMember))
+                    foreach (DataRowView r in v)
+                        if (Convert.ToString(r[DisplayMember]) == Convert.ToString(formattedValue)) return r[ValueMember];
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (DataSource is DataView v && !string.IsNullOrEmpty(ValueMember) && !string.IsNullOrEmpty(DisplayMember))
+                    foreach (DataRowView r in v)
+                        if (Convert.ToString(r[ValueMember]) == Convert.ToString(value)) return Convert.ToString(r[DisplayMember]);
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
         }
 
         static void Apply(GridColumn gc)
