@@ -303,7 +303,7 @@ namespace ObveTra
             // 
             this.dataCompanyName.CanGrow = false;
             this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyName")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyName")});
             this.dataCompanyName.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(0F, 19.87335F);
             this.dataCompanyName.Name = "dataCompanyName";
@@ -371,7 +371,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToContactPersonFax.CanGrow = false;
             this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HCoFax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HCoFax")});
             this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(603.5001F, 385.2699F);
             this.dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
@@ -400,7 +400,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToContactPersonPhone.CanGrow = false;
             this.dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HCoPhone1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HCoPhone1")});
             this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(424.5334F, 385.2699F);
             this.dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
@@ -429,7 +429,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToContactPersonFax.CanGrow = false;
             this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.BCoFax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.BCoFax")});
             this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(223.0033F, 385.2699F);
             this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
@@ -472,7 +472,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToContactPersonPhone.CanGrow = false;
             this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.BCoPhone1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.BCoPhone1")});
             this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(46.05033F, 385.27F);
             this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
@@ -525,7 +525,7 @@ namespace ObveTra
             // 
             this.dataHeaderInvoiceNo.CanGrow = false;
             this.dataHeaderInvoiceNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.Code")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.Code")});
             this.dataHeaderInvoiceNo.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderInvoiceNo.Name = "dataHeaderInvoiceNo";
             this.dataHeaderInvoiceNo.StylePriority.UseFont = false;
@@ -602,7 +602,7 @@ namespace ObveTra
             // xrTableCell26
             // 
             this.xrTableCell26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.CreditTerm")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.CreditTerm")});
             this.xrTableCell26.Name = "xrTableCell26";
             this.xrTableCell26.StylePriority.UseTextAlignment = false;
             this.xrTableCell26.Text = "xrTableCell26";
@@ -673,7 +673,7 @@ namespace ObveTra
             // xrTableCell30
             // 
             this.xrTableCell30.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.ShippingTerm")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.ShippingTerm")});
             this.xrTableCell30.Name = "xrTableCell30";
             this.xrTableCell30.StylePriority.UseTextAlignment = false;
             this.xrTableCell30.Text = "xrTableCell30";
@@ -701,7 +701,7 @@ namespace ObveTra
             // xrTableCell32
             // 
             this.xrTableCell32.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.Operator")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.Operator")});
             this.xrTableCell32.Name = "xrTableCell32";
             this.xrTableCell32.StylePriority.UseTextAlignment = false;
             this.xrTableCell32.Text = "xrTableCell32";
@@ -729,7 +729,7 @@ namespace ObveTra
             // xrTableCell34
             // 
             this.xrTableCell34.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.PoNote")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.PoNote")});
             this.xrTableCell34.Name = "xrTableCell34";
             this.xrTableCell34.StylePriority.UseTextAlignment = false;
             this.xrTableCell34.Text = "xrTableCell34";
@@ -757,7 +757,7 @@ namespace ObveTra
             // xrTableCell36
             // 
             this.xrTableCell36.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.CurrencyCode")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.CurrencyCode")});
             this.xrTableCell36.Name = "xrTableCell36";
             this.xrTableCell36.StylePriority.UseTextAlignment = false;
             this.xrTableCell36.Text = "xrTableCell36";
@@ -768,7 +768,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress4.CanGrow = false;
             this.dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HAddress1")});
             this.dataHeaderShipToAddress4.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderShipToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(379.5334F, 367.4799F);
             this.dataHeaderShipToAddress4.Name = "dataHeaderShipToAddress4";
@@ -783,7 +783,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress3.CanGrow = false;
             this.dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HAddress2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HAddress2")});
             this.dataHeaderShipToAddress3.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderShipToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(379.5334F, 349.69F);
             this.dataHeaderShipToAddress3.Name = "dataHeaderShipToAddress3";
@@ -798,7 +798,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress2.CanGrow = false;
             this.dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HAddress3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HAddress3")});
             this.dataHeaderShipToAddress2.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderShipToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(379.5334F, 331.8999F);
             this.dataHeaderShipToAddress2.Name = "dataHeaderShipToAddress2";
@@ -813,7 +813,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress1.CanGrow = false;
             this.dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HAddress4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HAddress4")});
             this.dataHeaderShipToAddress1.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(379.5334F, 314.11F);
             this.dataHeaderShipToAddress1.Name = "dataHeaderShipToAddress1";
@@ -828,7 +828,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress4.CanGrow = false;
             this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.BAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.BAddress1")});
             this.dataHeaderBillToAddress4.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(1.041667F, 367.48F);
             this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
@@ -843,7 +843,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress3.CanGrow = false;
             this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.BAddress2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.BAddress2")});
             this.dataHeaderBillToAddress3.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(0.008749962F, 349.69F);
             this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
@@ -858,7 +858,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress2.CanGrow = false;
             this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.BAddress3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.BAddress3")});
             this.dataHeaderBillToAddress2.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(0.008749962F, 331.9F);
             this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
@@ -873,7 +873,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress1.CanGrow = false;
             this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.BAddress4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.BAddress4")});
             this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(0.008749962F, 314.11F);
             this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -888,7 +888,7 @@ namespace ObveTra
             // 
             this.dataHeaderCustomerName2.CanGrow = false;
             this.dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HName")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HName")});
             this.dataHeaderCustomerName2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(379.5334F, 296.3199F);
             this.dataHeaderCustomerName2.Name = "dataHeaderCustomerName2";
@@ -903,7 +903,7 @@ namespace ObveTra
             // 
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HName")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HName")});
             this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0.007081032F, 296.3199F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
@@ -918,7 +918,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToContactPerson.CanGrow = false;
             this.dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.HCoName")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.HCoName")});
             this.dataHeaderShipToContactPerson.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(379.5334F, 278.53F);
             this.dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
@@ -933,7 +933,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToContactPerson.CanGrow = false;
             this.dataHeaderBillToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.BCoName")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.BCoName")});
             this.dataHeaderBillToContactPerson.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderBillToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(0F, 278.53F);
             this.dataHeaderBillToContactPerson.Name = "dataHeaderBillToContactPerson";
@@ -983,7 +983,7 @@ namespace ObveTra
             // 
             this.dataCompanyWebsite.CanGrow = false;
             this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyWebsite")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyWebsite")});
             this.dataCompanyWebsite.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(404.15F, 231.74F);
             this.dataCompanyWebsite.Name = "dataCompanyWebsite";
@@ -998,7 +998,7 @@ namespace ObveTra
             // 
             this.dataCompanyEmail.CanGrow = false;
             this.dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyEmail")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyEmail")});
             this.dataCompanyEmail.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(404.15F, 213.95F);
             this.dataCompanyEmail.Name = "dataCompanyEmail";
@@ -1013,7 +1013,7 @@ namespace ObveTra
             // 
             this.dataCompanyFax.CanGrow = false;
             this.dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyFax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyFax")});
             this.dataCompanyFax.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(568.9167F, 196.16F);
             this.dataCompanyFax.Name = "dataCompanyFax";
@@ -1042,7 +1042,7 @@ namespace ObveTra
             // 
             this.dataCompanyPhone.CanGrow = false;
             this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyPhone1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyPhone1")});
             this.dataCompanyPhone.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(404.15F, 196.16F);
             this.dataCompanyPhone.Name = "dataCompanyPhone";
@@ -1071,7 +1071,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress4.CanGrow = false;
             this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress1")});
             this.dataCompanyAddress4.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyAddress4.LocationFloat = new DevExpress.Utils.PointFloat(404.1451F, 178.37F);
             this.dataCompanyAddress4.Name = "dataCompanyAddress4";
@@ -1086,7 +1086,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress3.CanGrow = false;
             this.dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyAddress2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress2")});
             this.dataCompanyAddress3.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(404.1452F, 160.58F);
             this.dataCompanyAddress3.Name = "dataCompanyAddress3";
@@ -1101,7 +1101,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress2.CanGrow = false;
             this.dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyAddress3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress3")});
             this.dataCompanyAddress2.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(404.1451F, 142.79F);
             this.dataCompanyAddress2.Name = "dataCompanyAddress2";
@@ -1116,7 +1116,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress1.CanGrow = false;
             this.dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "CompanyInfo.CompanyAddress4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress4")});
             this.dataCompanyAddress1.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(404.1401F, 125F);
             this.dataCompanyAddress1.Name = "dataCompanyAddress1";
@@ -1217,7 +1217,7 @@ namespace ObveTra
             this.dataSummaryNote.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.NOTE")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.NOTE")});
             this.dataSummaryNote.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(0F, 17.79003F);
             this.dataSummaryNote.Multiline = true;
@@ -1271,7 +1271,7 @@ namespace ObveTra
             this.dataDetailUOM.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailUOM.CanGrow = false;
             this.dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceDetail.UnitCode")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDetail.UnitCode")});
             this.dataDetailUOM.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(97.13F, 5.209955F);
             this.dataDetailUOM.Name = "dataDetailUOM";
@@ -1288,7 +1288,7 @@ namespace ObveTra
             this.dataDetailQuantity.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceDetail.Qty", "{0:N2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDetail.Qty", "{0:N2}")});
             this.dataDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(48.18F, 5.209955F);
             this.dataDetailQuantity.Name = "dataDetailQuantity";
@@ -1303,7 +1303,7 @@ namespace ObveTra
             // 
             this.dataDetailDescription.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceDetail.Description")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDetail.Description")});
             this.dataDetailDescription.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(234.99F, 5.209923F);
             this.dataDetailDescription.Multiline = true;
@@ -1319,7 +1319,7 @@ namespace ObveTra
             // 
             this.dataDetailItemCode.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailItemCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceDetail.ItemCode")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDetail.ItemCode")});
             this.dataDetailItemCode.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(150.91F, 5.209986F);
             this.dataDetailItemCode.Name = "dataDetailItemCode";

@@ -68,12 +68,14 @@ namespace ObveTra.Tests
         {
             var grid = Field<GridView>(detail, "gridView1");
             grid.SetRowCellValue(row, "ItemDescription", text);
-            if (taxCode != 0) grid.SetRowCellValue(row, "TaxCode", taxCode);
             grid.SetRowCellValue(row, "UnitPrice", price);
             grid.SetRowCellValue(row, "Quantity", qty);
+            if (taxCode != 0) grid.SetRowCellValue(row, "TaxCode", taxCode);
         }
 
         static string Text(Form f, string name) => Field<Control>(f, name).Text;
+
+        static string Line(string text) => text.Split('\n').First(l => l.Contains("Blue widget"));
 
         static string PreviewText(Form preview, string control)
         {
@@ -127,7 +129,7 @@ namespace ObveTra.Tests
             TypeLine(detail, 0, "Blue widget", 12.5m, 3);
             detail.Save(true, true);
             DataRow saved = new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows[0];
-            Assert.StartsWith("AUTO-", saved["InvoiceCode"].ToString());
+            Assert.Equal("AUTO-" + new RefCode().Generate(2, true), saved["InvoiceCode"]);
             Assert.Equal(0, Convert.ToInt32(saved["Status"]));
             Assert.EndsWith("0001", new RefCode().Generate(2, true));
         }
@@ -215,8 +217,8 @@ namespace ObveTra.Tests
             Assert.Equal(0, new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows.Count);
         }
 
-        // J30/J37: Print on the invoice list previews the focused invoice; built-in layout 7 shows its line, as
-        // does the delivery note.
+        // J30/J37: Print on the invoice list previews the focused invoice; each built-in invoice and delivery-note
+        // layout shows the customer and the line with its quantity (delivery-note layout 6's narrow page cuts it off).
         [Fact]
         public void J30_J37_PreviewInvoiceAndDeliveryNote()
         {
@@ -225,15 +227,37 @@ namespace ObveTra.Tests
             Click(Item("biPrintInvoice"));
             Assert.Single(main.MdiChildren.OfType<InvoiceForm>());
 
-            var invoice = new InvoiceForm { MdiParent = main, InvoiceID = id, TemplateID = -7 };
-            invoice.Show();
-            Assert.Contains("Blue widget", PreviewText(invoice, "printControl1"));
-            var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = -7 };
-            note.Show();
-            Assert.Contains("Blue widget", PreviewText(note, "printControl2"));
+            for (int t = -1; t >= -7; t--)
+            {
+                var invoice = new InvoiceForm { MdiParent = main, InvoiceID = id, TemplateID = t };
+                invoice.Show();
+                string text = PreviewText(invoice, "printControl1");
+                Assert.Matches(@"\b3(\.00)?\b.*37\.50", Line(text));
+                // Layouts 1 and 4 take the customer through hidden strings.
+                if (t != -1 && t != -4) Assert.Contains("Acme Ltd", text);
+                var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
+                note.Show();
+                text = PreviewText(note, "printControl2");
+                Assert.Contains("Acme Ltd", text);
+                if (t != -6) Assert.Matches(@"\b3(\.00)?\b", Line(text));
+                invoice.Close();
+                note.Close();
+            }
         }
 
-        // Totals and tax: lines sum to the subtotal, tax code 1 adds the first tax rate, the deposit leaves the balance.
+        // J34: the payment tab the ribbon opens for the focused invoice can be saved from the ribbon.
+        [Fact]
+        public void J34_PaymentTabEnablesSave()
+        {
+            int id = Saved("INV-1");
+            Call(main, "ShowReceive", id);
+            Application.DoEvents();
+            Assert.IsType<fReceive>(main.ActiveMdiChild);
+            Assert.True(Item("biSave").Enabled);
+        }
+
+        // Totals and tax: lines sum to the subtotal, tax code 1 (the code the line lookup gives "Normal") adds the first
+        // tax rate when picked on a typed line, the deposit leaves the balance.
         [Theory]
         [InlineData(12.5, 3, 0, "37.50", "0.00", "37.50")]
         [InlineData(100, 2, 1, "200.00", "12.00", "212.00")]
@@ -246,6 +270,8 @@ namespace ObveTra.Tests
             tax.TaxPercent1 = 6;
             setting.UpdateTax(tax, 1);
             var detail = NewInvoice();
+            var lookup = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(detail, "rLineTax");
+            Assert.Equal(1, ((DataTable)lookup.DataSource).Select("Name = 'Normal'")[0][lookup.ValueMember]);
             TypeLine(detail, 0, "Line", price, qty, taxCode);
             Assert.Equal(subTotal, Text(detail, "txtSubTotal"));
             Assert.Equal(tax1, Text(detail, "txtTax1"));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static ObveTra.Tests.ProgramFixture;
@@ -57,12 +58,15 @@ namespace ObveTra.Tests
         [Fact]
         public void ReceivePayment_RecordsItAgainstTheInvoice()
         {
-            int id = NewInvoice(100m);
+            int id = NewInvoice(100m, 0m);
             var form = OpenReceive(id);
             Assert.True(Pay(form, 40m));
             form.Close();
             Assert.Equal(40m, new Invoice().Get(id).TotalReceived);
-            Assert.Single(new Receive().List(id, 10m).Tables[0].Select("receive_id <> 0"));
+            Assert.Single(new Receive().List(id, 0m).Tables[0].Select("receive_id <> 0"));
+            CustomerInfo customer = new Customer().Get(new Invoice().Get(id).CustomerID);
+            Assert.Equal(100m, customer.TotalInvoiced);
+            Assert.Equal(40m, customer.TotalReceived);
         }
 
         static void FocusPayment(fReceive form)
@@ -136,7 +140,10 @@ namespace ObveTra.Tests
             int id = Convert.ToInt32(list.Rows[0][0]);
             AttachmentInfo info = new Attachment().Get(id);
             Assert.Equal(7, info.ID);
-            Assert.True(System.IO.File.Exists(Application.StartupPath + "/Attachment/" + id + ".tmp"));
+            Assert.True(System.IO.File.Exists(info.FileURL));
+            // The owner's list (as the invoice form binds it) holds it; another invoice's does not.
+            Assert.Single(new Attachment().List("Invoice", "ModuleName", 7).Tables[0].Rows);
+            Assert.Empty(new Attachment().List("Invoice", "ModuleName", 8).Tables[0].Rows);
         }
 
         // J57/J58: an item saved on fInventoryDetail shows in the fInventory list, can be edited and deleted.
@@ -263,19 +270,25 @@ namespace ObveTra.Tests
             Assert.Equal(DateTime.Today.AddMonths(months).AddDays(days), next.Date);
         }
 
-        // J32: a weekly invoice due three weeks ago is listed once for each week missed.
+        // J32: a weekly invoice due three weeks ago is listed once for each week missed; OK raises each as a new
+        // invoice with its line and moves the next date past today.
         [Fact]
-        public void RecurringDue_ListsEachMissedPeriod()
+        public void RecurringDue_RaisesEachMissedPeriod()
         {
             int id = NewInvoice(100m);
             new Invoice().UpdateRecurring(new InvoiceInfo { InvoiceID = id, IsRecurring = true, RecurringFrequency = 2, RecurringNextDate = DateTime.Today.AddDays(-21) });
             var main = new RibbonForm();
             DataTable rows = null;
-            WhenShown<fRecurringShow>(f => { rows = f.RecurringDataTable; f.Close(); });
+            WhenShown<fRecurringShow>(f => { rows = f.RecurringDataTable; Field<DevExpress.XtraEditors.SimpleButton>(f, "btnOK").PerformClick(); });
             Call(main, "ShowRecurringInvoice", false);
             main.Dispose();
             Assert.Equal(4, rows.Rows.Count);
             Assert.Equal(DateTime.Today, (DateTime)rows.Rows[3]["NextRecurDT"]);
+            DataTable raised = new DbAdapter().GetDataSet("SELECT i.InvoiceID, i.Date, d.itemdescription FROM Invoice i LEFT JOIN rw_invoiceitem d ON d.invoiceid = i.InvoiceID WHERE i.InvoiceID <> " + id + " ORDER BY i.Date").Tables[0];
+            Assert.Equal(4, raised.Rows.Count);
+            Assert.All(raised.Rows.Cast<DataRow>(), r => Assert.Equal("Widget", r["itemdescription"]));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(raised.Rows[3]["Date"]).Date);
+            Assert.Equal(DateTime.Today.AddDays(7), new Invoice().Get(id).RecurringNextDate.Date);
         }
 
         // J62: terms added on fPaymentTerms are saved once, however often Save runs.
