@@ -1,5 +1,5 @@
 // Designer part of InvoiceReport4: InitializeComponentPart3 and InitializeComponentPart4 in the style of InvoiceReport2, whose field names match.
-// InvoiceReport2 lacks xrLabel1; QuotationReport5 sets them up.
+// InvoiceReport2 lacks xrLabel1; QuotationReport5 sets them up. The summary cells bind the totals Invoice.Print hands the layout.
 namespace ObveTra {
     using DevExpress.XtraReports.UI;
     using DevExpress.Utils;
@@ -527,7 +527,7 @@ namespace ObveTra {
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell6).BackColor = System.Drawing.Color.Transparent;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell6).CanGrow = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell6).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21472))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SubTotal", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell6).Name = Localization.Resolver.GetString(116475);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell6).StylePriority.UseBackColor = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell6).StylePriority.UseTextAlignment = false;
@@ -536,7 +536,7 @@ namespace ObveTra {
             this.xrTableCell6.Weight = 0.75316244045275634D;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell7).CanGrow = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell7).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21521))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "discount_amount", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell7).Name = Localization.Resolver.GetString(116500);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell7).StylePriority.UseTextAlignment = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell7).Text = Localization.Resolver.GetString(116500);
@@ -545,7 +545,7 @@ namespace ObveTra {
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell8).BackColor = System.Drawing.Color.Transparent;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell8).CanGrow = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell8).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21423))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Shipping", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell8).Name = Localization.Resolver.GetString(116525);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell8).StylePriority.UseBackColor = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell8).StylePriority.UseTextAlignment = false;
@@ -554,7 +554,7 @@ namespace ObveTra {
             this.xrTableCell8.Weight = 0.69758305299044573D;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell9).CanGrow = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell9).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21723))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Total", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell9).Name = Localization.Resolver.GetString(116550);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell9).StylePriority.UseTextAlignment = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell9).Text = Localization.Resolver.GetString(116550);
@@ -606,28 +606,28 @@ namespace ObveTra {
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableRow6).Name = Localization.Resolver.GetString(116679);
             this.xrTableRow6.Weight = 1D;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell16).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21570))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax1", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell16).Name = Localization.Resolver.GetString(116702);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell16).StylePriority.UseTextAlignment = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell16).Text = Localization.Resolver.GetString(116702);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell16).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell16.Weight = 0.75316244045275634D;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell17).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21621))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax2", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell17).Name = Localization.Resolver.GetString(116729);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell17).StylePriority.UseTextAlignment = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell17).Text = Localization.Resolver.GetString(116729);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell17).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell17.Weight = 0.76294935909868645D;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell18).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21672))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax3", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell18).Name = Localization.Resolver.GetString(116756);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell18).StylePriority.UseTextAlignment = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell18).Text = Localization.Resolver.GetString(116756);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell18).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell18.Weight = 0.69758305299044573D;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell19).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21766))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Deposit", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell19).Name = Localization.Resolver.GetString(116783);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell19).StylePriority.UseTextAlignment = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell19).Text = Localization.Resolver.GetString(116783);
@@ -690,7 +690,7 @@ namespace ObveTra {
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell15).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell15.Weight = 0.69758305299044573D;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell20).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(Localization.Resolver.GetString(592), null, Localization.Resolver.GetString(21813))});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance", "{0:n2}")});
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell20).Name = Localization.Resolver.GetString(117016);
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell20).StylePriority.UseTextAlignment = false;
             ((DevExpress.XtraReports.UI.XRControl)this.xrTableCell20).Text = Localization.Resolver.GetString(117016);
