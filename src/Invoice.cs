@@ -99,7 +99,7 @@ namespace ObveTra
 			CommonFunction cm = new CommonFunction();
 			string invoiceIDList = Regex.Replace(pInvoiceIDList ?? "", @"[^0-9,\s]", "");
 			string sqlCmd = "SELECT InvoiceID, InvoiceCode, DOCode, Date, C.CurrencyCode, Customer, CustomerReferenceNo, Address1, Address2, Address3, Address4, PhoneNumber, FaxNumber, ContactPerson, ShippingTerms, SS.Name, TaxName1, TaxName2, TaxName3, TaxNumberLabel, TaxNumber, RegistrationNo, " +
-				"[Description], [Qty], [Price], [Uom], [Discount], [Amount], " + 
+				"[Description], [Qty], [Price], [Uom], ID.[Discount], [Amount], " + 
 				"[SubTotal], [TaxName1], [TotalTax1], [TaxName2], [TotalTax2], [TaxName3], [TotalTax3], [Shipping], [Total], [Balance], [Note] " + 
 				"FROM (Invoice AS INV INNER JOIN Currency AS C ON INV.CurrencyCode=C.CurrencyCode " +
 				"INNER JOIN InvoiceDetail AS ID ON INV.InvoiceID=ID.InvoiceDetailInvoiceID) " +
@@ -525,7 +525,7 @@ namespace ObveTra
 			dba.ExecuteNonQuery(sqlCmd);
 
 			sqlCmd = "INSERT INTO InvoiceDetail (InvoiceDetailInvoiceID, ItemID, Description,[Quantity], [Price], Uom, Discount, Amount, SortDetail, SortHeader, ProfitLoss) " + 
-				"SELECT InvoiceDetailInvoiceID, ItemID, Description, [Quantity], [Price], Uom, Discount, Amount, SortDetail, SortHeader, ProfitLoss " + 
+				"SELECT @@IDENTITY, ItemID, Description, [Quantity], [Price], Uom, Discount, Amount, SortDetail, SortHeader, ProfitLoss " + 
 				"FROM InvoiceDetail WHERE InvoiceDetailInvoiceID=" + pInfo.InvoiceID.ToString() + " ORDER BY SortDetail";
 			dba = new DbAdapter();
 			dba.ExecuteNonQuery(sqlCmd);

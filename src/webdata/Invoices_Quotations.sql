@@ -740,6 +740,8 @@ CREATE TABLE ShippingSource (
 -- tPayment  [guess]: the customer's ledger that Customer.Print (Customer.cs:207) reads for the statement; the program
 -- writes it nowhere else: one row per invoice (Status 1-3; TransactionType 'AR Invoice', TotalAmount = Total,
 -- PaidAmount = Deposit) and one per payment in receive (AmountReceived negative: StatementForm credits 0 - AmountReceived).
+-- One offset row per invoice (Total = Deposit - Total, never above 0, so the statement's Total > 0 leaves it out) makes
+-- SUM(Total) the deposits and payments received (Customer.cs:257), not the invoiced total.
 -- PaymentDate = PurchaseDate = the transaction date. Balance, ReceiptAmount and RunningBalance are written by
 -- StatementForm (decimal); the rest are the names the statement layouts bind to.
 CREATE VIEW tPayment AS
@@ -753,6 +755,10 @@ FROM (SELECT i.InvoiceID AS ID, i.CompanyID, i.CustomerID, i.Date AS PaymentDate
              'AR Invoice' AS TransactionType, i.Total AS TotalAmount, i.Deposit AS PaidAmount, i.Date AS PurchaseDate,
              0.0 AS AmountReceived, i.InvoiceCode AS SourceReference, i.Date AS SourceReferenceDocType,
              i.CurrencyCode AS CURRENCY_CODE
+      FROM Invoice i WHERE i.Status IN (1, 2, 3)
+      UNION ALL
+      SELECT i.InvoiceID, i.CompanyID, i.CustomerID, i.Date, i.Deposit - i.Total, 0, 'AR Invoice Offset', 0.0, 0.0, i.Date,
+             0.0, i.InvoiceCode, i.Date, i.CurrencyCode
       FROM Invoice i WHERE i.Status IN (1, 2, 3)
       UNION ALL
       SELECT r.receive_id, i.CompanyID, i.CustomerID, r.date, r.amount, 0, 'AR Receipt', 0.0, 0.0, r.date,
@@ -858,7 +864,7 @@ SELECT InventoryID AS inventoryid, InventoryName AS inventoryname, Code AS code 
 -- InvoiceItem.cs writes the real lines to rw_invoiceitem. If InvoiceDetail were its own table it
 -- would stay empty, and UpdatePaymentStatus (called when an invoice is saved, fInvoiceDetail.6.cs:130)
 -- would throw on the missing row.
--- The line discount is not shown here: Invoice.ListReceiveByDate joins this view to Invoice and reads [Discount].
+-- Discount is the line's discount (UpdateRecurringAfterGenerated copies it); ListReceiveByDate reads it as ID.[Discount].
 CREATE VIEW InvoiceDetail AS
 SELECT invoiceitemid   AS InvoiceDetailID,
        invoiceid       AS InvoiceDetailInvoiceID,
@@ -869,6 +875,7 @@ SELECT invoiceitemid   AS InvoiceDetailID,
        quantity        AS Qty,
        unitprice       AS Price,
        unit            AS Uom,
+       discountamount  AS Discount,
        finalamount     AS Amount,
        seq             AS SortDetail,
        0               AS SortHeader,
@@ -881,7 +888,7 @@ BEGIN
                                 discountamount, amount, finalamount, profit, seq)
     VALUES (NEW.InvoiceDetailInvoiceID, IFNULL(NEW.ItemID,0), IFNULL(NEW.Description,''),
             IFNULL(NEW.Quantity,0), IFNULL(NEW.Price,0), IFNULL(NEW.Uom,''),
-            0, IFNULL(NEW.Amount,0), IFNULL(NEW.Amount,0),
+            IFNULL(NEW.Discount,0), IFNULL(NEW.Amount,0), IFNULL(NEW.Amount,0),
             IFNULL(NEW.ProfitLoss,0), IFNULL(NEW.SortDetail,0));
 END;
 
@@ -903,7 +910,78 @@ SELECT i.InvoiceID, i.InvoiceCode, i.DOCode, i.Date, pt.Description AS Terms, i.
        c.BillingAddress1 || ', ' || c.BillingAddress2 || ', ' || c.BillingAddress3 || ', ' || c.BillingAddress4 AS BillingAddress,
        c.ShippingAddress1 || ', ' || c.ShippingAddress2 || ', ' || c.ShippingAddress3 || ', ' || c.ShippingAddress4 AS ShippingAddress,
        i.SubTotal, i.TaxName1, i.TotalTax1, i.TaxName2, i.TotalTax2, i.TaxName3, i.TotalTax3,
-       i.Shipping, i.Total, i.Deposit, i.Balance, i.Status
+       i.Shipping, i.Total, i.Deposit, i.Balance, i.Status,
+       -- the same columns under the names the built-in invoice and delivery-note layouts bind to (the stand-in reads
+       -- a binding's whole path as a column name first, so paths whose last part means different things stand whole)
+       co.CompanyName AS CompanyName, co.TaxNumber AS RegistrationNo2, co.Fax AS CompanyFax1, co.Phone AS CompanyTel1,
+       i.ShippingDate AS InvoiceHeader_ShipDate, i.OrderNo AS OrderNo1, co.RegistrationNo AS RegistrationNo1,
+       s.name AS SalesPersonName1, c.Fax AS ShippingFax1, c.Phone AS ShippingTel1, i.TaxName1 AS Tax1Name,
+       i.TaxName2 AS Tax2Name, i.TaxName3 AS Tax3Name, co.Address1 AS UserCompanyAddress, co.Email AS UserCompanyEmail,
+       co.Fax AS UserCompanyFax, d.itemcode AS ItemCode, d.quantity AS Quantity, d.unitprice AS UnitPrice,
+       i.Total AS invoice_amount, i.PaymentReceived + i.Deposit AS payment_amount, i.Shipping AS shipping_cost,
+       i.TotalTax1 AS tax1, i.TotalTax2 AS tax2, i.TotalTax3 AS tax3, i.Discount AS discount_amount,
+       co.CompanyName AS "Business_Company.Name", c.Fax AS BillToFax, c.Phone AS BillToPhone,
+       i.CustomerReferenceNo AS CustomerPO, i.Date AS InvoiceDate, i.OrderNo AS OrderNo, c.Fax AS ShipToFax,
+       c.Phone AS ShipToPhone, i.ShippingDate AS Shipping_Due, s.name AS "Business_Salesperson.Name",
+       c.Phone AS BillCntTel, c.Phone AS ShipCntTel, c.BillingAddress1 AS BillToAddress1,
+       c.BillingAddress2 AS BillToAddress2, c.BillingAddress3 AS BillToAddress3, c.BillingAddress4 AS BillToAddress4,
+       c.ShippingAddress1 AS ShipToAddress1, c.ShippingAddress2 AS ShipToAddress2,
+       c.ShippingAddress3 AS ShipToAddress3, c.ShippingAddress4 AS ShipToAddress4, co.Address1 AS CompAdd1,
+       co.Address2 AS CompAdd2, co.Address3 AS CompAdd3, co.Address4 AS CompAdd4, co.Email AS CompEmailAdd,
+       co.Fax AS CompFax, co.Phone AS CompPhone, co.Website AS CompWeb, c.CustomerName AS CustomerName,
+       i.InvoiceCode AS InvoiceNo, i.ShippingTerms AS ShipViaCodeDesc1, pt.Description AS TermsCodeDesc,
+       d.finalamount AS IND_AMT, d.itemdescription AS IND_DESC, d.itemcode AS IND_ITEM_CD, d.unitprice AS IND_PRICE,
+       d.quantity AS IND_QTY, d.discountamount AS IND_TOT_DISC, d.unit AS IND_UNIT, c.Code AS INV_CUST_CD,
+       c.CustomerName AS INV_CUST_NM, i.Note AS INV_NOTE, i.TaxName1 AS INV_TAX_NM1, i.TaxName2 AS INV_TAX_NM2,
+       i.TaxName3 AS INV_TAX_NM3, d.quantity AS DN_QUANTITY, d.itemcode AS ITEM_CODE, d.itemdescription AS ITEM_DETAIL,
+       d.unit AS UOM_CODE, i.CurrencyCode AS CURRENCY_CODE, i.CurrencyCode AS HOME_CURRENCY_CODE,
+       co.Address1 AS COMPANY_ADDRESS_LINE_1, co.Address2 AS COMPANY_ADDRESS_LINE_2,
+       co.Address3 AS COMPANY_ADDRESS_LINE_3, co.Address4 AS COMPANY_ADDRESS_LINE_4, co.Email AS COMPANY_EMAIL,
+       co.Fax AS COMPANY_FAX, co.CompanyName AS COMPANY_NAME, co.Phone AS COMPANY_PHONE,
+       co.RegistrationNo AS COMPANY_REG_NO, co.Website AS COMPANY_WEBSITE, c.BillingAddress1 AS BILL_TO_ADDRESS_LINE_1,
+       c.BillingAddress2 AS BILL_TO_ADDRESS_LINE_2, c.BillingAddress3 AS BILL_TO_ADDRESS_LINE_3,
+       c.BillingAddress4 AS BILL_TO_ADDRESS_LINE_4, bc.Name AS BILL_TO_CONTACT_PERSON,
+       c.Fax AS BILL_TO_CONTACT_PERSON_FAX, c.Phone AS BILL_TO_CONTACT_PERSON_PHONE, c.CustomerName AS CUSTOMER_NAME,
+       i.CustomerReferenceNo AS CUSTOMER_PO_NO, i.DOCode AS DN_CODE, i.Note AS DN_NOTES, s.name AS SALESMAN_ID,
+       c.ShippingAddress1 AS SHIP_TO_ADDRESS_LINE_1, c.ShippingAddress2 AS SHIP_TO_ADDRESS_LINE_2,
+       c.ShippingAddress3 AS SHIP_TO_ADDRESS_LINE_3, c.ShippingAddress4 AS SHIP_TO_ADDRESS_LINE_4,
+       bc.Name AS SHIP_TO_CONTACT_PERSON, c.Fax AS SHIP_TO_CONTACT_PERSON_FAX, c.Phone AS SHIP_TO_CONTACT_PERSON_PHONE,
+       i.ShippingTerms AS SHIP_VIA_CODE_DESCRIPTION, pt.Description AS TERMS_CODE_DESCRIPTION,
+       co.Address1 AS CompanyAddress1, co.Address2 AS CompanyAddress2, co.Address3 AS CompanyAddress3,
+       co.Address4 AS CompanyAddress4, co.Phone AS CompanyPhone1, d.unit AS UnitCode, c.BillingAddress1 AS BAddress1,
+       c.BillingAddress2 AS BAddress2, c.BillingAddress3 AS BAddress3, c.BillingAddress4 AS BAddress4, c.Fax AS BCoFax,
+       c.CustomerName AS BCoName, c.Phone AS BCoPhone1, i.DOCode AS "InvoiceHeader.Code", pt.Description AS CreditTerm,
+       c.ShippingAddress1 AS HAddress1, c.ShippingAddress2 AS HAddress2, c.ShippingAddress3 AS HAddress3,
+       c.ShippingAddress4 AS HAddress4, c.Fax AS HCoFax, c.CustomerName AS HCoName, c.Phone AS HCoPhone1,
+       bc.Name AS HName, s.name AS Operator, i.CustomerReferenceNo AS PoNote, i.ShippingTerms AS ShippingTerm,
+       i.DOCode AS "DeliveryNoteView.code", i.CustomerReferenceNo AS code2, s.name AS description2,
+       i.ShippingTerms AS description4, pt.Description AS description9, d.itemdescription AS itemDescription,
+       d.quantity AS quantityOrdered, c.BillingAddress1 AS billingAddress1, c.BillingAddress2 AS billingAddress2,
+       c.BillingAddress3 AS billingAddress3, c.BillingAddress4 AS billingAddress4, bc.Name AS contactPerson1,
+       i.Note AS description1, c.Email AS email2, c.Fax AS fax2, c.Phone AS phone2, co.Address1 AS phyAdress1,
+       co.Address2 AS phyAdress2, co.Address3 AS phyAdress3, co.Address4 AS phyAdress4, co.Email AS phyEmail,
+       co.Fax AS phyFax1, co.CompanyName AS phyName, co.TaxNumber AS phyTaxNo, co.Phone AS phyTel1,
+       co.Website AS phyWebsite, c.ShippingAddress1 AS shippingAddress1, c.ShippingAddress2 AS shippingAddress2,
+       c.ShippingAddress3 AS shippingAddress3, c.ShippingAddress4 AS shippingAddress4,
+       bc.Name AS shippingContactPerson2, c.Fax AS shippingFax2, c.Phone AS shippingPhone2,
+       c.BillingAddress1 AS "InvoiceHeader.BillTo.Address.Line1",
+       c.BillingAddress2 AS "InvoiceHeader.BillTo.Address.StreetName",
+       c.BillingAddress3 AS "InvoiceHeader.BillTo.Address.BuildingNumber",
+       c.BillingAddress4 AS "InvoiceHeader.BillTo.Address.CityName",
+       bc.Name AS "InvoiceHeader.BillTo.ContactPerson.Name", c.Fax AS "InvoiceHeader.BillTo.ContactPerson.TelFax",
+       c.Phone AS "InvoiceHeader.BillTo.ContactPerson.TelNo", i.Date AS CreationDate,
+       c.ShippingAddress1 AS "InvoiceHeader.DeliveryTo.Address.Line1",
+       c.ShippingAddress2 AS "InvoiceHeader.DeliveryTo.Address.StreetName",
+       c.ShippingAddress3 AS "InvoiceHeader.DeliveryTo.Address.BuildingNumber",
+       c.ShippingAddress4 AS "InvoiceHeader.DeliveryTo.Address.CityName",
+       bc.Name AS "InvoiceHeader.DeliveryTo.ContactPerson.Name",
+       c.Fax AS "InvoiceHeader.DeliveryTo.ContactPerson.TelFax",
+       c.Phone AS "InvoiceHeader.DeliveryTo.ContactPerson.TelNo", c.CustomerName AS "InvoiceHeader.DeliveryTo.Name",
+       i.DOCode AS Number, d.quantity AS InvoicedQuantity, co.Address1 AS "SellerParty.Address.Line1",
+       co.Address2 AS "SellerParty.Address.StreetName", co.Address3 AS "SellerParty.Address.BuildingNumber",
+       co.Address4 AS "SellerParty.Address.CityName", co.Email AS Email, co.Fax AS Fax,
+       co.CompanyName AS "SellerParty.Name", co.Phone AS Phone, co.RegistrationNo AS Reg, co.Website AS Website,
+       d.unit AS UOMCode
 FROM Invoice i
 LEFT JOIN rw_invoiceitem d ON d.invoiceid = i.InvoiceID
 LEFT JOIN company co ON co.CompanyID = i.CompanyID
