@@ -32,6 +32,7 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailGST;
 		private DevExpress.XtraReports.UI.XRLabel xrDetailNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalNetTotal;
+		private DevExpress.XtraReports.UI.CalculatedField calcSignedNetTotal;
 
 		public Report10File() {
 			InitializeComponent();
@@ -70,6 +71,7 @@ namespace ObveTra {
 			this.xrDetailGST = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrDetailNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalNetTotal = new DevExpress.XtraReports.UI.XRLabel();
+			this.calcSignedNetTotal = new DevExpress.XtraReports.UI.CalculatedField();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -256,7 +258,7 @@ namespace ObveTra {
 			// xrDetailNetTotal
 			// 
 			this.xrDetailNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal", "{0:n2}")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal", "{0:n2}")});
 			this.xrDetailNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
 			this.xrDetailNetTotal.Name = "xrDetailNetTotal";
@@ -274,7 +276,7 @@ namespace ObveTra {
 			// xrTotalNetTotal
 			// 
 			this.xrTotalNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal")});
 			this.xrTotalNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrTotalNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
 			this.xrTotalNetTotal.Name = "xrTotalNetTotal";
@@ -284,6 +286,12 @@ namespace ObveTra {
 			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrTotalNetTotal.Summary = xrSummary1;
 			this.xrTotalNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// calcSignedNetTotal
+			// 
+			this.calcSignedNetTotal.Expression = "Iif([DocType] == 'Credit Note', -[NetTotal], [NetTotal])";
+			this.calcSignedNetTotal.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
+			this.calcSignedNetTotal.Name = "SignedNetTotal";
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -297,6 +305,8 @@ namespace ObveTra {
 			this.BottomMargin,
 			this.ReportHeader,
 			this.ReportFooter});
+			this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+			this.calcSignedNetTotal});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -1113,41 +1113,22 @@ namespace ObveTra
                         break;
                 }
                 DataTable table = new ReportClass().ReportInvoiceList(isPeriod, dateFrom, dateTo, this.commonFunction.GetInteger(this.lkTransType.EditValue.ToString()), this.commonFunction.GetInteger(this.cboCustomer.EditValue.ToString()), false).Tables[0];
-                // Rows for one ParentCustomerID are assumed to arrive next to each other. Each row
-                // after the first in a run has its invoice, date and amount columns blanked, so
-                // those values print only once per parent. For example, parent IDs 7, 7, 9 keep
-                // the values in rows one and three and blank row two. Starting at 0 means a first
-                // row whose parent ID reads as 0 is blanked too.
+                // Rows for one customer are assumed to arrive next to each other. Each row after
+                // the first in a run has its customer blanked, so the customer prints only once per
+                // run. For example, customer IDs 7, 7, 9 keep the customer in rows one and three
+                // and blank row two. Starting at 0 means a first row whose customer reads as 0 is
+                // blanked too.
                 int previousParentId = 0;
                 int parentId = 0;
                 foreach (DataRow row in table.Rows)
                 {
-                    parentId = this.commonFunction.GetInteger(row["ParentCustomerID"].ToString());
+                    parentId = this.commonFunction.GetInteger(row["Customer"].ToString());
                     if (parentId == previousParentId)
                     {
-                        row["InvoiceNo"] = "";
-                        row["CustomerCode"] = "";
-                        row["InvoiceDate"] = "";
-                        row["ReferenceDate"] = "";
-                        row["ExchangeRate"] = "";
-                        row["AmountOutstanding"] = "";
-                        row["NetAmount"] = "";
-                    }
-                    else
-                    {
-                        // Only the first row of each run is parsed and reformatted here. Blanked
-                        // rows are never parsed, which keeps DateTime.Parse and decimal.Parse away
-                        // from the empty strings written above. A null or unparsable value in a
-                        // first row throws, and the whole report is skipped through the catch
-                        // below.
-                        row["InvoiceDate"] = DateTime.Parse(row["InvoiceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
-                        row["ReferenceDate"] = DateTime.Parse(row["ReferenceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
-                        row["ExchangeRate"] = decimal.Parse(row["ExchangeRate"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
-                        row["AmountOutstanding"] = decimal.Parse(row["AmountOutstanding"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
-                        row["NetAmount"] = decimal.Parse(row["NetAmount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        row["Customer"] = DBNull.Value;
                     }
                     // This compares with the row just before, not with all rows seen so far. A
-                    // parent that comes back after a different one shows its values again.
+                    // customer that comes back after a different one shows again.
                     previousParentId = parentId;
                 }
                 Report11File report = new Report11File();

@@ -50,6 +50,12 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The row prints the name of the customer it holds (blank where Report11 blanks a repeated customer).
+		private void xrDetailCustomer_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("Customer")));
+			xrDetailCustomer.Text = new Customer().Get(id).CustomerName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
@@ -233,7 +239,7 @@ namespace ObveTra {
 			// xrGroupDocDate
 			// 
 			this.xrGroupDocDate.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "DocDate")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "DocDate", "{0:d}")});
 			this.xrGroupDocDate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrGroupDocDate.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
 			this.xrGroupDocDate.Name = "xrGroupDocDate";
@@ -275,8 +281,7 @@ namespace ObveTra {
 			// 
 			// xrDetailCustomer
 			// 
-			this.xrDetailCustomer.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer")});
+			this.xrDetailCustomer.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrDetailCustomer_BeforePrint);
 			this.xrDetailCustomer.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailCustomer.LocationFloat = new DevExpress.Utils.PointFloat(182F, 0F);
 			this.xrDetailCustomer.Name = "xrDetailCustomer";

@@ -535,35 +535,18 @@ namespace ObveTra
                 // be numeric.
                 DataTable Datasource = oReport.ReportInvoiceList(bSummary, oFromDate, oToDate, 4, _cf.GetInteger(cboCustomer.EditValue.ToString()), false).Tables[0];
 
-                // Starting from 0 means the first row is blanked only if its RootAccountKey is 0.
+                // Starting from 0 means the first row is blanked only if its customer is 0.
                 int i = 0;
                 int i2 = 0;
-                // When a row has the same RootAccountKey as the row before it, its detail columns
-                // are blanked so the values appear once per key. For example, keys 5, 5, 7 leave
-                // the second row empty. This relies on the rows arriving ordered by that key.
+                // When a row has the same customer as the row before it, its customer is blanked
+                // so the name appears once per customer. For example, customers 5, 5, 7 leave the
+                // second row's customer empty. This relies on the rows arriving ordered by customer.
                 foreach (DataRow row in Datasource.Rows)
                 {
-                    i2 = _cf.GetInteger(row["RootAccountKey"].ToString());
+                    i2 = _cf.GetInteger(row["Customer"].ToString());
                     if (i2 == i)
                     {
-                        row["InvoiceNo"] = "";
-                        row["Name"] = "";
-                        row["DocDate"] = "";
-                        row["InvoiceDate"] = "";
-                        row["Amount"] = "";
-                        row["GSTAmount"] = "";
-                        row["NetAmount"] = "";
-                    }
-                    else
-                    {
-                        // Non-blank rows get their dates and amounts replaced with text already
-                        // formatted by the system-wide formats. The report then prints these
-                        // strings as they are.
-                        row["DocDate"] = DateTime.Parse(row["DocDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
-                        row["InvoiceDate"] = DateTime.Parse(row["InvoiceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
-                        row["Amount"] = Decimal.Parse(row["Amount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
-                        row["GSTAmount"] = Decimal.Parse(row["GSTAmount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
-                        row["NetAmount"] = Decimal.Parse(row["NetAmount"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
+                        row["Customer"] = DBNull.Value;
                     }
                     i = i2;
                 }

@@ -26,6 +26,10 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailItemTotalAmount;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalItemTotalAmount;
 		private DevExpress.XtraReports.UI.XRLabel xrGroupCustomerID;
+		private DevExpress.XtraReports.UI.CalculatedField calcSignedItemTotalAmount;
+		private DevExpress.XtraReports.UI.CalculatedField calcCustomer;
+		private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupItemTotalAmount;
 
 		public Report14File() {
 			InitializeComponent();
@@ -38,9 +42,16 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The group prints the customer's name for the CustomerID its rows hold.
+		private void xrGroupCustomerID_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("CustomerID")));
+			xrGroupCustomerID.Text = new Customer().Get(id).CustomerName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
+			DevExpress.XtraReports.UI.XRSummary xrSummaryGroupItemTotalAmount = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -58,6 +69,10 @@ namespace ObveTra {
 			this.xrDetailItemTotalAmount = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalItemTotalAmount = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrGroupCustomerID = new DevExpress.XtraReports.UI.XRLabel();
+			this.calcSignedItemTotalAmount = new DevExpress.XtraReports.UI.CalculatedField();
+			this.calcCustomer = new DevExpress.XtraReports.UI.CalculatedField();
+			this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
+			this.xrGroupItemTotalAmount = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -137,8 +152,7 @@ namespace ObveTra {
 			// 
 			// xrGroupCustomerID
 			// 
-			this.xrGroupCustomerID.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerID")});
+			this.xrGroupCustomerID.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrGroupCustomerID_BeforePrint);
 			this.xrGroupCustomerID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrGroupCustomerID.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
 			this.xrGroupCustomerID.Name = "xrGroupCustomerID";
@@ -177,7 +191,7 @@ namespace ObveTra {
 			// xrDetailItemTotalAmount
 			// 
 			this.xrDetailItemTotalAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "ItemTotalAmount", "{0:n2}")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedItemTotalAmount", "{0:n2}")});
 			this.xrDetailItemTotalAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailItemTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(426F, 0F);
 			this.xrDetailItemTotalAmount.Name = "xrDetailItemTotalAmount";
@@ -195,7 +209,7 @@ namespace ObveTra {
 			// xrTotalItemTotalAmount
 			// 
 			this.xrTotalItemTotalAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "ItemTotalAmount")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedItemTotalAmount")});
 			this.xrTotalItemTotalAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrTotalItemTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(426F, 0F);
 			this.xrTotalItemTotalAmount.Name = "xrTotalItemTotalAmount";
@@ -205,6 +219,39 @@ namespace ObveTra {
 			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrTotalItemTotalAmount.Summary = xrSummary1;
 			this.xrTotalItemTotalAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// calcSignedItemTotalAmount
+			// 
+			this.calcSignedItemTotalAmount.Expression = "Iif([IsInvoice] == 'N', -[ItemTotalAmount], [ItemTotalAmount])";
+			this.calcSignedItemTotalAmount.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
+			this.calcSignedItemTotalAmount.Name = "SignedItemTotalAmount";
+			// 
+			// calcCustomer
+			// 
+			this.calcCustomer.Expression = "[CustomerID]";
+			this.calcCustomer.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+			this.calcCustomer.Name = "Customer";
+			// 
+			// GroupFooter1
+			// 
+			this.GroupFooter1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrGroupItemTotalAmount});
+			this.GroupFooter1.HeightF = 25F;
+			this.GroupFooter1.Name = "GroupFooter1";
+			// 
+			// xrGroupItemTotalAmount
+			// 
+			this.xrGroupItemTotalAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedItemTotalAmount")});
+			this.xrGroupItemTotalAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupItemTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(426F, 0F);
+			this.xrGroupItemTotalAmount.Name = "xrGroupItemTotalAmount";
+			this.xrGroupItemTotalAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupItemTotalAmount.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryGroupItemTotalAmount.FormatString = "{0:n2}";
+			xrSummaryGroupItemTotalAmount.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			this.xrGroupItemTotalAmount.Summary = xrSummaryGroupItemTotalAmount;
+			this.xrGroupItemTotalAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -218,7 +265,11 @@ namespace ObveTra {
 			this.BottomMargin,
 			this.ReportHeader,
 			this.GroupHeader1,
-			this.ReportFooter});
+			this.ReportFooter,
+			this.GroupFooter1});
+			this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+			this.calcCustomer,
+			this.calcSignedItemTotalAmount});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -11,8 +11,8 @@ namespace ObveTra
     using ObveTra.Reports;
 
     /// <summary>
-    /// Report with a two-line heading and a bar chart of frame numbers; the main data member is
-    /// FrameNo from the DSReport data set.
+    /// Tax summary with a two-line heading (report name and period), a bar chart of GST per
+    /// invoice and the GST and net totals of the Report5List rows Report15 hands it.
     /// </summary>
     public class Report15File : XtraReport
     {
@@ -29,6 +29,9 @@ namespace ObveTra
         private WinControlContainer winControlContainer1;
         private ChartControl chartControl1;
         private ReportHeaderBand ReportHeader2;
+        private ReportFooterBand ReportFooter;
+        private XRLabel xrTotalInvoiceGST;
+        private XRLabel xrTotalInvoiceNetTotal;
 
         public Report15File()
         {
@@ -46,7 +49,7 @@ namespace ObveTra
 
         #region Auto-generated Component Designer code
         /// <summary>
-        /// The chart draws one bar per FrameNoPDC value at MAX(QtyALL), limited by TopNOptions,
+        /// The chart draws one bar per InvoiceNo value at SUM(InvoiceGST), limited by TopNOptions,
         /// with ColorEach giving each bar its own palette colour.
         /// </summary>
         private void InitializeComponent()
@@ -56,6 +59,8 @@ namespace ObveTra
             SideBySideBarSeriesLabel label = new SideBySideBarSeriesLabel();
             SideBySideBarSeriesView view1 = new SideBySideBarSeriesView();
             SideBySideBarSeriesLabel label2 = new SideBySideBarSeriesLabel();
+            XRSummary summary1 = new XRSummary();
+            XRSummary summary2 = new XRSummary();
             this.dsReport1 = new DSReport();
             this.Detail = new DetailBand();
             this.TopMargin = new TopMarginBand();
@@ -68,6 +73,9 @@ namespace ObveTra
             this.ReportHeader2 = new ReportHeaderBand();
             this.winControlContainer1 = new WinControlContainer();
             this.chartControl1 = new ChartControl();
+            this.ReportFooter = new ReportFooterBand();
+            this.xrTotalInvoiceGST = new XRLabel();
+            this.xrTotalInvoiceNetTotal = new XRLabel();
             ((ISupportInitialize)(this.dsReport1)).BeginInit();
             ((ISupportInitialize)(this.chartControl1)).BeginInit();
             ((ISupportInitialize)(diagram)).BeginInit();
@@ -98,7 +106,7 @@ namespace ObveTra
             this.ReportHeader.Name = "ReportHeader";
             this.UnitFullPrice.Font = new Font("VIP Rnd", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.UnitFullPrice.LocationFloat = new DevExpress.Utils.PointFloat(168.75f, 23f);
-            this.UnitFullPrice.Name = "UnitFullPrice";
+            this.UnitFullPrice.Name = "lblReportTime";
             this.UnitFullPrice.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
             this.UnitFullPrice.SizeF = new SizeF(314.5833f, 23f);
             this.UnitFullPrice.StylePriority.UseFont = false;
@@ -106,7 +114,7 @@ namespace ObveTra
             this.UnitFullPrice.TextAlignment = TextAlignment.MiddleCenter;
             this.UnitPureLens.Font = new Font("VIP Rnd", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.UnitPureLens.LocationFloat = new DevExpress.Utils.PointFloat(168.75f, 0f);
-            this.UnitPureLens.Name = "UnitPureLens";
+            this.UnitPureLens.Name = "lblReportName";
             this.UnitPureLens.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
             this.UnitPureLens.SizeF = new SizeF(314.5833f, 23f);
             this.UnitPureLens.StylePriority.UseFont = false;
@@ -144,12 +152,12 @@ namespace ObveTra
             this.chartControl1.Location = new Point(0, 0x3d);
             this.chartControl1.Name = "chartControl1";
             this.chartControl1.PaletteName = "Nature Colors";
-            series1.ArgumentDataMember = "FrameNoPDC";
+            series1.ArgumentDataMember = "InvoiceNo";
             label.LineVisible = true;
             series1.Label = label;
             series1.Name = "Series 1";
             series1.ShowInLegend = false;
-            series1.SummaryFunction = "MAX([QtyALL])";
+            series1.SummaryFunction = "SUM([InvoiceGST])";
             series1.TopNOptions.Enabled = true;
             view1.ColorEach = true;
             series1.View = view1;
@@ -158,7 +166,28 @@ namespace ObveTra
             this.chartControl1.SeriesTemplate.Label = label2;
             this.chartControl1.Size = new Size(0x25d, 440);
             this.chartControl1.TabIndex = 0x6a;
-            base.Bands.AddRange(new Band[] { this.Detail, this.TopMargin, this.BottomMargin, this.ReportHeader, this.DetailReport1 });
+            this.ReportFooter.Controls.AddRange(new XRControl[] { this.xrTotalInvoiceGST, this.xrTotalInvoiceNetTotal });
+            this.ReportFooter.HeightF = 25f;
+            this.ReportFooter.Name = "ReportFooter";
+            this.xrTotalInvoiceGST.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "InvoiceGST") });
+            this.xrTotalInvoiceGST.Font = new Font("Tahoma", 9f, FontStyle.Bold);
+            this.xrTotalInvoiceGST.LocationFloat = new DevExpress.Utils.PointFloat(318f, 0f);
+            this.xrTotalInvoiceGST.Name = "xrTotalInvoiceGST";
+            this.xrTotalInvoiceGST.SizeF = new SizeF(100f, 20f);
+            summary1.FormatString = "{0:n2}";
+            summary1.Running = SummaryRunning.Report;
+            this.xrTotalInvoiceGST.Summary = summary1;
+            this.xrTotalInvoiceGST.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTotalInvoiceNetTotal.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "InvoiceNetTotal") });
+            this.xrTotalInvoiceNetTotal.Font = new Font("Tahoma", 9f, FontStyle.Bold);
+            this.xrTotalInvoiceNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(424f, 0f);
+            this.xrTotalInvoiceNetTotal.Name = "xrTotalInvoiceNetTotal";
+            this.xrTotalInvoiceNetTotal.SizeF = new SizeF(100f, 20f);
+            summary2.FormatString = "{0:n2}";
+            summary2.Running = SummaryRunning.Report;
+            this.xrTotalInvoiceNetTotal.Summary = summary2;
+            this.xrTotalInvoiceNetTotal.TextAlignment = TextAlignment.MiddleRight;
+            base.Bands.AddRange(new Band[] { this.Detail, this.TopMargin, this.BottomMargin, this.ReportHeader, this.DetailReport1, this.ReportFooter });
             base.DataMember = "FrameNo";
             base.DataSource = this.dsReport1;
             base.Margins = new Margins(100, 100, 0x1f, 0x30);

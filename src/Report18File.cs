@@ -20,6 +20,11 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailIsInvoice;
 		private DevExpress.XtraReports.UI.XRLabel xrDetailItemTotalAmount;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalItemTotalAmount;
+		private DevExpress.XtraReports.UI.CalculatedField calcSignedItemTotalAmount;
+		private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupSalesTitleID;
+		private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupItemTotalAmount;
 
 		public Report18File() {
 			InitializeComponent();
@@ -32,9 +37,16 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The group prints the sales's name for the SalesTitleID its rows hold.
+		private void xrGroupSalesTitleID_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("SalesTitleID")));
+			xrGroupSalesTitleID.Text = new Sales().Get(id).SalesName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
+			DevExpress.XtraReports.UI.XRSummary xrSummaryGroupItemTotalAmount = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -46,6 +58,11 @@ namespace ObveTra {
 			this.xrDetailIsInvoice = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrDetailItemTotalAmount = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalItemTotalAmount = new DevExpress.XtraReports.UI.XRLabel();
+			this.calcSignedItemTotalAmount = new DevExpress.XtraReports.UI.CalculatedField();
+			this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+			this.xrGroupSalesTitleID = new DevExpress.XtraReports.UI.XRLabel();
+			this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
+			this.xrGroupItemTotalAmount = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -106,7 +123,7 @@ namespace ObveTra {
 			// xrDetailItemTotalAmount
 			// 
 			this.xrDetailItemTotalAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "ItemTotalAmount", "{0:n2}")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedItemTotalAmount", "{0:n2}")});
 			this.xrDetailItemTotalAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailItemTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(426F, 0F);
 			this.xrDetailItemTotalAmount.Name = "xrDetailItemTotalAmount";
@@ -124,7 +141,7 @@ namespace ObveTra {
 			// xrTotalItemTotalAmount
 			// 
 			this.xrTotalItemTotalAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "ItemTotalAmount")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedItemTotalAmount")});
 			this.xrTotalItemTotalAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrTotalItemTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(426F, 0F);
 			this.xrTotalItemTotalAmount.Name = "xrTotalItemTotalAmount";
@@ -134,6 +151,51 @@ namespace ObveTra {
 			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrTotalItemTotalAmount.Summary = xrSummary1;
 			this.xrTotalItemTotalAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// calcSignedItemTotalAmount
+			// 
+			this.calcSignedItemTotalAmount.Expression = "Iif([IsInvoice] == 'N', -[ItemTotalAmount], [ItemTotalAmount])";
+			this.calcSignedItemTotalAmount.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
+			this.calcSignedItemTotalAmount.Name = "SignedItemTotalAmount";
+			// 
+			// GroupHeader1
+			// 
+			this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrGroupSalesTitleID});
+			this.GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
+			new DevExpress.XtraReports.UI.GroupField("SalesTitleID", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+			this.GroupHeader1.HeightF = 25F;
+			this.GroupHeader1.Name = "GroupHeader1";
+			// 
+			// xrGroupSalesTitleID
+			// 
+			this.xrGroupSalesTitleID.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrGroupSalesTitleID_BeforePrint);
+			this.xrGroupSalesTitleID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupSalesTitleID.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+			this.xrGroupSalesTitleID.Name = "xrGroupSalesTitleID";
+			this.xrGroupSalesTitleID.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupSalesTitleID.SizeF = new System.Drawing.SizeF(300F, 20F);
+			// 
+			// GroupFooter1
+			// 
+			this.GroupFooter1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrGroupItemTotalAmount});
+			this.GroupFooter1.HeightF = 25F;
+			this.GroupFooter1.Name = "GroupFooter1";
+			// 
+			// xrGroupItemTotalAmount
+			// 
+			this.xrGroupItemTotalAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedItemTotalAmount")});
+			this.xrGroupItemTotalAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupItemTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(426F, 0F);
+			this.xrGroupItemTotalAmount.Name = "xrGroupItemTotalAmount";
+			this.xrGroupItemTotalAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupItemTotalAmount.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryGroupItemTotalAmount.FormatString = "{0:n2}";
+			xrSummaryGroupItemTotalAmount.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			this.xrGroupItemTotalAmount.Summary = xrSummaryGroupItemTotalAmount;
+			this.xrGroupItemTotalAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -146,7 +208,11 @@ namespace ObveTra {
 			this.TopMargin,
 			this.BottomMargin,
 			this.ReportHeader,
-			this.ReportFooter});
+			this.ReportFooter,
+			this.GroupHeader1,
+			this.GroupFooter1});
+			this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+			this.calcSignedItemTotalAmount});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -1270,35 +1270,18 @@ namespace ObveTra
                 int cdoc = 0;
                 foreach (DataRow d in dt.Rows)
                 {
-                    // Rows are blanked when their customer code equals the previous row's, so this
+                    // Rows are blanked when their customer equals the previous row's, so this
                     // assumes the dataset comes back ordered by customer; unordered rows would
-                    // repeat or lose headings. Codes that fail to parse become the same integer
-                    // and are treated as one customer.
-                    cdoc = ef.GetInteger(d["CustomerCode"].ToString());
+                    // repeat or lose headings.
+                    cdoc = ef.GetInteger(d["Customer"].ToString());
                     if (cdoc == doc)
                     {
                         // Repeated rows keep their other columns, so only the per-customer header
-                        // fields and totals are cleared here.
-                        d["Customer"] = "";
-                        d["Description"] = "";
-                        d["InvoiceDate"] = "";
-                        d["DueDate"] = "";
-                        d["TotalAmt"] = "";
-                        d["BalanceAmt"] = "";
-                        d["CBalAmt"] = "";
-                    }
-                    else
-                    {
-                        // Only the first row of each customer is reformatted; repeated rows were
-                        // blanked above and would fail to parse as dates or decimals.
-                        d["InvoiceDate"] = DateTime.Parse(d["InvoiceDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
-                        d["DueDate"] = DateTime.Parse(d["DueDate"].ToString()).ToString(GlobalVariableInfo.DateFormat);
-                        d["TotalAmt"] = decimal.Parse(d["TotalAmt"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
-                        d["BalanceAmt"]= decimal.Parse(d["BalanceAmt"].ToString()).ToString(GlobalVariableInfo.AmountFormat);
-                        d["CBalAmt"] = decimal.Parse(d["CBalAmt"].ToString()).ToString(GlobalVariableInfo.AmountFormat);    
+                        // field is cleared here.
+                        d["Customer"] = DBNull.Value;
                     }
 
-                    // doc starts at 0, so a first row whose customer code parses to 0 is blanked
+                    // doc starts at 0, so a first row whose customer parses to 0 is blanked
                     // as if it repeated a previous customer.
                     doc = cdoc;
                 }

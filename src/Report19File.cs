@@ -5,8 +5,8 @@ using DevExpress.XtraReports.UI;
 
 namespace ObveTra {
 	/// <summary>
-	/// Quotation report over the InvDetail table of dsReport1. Only rows with CheckIt equal to 'C'
-	/// are printed, grouped by CheckId in ascending order. Page width 1100 minus margins 51 and 38
+	/// Debtors' ageing over the ReportInvoiceList rows Report19 hands it, grouped by OverdueDay in
+	/// ascending order. Page width 1100 minus margins 51 and 38
 	/// leaves 1011 for content, and the rightmost column ends at 907.2467 + 93.7533 = 1001, so
 	/// wider columns would run past the margin.
 	/// </summary>
@@ -30,7 +30,7 @@ namespace ObveTra {
 		private ObveTra.Reports.DSReport dsReport1;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel1;
 		/// <summary>
-		/// The group key is CheckId, but the header label shows InvId.
+		/// The group key is OverdueDay, and the header label shows it.
 		/// </summary>
 		private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel32;
@@ -38,7 +38,7 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrLabel19;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel10;
 		/// <summary>
-		/// These totals use group running, so they restart at each CheckId.
+		/// These totals use group running, so they restart at each OverdueDay.
 		/// </summary>
 		private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel43;
@@ -275,9 +275,7 @@ namespace ObveTra {
 																									GroupHeader1,
 																									GroupFooter1,
 																									ReportFooter});
-			DetailReport.DataSource = this.dsReport1;
 			DetailReport.Name = "DetailReport";
-			DetailReport.FilterString = "[CheckIt] == \'C\'";
 			DetailReport.Level = 0;
 			Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
 																				 xrLabel53,
@@ -292,7 +290,7 @@ namespace ObveTra {
 			Detail1.Name = "Detail1";
 			Detail1.HeightF = 23F;
 			xrLabel53.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "CheckDiscnt", "{0:C}")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "GST", "{0:C}")});
 			xrLabel53.Name = "xrLabel53";
 			xrLabel53.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel53.SizeF = new System.Drawing.SizeF(93.7533F, 23F);
@@ -303,7 +301,7 @@ namespace ObveTra {
 			xrLabel53.Text = "xrLabel53";
 			xrLabel53.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel39.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "CheckDiscnt", "{0:C}")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance", "{0:C}")});
 			xrLabel39.Name = "xrLabel39";
 			xrLabel39.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel39.SizeF = new System.Drawing.SizeF(93.7533F, 23F);
@@ -314,7 +312,7 @@ namespace ObveTra {
 			xrLabel39.Text = "xrLabel39";
 			xrLabel39.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel34.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field2Format", "{0:C}")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid", "{0:C}")});
 			xrLabel34.Name = "xrLabel34";
 			xrLabel34.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel34.SizeF = new System.Drawing.SizeF(93.7533F, 23F);
@@ -325,7 +323,7 @@ namespace ObveTra {
 			xrLabel34.Text = "xrLabel34";
 			xrLabel34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel27.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Descr")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceNoDesc")});
 			xrLabel27.Name = "xrLabel27";
 			xrLabel27.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel27.SizeF = new System.Drawing.SizeF(142.7116F, 22.99999F);
@@ -336,7 +334,7 @@ namespace ObveTra {
 			xrLabel27.Text = "xrLabel27";
 			xrLabel27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			xrLabel21.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field3")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "PaymentStatus")});
 			xrLabel21.Name = "xrLabel21";
 			xrLabel21.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel21.SizeF = new System.Drawing.SizeF(110.4183F, 22.99999F);
@@ -347,7 +345,7 @@ namespace ObveTra {
 			xrLabel21.Text = "xrLabel21";
 			xrLabel21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			xrLabel15.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field2", "{0}")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer", "{0}")});
 			xrLabel15.Name = "xrLabel15";
 			xrLabel15.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel15.SizeF = new System.Drawing.SizeF(92.71165F, 23F);
@@ -358,7 +356,7 @@ namespace ObveTra {
 			xrLabel15.Text = "xrLabel15";
 			xrLabel15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			xrLabel8.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field3Format", "{0:C}")});
+																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount", "{0:C}")});
 			xrLabel8.Name = "xrLabel8";
 			xrLabel8.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel8.SizeF = new System.Drawing.SizeF(93.7533F, 23F);
@@ -369,7 +367,7 @@ namespace ObveTra {
 			xrLabel8.Text = "xrLabel8";
 			xrLabel8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "PartNo", "{0}")});
+																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "DocDate", "{0:d}")});
 			xrLabel3.Name = "xrLabel3";
 			xrLabel3.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel3.SizeF = new System.Drawing.SizeF(92.71165F, 23F);
@@ -380,7 +378,7 @@ namespace ObveTra {
 			xrLabel3.Text = "xrLabel3";
 			xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			xrLabel32.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "PartNo")});
+																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "DocNo")});
 			xrLabel32.Name = "xrLabel32";
 			xrLabel32.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel32.SizeF = new System.Drawing.SizeF(120.8367F, 23F);
@@ -393,11 +391,11 @@ namespace ObveTra {
 			GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
 																							xrLabel1});
 			GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-																						  new DevExpress.XtraReports.UI.GroupField("CheckId", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+																						  new DevExpress.XtraReports.UI.GroupField("OverdueDay", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 			GroupHeader1.HeightF = 27F;
 			GroupHeader1.Name = "GroupHeader1";
 			xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvId")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "OverdueDay")});
 			xrLabel1.Name = "xrLabel1";
 			xrLabel1.SizeF = new System.Drawing.SizeF(997.3333F, 22.99999F);
 			xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2.000014F);
@@ -417,7 +415,7 @@ namespace ObveTra {
 			GroupFooter1.HeightF = 40.00001F;
 			GroupFooter1.Name = "GroupFooter1";
 			xrLabel52.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "CheckDiscnt")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "GST")});
 			xrLabel52.Name = "xrLabel52";
 			xrLabel52.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel52.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -431,7 +429,7 @@ namespace ObveTra {
 			xrLabel52.Text = "xrLabel52";
 			xrLabel52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel50.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "CheckDiscnt")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance")});
 			xrLabel50.Name = "xrLabel50";
 			xrLabel50.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel50.SizeF = new System.Drawing.SizeF(92.70831F, 22.99999F);
@@ -445,7 +443,7 @@ namespace ObveTra {
 			xrLabel50.Text = "xrLabel50";
 			xrLabel50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel48.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field2Format")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid")});
 			xrLabel48.Name = "xrLabel48";
 			xrLabel48.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel48.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -463,7 +461,7 @@ namespace ObveTra {
 			xrLine1.Name = "xrLine1";
 			xrLine1.SizeF = new System.Drawing.SizeF(527.0416F, 10.49999F);
 			xrLabel41.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field3Format")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount")});
 			xrLabel41.Name = "xrLabel41";
 			xrLabel41.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel41.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -495,7 +493,7 @@ namespace ObveTra {
 			ReportFooter.HeightF = 59F;
 			ReportFooter.Name = "ReportFooter";
 			xrLabel54.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field2Format")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid")});
 			xrLabel54.Name = "xrLabel54";
 			xrLabel54.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel54.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -509,7 +507,7 @@ namespace ObveTra {
 			xrLabel54.Text = "xrLabel54";
 			xrLabel54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "CheckDiscnt")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance")});
 			xrLabel9.Name = "xrLabel9";
 			xrLabel9.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel9.SizeF = new System.Drawing.SizeF(92.70831F, 22.99999F);
@@ -523,7 +521,7 @@ namespace ObveTra {
 			xrLabel9.Text = "xrLabel9";
 			xrLabel9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel12.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "CheckDiscnt")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "GST")});
 			xrLabel12.Name = "xrLabel12";
 			xrLabel12.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel12.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -550,7 +548,7 @@ namespace ObveTra {
 			xrLabel2.Text = "C U S T O M E R  :";
 			xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Field3Format")});
+																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount")});
 			xrLabel11.Name = "xrLabel11";
 			xrLabel11.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel11.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);

@@ -33,6 +33,9 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrGroupCustomerID;
+		private DevExpress.XtraReports.UI.CalculatedField calcSignedNetTotal;
+		private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterBand1;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupNetTotal;
 
 		public Report1File() {
 			InitializeComponent();
@@ -45,9 +48,16 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The group prints the customer's name for the CustomerID its rows hold.
+		private void xrGroupCustomerID_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("CustomerID")));
+			xrGroupCustomerID.Text = new Customer().Get(id).CustomerName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
+			DevExpress.XtraReports.UI.XRSummary xrSummaryGroupNetTotal = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -72,6 +82,9 @@ namespace ObveTra {
 			this.xrDetailNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrGroupCustomerID = new DevExpress.XtraReports.UI.XRLabel();
+			this.calcSignedNetTotal = new DevExpress.XtraReports.UI.CalculatedField();
+			this.GroupFooterBand1 = new DevExpress.XtraReports.UI.GroupFooterBand();
+			this.xrGroupNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -181,8 +194,7 @@ namespace ObveTra {
 			// 
 			// xrGroupCustomerID
 			// 
-			this.xrGroupCustomerID.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerID")});
+			this.xrGroupCustomerID.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrGroupCustomerID_BeforePrint);
 			this.xrGroupCustomerID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrGroupCustomerID.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
 			this.xrGroupCustomerID.Name = "xrGroupCustomerID";
@@ -267,7 +279,7 @@ namespace ObveTra {
 			// xrDetailNetTotal
 			// 
 			this.xrDetailNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal", "{0:n2}")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal", "{0:n2}")});
 			this.xrDetailNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
 			this.xrDetailNetTotal.Name = "xrDetailNetTotal";
@@ -285,7 +297,7 @@ namespace ObveTra {
 			// xrTotalNetTotal
 			// 
 			this.xrTotalNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal")});
 			this.xrTotalNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrTotalNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
 			this.xrTotalNetTotal.Name = "xrTotalNetTotal";
@@ -295,6 +307,33 @@ namespace ObveTra {
 			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrTotalNetTotal.Summary = xrSummary1;
 			this.xrTotalNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// calcSignedNetTotal
+			// 
+			this.calcSignedNetTotal.Expression = "Iif([DocType] == 'Credit Note', -[NetTotal], [NetTotal])";
+			this.calcSignedNetTotal.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
+			this.calcSignedNetTotal.Name = "SignedNetTotal";
+			// 
+			// GroupFooterBand1
+			// 
+			this.GroupFooterBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrGroupNetTotal});
+			this.GroupFooterBand1.HeightF = 25F;
+			this.GroupFooterBand1.Name = "GroupFooterBand1";
+			// 
+			// xrGroupNetTotal
+			// 
+			this.xrGroupNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal")});
+			this.xrGroupNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
+			this.xrGroupNetTotal.Name = "xrGroupNetTotal";
+			this.xrGroupNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryGroupNetTotal.FormatString = "{0:n2}";
+			xrSummaryGroupNetTotal.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			this.xrGroupNetTotal.Summary = xrSummaryGroupNetTotal;
+			this.xrGroupNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -308,7 +347,10 @@ namespace ObveTra {
 			this.BottomMargin,
 			this.ReportHeader,
 			this.GroupHeaderBand1,
-			this.ReportFooter});
+			this.ReportFooter,
+			this.GroupFooterBand1});
+			this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+			this.calcSignedNetTotal});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

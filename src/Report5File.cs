@@ -28,7 +28,11 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailInvoiceNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalInvoiceGST;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalInvoiceNetTotal;
-		private DevExpress.XtraReports.UI.XRLabel xrGroupInvoiceNo;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupCustomerID;
+		private DevExpress.XtraReports.UI.CalculatedField calcCus;
+		private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupInvoiceGST;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupInvoiceNetTotal;
 
 		public Report5File() {
 			InitializeComponent();
@@ -41,10 +45,18 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The group prints the customer's name for the CustomerID its rows hold.
+		private void xrGroupCustomerID_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("CustomerID")));
+			xrGroupCustomerID.Text = new Customer().Get(id).CustomerName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
 			DevExpress.XtraReports.UI.XRSummary xrSummary2 = new DevExpress.XtraReports.UI.XRSummary();
+			DevExpress.XtraReports.UI.XRSummary xrSummaryGroupInvoiceGST = new DevExpress.XtraReports.UI.XRSummary();
+			DevExpress.XtraReports.UI.XRSummary xrSummaryGroupInvoiceNetTotal = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -64,7 +76,11 @@ namespace ObveTra {
 			this.xrDetailInvoiceNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalInvoiceGST = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalInvoiceNetTotal = new DevExpress.XtraReports.UI.XRLabel();
-			this.xrGroupInvoiceNo = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrGroupCustomerID = new DevExpress.XtraReports.UI.XRLabel();
+			this.calcCus = new DevExpress.XtraReports.UI.CalculatedField();
+			this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
+			this.xrGroupInvoiceGST = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrGroupInvoiceNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -126,21 +142,20 @@ namespace ObveTra {
 			// GroupHeader1
 			// 
 			this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-			this.xrGroupInvoiceNo});
+			this.xrGroupCustomerID});
 			this.GroupHeader1.HeightF = 25F;
 			this.GroupHeader1.Name = "GroupHeader1";
 			this.GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-			new DevExpress.XtraReports.UI.GroupField("InvoiceNo", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+			new DevExpress.XtraReports.UI.GroupField("Cus", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 			// 
-			// xrGroupInvoiceNo
+			// xrGroupCustomerID
 			// 
-			this.xrGroupInvoiceNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceNo")});
-			this.xrGroupInvoiceNo.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-			this.xrGroupInvoiceNo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-			this.xrGroupInvoiceNo.Name = "xrGroupInvoiceNo";
-			this.xrGroupInvoiceNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.xrGroupInvoiceNo.SizeF = new System.Drawing.SizeF(300F, 20F);
+			this.xrGroupCustomerID.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrGroupCustomerID_BeforePrint);
+			this.xrGroupCustomerID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupCustomerID.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+			this.xrGroupCustomerID.Name = "xrGroupCustomerID";
+			this.xrGroupCustomerID.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupCustomerID.SizeF = new System.Drawing.SizeF(300F, 20F);
 			// 
 			// Detail
 			// 
@@ -252,6 +267,48 @@ namespace ObveTra {
 			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrTotalInvoiceNetTotal.Summary = xrSummary2;
 			this.xrTotalInvoiceNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// calcCus
+			// 
+			this.calcCus.Expression = "[CustomerID]";
+			this.calcCus.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+			this.calcCus.Name = "Cus";
+			// 
+			// GroupFooter1
+			// 
+			this.GroupFooter1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrGroupInvoiceGST,
+			this.xrGroupInvoiceNetTotal});
+			this.GroupFooter1.HeightF = 25F;
+			this.GroupFooter1.Name = "GroupFooter1";
+			// 
+			// xrGroupInvoiceGST
+			// 
+			this.xrGroupInvoiceGST.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceGST")});
+			this.xrGroupInvoiceGST.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupInvoiceGST.LocationFloat = new DevExpress.Utils.PointFloat(424F, 0F);
+			this.xrGroupInvoiceGST.Name = "xrGroupInvoiceGST";
+			this.xrGroupInvoiceGST.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupInvoiceGST.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryGroupInvoiceGST.FormatString = "{0:n2}";
+			xrSummaryGroupInvoiceGST.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			this.xrGroupInvoiceGST.Summary = xrSummaryGroupInvoiceGST;
+			this.xrGroupInvoiceGST.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrGroupInvoiceNetTotal
+			// 
+			this.xrGroupInvoiceNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceNetTotal")});
+			this.xrGroupInvoiceNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupInvoiceNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(530F, 0F);
+			this.xrGroupInvoiceNetTotal.Name = "xrGroupInvoiceNetTotal";
+			this.xrGroupInvoiceNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupInvoiceNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryGroupInvoiceNetTotal.FormatString = "{0:n2}";
+			xrSummaryGroupInvoiceNetTotal.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			this.xrGroupInvoiceNetTotal.Summary = xrSummaryGroupInvoiceNetTotal;
+			this.xrGroupInvoiceNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -265,7 +322,10 @@ namespace ObveTra {
 			this.BottomMargin,
 			this.ReportHeader,
 			this.GroupHeader1,
-			this.ReportFooter});
+			this.ReportFooter,
+			this.GroupFooter1});
+			this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+			this.calcCus});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

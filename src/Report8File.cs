@@ -30,6 +30,10 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailInvoiceNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalInvoiceNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrGroupCustomerID;
+		private DevExpress.XtraReports.UI.CalculatedField calcSignedNetTotal;
+		private DevExpress.XtraReports.UI.CalculatedField calcCustomerCode;
+		private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter2;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupNetTotal;
 
 		public Report8File() {
 			InitializeComponent();
@@ -42,9 +46,16 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The group prints the customer's name for the CustomerID its rows hold.
+		private void xrGroupCustomerID_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("CustomerID")));
+			xrGroupCustomerID.Text = new Customer().Get(id).CustomerName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
+			DevExpress.XtraReports.UI.XRSummary xrSummaryGroupNetTotal = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -66,6 +77,10 @@ namespace ObveTra {
 			this.xrDetailInvoiceNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalInvoiceNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrGroupCustomerID = new DevExpress.XtraReports.UI.XRLabel();
+			this.calcSignedNetTotal = new DevExpress.XtraReports.UI.CalculatedField();
+			this.calcCustomerCode = new DevExpress.XtraReports.UI.CalculatedField();
+			this.GroupFooter2 = new DevExpress.XtraReports.UI.GroupFooterBand();
+			this.xrGroupNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -155,8 +170,7 @@ namespace ObveTra {
 			// 
 			// xrGroupCustomerID
 			// 
-			this.xrGroupCustomerID.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerID")});
+			this.xrGroupCustomerID.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrGroupCustomerID_BeforePrint);
 			this.xrGroupCustomerID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrGroupCustomerID.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
 			this.xrGroupCustomerID.Name = "xrGroupCustomerID";
@@ -230,7 +244,7 @@ namespace ObveTra {
 			// xrDetailInvoiceNetTotal
 			// 
 			this.xrDetailInvoiceNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceNetTotal", "{0:n2}")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal", "{0:n2}")});
 			this.xrDetailInvoiceNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailInvoiceNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(530F, 0F);
 			this.xrDetailInvoiceNetTotal.Name = "xrDetailInvoiceNetTotal";
@@ -248,7 +262,7 @@ namespace ObveTra {
 			// xrTotalInvoiceNetTotal
 			// 
 			this.xrTotalInvoiceNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceNetTotal")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal")});
 			this.xrTotalInvoiceNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrTotalInvoiceNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(530F, 0F);
 			this.xrTotalInvoiceNetTotal.Name = "xrTotalInvoiceNetTotal";
@@ -258,6 +272,39 @@ namespace ObveTra {
 			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrTotalInvoiceNetTotal.Summary = xrSummary1;
 			this.xrTotalInvoiceNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// calcSignedNetTotal
+			// 
+			this.calcSignedNetTotal.Expression = "Iif([IsInvoice] == 'N', -[InvoiceNetTotal], [InvoiceNetTotal])";
+			this.calcSignedNetTotal.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
+			this.calcSignedNetTotal.Name = "SignedNetTotal";
+			// 
+			// calcCustomerCode
+			// 
+			this.calcCustomerCode.Expression = "[CustomerID]";
+			this.calcCustomerCode.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+			this.calcCustomerCode.Name = "CustomerCode";
+			// 
+			// GroupFooter2
+			// 
+			this.GroupFooter2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrGroupNetTotal});
+			this.GroupFooter2.HeightF = 25F;
+			this.GroupFooter2.Name = "GroupFooter2";
+			// 
+			// xrGroupNetTotal
+			// 
+			this.xrGroupNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal")});
+			this.xrGroupNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
+			this.xrGroupNetTotal.Name = "xrGroupNetTotal";
+			this.xrGroupNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryGroupNetTotal.FormatString = "{0:n2}";
+			xrSummaryGroupNetTotal.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			this.xrGroupNetTotal.Summary = xrSummaryGroupNetTotal;
+			this.xrGroupNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -271,7 +318,11 @@ namespace ObveTra {
 			this.BottomMargin,
 			this.ReportHeader,
 			this.GroupHeader2,
-			this.ReportFooter});
+			this.ReportFooter,
+			this.GroupFooter2});
+			this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+			this.calcCustomerCode,
+			this.calcSignedNetTotal});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -37,6 +37,10 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrTotalNetTotal;
 		private DevExpress.XtraReports.UI.XRLabel xrGroupCustomerID;
+		private DevExpress.XtraReports.UI.CalculatedField calcSignedNetTotal;
+		private DevExpress.XtraReports.UI.CalculatedField calcBillNo;
+		private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter3;
+		private DevExpress.XtraReports.UI.XRLabel xrGroupNetTotal;
 
 		public Report9File() {
 			InitializeComponent();
@@ -49,9 +53,16 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The group prints the customer's name for the CustomerID its rows hold.
+		private void xrGroupCustomerID_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("CustomerID")));
+			xrGroupCustomerID.Text = new Customer().Get(id).CustomerName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
+			DevExpress.XtraReports.UI.XRSummary xrSummaryGroupNetTotal = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -80,6 +91,10 @@ namespace ObveTra {
 			this.xrDetailNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrTotalNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrGroupCustomerID = new DevExpress.XtraReports.UI.XRLabel();
+			this.calcSignedNetTotal = new DevExpress.XtraReports.UI.CalculatedField();
+			this.calcBillNo = new DevExpress.XtraReports.UI.CalculatedField();
+			this.GroupFooter3 = new DevExpress.XtraReports.UI.GroupFooterBand();
+			this.xrGroupNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -229,8 +244,7 @@ namespace ObveTra {
 			// 
 			// xrGroupCustomerID
 			// 
-			this.xrGroupCustomerID.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerID")});
+			this.xrGroupCustomerID.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrGroupCustomerID_BeforePrint);
 			this.xrGroupCustomerID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrGroupCustomerID.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
 			this.xrGroupCustomerID.Name = "xrGroupCustomerID";
@@ -315,7 +329,7 @@ namespace ObveTra {
 			// xrDetailNetTotal
 			// 
 			this.xrDetailNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal", "{0:n2}")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal", "{0:n2}")});
 			this.xrDetailNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
 			this.xrDetailNetTotal.Name = "xrDetailNetTotal";
@@ -333,7 +347,7 @@ namespace ObveTra {
 			// xrTotalNetTotal
 			// 
 			this.xrTotalNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "NetTotal")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal")});
 			this.xrTotalNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.xrTotalNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
 			this.xrTotalNetTotal.Name = "xrTotalNetTotal";
@@ -343,6 +357,39 @@ namespace ObveTra {
 			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrTotalNetTotal.Summary = xrSummary1;
 			this.xrTotalNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// calcSignedNetTotal
+			// 
+			this.calcSignedNetTotal.Expression = "Iif([DocType] == 'Credit Note', -[NetTotal], [NetTotal])";
+			this.calcSignedNetTotal.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
+			this.calcSignedNetTotal.Name = "SignedNetTotal";
+			// 
+			// calcBillNo
+			// 
+			this.calcBillNo.Expression = "[DocNo]";
+			this.calcBillNo.FieldType = DevExpress.XtraReports.UI.FieldType.String;
+			this.calcBillNo.Name = "BillNo";
+			// 
+			// GroupFooter3
+			// 
+			this.GroupFooter3.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrGroupNetTotal});
+			this.GroupFooter3.HeightF = 25F;
+			this.GroupFooter3.Name = "GroupFooter3";
+			// 
+			// xrGroupNetTotal
+			// 
+			this.xrGroupNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "SignedNetTotal")});
+			this.xrGroupNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrGroupNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
+			this.xrGroupNetTotal.Name = "xrGroupNetTotal";
+			this.xrGroupNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrGroupNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryGroupNetTotal.FormatString = "{0:n2}";
+			xrSummaryGroupNetTotal.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			this.xrGroupNetTotal.Summary = xrSummaryGroupNetTotal;
+			this.xrGroupNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -356,7 +403,11 @@ namespace ObveTra {
 			this.BottomMargin,
 			this.ReportHeader,
 			this.GroupHeader3,
-			this.ReportFooter});
+			this.ReportFooter,
+			this.GroupFooter3});
+			this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+			this.calcBillNo,
+			this.calcSignedNetTotal});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -190,13 +190,13 @@ namespace ObveTra
 					mSQLQuery = mSQLQuery + " AND (InvoiceNetTotal - PaidNetTotal) <> 0";
 					break;
 				case 3:
-					// This matches unpaid invoices dated no later than today plus
-					// CompanyProfile.InvoiceOverdueDay plus 30 days. It assumes CompanyProfile
+					// This matches unpaid invoices dated no later than today less
+					// CompanyProfile.InvoiceOverdueDay less 30 days. It assumes CompanyProfile
 					// returns exactly one row.
-					mSQLQuery = mSQLQuery + " AND (InvoiceNetTotal - PaidNetTotal) <> 0 AND DATEDIFF(d, InvoiceDate, DATEADD(d, (SELECT InvoiceOverdueDay + 30 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0";
+					mSQLQuery = mSQLQuery + " AND (InvoiceNetTotal - PaidNetTotal) <> 0 AND DATEDIFF(d, InvoiceDate, DATEADD(d, -(SELECT InvoiceOverdueDay + 30 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0";
 					break;
 				case 4:
-					mSQLQuery = mSQLQuery + " AND (InvoiceNetTotal - PaidNetTotal) <> 0 AND DATEDIFF(d, InvoiceDate, DATEADD(d, (SELECT InvoiceOverdueDay + 60 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0";
+					mSQLQuery = mSQLQuery + " AND (InvoiceNetTotal - PaidNetTotal) <> 0 AND DATEDIFF(d, InvoiceDate, DATEADD(d, -(SELECT InvoiceOverdueDay + 60 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0";
 					break;
 				default:
 					break;
@@ -230,9 +230,9 @@ namespace ObveTra
 				// match wins. Moving the base or 30-day branch above the 60-day one would stop the
 				// 60-day label from ever appearing.
 				strOverdueDay = "CASE WHEN InvoiceNetTotal - PaidNetTotal = 0 THEN NULL"
-					+ " WHEN DATEDIFF(d, InvoiceDate, DATEADD(d, (SELECT InvoiceOverdueDay + 60 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0 THEN '60 " + strPaidInvoice + "'"
-					+ " WHEN DATEDIFF(d, InvoiceDate, DATEADD(d, (SELECT InvoiceOverdueDay + 30 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0 THEN '30 " + strPaidInvoice + "'"
-					+ " WHEN DATEDIFF(d, InvoiceDate, DATEADD(d, (SELECT InvoiceOverdueDay FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0 THEN '" + strPaidInvoice + "'"
+					+ " WHEN DATEDIFF(d, InvoiceDate, DATEADD(d, -(SELECT InvoiceOverdueDay + 60 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0 THEN '60 " + strPaidInvoice + "'"
+					+ " WHEN DATEDIFF(d, InvoiceDate, DATEADD(d, -(SELECT InvoiceOverdueDay + 30 FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0 THEN '30 " + strPaidInvoice + "'"
+					+ " WHEN DATEDIFF(d, InvoiceDate, DATEADD(d, -(SELECT InvoiceOverdueDay FROM CompanyProfile), CURRENT_TIMESTAMP)) >= 0 THEN '" + strPaidInvoice + "'"
 					+ " ELSE '" + strAmount + "' END AS OverdueDay";
 			}
 

@@ -951,9 +951,7 @@ SELECT 1 AS Active, q.Code AS QuotationNo, q.Date AS QuotationDate, q.CustomerID
        q.Total AS QuotationNetTotal
 FROM Quotation q;
 
--- The next three have no sensible source in this schema. DocType in vw_Receive would also
--- have to equal localised resource strings. They are empty placeholders that carry the
--- column names ReportClass.cs uses.
+-- The next three carry the column names ReportClass.cs and its readers (Report4, Report6, Report7) use.
 -- vw_Receive: the payments received ('Receipt' is the receipt text ReportClass compares DocType with).
 CREATE VIEW vw_Receive AS
 SELECT i.InvoiceCode AS DocNo, r.date AS DocDate, r.date AS DocDateGrouping, i.Note AS Remarks, r.remark AS Description,
@@ -961,14 +959,24 @@ SELECT i.InvoiceCode AS DocNo, r.date AS DocDate, r.date AS DocDateGrouping, i.N
        0 AS TempNetTotal, r.amount AS Total, 0 AS GST, r.active AS Active
 FROM receive r JOIN Invoice i ON i.InvoiceID = r.invoice_id;
 CREATE VIEW vw_InvoiceSales AS
-SELECT NULL AS InvoiceNo, NULL AS InvoiceDate, NULL AS CustomerID, NULL AS CustomerOrderNo,
-       NULL AS SalesTitle, NULL AS SalesName, NULL AS SalesMobile, NULL AS SalesHomeNo,
-       NULL AS CustomerContactPerson, NULL AS CustomerContactNo, NULL AS CustomerAddress,
-       NULL AS CustomerFaxNo, 1 AS Active
-WHERE 0;
+SELECT i.Active, i.InvoiceNo, i.InvoiceDate, i.CustomerID, i.CustomerOrderNo,
+       i.SalesTitle, s.name AS SalesName, s.phone AS SalesMobile, s.phone AS SalesHomeNo,
+       i.CustomerContactPerson, i.CustomerContactNo, i.CustomerAddress, c.Fax AS CustomerFaxNo,
+       -- the sort and search choices of Report6 under their own names
+       c.CustomerName AS Alphabetical, i.InvoiceOrderNo AS sDropDown1, i.InvoiceNetTotal AS sDropDown2,
+       i.CustomerAddress AS Bill_To, c.CustomerName AS Name
+FROM vw_Invoices i
+LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID
+LEFT JOIN sales s ON s.sales_id = i.SalesID;
 CREATE VIEW vw_ReceiveInvoice AS
-SELECT NULL AS ReceiveNo, NULL AS ReceiveFrom, NULL AS InvoiceListingNo, NULL AS ReceiveDate, 1 AS Active
-WHERE 0;
+SELECT r.active AS Active, r.receive_id AS ReceiveNo, c.CustomerName AS ReceiveFrom, i.InvoiceCode AS InvoiceListingNo,
+       r.date AS ReceiveDate, r.amount AS Amount,
+       -- the search and sort choices of Report7 under their own names
+       c.Email AS ConEmail, c.CustomerName AS CoName, r.remark AS Remark, r.receive_type_id AS GSTFormatType,
+       c.BillingAddress3 AS UserState, c.BillingAddress4 AS UserCountry
+FROM receive r
+JOIN Invoice i ON i.InvoiceID = r.invoice_id
+LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID;
 
 -- =====================================================================
 -- Seed rows a new database needs before the program starts.

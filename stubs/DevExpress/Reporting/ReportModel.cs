@@ -48,6 +48,17 @@ namespace DevExpress.XtraReports.UI
         public string FormatString { get; set; }
     }
 
+    // A field the report computes per row from an expression such as "Iif([DocType] == 'Credit Note', -[NetTotal], [NetTotal])".
+    public enum FieldType { None, String, DateTime, Int32, Double, Decimal, Boolean }
+    public class CalculatedField
+    {
+        public string Name { get; set; }
+        public string Expression { get; set; }
+        public FieldType FieldType { get; set; }
+        public string DataMember { get; set; }
+    }
+    public class CalculatedFieldCollection : XRCollectionBase<CalculatedField> { }
+
     public class GroupField
     {
         public string FieldName;
@@ -111,6 +122,9 @@ namespace DevExpress.XtraReports.UI
         public bool Multiline { get; set; }
         public bool KeepTogether { get; set; }
         public VerticalAnchorStyles AnchorVertical { get; set; }
+        // Raised for each row before the control is printed; Cancel leaves it out.
+        public event PrintEventHandler BeforePrint;
+        internal bool OnBeforePrint() { PrintEventArgs e = new PrintEventArgs(); BeforePrint?.Invoke(this, e); return !e.Cancel; }
 
         // The controls below this one in the layout tree (cells of rows, rows of tables, bands of reports).
         internal virtual IEnumerable<XRControl> Children { get { return Controls; } }
@@ -277,6 +291,10 @@ namespace DevExpress.XtraReports.UI
         public int PageWidth { get; set; } = 850;
         public int PageHeight { get; set; } = 1100;
         public string Version { get; set; }
+        public CalculatedFieldCollection CalculatedFields { get; } = new CalculatedFieldCollection();
+        internal Func<string, object> CurrentValue;
+        // The value of a column in the row being printed (null outside CreateDocument).
+        public object GetCurrentColumnValue(string columnName) { return CurrentValue?.Invoke(columnName); }
         internal override IEnumerable<XRControl> Children { get { return base.Children.Concat(CrossBandControls); } }
 
         public void BeginInit() { }

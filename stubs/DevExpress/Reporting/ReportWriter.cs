@@ -36,6 +36,10 @@ namespace DevExpress.XtraReports.UI
             PageFooterBand pf = r.Bands.OfType<PageFooterBand>().FirstOrDefault(b => b.Visible);
             w.footerHeight = pf == null ? 0 : pf.HeightF;
             w.bodyBottom = w.pageHeight - r.Margins.Bottom - w.footerHeight;
+            foreach (CalculatedField f in r.CalculatedFields)
+                foreach (DataTable t in Rows(r.DataSource, r.DataMember, null, out bool _).Select(x => x.Table).Distinct())
+                    if (!t.Columns.Contains(f.Name)) t.Columns.Add(f.Name, Type.GetType("System." + f.FieldType) ?? typeof(object), f.Expression.Replace("==", "=").Replace("!=", "<>"));
+            r.CurrentValue = w.Resolve;
             w.NewPage();
             w.RenderBase(r, Filter(Rows(r.DataSource, r.DataMember, null, out bool _), r.FilterString), r.DataSource == null);
             w.FinishPage();
@@ -177,7 +181,7 @@ namespace DevExpress.XtraReports.UI
 
         void Collect(XRControl c, float ox, float oy, bool header, List<DocItem> items)
         {
-            if (!c.Visible) return;
+            if (!c.Visible || !c.OnBeforePrint()) return;
             float x = ox + c.LocationFloat.X, cy = oy + c.LocationFloat.Y;
             if (c is XRTable t)
             {
