@@ -247,7 +247,7 @@ namespace ObveTra {
 			this.xrGroupItemTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(426F, 0F);
 			this.xrGroupItemTotalAmount.Name = "xrGroupItemTotalAmount";
 			this.xrGroupItemTotalAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.xrGroupItemTotalAmount.SizeF = new System.Drawing.SizeF(86F, 20F);
+			this.xrGroupItemTotalAmount.SizeF = new System.Drawing.SizeF(208F, 20F);
 			xrSummaryGroupItemTotalAmount.FormatString = "{0:n2}";
 			xrSummaryGroupItemTotalAmount.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.xrGroupItemTotalAmount.Summary = xrSummaryGroupItemTotalAmount;

@@ -301,7 +301,7 @@ namespace ObveTra {
 			xrLabel53.Text = "xrLabel53";
 			xrLabel53.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel39.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance", "{0:C}")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid", "{0:C}")});
 			xrLabel39.Name = "xrLabel39";
 			xrLabel39.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel39.SizeF = new System.Drawing.SizeF(93.7533F, 23F);
@@ -312,7 +312,7 @@ namespace ObveTra {
 			xrLabel39.Text = "xrLabel39";
 			xrLabel39.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel34.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid", "{0:C}")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount", "{0:C}")});
 			xrLabel34.Name = "xrLabel34";
 			xrLabel34.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel34.SizeF = new System.Drawing.SizeF(93.7533F, 23F);
@@ -356,7 +356,7 @@ namespace ObveTra {
 			xrLabel15.Text = "xrLabel15";
 			xrLabel15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			xrLabel8.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount", "{0:C}")});
+																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance", "{0:C}")});
 			xrLabel8.Name = "xrLabel8";
 			xrLabel8.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel8.SizeF = new System.Drawing.SizeF(93.7533F, 23F);
@@ -429,7 +429,7 @@ namespace ObveTra {
 			xrLabel52.Text = "xrLabel52";
 			xrLabel52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel50.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid")});
 			xrLabel50.Name = "xrLabel50";
 			xrLabel50.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel50.SizeF = new System.Drawing.SizeF(92.70831F, 22.99999F);
@@ -443,7 +443,7 @@ namespace ObveTra {
 			xrLabel50.Text = "xrLabel50";
 			xrLabel50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel48.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount")});
 			xrLabel48.Name = "xrLabel48";
 			xrLabel48.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel48.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -461,7 +461,7 @@ namespace ObveTra {
 			xrLine1.Name = "xrLine1";
 			xrLine1.SizeF = new System.Drawing.SizeF(527.0416F, 10.49999F);
 			xrLabel41.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance")});
 			xrLabel41.Name = "xrLabel41";
 			xrLabel41.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel41.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -493,7 +493,7 @@ namespace ObveTra {
 			ReportFooter.HeightF = 59F;
 			ReportFooter.Name = "ReportFooter";
 			xrLabel54.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount")});
 			xrLabel54.Name = "xrLabel54";
 			xrLabel54.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel54.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);
@@ -507,7 +507,7 @@ namespace ObveTra {
 			xrLabel54.Text = "xrLabel54";
 			xrLabel54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance")});
+																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Paid")});
 			xrLabel9.Name = "xrLabel9";
 			xrLabel9.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel9.SizeF = new System.Drawing.SizeF(92.70831F, 22.99999F);
@@ -548,7 +548,7 @@ namespace ObveTra {
 			xrLabel2.Text = "C U S T O M E R  :";
 			xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount")});
+																				  new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance")});
 			xrLabel11.Name = "xrLabel11";
 			xrLabel11.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel11.SizeF = new System.Drawing.SizeF(93.75323F, 22.99999F);

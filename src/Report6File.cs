@@ -25,6 +25,9 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailSalesName;
 		private DevExpress.XtraReports.UI.XRLabel xrDetailCustomerContactPerson;
 		private DevExpress.XtraReports.UI.XRLabel xrDetailCustomerContactNo;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailInvoiceNetTotal;
+		private DevExpress.XtraReports.UI.ReportFooterBand ReportFooter;
+		private DevExpress.XtraReports.UI.XRLabel xrTotalInvoiceNetTotal;
 
 		public Report6File() {
 			InitializeComponent();
@@ -39,6 +42,7 @@ namespace ObveTra {
 
 		#region Designer generated code
 		void InitializeComponent() {
+			DevExpress.XtraReports.UI.XRSummary xrSummaryTotalInvoiceNetTotal = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -55,6 +59,9 @@ namespace ObveTra {
 			this.xrDetailSalesName = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrDetailCustomerContactPerson = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrDetailCustomerContactNo = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailInvoiceNetTotal = new DevExpress.XtraReports.UI.XRLabel();
+			this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+			this.xrTotalInvoiceNetTotal = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -122,7 +129,8 @@ namespace ObveTra {
 			this.xrDetailCustomerOrderNo,
 			this.xrDetailSalesName,
 			this.xrDetailCustomerContactPerson,
-			this.xrDetailCustomerContactNo});
+			this.xrDetailCustomerContactNo,
+			this.xrDetailInvoiceNetTotal});
 			this.Detail.HeightF = 22F;
 			this.Detail.Name = "Detail";
 			// 
@@ -149,7 +157,7 @@ namespace ObveTra {
 			// xrDetailCustomerID
 			// 
 			this.xrDetailCustomerID.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerID")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "Name")});
 			this.xrDetailCustomerID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailCustomerID.LocationFloat = new DevExpress.Utils.PointFloat(182F, 0F);
 			this.xrDetailCustomerID.Name = "xrDetailCustomerID";
@@ -195,6 +203,38 @@ namespace ObveTra {
 			this.xrDetailCustomerContactNo.Name = "xrDetailCustomerContactNo";
 			this.xrDetailCustomerContactNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.xrDetailCustomerContactNo.SizeF = new System.Drawing.SizeF(86F, 20F);
+			// 
+			// xrDetailInvoiceNetTotal
+			// 
+			this.xrDetailInvoiceNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceNetTotal", "{0:n2}")});
+			this.xrDetailInvoiceNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailInvoiceNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(640F, 0F);
+			this.xrDetailInvoiceNetTotal.Name = "xrDetailInvoiceNetTotal";
+			this.xrDetailInvoiceNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailInvoiceNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			this.xrDetailInvoiceNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// ReportFooter
+			// 
+			this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrTotalInvoiceNetTotal});
+			this.ReportFooter.HeightF = 25F;
+			this.ReportFooter.Name = "ReportFooter";
+			// 
+			// xrTotalInvoiceNetTotal
+			// 
+			this.xrTotalInvoiceNetTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceNetTotal")});
+			this.xrTotalInvoiceNetTotal.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrTotalInvoiceNetTotal.LocationFloat = new DevExpress.Utils.PointFloat(640F, 0F);
+			this.xrTotalInvoiceNetTotal.Name = "xrTotalInvoiceNetTotal";
+			this.xrTotalInvoiceNetTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrTotalInvoiceNetTotal.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryTotalInvoiceNetTotal.FormatString = "{0:n2}";
+			xrSummaryTotalInvoiceNetTotal.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			this.xrTotalInvoiceNetTotal.Summary = xrSummaryTotalInvoiceNetTotal;
+			this.xrTotalInvoiceNetTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -206,7 +246,8 @@ namespace ObveTra {
 			this.Detail,
 			this.TopMargin,
 			this.BottomMargin,
-			this.ReportHeader});
+			this.ReportHeader,
+			this.ReportFooter});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -24,6 +24,9 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrDetailReceiveFrom;
 		private DevExpress.XtraReports.UI.XRLabel xrDetailInvoiceListingNo;
 		private DevExpress.XtraReports.UI.XRLabel xrDetailReceiveDate;
+		private DevExpress.XtraReports.UI.XRLabel xrDetailAmount;
+		private DevExpress.XtraReports.UI.ReportFooterBand ReportFooter;
+		private DevExpress.XtraReports.UI.XRLabel xrTotalAmount;
 
 		public Report7File() {
 			InitializeComponent();
@@ -38,6 +41,7 @@ namespace ObveTra {
 
 		#region Designer generated code
 		void InitializeComponent() {
+			DevExpress.XtraReports.UI.XRSummary xrSummaryTotalAmount = new DevExpress.XtraReports.UI.XRSummary();
 			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -53,6 +57,9 @@ namespace ObveTra {
 			this.xrDetailReceiveFrom = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrDetailInvoiceListingNo = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrDetailReceiveDate = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrDetailAmount = new DevExpress.XtraReports.UI.XRLabel();
+			this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+			this.xrTotalAmount = new DevExpress.XtraReports.UI.XRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// ReportHeader
@@ -137,7 +144,8 @@ namespace ObveTra {
 			this.xrDetailReceiveNo,
 			this.xrDetailReceiveFrom,
 			this.xrDetailInvoiceListingNo,
-			this.xrDetailReceiveDate});
+			this.xrDetailReceiveDate,
+			this.xrDetailAmount});
 			this.Detail.HeightF = 22F;
 			this.Detail.Name = "Detail";
 			// 
@@ -180,6 +188,38 @@ namespace ObveTra {
 			this.xrDetailReceiveDate.Name = "xrDetailReceiveDate";
 			this.xrDetailReceiveDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.xrDetailReceiveDate.SizeF = new System.Drawing.SizeF(155F, 20F);
+			// 
+			// xrDetailAmount
+			// 
+			this.xrDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount", "{0:n2}")});
+			this.xrDetailAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+			this.xrDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(640F, 0F);
+			this.xrDetailAmount.Name = "xrDetailAmount";
+			this.xrDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrDetailAmount.SizeF = new System.Drawing.SizeF(86F, 20F);
+			this.xrDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// ReportFooter
+			// 
+			this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.xrTotalAmount});
+			this.ReportFooter.HeightF = 25F;
+			this.ReportFooter.Name = "ReportFooter";
+			// 
+			// xrTotalAmount
+			// 
+			this.xrTotalAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount")});
+			this.xrTotalAmount.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.xrTotalAmount.LocationFloat = new DevExpress.Utils.PointFloat(640F, 0F);
+			this.xrTotalAmount.Name = "xrTotalAmount";
+			this.xrTotalAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrTotalAmount.SizeF = new System.Drawing.SizeF(86F, 20F);
+			xrSummaryTotalAmount.FormatString = "{0:n2}";
+			xrSummaryTotalAmount.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			this.xrTotalAmount.Summary = xrSummaryTotalAmount;
+			this.xrTotalAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.TopMargin.HeightF = 40F;
 			this.TopMargin.Name = "TopMargin";
 			this.BottomMargin.HeightF = 40F;
@@ -191,7 +231,8 @@ namespace ObveTra {
 			this.Detail,
 			this.TopMargin,
 			this.BottomMargin,
-			this.ReportHeader});
+			this.ReportHeader,
+			this.ReportFooter});
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 40, 40);
 			this.Version = "13.1";
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -959,7 +959,7 @@ SELECT i.InvoiceCode AS DocNo, r.date AS DocDate, r.date AS DocDateGrouping, i.N
        0 AS TempNetTotal, r.amount AS Total, 0 AS GST, r.active AS Active
 FROM receive r JOIN Invoice i ON i.InvoiceID = r.invoice_id;
 CREATE VIEW vw_InvoiceSales AS
-SELECT i.Active, i.InvoiceNo, i.InvoiceDate, i.CustomerID, i.CustomerOrderNo,
+SELECT i.Active, i.InvoiceNo, i.InvoiceDate, i.CustomerID, i.CustomerOrderNo, i.InvoiceNetTotal,
        i.SalesTitle, s.name AS SalesName, s.phone AS SalesMobile, s.phone AS SalesHomeNo,
        i.CustomerContactPerson, i.CustomerContactNo, i.CustomerAddress, c.Fax AS CustomerFaxNo,
        -- the sort and search choices of Report6 under their own names
@@ -971,7 +971,8 @@ LEFT JOIN sales s ON s.sales_id = i.SalesID;
 CREATE VIEW vw_ReceiveInvoice AS
 SELECT r.active AS Active, r.receive_id AS ReceiveNo, c.CustomerName AS ReceiveFrom, i.InvoiceCode AS InvoiceListingNo,
        r.date AS ReceiveDate, r.amount AS Amount,
-       -- the search and sort choices of Report7 under their own names
+       -- the search and sort choices of Report7 under their own names (FormatType: all of the row)
+       r.receive_id || ' ' || c.CustomerName || ' ' || i.InvoiceCode AS FormatType,
        c.Email AS ConEmail, c.CustomerName AS CoName, r.remark AS Remark, r.receive_type_id AS GSTFormatType,
        c.BillingAddress3 AS UserState, c.BillingAddress4 AS UserCountry
 FROM receive r

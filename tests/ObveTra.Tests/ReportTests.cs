@@ -13,14 +13,27 @@ namespace ObveTra.Tests
     [Collection("Program")]
     public class ReportTests
     {
+        // Two customers and two salespersons: invoices of 100, 40 and 5 days ago (net 110, 220, 330),
+        // a credit note of 55 for Acme, and payments of 50 and 330.
         public ReportTests()
         {
             FreshDatabase();
             GlobalVariableInfo.CompanyID = 1;
-            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
-            int id = new Invoice().Add(new InvoiceInfo { Code = "INV-77", CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = 1, SubTotal = 117.5m, Total = 117.5m });
-            new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Blue widget", Unit = "pc", UnitPrice = 39.17m, Quantity = 3, FinalAmount = 117.5m, Seq = 1 });
-            new Receive().Add(new ReceiveInfo(0, id, DateTime.Today, 50m, "cheque 12", 1));
+            int acme = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            int bolt = new Customer().Add(new CustomerInfo { CustomerName = "Bolt Co" });
+            int ann = new Sales().Add(new SalesInfo { SalesName = "Ann Seller" });
+            int bob = new Sales().Add(new SalesInfo { SalesName = "Bob Seller" });
+            Invoice(1, acme, ann, 100, 100m);
+            new Receive().Add(new ReceiveInfo(0, Invoice(2, acme, bob, 40, 200m), DateTime.Today, 50m, "cheque 12", 1));
+            new Receive().Add(new ReceiveInfo(0, Invoice(3, bolt, bob, 5, 300m), DateTime.Today, 330m, "transfer 7", 1));
+            new CreditNote().Add(new CreditNoteInfo { Code = "CN-1", CustomerID = acme, SalesID = ann, Date = DateTime.Today.AddDays(-3), DueBy = DateTime.Today, ShippingDate = DateTime.Today, SubTotal = 50m, TotalTax1 = 5m, Total = 55m });
+        }
+
+        static int Invoice(int n, int customer, int sales, int daysAgo, decimal subTotal)
+        {
+            int id = new Invoice().Add(new InvoiceInfo { Code = "INV-" + n, CustomerID = customer, SalesID = sales, Date = DateTime.Today.AddDays(-daysAgo), DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = 1, SubTotal = subTotal, TotalTax1 = subTotal / 10, Total = subTotal * 1.1m });
+            new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Widget", Unit = "pc", UnitPrice = subTotal, Quantity = 1, FinalAmount = subTotal, Seq = 1 });
+            return id;
         }
 
         // The window builds its preview on opening; the preview's own export writes the PDF, read back as text.
@@ -41,22 +54,43 @@ namespace ObveTra.Tests
             finally { File.Delete(pdf); }
         }
 
-        // J79 sales by customer, J82 tax, J85 customer transactions, J87 monthly sales by salesperson:
-        // the invoice and its total appear.
+        // J79-J96 but J90 and J93 (hidden strings): each window builds its report on opening, as its OK button does.
+        // Credit notes are taken off (605 = 110 + 220 + 330 - 55), groups print names with subtotals, ageing buckets.
         [Theory]
-        [InlineData("Report1", "INV-77", "117.50")]
-        [InlineData("Report5", "INV-77", "117.50")]
-        [InlineData("Report8", "INV-77", "117.50")]
-        [InlineData("Report10", "INV-77", "117.50")]
-        [InlineData("Report2", "INV-77", "117.50")]
-        [InlineData("Report4", "cheque 12", "50.00")]
-        public void ManagementReport_PreviewsTheDataAndExportsPdf(string form, string first, string second)
+        [InlineData("Report1", "Acme Ltd", "-55.00", "275.00", "Bolt Co", "605.00")]
+        [InlineData("Report2", "CN-1", "-55.00", "605.00")]
+        [InlineData("Report4", "cheque 12", "transfer 7", "380.00")]
+        [InlineData("Report5", "Acme Ltd", "30.00", "330.00", "60.00", "660.00")]
+        [InlineData("Report6", "Bolt Co", "Bob Seller", "660.00")]
+        [InlineData("Report7", "Bolt Co", "INV-3", "380.00")]
+        [InlineData("Report8", "Acme Ltd", "-55.00", "275.00", "605.00")]
+        [InlineData("Report9", "Bolt Co", "-55.00", "605.00")]
+        [InlineData("Report10", "CN-1", "-55.00", "605.00")]
+        [InlineData("Report11", "Acme Ltd", "170.00", "280.00")]
+        [InlineData("Report12", "INV-1", "110.00")]
+        [InlineData("Report14", "Acme Ltd", "275.00", "605.00")]
+        [InlineData("Report15", "60.00", "660.00")]
+        [InlineData("Report17", "-55.00", "605.00")]
+        [InlineData("Report18", "Ann Seller", "55.00", "Bob Seller", "550.00", "605.00")]
+        [InlineData("Report19", "60 Paid Invoice", "INV-1")]
+        public void ManagementReport_PreviewsTheDataAndExportsPdf(string form, params string[] expected)
         {
             string text;
             using (var f = (Form)Activator.CreateInstance(typeof(Invoice).Assembly.GetType("ObveTra." + form)))
                 text = PreviewPdfText(f);
-            Assert.Contains(first, text);
-            Assert.Contains(second, text);
+            foreach (string e in expected)
+                Assert.Contains(e, text);
+        }
+
+        // Ageing (J96, J89): an unpaid invoice falls in the bucket of its age past the overdue days; a paid one in none.
+        [Fact]
+        public void Ageing_BucketsByDaysPastDue()
+        {
+            var rows = new ReportClass().ReportInvoiceList(false, DateTime.Today, DateTime.Today, 0, 0, true).Tables[0].Rows.Cast<System.Data.DataRow>()
+                .ToDictionary(r => (string)r["DocNo"], r => r["OverdueDay"].ToString());
+            Assert.Equal("60 Paid Invoice", rows["INV-1"]);
+            Assert.Equal("30 Paid Invoice", rows["INV-2"]);
+            Assert.Equal("", rows["INV-3"]);
         }
 
         // J66: the template window previews a built-in layout on sample data, and Set Default stores the picked template.
