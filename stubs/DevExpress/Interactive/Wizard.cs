@@ -61,5 +61,7 @@ namespace DevExpress.XtraWizard
         bool Raise(CancelEventHandler handler) { var e = new CancelEventArgs(); handler?.Invoke(this, e); return e.Cancel; }
         public void BeginInit() { }
         public void EndInit() { ShowButtons(); }
+        // The designer resumes layout without performing it; the docked title, buttons and pages are laid out once shown.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
     }
 }
