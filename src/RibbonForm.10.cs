@@ -338,6 +338,10 @@ namespace ObveTra
                             biNew.Enabled = true;
                             biSave.Enabled = true;
                             break;
+                        case C.Q_SETTING_FORM_NAME:
+                            ribbonControl1.SelectedPage = ribbonPageSetup;
+                            biSave.Enabled = true;
+                            break;
                         case SC.strTemplate:
                             ribbonControl1.SelectedPage = ribbonPageSetup;
                             biNew.Enabled = true;

@@ -50,6 +50,7 @@ namespace ObveTra
         private fCompany fCompany => SelectedChild as fCompany;
         private fCompanyDetail fCompanyDetail => SelectedChild as fCompanyDetail;
         private fSetting fSetting => SelectedChild as fSetting;
+        private fSecurity fSecurity => SelectedChild as fSecurity;
         private fTax fTax => SelectedChild as fTax;
         private fPaymentTerms fPaymentTerms => SelectedChild as fPaymentTerms;
         private fTemplateManage fTemplateManage => SelectedChild as fTemplateManage;

@@ -437,6 +437,9 @@ namespace ObveTra
                         // The checkbox state is read after Save and handed to the refresh helper.
                         RefreshChildFormAfterSaveSetting(fSetting.chkDoNotAskAgain.Checked);
                         break;
+                    case SC.strUser:
+                        fSecurity.Save();
+                        break;
                     case C.Q_TAX_FORM_NAME:
                         fTax.Save();
                         RefreshChildFormAfterSaveTax();

@@ -127,6 +127,7 @@ namespace ObveTra.Tests
             f.chkDoNotAskAgain.Checked = true;
             Field<CheckEdit>(f, "chkPrintWaterMark").Checked = true;
             Field<ComboBoxEdit>(f, "cboDateFormat").EditValue = "yyyy-MM-dd";
+            Assert.True(Field<BarButtonItem>(main, "biSave").Enabled);
             Click(Field<BarButtonItem>(main, "biSave"));
 
             SettingInfo s = new Setting().Get();
@@ -136,6 +137,23 @@ namespace ObveTra.Tests
             Assert.True(s.PrintWaterMark);
             Assert.Equal("yyyy-MM-dd", s.DateFormat);
             Assert.False(s.DefaultCurrentTime);
+        }
+
+        // J78: a password set in the security window is saved by the ribbon's Save.
+        [Fact]
+        public void J78_PasswordIsSavedByRibbonSave()
+        {
+            var f = Open<fSecurity>("barButtonItem22");
+            Field<CheckEdit>(f, "chkEnableSecurity").Checked = true;
+            Field<TextEdit>(f, "txtPassword").Text = "secret";
+            Field<TextEdit>(f, "txtConPassword").Text = "secret";
+            Assert.True(Field<BarButtonItem>(main, "biSave").Enabled);
+            AnswerBox(DialogResult.OK);
+            Click(Field<BarButtonItem>(main, "biSave"));
+
+            SecurityInfo s = new Security().Get();
+            Assert.True(s.EnableSecurity);
+            Assert.Equal("secret", s.Password);
         }
 
         // J63: a numbering set-up saved in the numbering window, and a sequence reset through its dialog.
