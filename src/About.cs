@@ -249,7 +249,7 @@ namespace ObveTra
             try
             {
                 // Failures to launch a browser are swallowed, so the click simply does nothing.
-                System.Diagnostics.Process.Start("http://", "go.vendor.example/ec200rn.html");
+                System.Diagnostics.Process.Start("http://go.vendor.example/ec200rn.html");
             }
             catch (Exception)
             {
@@ -263,7 +263,7 @@ namespace ObveTra
                 // The page receives the link's current text as the machine parameter. For the std
                 // package under the "zh" culture that text is the machine code; it is escaped
                 // because it goes into a query string.
-                System.Diagnostics.Process.Start("http://", "go.vendor.example/reg/reg.php?machine=" + Uri.EscapeDataString(this.lnkMachineName.Text));
+                System.Diagnostics.Process.Start("http://go.vendor.example/reg/reg.php?machine=" + Uri.EscapeDataString(this.lnkMachineName.Text));
             }
             catch (Exception)
             {

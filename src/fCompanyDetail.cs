@@ -538,6 +538,7 @@ objAttachment.UpdateReference(objAttachmentInfo);
 // Only the company currently in use by the program has its name refreshed in the main window.
 if (CompanyID == GlobalVariableInfo.CompanyID)
 {
+GlobalVariableInfo.CompanyName = textEdit9.Text;
 RibbonForm parentRef = (RibbonForm)this.MdiParent;
 parentRef.SetCompanyName();
 }

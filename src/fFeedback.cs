@@ -161,9 +161,7 @@ namespace ObveTra
         {
             try
             {
-                // The domain is passed again as the second argument, which becomes the arguments
-                // of the process that opens the address.
-                System.Diagnostics.Process.Start("http://" + GlobalVariableInfo.TrialDomain, GlobalVariableInfo.TrialDomain);
+                System.Diagnostics.Process.Start("http://" + GlobalVariableInfo.TrialDomain);
             }
             catch (System.Exception ex)
             {
@@ -178,9 +176,8 @@ namespace ObveTra
         {
             try
             {
-                // The address opened is built from the trial domain; the second string is passed
-                // only as process arguments.
-                System.Diagnostics.Process.Start("http://" + GlobalVariableInfo.TrialDomain, "http://www.carrentals.example");
+                // The address opened is built from the trial domain.
+                System.Diagnostics.Process.Start("http://" + GlobalVariableInfo.TrialDomain);
             }
             catch (System.Exception ex)
             {

@@ -163,12 +163,12 @@ namespace ObveTra
                             {
                                 if (Regkey.GetValue(clsVariable.RegEmail8) != null)
                                 {
-                                    MyEmail = ComFunc.Decrypt(Regkey.GetValue(clsVariable.RegEmail8).ToString(), clsVariable.PassPhrase, "SHA1", "ASW", 2, "AAAAAAAAAAAAAAAA", 256);
+                                    MyEmail = ComFunc.Decrypt(Regkey.GetValue(clsVariable.RegEmail8).ToString(), clsVariable.PassPhrase, "ASW", "SHA1", 2, "AAAAAAAAAAAAAAAA", 256);
                                 }
 
                                 if (Regkey.GetValue(clsVariable.RegRandomCode8) != null)
                                 {
-                                    MyCmpName = ComFunc.Decrypt(Regkey.GetValue(clsVariable.RegRandomCode8).ToString(), clsVariable.PassPhrase, "SHA1", "ASW", 2, "AAAAAAAAAAAAAAAA", 256);
+                                    MyCmpName = ComFunc.Decrypt(Regkey.GetValue(clsVariable.RegRandomCode8).ToString(), clsVariable.PassPhrase, "ASW", "SHA1", 2, "AAAAAAAAAAAAAAAA", 256);
                                 }
 
                                 if (MyEmail == "" || MyCmpName == "")
@@ -298,10 +298,10 @@ namespace ObveTra
             {
                 btnupdate.Enabled = false;
 
-                string encMyCmpName = ComFunc.Encrypt(txtrescode.Text, clsVariable.PassPhrase, "SHA1", "ASW", 2, "AAAAAAAAAAAAAAAA", 256);
+                string encMyCmpName = ComFunc.Encrypt(txtrescode.Text, clsVariable.PassPhrase, "ASW", "SHA1", 2, "AAAAAAAAAAAAAAAA", 256);
 
                 string regserial = txtserial1.Text + txtserial2.Text + txtserial3.Text + txtserial4.Text;
-                string encregserial = ComFunc.Encrypt(regserial, clsVariable.PassPhrase, "SHA1", "ASW", 2, "AAAAAAAAAAAAAAAA", 256);
+                string encregserial = ComFunc.Encrypt(regserial, clsVariable.PassPhrase, "ASW", "SHA1", 2, "AAAAAAAAAAAAAAAA", 256);
 
 
                 System.Net.ServicePointManager.Expect100Continue = false;

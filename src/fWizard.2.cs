@@ -185,8 +185,8 @@ namespace ObveTra
             try
             {
                 Company cn = new Company();
-                // The company details are read from the record with key "1".
-                CompanyInfo ci = cn.Get(1);
+                // The company details are read from the company in use, the one Finish updates.
+                CompanyInfo ci = cn.Get(GlobalVariables.CompanyID);
 
                 this.txtCompanyName1.Text = ci.CompanyName;
 

@@ -35,10 +35,10 @@ namespace ObveTra
         {
             try
             {
-                // When there is no backslash, LastIndexOf gives -1, so the whole string is
-                // returned. For "C:\img\a.png" the result is "a.png". A null path throws, and the
-                // catch returns an empty string.
-                int lastPoint = filePath.LastIndexOf("\\");
+                // When there is no separator, LastIndexOfAny gives -1, so the whole string is
+                // returned. For "C:\img\a.png" or "/img/a.png" the result is "a.png". A null path
+                // throws, and the catch returns an empty string.
+                int lastPoint = filePath.LastIndexOfAny(new char[] { '\\', '/' });
                 string FileName = filePath.Substring(lastPoint + 1);
                 return FileName;
             }

@@ -95,7 +95,9 @@ namespace ObveTra
         private DevExpress.XtraWizard.WizardPage wizardPage4;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.LabelControl labelDateFormat;
-        private DevExpress.XtraEditors.LookUpEdit txtDateFormat;
+        private DevExpress.XtraEditors.ComboBoxEdit txtDateFormat;
+        private DevExpress.XtraEditors.LabelControl labelBackupReminder;
+        private DevExpress.XtraEditors.LookUpEdit cboBackupReminder;
         private DevExpress.XtraEditors.LabelControl cfb383241497b3d737a7820e925931736;
         private DevExpress.XtraEditors.LabelControl labelDefaultPayment;
         private DevExpress.XtraEditors.TextEdit txtDefaultPayment;
@@ -158,7 +160,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit c295c4e02925762e66e2132ecc64f07d7 { get { return txtImageLocation; } }
         private DevExpress.XtraEditors.SimpleButton c91b3ccfff6d5a180e563b6f64bf67e08 { get { return btnBrowse; } }
         private DevExpress.XtraEditors.PictureEdit ca6ca7e8e5b5dd23e48b2f942a2ecc260 { get { return h01_Logo; } }
-        private DevExpress.XtraEditors.LookUpEdit cdbc9e976d09dee6fa41a68d3100ae3ea { get { return txtDateFormat; } }
+        private DevExpress.XtraEditors.ComboBoxEdit cdbc9e976d09dee6fa41a68d3100ae3ea { get { return txtDateFormat; } }
         private DevExpress.XtraEditors.TextEdit cf08f8b85cc324514b11cc957de4c1ef1 { get { return txtDefaultPayment; } }
         private DevExpress.XtraEditors.TextEdit c7617220d55ac98ddb346cf3b2eb7d45a { get { return txtDefaultCurrencyCode; } }
         private DevExpress.XtraEditors.MemoEdit c4d43ec68b4db21f67bb1aba2b44adf66 { get { return txtDefaultNoteQuotation; } }
@@ -286,7 +288,9 @@ namespace ObveTra
             this.wizardPage4 = new DevExpress.XtraWizard.WizardPage();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.labelDateFormat = new DevExpress.XtraEditors.LabelControl();
-            this.txtDateFormat = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtDateFormat = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelBackupReminder = new DevExpress.XtraEditors.LabelControl();
+            this.cboBackupReminder = new DevExpress.XtraEditors.LookUpEdit();
             this.cfb383241497b3d737a7820e925931736 = new DevExpress.XtraEditors.LabelControl();
             this.labelDefaultPayment = new DevExpress.XtraEditors.LabelControl();
             this.txtDefaultPayment = new DevExpress.XtraEditors.TextEdit();
@@ -975,6 +979,20 @@ namespace ObveTra
             this.txtDateFormat.Location = new System.Drawing.Point(135,46);
             this.txtDateFormat.Size = new System.Drawing.Size(200,20);
             this.txtDateFormat.Name = "txtDateFormat";
+            this.txtDateFormat.Properties.Items.AddRange(new object[] { "dd/MM/yyyy", "MM/dd/yyyy", "yyyy/MM/dd", "dd-MM-yyyy", "MM-dd-yyyy", "yyyy-MM-dd", "dd.MM.yyyy" });
+            // 
+            // labelBackupReminder
+            // 
+            this.labelBackupReminder.Location = new System.Drawing.Point(10,322);
+            this.labelBackupReminder.Size = new System.Drawing.Size(120,20);
+            this.labelBackupReminder.Name = "labelBackupReminder";
+            this.labelBackupReminder.Text = "Backup reminder:";
+            // 
+            // cboBackupReminder
+            // 
+            this.cboBackupReminder.Location = new System.Drawing.Point(135,322);
+            this.cboBackupReminder.Size = new System.Drawing.Size(200,20);
+            this.cboBackupReminder.Name = "cboBackupReminder";
             // 
             // cfb383241497b3d737a7820e925931736
             // 
@@ -1407,6 +1425,8 @@ namespace ObveTra
             this.wizardPage4.Controls.Add(this.txtDefaultNoteInvoice);
             this.wizardPage4.Controls.Add(this.labelDefaultNoteCreditNote);
             this.wizardPage4.Controls.Add(this.txtDefaultNoteCreditNote);
+            this.wizardPage4.Controls.Add(this.labelBackupReminder);
+            this.wizardPage4.Controls.Add(this.cboBackupReminder);
             this.wizardPage5.Controls.Add(this.groupLogo);
             this.groupLogo.Controls.Add(this.labelControl1);
             this.groupLogo.Controls.Add(this.CheckBoxLogoOnDocuments);

@@ -147,13 +147,13 @@ namespace ObveTra
                 Recipt["BackupType"] = "Quarterly";
                 dt.Rows.Add(Recipt);
 
-                cdbc9e976d09dee6fa41a68d3100ae3ea.Properties.DataSource = dt;
-                cdbc9e976d09dee6fa41a68d3100ae3ea.Properties.PopulateColumns();
-                cdbc9e976d09dee6fa41a68d3100ae3ea.Properties.DisplayMember = "BackupType";
-                cdbc9e976d09dee6fa41a68d3100ae3ea.Properties.ValueMember = "BackupType";
+                cboBackupReminder.Properties.DataSource = dt;
+                cboBackupReminder.Properties.PopulateColumns();
+                cboBackupReminder.Properties.DisplayMember = "BackupType";
+                cboBackupReminder.Properties.ValueMember = "BackupType";
                 // The default must match one of the rows above exactly, since the value member is
                 // compared as a string.
-                cdbc9e976d09dee6fa41a68d3100ae3ea.EditValue = "None";
+                cboBackupReminder.EditValue = "None";
 
                 DataTable dt2 = new DataTable();
                 DataColumn DC2 = dt2.Columns.Add("BackupType");
