@@ -156,6 +156,47 @@ namespace ObveTra.Tests
             Assert.Equal("secret", s.Password);
         }
 
+        // J5: with the first company not active the wizard runs on the company in use, and Finish writes
+        // its details, logo, settings, taxes and numbering for that company only.
+        [Fact]
+        public void J5_SetupWizardWritesTheCompanyInUse()
+        {
+            new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
+            new CommonFunction().NewCompanyDefaultData(2);
+            new Company().SetActive(2);
+            GlobalVariableInfo.CompanyID = 2;
+            string logo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wizard-logo.png");
+            System.IO.File.WriteAllBytes(logo, new byte[] { 1 });
+            bool finished = false;
+            WhenShown<fWizard>(w =>
+            {
+                Assert.Equal("Second Branch", Field<TextEdit>(w, "txtCompanyName1").Text);
+                Field<TextEdit>(w, "txtCompanyName1").Text = "Wizard Co";
+                Field<TextEdit>(w, "txtImageLocation").Text = logo;
+                Field<ComboBoxEdit>(w, "txtDateFormat").Text = "yyyy-MM-dd";
+                Field<CheckEdit>(w, "chkHasTax1").Checked = true;
+                Field<TextEdit>(w, "txtTaxName1").Text = "VAT";
+                Field<TextEdit>(w, "txtTaxPercent1").Text = "7";
+                Field<TextEdit>(w, "c824149b83150f99597cac815897dccd9").Text = "WQ";
+                Call(w, "wizardControl_FinishClick", w, new System.ComponentModel.CancelEventArgs());
+                finished = Field<bool>(w, "c915091ccb36344de5886ac76dd1b5262");
+                if (!finished) AnswerBox(DialogResult.Yes); // a failed finish asks before closing
+                w.Close();
+            });
+            Call(main, "RunSetupWizard");
+
+            Assert.True(finished);
+            Assert.Equal("Wizard Co", new Company().Get(2).CompanyName);
+            Assert.Equal("My Company", new Company().Get(1).CompanyName);
+            Assert.True(System.IO.File.Exists(new Company().Get(2).LogoLocation));
+            SettingInfo s = new Setting().Get();
+            Assert.Equal("yyyy-MM-dd", s.DateFormat);
+            Assert.True(s.HasTax1);
+            Assert.Equal("VAT", s.TaxName1);
+            Assert.Equal(7m, s.TaxPercent1);
+            Assert.Equal(1, Rows("SELECT * FROM RefCodes WHERE CompanyID = 2 AND RefCodeID = 1 AND Prefix = 'WQ'"));
+        }
+
         // J63: a numbering set-up saved in the numbering window, and a sequence reset through its dialog.
         [Fact]
         public void J63_NumberingSavedAndSequenceReset()
