@@ -176,8 +176,8 @@ namespace ObveTra
         {
             try
             {
-                // The address opened is built from the trial domain.
-                System.Diagnostics.Process.Start("http://" + GlobalVariableInfo.TrialDomain);
+                // Opens the address the link shows.
+                System.Diagnostics.Process.Start("http://www.carrentals.example");
             }
             catch (System.Exception ex)
             {

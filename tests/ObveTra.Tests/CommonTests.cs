@@ -197,6 +197,78 @@ namespace ObveTra.Tests
             Assert.Equal(1, Rows("SELECT * FROM RefCodes WHERE CompanyID = 2 AND RefCodeID = 1 AND Prefix = 'WQ'"));
         }
 
+        // J3: registration encrypts what was typed and goes on to the registration service, whose address is
+        // hidden: the window says it failed and nothing is registered.
+        [Fact]
+        public void J3_RegistrationReachesTheServiceAndFails()
+        {
+            System.Net.ServicePointManager.Expect100Continue = true;
+            int boxes = 0;
+            WhenShown<fUpgrade>(f =>
+            {
+                Field<TextEdit>(f, "txtrescode").Text = "user@example.com";
+                Field<TextEdit>(f, "txtserial1").Text = "ABCD";
+                WhenShown<Form>(b => { boxes++; b.Close(); }, b => b.GetType().Name == "MessageBoxForm");
+                Field<SimpleButton>(f, "btnupdate").PerformClick();
+                f.Close();
+            });
+            Click(Field<BarButtonItem>(main, "barButtonItem15"));
+
+            Assert.False(System.Net.ServicePointManager.Expect100Continue);
+            Assert.Equal(1, boxes);
+            Assert.NotEqual(8, new Company().Get(1).PackageID);
+        }
+
+        // J6: About shows its registration captions from the x_MessageString resource.
+        [Fact]
+        public void J6_AboutShowsRegistrationCaptions()
+        {
+            string status = null, serial = null;
+            WhenShown<About>(a => { status = Field<Label>(a, "label1").Text; serial = Field<Label>(a, "lblRegisteredMachineIP").Text; a.Close(); });
+            Click(Field<BarButtonItem>(main, "barButtonItem25"));
+
+            Assert.Equal("Key Status", status);
+            Assert.Equal("Serial Number", serial);
+        }
+
+        // J7: Download Update asks first, then starts the upgrader and ends the program.
+        [Fact]
+        public void J7_DownloadUpdateStartsTheUpgrader()
+        {
+            string log = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "obvetra-upgrade-" + Guid.NewGuid() + ".log");
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "stubs", "bin"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd(System.IO.Path.DirectorySeparatorChar));
+            Environment.SetEnvironmentVariable("OBVETRA_LAUNCH_LOG", log);
+            Environment.SetEnvironmentVariable("PATH", System.IO.Path.Combine(dir, "stubs", "bin") + System.IO.Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+
+            WhenShown<fAutoUpdate>(f => Field<SimpleButton>(f, "btnOK").PerformClick());
+            Click(Field<BarButtonItem>(main, "barButtonItem16"));
+            Application.DoEvents(); // takes the quit message the upgrade leaves
+
+            for (int i = 0; i < 100 && !System.IO.File.Exists(log); i++) System.Threading.Thread.Sleep(100);
+            Assert.EndsWith("upgrade.exe ", System.IO.File.ReadAllText(log).TrimEnd('\n'));
+            System.IO.File.Delete(log);
+        }
+
+        // J10: a rating goes to the feedback service, whose address is hidden: the send throws before the
+        // company is marked; No Comment closes with OK and sends nothing.
+        [Fact]
+        public void J10_FeedbackStopsAtTheServiceAddress()
+        {
+            using (var f = new fFeedback())
+            {
+                f.Show();
+                Field<DevExpress.XtraEditors.RadioGroup>(f, "rgpYesNo").EditValue = 1;
+                var e = Assert.Throws<System.Reflection.TargetInvocationException>(() => Call(f, "btnSubmit_Click", f, EventArgs.Empty));
+                Assert.IsType<System.Configuration.SettingsPropertyNotFoundException>(e.InnerException);
+                Assert.False(new Company().GetHasFeedback());
+
+                Field<DevExpress.XtraEditors.RadioGroup>(f, "rgpYesNo").EditValue = -1;
+                Call(f, "btnSubmit_Click", f, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+        }
+
         // J63: a numbering set-up saved in the numbering window, and a sequence reset through its dialog.
         [Fact]
         public void J63_NumberingSavedAndSequenceReset()
