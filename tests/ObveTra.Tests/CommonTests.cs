@@ -127,6 +127,7 @@ namespace ObveTra.Tests
             f.chkDoNotAskAgain.Checked = true;
             Field<CheckEdit>(f, "chkPrintWaterMark").Checked = true;
             Field<ComboBoxEdit>(f, "cboDateFormat").EditValue = "yyyy-MM-dd";
+            Assert.True(Field<BarButtonItem>(main, "biSave").Enabled);
             Click(Field<BarButtonItem>(main, "biSave"));
 
             SettingInfo s = new Setting().Get();
@@ -136,6 +137,136 @@ namespace ObveTra.Tests
             Assert.True(s.PrintWaterMark);
             Assert.Equal("yyyy-MM-dd", s.DateFormat);
             Assert.False(s.DefaultCurrentTime);
+        }
+
+        // J78: a password set in the security window is saved by the ribbon's Save.
+        [Fact]
+        public void J78_PasswordIsSavedByRibbonSave()
+        {
+            var f = Open<fSecurity>("barButtonItem22");
+            Field<CheckEdit>(f, "chkEnableSecurity").Checked = true;
+            Field<TextEdit>(f, "txtPassword").Text = "secret";
+            Field<TextEdit>(f, "txtConPassword").Text = "secret";
+            Assert.True(Field<BarButtonItem>(main, "biSave").Enabled);
+            AnswerBox(DialogResult.OK);
+            Click(Field<BarButtonItem>(main, "biSave"));
+
+            SecurityInfo s = new Security().Get();
+            Assert.True(s.EnableSecurity);
+            Assert.Equal("secret", s.Password);
+        }
+
+        // J5: with the first company not active the wizard runs on the company in use, and Finish writes
+        // its details, logo, settings, taxes and numbering for that company only.
+        [Fact]
+        public void J5_SetupWizardWritesTheCompanyInUse()
+        {
+            new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
+            new CommonFunction().NewCompanyDefaultData(2);
+            new Company().SetActive(2);
+            GlobalVariableInfo.CompanyID = 2;
+            string logo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wizard-logo.png");
+            System.IO.File.WriteAllBytes(logo, new byte[] { 1 });
+            bool finished = false;
+            WhenShown<fWizard>(w =>
+            {
+                Assert.Equal("Second Branch", Field<TextEdit>(w, "txtCompanyName1").Text);
+                Field<TextEdit>(w, "txtCompanyName1").Text = "Wizard Co";
+                Field<TextEdit>(w, "txtImageLocation").Text = logo;
+                Field<ComboBoxEdit>(w, "txtDateFormat").Text = "yyyy-MM-dd";
+                Field<CheckEdit>(w, "chkHasTax1").Checked = true;
+                Field<TextEdit>(w, "txtTaxName1").Text = "VAT";
+                Field<TextEdit>(w, "txtTaxPercent1").Text = "7";
+                Field<TextEdit>(w, "c824149b83150f99597cac815897dccd9").Text = "WQ";
+                Call(w, "wizardControl_FinishClick", w, new System.ComponentModel.CancelEventArgs());
+                finished = Field<bool>(w, "c915091ccb36344de5886ac76dd1b5262");
+                if (!finished) AnswerBox(DialogResult.Yes); // a failed finish asks before closing
+                w.Close();
+            });
+            Call(main, "RunSetupWizard");
+
+            Assert.True(finished);
+            Assert.Equal("Wizard Co", new Company().Get(2).CompanyName);
+            Assert.Equal("My Company", new Company().Get(1).CompanyName);
+            Assert.True(System.IO.File.Exists(new Company().Get(2).LogoLocation));
+            SettingInfo s = new Setting().Get();
+            Assert.Equal("yyyy-MM-dd", s.DateFormat);
+            Assert.True(s.HasTax1);
+            Assert.Equal("VAT", s.TaxName1);
+            Assert.Equal(7m, s.TaxPercent1);
+            Assert.Equal(1, Rows("SELECT * FROM RefCodes WHERE CompanyID = 2 AND RefCodeID = 1 AND Prefix = 'WQ'"));
+        }
+
+        // J3: registration encrypts what was typed and goes on to the registration service, whose address is
+        // hidden: the window says it failed and nothing is registered.
+        [Fact]
+        public void J3_RegistrationReachesTheServiceAndFails()
+        {
+            System.Net.ServicePointManager.Expect100Continue = true;
+            int boxes = 0;
+            WhenShown<fUpgrade>(f =>
+            {
+                Field<TextEdit>(f, "txtrescode").Text = "user@example.com";
+                Field<TextEdit>(f, "txtserial1").Text = "ABCD";
+                WhenShown<Form>(b => { boxes++; b.Close(); }, b => b.GetType().Name == "MessageBoxForm");
+                Field<SimpleButton>(f, "btnupdate").PerformClick();
+                f.Close();
+            });
+            Click(Field<BarButtonItem>(main, "barButtonItem15"));
+
+            Assert.False(System.Net.ServicePointManager.Expect100Continue);
+            Assert.Equal(1, boxes);
+            Assert.NotEqual(8, new Company().Get(1).PackageID);
+        }
+
+        // J6: About shows its registration captions from the x_MessageString resource.
+        [Fact]
+        public void J6_AboutShowsRegistrationCaptions()
+        {
+            string status = null, serial = null;
+            WhenShown<About>(a => { status = Field<Label>(a, "label1").Text; serial = Field<Label>(a, "lblRegisteredMachineIP").Text; a.Close(); });
+            Click(Field<BarButtonItem>(main, "barButtonItem25"));
+
+            Assert.Equal("Key Status", status);
+            Assert.Equal("Serial Number", serial);
+        }
+
+        // J7: Download Update asks first, then starts the upgrader and ends the program.
+        [Fact]
+        public void J7_DownloadUpdateStartsTheUpgrader()
+        {
+            string log = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "obvetra-upgrade-" + Guid.NewGuid() + ".log");
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "stubs", "bin"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd(System.IO.Path.DirectorySeparatorChar));
+            Environment.SetEnvironmentVariable("OBVETRA_LAUNCH_LOG", log);
+            Environment.SetEnvironmentVariable("PATH", System.IO.Path.Combine(dir, "stubs", "bin") + System.IO.Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+
+            WhenShown<fAutoUpdate>(f => Field<SimpleButton>(f, "btnOK").PerformClick());
+            Click(Field<BarButtonItem>(main, "barButtonItem16"));
+            Application.DoEvents(); // takes the quit message the upgrade leaves
+
+            for (int i = 0; i < 100 && !System.IO.File.Exists(log); i++) System.Threading.Thread.Sleep(100);
+            Assert.EndsWith("upgrade.exe ", System.IO.File.ReadAllText(log).TrimEnd('\n'));
+            System.IO.File.Delete(log);
+        }
+
+        // J10: a rating goes to the feedback service, whose address is hidden: the send throws before the
+        // company is marked; No Comment closes with OK and sends nothing.
+        [Fact]
+        public void J10_FeedbackStopsAtTheServiceAddress()
+        {
+            using (var f = new fFeedback())
+            {
+                f.Show();
+                Field<DevExpress.XtraEditors.RadioGroup>(f, "rgpYesNo").EditValue = 1;
+                var e = Assert.Throws<System.Reflection.TargetInvocationException>(() => Call(f, "btnSubmit_Click", f, EventArgs.Empty));
+                Assert.IsType<System.Configuration.SettingsPropertyNotFoundException>(e.InnerException);
+                Assert.False(new Company().GetHasFeedback());
+
+                Field<DevExpress.XtraEditors.RadioGroup>(f, "rgpYesNo").EditValue = -1;
+                Call(f, "btnSubmit_Click", f, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
         }
 
         // J63: a numbering set-up saved in the numbering window, and a sequence reset through its dialog.
