@@ -537,13 +537,7 @@ namespace ObveTra
             lNewRow["Value"] = CaptionString.EXPORT_TO_HTML;
             lNewTable.Rows.Add(lNewRow);
             lNewRow = lNewTable.NewRow();
-            lNewRow["Value"] = CaptionString.EXPORT_TO_CHM;
-            lNewTable.Rows.Add(lNewRow);
-            lNewRow = lNewTable.NewRow();
             lNewRow["Value"] = CaptionString.EXPORT_TO_MHT;
-            lNewTable.Rows.Add(lNewRow);
-            lNewRow = lNewTable.NewRow();
-            lNewRow["Value"] = CaptionString.EXPORT_TO_PPT;
             lNewTable.Rows.Add(lNewRow);
 
 
@@ -584,8 +578,8 @@ namespace ObveTra
 
         /// <summary>
         /// Builds a file dialog filter of the form "SUFFIX|*.suffix;SUFFIX Files|All Files |*.*"
-        /// for the general captions. MHT and PPT return a plain name instead. CHM and unknown
-        /// values give "".
+        /// for the general captions and MHT. PPT returns a plain name instead. Unknown values
+        /// give "".
         /// </summary>
         public string GetFilterType(string pOptionValue)
         {
@@ -599,13 +593,11 @@ namespace ObveTra
                 case CaptionString.EXPORT_TO_TEXT:
                 case CaptionString.EXPORT_TO_IMAGE:
                 case CaptionString.EXPORT_TO_HTML:
+                case CaptionString.EXPORT_TO_MHT:
                     lOption2 = pOptionValue.Replace(CaptionString.EXPORT_TO_, "").ToLower();
                     lOption = pOptionValue.Replace(CaptionString.EXPORT_TO_, "")
                         + '|' + "*." + lOption2 + ";" + pOptionValue.Replace(CaptionString.EXPORT_TO_, "").ToUpper() + " Files"
                         + '|' + "All Files"+ " " +"|" + "*.*"; 
-                    break;
-                case CaptionString.EXPORT_TO_MHT:
-                    lOption = CaptionString.EXPORT_TO_MHT; 
                     break;
                 case CaptionString.EXPORT_TO_PPT:
                     lOption = "PowerPoint"; 
@@ -2174,7 +2166,7 @@ namespace ObveTra
             EmailTemplate lEmailTemplate = new EmailTemplate(); 
             EmailTemplateInfo lEmailTemplateInfo = new EmailTemplateInfo(); 
 
-            lEmailTemplateInfo.ModuleName = "Quotation"; 
+            lEmailTemplateInfo.ModuleName = "QuotationEmail"; 
             lEmailTemplateInfo.To = ReportEnc.QUOTATION_TO;
             lEmailTemplateInfo.CC = ReportEnc.QUOTATION_CC;
             lEmailTemplateInfo.Subject = ReportEnc.QUOTATION_SUBJECT; 
@@ -2182,7 +2174,7 @@ namespace ObveTra
 
             lEmailTemplate.Add(lEmailTemplateInfo, pCompanyID); 
 
-            lEmailTemplateInfo.ModuleName = "Sales"; 
+            lEmailTemplateInfo.ModuleName = "Delivery Order"; 
             lEmailTemplateInfo.To = ReportEnc.SALES_TO;
             lEmailTemplateInfo.CC = ReportEnc.SALES_CC;
             lEmailTemplateInfo.Subject = ReportEnc.SALES_SUBJECT;
@@ -2190,7 +2182,7 @@ namespace ObveTra
 
             lEmailTemplate.Add(lEmailTemplateInfo, pCompanyID); 
 
-            lEmailTemplateInfo.ModuleName = "Invoice"; 
+            lEmailTemplateInfo.ModuleName = "SI"; 
             lEmailTemplateInfo.To = ReportEnc.INVOICE_TO;
             lEmailTemplateInfo.CC = ReportEnc.INVOICE_CC;
             lEmailTemplateInfo.Subject = ReportEnc.INVOICE_SUBJECT;

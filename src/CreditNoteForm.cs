@@ -723,7 +723,7 @@ namespace ObveTra
             {
                 string strExtension = oCommon.GetExportType(barEditItem2.EditValue.ToString());
                 string strSystemApplicationPath = System.Windows.Forms.Application.StartupPath + "\\";
-                string strFileName = strSystemApplicationPath + printControl1.PrintingSystem.Document.Name + "\\" + strExtension;
+                string strFileName = strSystemApplicationPath + printControl1.PrintingSystem.Document.Name + "." + strExtension;
                 if (!Directory.Exists(strSystemApplicationPath))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(strSystemApplicationPath);

@@ -690,7 +690,7 @@ namespace ObveTra
 		private void LoadExportTypeRepository()
 		{
             _commonFunction.PopulateExportTypeRepository(ctlExportType);
-			exportTypeBarEditItem.EditValue = "PDF";
+			exportTypeBarEditItem.EditValue = ExportTypes.PDF;
 		}
 
 		private void LoadLayout()
@@ -756,39 +756,39 @@ namespace ObveTra
                     // message.
                     switch (exportTypeBarEditItem.EditValue.ToString())
                     {
-                        case "PDF":
+                        case ExportTypes.PDF:
                             printControl2.PrintingSystem.ExportToPdf(dialog.FileName);
                             break;
 
-                        case "HTML":
+                        case ExportTypes.HTML:
                             printControl2.PrintingSystem.ExportToHtml(dialog.FileName);
                             break;
 
-                        case "MHT":
+                        case ExportTypes.MHT:
                             printControl2.PrintingSystem.ExportToMht(dialog.FileName);
                             break;
 
-                        case "XLS":
+                        case ExportTypes.XLS:
                             printControl2.PrintingSystem.ExportToXls(dialog.FileName);
                             break;
                         
-                        case "XLSX":
+                        case ExportTypes.XLSX:
                             printControl2.PrintingSystem.ExportToXlsx(dialog.FileName);
                             break;
                         
-                        case "CSV":
+                        case ExportTypes.CSV:
                             printControl2.PrintingSystem.ExportToCsv(dialog.FileName);
                             break;
                         
-                        case "RTF":
+                        case ExportTypes.RTF:
                             printControl2.PrintingSystem.ExportToRtf(dialog.FileName);
                             break;
                         
-                        case "TXT":
+                        case ExportTypes.Text:
                             printControl2.PrintingSystem.ExportToText(dialog.FileName);
                             break;
                         
-                        case "Image":
+                        case ExportTypes.Image:
                             printControl2.PrintingSystem.ExportToImage(dialog.FileName);
                             break;
                     }
@@ -827,39 +827,39 @@ namespace ObveTra
 
                 switch (exportTypeBarEditItem.EditValue.ToString())
                 {
-                    case "PDF":
+                    case ExportTypes.PDF:
                         printControl2.PrintingSystem.ExportToPdf(File);
                         break;
 
-                    case "HTML":
+                    case ExportTypes.HTML:
                         printControl2.PrintingSystem.ExportToHtml(File);
                         break;
 
-                    case "MHT":
+                    case ExportTypes.MHT:
                         printControl2.PrintingSystem.ExportToMht(File);
                         break;
 
-                    case "XLS":
+                    case ExportTypes.XLS:
                         printControl2.PrintingSystem.ExportToXls(File);
                         break;
 
-                    case "XLSX":
+                    case ExportTypes.XLSX:
                         printControl2.PrintingSystem.ExportToXlsx(File);
                         break;
 
-                    case "CSV":
+                    case ExportTypes.CSV:
                         printControl2.PrintingSystem.ExportToCsv(File);
                         break;
 
-                    case "RTF":
+                    case ExportTypes.RTF:
                         printControl2.PrintingSystem.ExportToRtf(File);
                         break;
 
-                    case "TXT":
+                    case ExportTypes.Text:
                         printControl2.PrintingSystem.ExportToText(File);
                         break;
 
-                    case "Image":
+                    case ExportTypes.Image:
                         printControl2.PrintingSystem.ExportToImage(File);
                         break;
                 }

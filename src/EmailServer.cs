@@ -44,12 +44,12 @@ namespace ObveTra
             EmailServerInfo emailServerInfo = new EmailServerInfo();
             while (reader.Read())
             {
-                emailServerInfo = new EmailServerInfo(cf.GetInteger(reader["EmailServerID"].ToString()),
+                emailServerInfo = new EmailServerInfo(cf.GetInteger(reader["Type"].ToString()),
                     reader["SMTPServer"].ToString(),
                     cf.GetInteger(reader["Port"].ToString()),
                     bool.Parse(reader["UseSSL"].ToString()),
-                    reader["EmailFrom"].ToString(),
                     reader["Provider"].ToString(),
+                    reader["EmailFrom"].ToString(),
                     bool.Parse(reader["NeedAuthentication"].ToString()),
                     reader["UserID"].ToString(),
                     reader["Password"].ToString());

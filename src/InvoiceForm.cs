@@ -1544,7 +1544,7 @@ namespace ObveTra
         private void InitPDFToolBarRepository()
         {
             commonFunction.PopulateExportTypeRepository(fileType);
-            fileTypeEditor.EditValue = "PDF";
+            fileTypeEditor.EditValue = ExportTypes.PDF;
         }
         /// <summary>
         /// The height is reduced by the control's Top so the preview starts below the top toolbar
@@ -1624,31 +1624,31 @@ namespace ObveTra
                 {
                     switch (fileTypeEditor.EditValue.ToString())
                     {
-                        case "PDF":
+                        case ExportTypes.PDF:
                             printControl1.PrintingSystem.ExportToPdf(dlg.FileName);
                             break;
-                        case "HTML":
+                        case ExportTypes.HTML:
                             printControl1.PrintingSystem.ExportToHtml(dlg.FileName);
                             break;
-                        case "MHT":
+                        case ExportTypes.MHT:
                             printControl1.PrintingSystem.ExportToMht(dlg.FileName);
                             break;
-                        case "Excel":
+                        case ExportTypes.XLS:
                             printControl1.PrintingSystem.ExportToXls(dlg.FileName);
                             break;
-                        case "Excel 2007":
+                        case ExportTypes.XLSX:
                             printControl1.PrintingSystem.ExportToXlsx(dlg.FileName);
                             break;
-                        case "CSV":
+                        case ExportTypes.CSV:
                             printControl1.PrintingSystem.ExportToCsv(dlg.FileName);
                             break;
-                        case "RTF":
+                        case ExportTypes.RTF:
                             printControl1.PrintingSystem.ExportToRtf(dlg.FileName);
                             break;
-                        case "Text":
+                        case ExportTypes.Text:
                             printControl1.PrintingSystem.ExportToText(dlg.FileName);
                             break;
-                        case "Image":
+                        case ExportTypes.Image:
                             printControl1.PrintingSystem.ExportToImage(dlg.FileName);
                             break;
                     }
@@ -1688,31 +1688,31 @@ namespace ObveTra
 
                 switch (fileTypeEditor.EditValue.ToString())
                 {
-                    case "PDF":
+                    case ExportTypes.PDF:
                         printControl1.PrintingSystem.ExportToPdf(FileName);
                         break;
-                    case "HTML":
+                    case ExportTypes.HTML:
                         printControl1.PrintingSystem.ExportToHtml(FileName);
                         break;
-                    case "MHT":
+                    case ExportTypes.MHT:
                         printControl1.PrintingSystem.ExportToMht(FileName);
                         break;
-                    case "Excel":
+                    case ExportTypes.XLS:
                         printControl1.PrintingSystem.ExportToXls(FileName);
                         break;
-                    case "Excel 2007":
+                    case ExportTypes.XLSX:
                         printControl1.PrintingSystem.ExportToXlsx(FileName);
                         break;
-                    case "CSV":
+                    case ExportTypes.CSV:
                         printControl1.PrintingSystem.ExportToCsv(FileName);
                         break;
-                    case "RTF":
+                    case ExportTypes.RTF:
                         printControl1.PrintingSystem.ExportToRtf(FileName);
                         break;
-                    case "Text":
+                    case ExportTypes.Text:
                         printControl1.PrintingSystem.ExportToText(FileName);
                         break;
-                    case "Image":
+                    case ExportTypes.Image:
                         printControl1.PrintingSystem.ExportToImage(FileName);
                         break;
                 }

@@ -760,7 +760,7 @@ namespace ObveTra
         {
 
             oCommon.PopulateExportTypeRepository(cboType);
-            cboExportType.EditValue = "PDF";
+            cboExportType.EditValue = ExportTypes.PDF;
         }
 
         /// <summary>
@@ -816,39 +816,39 @@ namespace ObveTra
                     // Each case name must match the values the export-type repository returns.
                     switch (cboExportType.EditValue.ToString())
                     {
-                        case "PDF":
+                        case ExportTypes.PDF:
                             printControl.PrintingSystem.ExportToPdf(FileDlg.FileName);
 
                             break;
-                        case "HTML":
+                        case ExportTypes.HTML:
                             printControl.PrintingSystem.ExportToHtml(FileDlg.FileName);
 
                             break;
-                        case "MHT":
+                        case ExportTypes.MHT:
                             printControl.PrintingSystem.ExportToMht(FileDlg.FileName);
 
                             break;
-                        case "XLS":
+                        case ExportTypes.XLS:
                             printControl.PrintingSystem.ExportToXls(FileDlg.FileName);
 
                             break;
-                        case "XLSX":
+                        case ExportTypes.XLSX:
                             printControl.PrintingSystem.ExportToXlsx(FileDlg.FileName);
 
                             break;
-                        case "CSV":
+                        case ExportTypes.CSV:
                             printControl.PrintingSystem.ExportToCsv(FileDlg.FileName);
 
                             break;
-                        case "RTF":
+                        case ExportTypes.RTF:
                             printControl.PrintingSystem.ExportToRtf(FileDlg.FileName);
 
                             break;
-                        case "TEXT":
+                        case ExportTypes.Text:
                             printControl.PrintingSystem.ExportToText(FileDlg.FileName);
 
                             break;
-                        case "IMAGE":
+                        case ExportTypes.Image:
                             printControl.PrintingSystem.ExportToImage(FileDlg.FileName);
 
                             break;
@@ -876,7 +876,7 @@ namespace ObveTra
 
                 //Export To PDF(For Attachment Purpose)
                 string FilePath = System.Windows.Forms.Application.StartupPath + "\\Attachment\\";
-                string Attachment = FilePath + printControl.PrintingSystem.Document.Name + ChosenTypePath;
+                string Attachment = FilePath + printControl.PrintingSystem.Document.Name + "." + ChosenTypePath;
 
                 bool exists = System.IO.Directory.Exists(FilePath);
 
@@ -894,39 +894,39 @@ namespace ObveTra
 
                 switch (cboExportType.EditValue.ToString())
                 {
-                    case "PDF":
+                    case ExportTypes.PDF:
                         printControl.PrintingSystem.ExportToPdf(Attachment);
 
                         break;
-                    case "HTML":
+                    case ExportTypes.HTML:
                         printControl.PrintingSystem.ExportToHtml(Attachment);
 
                         break;
-                    case "MHT":
+                    case ExportTypes.MHT:
                         printControl.PrintingSystem.ExportToMht(Attachment);
 
                         break;
-                    case "XLS":
+                    case ExportTypes.XLS:
                         printControl.PrintingSystem.ExportToXls(Attachment);
 
                         break;
-                    case "XLSX":
+                    case ExportTypes.XLSX:
                         printControl.PrintingSystem.ExportToXlsx(Attachment);
 
                         break;
-                    case "CSV":
+                    case ExportTypes.CSV:
                         printControl.PrintingSystem.ExportToCsv(Attachment);
 
                         break;
-                    case "RTF":
+                    case ExportTypes.RTF:
                         printControl.PrintingSystem.ExportToRtf(Attachment);
 
                         break;
-                    case "TEXT":
+                    case ExportTypes.Text:
                         printControl.PrintingSystem.ExportToText(Attachment);
 
                         break;
-                    case "IMAGE":
+                    case ExportTypes.Image:
 
                         printControl.PrintingSystem.ExportToImage(Attachment);
 

@@ -1524,7 +1524,7 @@ namespace ObveTra
         private void PopulateProductExportFormat()
         {
             ocmFunction.PopulateExportTypeRepository(repositoryItemLookUpEditExportFormat);
-            barEditItemExportFormat.EditValue = "<image name=\"/Images/Export/pdf_16x16.png\"/> PDF";
+            barEditItemExportFormat.EditValue = ExportTypes.PDF;
         }
 
         /// <summary>
@@ -1601,31 +1601,31 @@ namespace ObveTra
                 {
                     switch (barEditItemExportFormat.EditValue.ToString())
                     {
-                        case "<image name=\"/Images/Export/pdf_16x16.png\"/> PDF":
+                        case ExportTypes.PDF:
                             this.printControl1.PrintingSystem.ExportToPdf(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/htm_16x16.png\"/> HTML":
+                        case ExportTypes.HTML:
                             this.printControl1.PrintingSystem.ExportToHtml(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/mht_16x16.png\"/> MHT":
+                        case ExportTypes.MHT:
                             this.printControl1.PrintingSystem.ExportToMht(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/xls_16x16.png\"/> XLS":
+                        case ExportTypes.XLS:
                             this.printControl1.PrintingSystem.ExportToXls(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/xlsx_16x16.png\"/> XLSX":
+                        case ExportTypes.XLSX:
                             this.printControl1.PrintingSystem.ExportToXlsx(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/csv_16x16.png\"/> CSV":
+                        case ExportTypes.CSV:
                             this.printControl1.PrintingSystem.ExportToCsv(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/rtf_16x16.png\"/> RTF":
+                        case ExportTypes.RTF:
                             this.printControl1.PrintingSystem.ExportToRtf(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/txt_16x16.png\"/> TEXT":
+                        case ExportTypes.Text:
                             this.printControl1.PrintingSystem.ExportToText(dlg.FileName);
                             break;
-                        case "<image name=\"/Images/Export/img_16x16.png\"/> IMAGE":
+                        case ExportTypes.Image:
                             this.printControl1.PrintingSystem.ExportToImage(dlg.FileName);
                             break;
                     }
@@ -1664,31 +1664,31 @@ namespace ObveTra
                 // no case exports nothing, and the mail still goes out with this path.
                 switch (barEditItemExportFormat.EditValue.ToString())
                 {
-                    case "<image name=\"/Images/Export/pdf_16x16.png\"/> PDF":
+                    case ExportTypes.PDF:
                         this.printControl1.PrintingSystem.ExportToPdf(Filename);
                         break;
-                    case "<image name=\"/Images/Export/htm_16x16.png\"/> HTML":
+                    case ExportTypes.HTML:
                         this.printControl1.PrintingSystem.ExportToHtml(Filename);
                         break;
-                    case "<image name=\"/Images/Export/mht_16x16.png\"/> MHT":
+                    case ExportTypes.MHT:
                         this.printControl1.PrintingSystem.ExportToMht(Filename);
                         break;
-                    case "<image name=\"/Images/Export/xls_16x16.png\"/> XLS":
+                    case ExportTypes.XLS:
                         this.printControl1.PrintingSystem.ExportToXls(Filename);
                         break;
-                    case "<image name=\"/Images/Export/xlsx_16x16.png\"/> XLSX":
+                    case ExportTypes.XLSX:
                         this.printControl1.PrintingSystem.ExportToXlsx(Filename);
                         break;
-                    case "<image name=\"/Images/Export/csv_16x16.png\"/> CSV":
+                    case ExportTypes.CSV:
                         this.printControl1.PrintingSystem.ExportToCsv(Filename);
                         break;
-                    case "<image name=\"/Images/Export/rtf_16x16.png\"/> RTF":
+                    case ExportTypes.RTF:
                         this.printControl1.PrintingSystem.ExportToRtf(Filename);
                         break;
-                    case "<image name=\"/Images/Export/txt_16x16.png\"/> TEXT":
+                    case ExportTypes.Text:
                         this.printControl1.PrintingSystem.ExportToText(Filename);
                         break;
-                    case "<image name=\"/Images/Export/img_16x16.png\"/> IMAGE":
+                    case ExportTypes.Image:
                         this.printControl1.PrintingSystem.ExportToImage(Filename);
                         break;
                 }

@@ -526,34 +526,35 @@ namespace ObveTra
             try
             {
                 EmailTemplate bus = new EmailTemplate();
-                // Each template key is tied to one tab: R0020 to the first, R0010 to the second,
-                // R0030 to the third, ERROR to the fourth and TICKET to the fifth. If a Get fails,
+                // Each template key is the one its sender reads, tied to one tab: QuotationEmail to
+                // the first, SI (invoice) to the second, Delivery Order to the third, Credit Note
+                // to the fourth and Statement to the fifth. If a Get fails,
                 // the remaining templates stay unloaded and the error is only logged.
-                EmailTemplateInfo objTemplateInfo = bus.Get("R0020");
+                EmailTemplateInfo objTemplateInfo = bus.Get("QuotationEmail");
                 textEditTo1.Text = objTemplateInfo.To;
                 textEditCc1.Text = objTemplateInfo.CC;
                 this.textEditSubject1.Text = objTemplateInfo.Subject;
                 this.memoEditContent1.Text = objTemplateInfo.Content;
 
-                objTemplateInfo = bus.Get("R0010");
+                objTemplateInfo = bus.Get("SI");
                 textEditTo2.Text = objTemplateInfo.To;
                 textEditCc2.Text = objTemplateInfo.CC;
                 textEditSubject2.Text = objTemplateInfo.Subject;
                 memoEditContent2.Text = objTemplateInfo.Content;
 
-                objTemplateInfo = bus.Get("R0030");
+                objTemplateInfo = bus.Get("Delivery Order");
                 textEditTo3.Text = objTemplateInfo.To;
                 textEditCc3.Text = objTemplateInfo.CC;
                 textEditSubject3.Text = objTemplateInfo.Subject;
                 memoEditContent3.Text = objTemplateInfo.Content;
 
-                objTemplateInfo = bus.Get("ERROR");
+                objTemplateInfo = bus.Get("Credit Note");
                 textEditTo4.Text = objTemplateInfo.To;
                 textEditCc4.Text = objTemplateInfo.CC;
                 textEditSubject4.Text = objTemplateInfo.Subject;
                 memoEditContent4.Text = objTemplateInfo.Content;
 
-                objTemplateInfo = bus.Get("TICKET");
+                objTemplateInfo = bus.Get("Statement");
                 textEditTo5.Text = objTemplateInfo.To;
                 textEditCc5.Text = objTemplateInfo.CC;
                 textEditSubject5.Text = objTemplateInfo.Subject;
@@ -580,35 +581,35 @@ namespace ObveTra
 
                 // One EmailTemplateInfo instance is reused, and its fields are overwritten before
                 // each Add.
-                objTemplateInfo.ModuleName = "R0020";
+                objTemplateInfo.ModuleName = "QuotationEmail";
                 objTemplateInfo.To = this.textEditTo1.Text;
                 objTemplateInfo.CC = this.textEditCc1.Text;
                 objTemplateInfo.Subject = this.textEditSubject1.Text;
                 objTemplateInfo.Content = this.memoEditContent1.Text;
                 bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
-                objTemplateInfo.ModuleName = "R0010";
+                objTemplateInfo.ModuleName = "SI";
                 objTemplateInfo.To = this.textEditTo2.Text;
                 objTemplateInfo.CC = this.textEditCc2.Text;
                 objTemplateInfo.Subject = this.textEditSubject2.Text;
                 objTemplateInfo.Content = this.memoEditContent2.Text;
                 bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
-                objTemplateInfo.ModuleName = "R0030";
+                objTemplateInfo.ModuleName = "Delivery Order";
                 objTemplateInfo.To = this.textEditTo3.Text;
                 objTemplateInfo.CC = this.textEditCc3.Text;
                 objTemplateInfo.Subject = this.textEditSubject3.Text;
                 objTemplateInfo.Content = this.memoEditContent3.Text;
                 bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
-                objTemplateInfo.ModuleName = "ERROR";
+                objTemplateInfo.ModuleName = "Credit Note";
                 objTemplateInfo.To = this.textEditTo4.Text;
                 objTemplateInfo.CC = this.textEditCc4.Text;
                 objTemplateInfo.Subject = this.textEditSubject4.Text;
                 objTemplateInfo.Content = this.memoEditContent4.Text;
                 bus.Add(objTemplateInfo, GlobalVariableInfo.CompanyID);
 
-                objTemplateInfo.ModuleName = "TICKET";
+                objTemplateInfo.ModuleName = "Statement";
                 objTemplateInfo.To = this.textEditTo5.Text;
                 objTemplateInfo.CC = this.textEditCc5.Text;
                 objTemplateInfo.Subject = this.textEditSubject5.Text;
@@ -1030,7 +1031,7 @@ namespace ObveTra
             this.xtraTabPageProdHead.Controls.Add(this.labelCc1);
             this.xtraTabPageProdHead.Name = "xtraTabPageProdHead";
             this.xtraTabPageProdHead.Size = new System.Drawing.Size(989, 443);
-            this.xtraTabPageProdHead.Text = "";
+            this.xtraTabPageProdHead.Text = "Quotation";
             // 
             // simpleButtonAddItemCode
             // 
@@ -1169,7 +1170,7 @@ namespace ObveTra
             this.xtraTabPage1.Controls.Add(this.labelCc2);
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Size = new System.Drawing.Size(989, 443);
-            this.xtraTabPage1.Text = "";
+            this.xtraTabPage1.Text = "Invoice";
             // 
             // simpleButton1
             // 
@@ -1308,7 +1309,7 @@ namespace ObveTra
             this.xtraTabPage2.Controls.Add(this.labelCc3);
             this.xtraTabPage2.Name = "xtraTabPage2";
             this.xtraTabPage2.Size = new System.Drawing.Size(989, 443);
-            this.xtraTabPage2.Text = "";
+            this.xtraTabPage2.Text = "Delivery Order";
             // 
             // simpleButton5
             // 
@@ -1447,7 +1448,7 @@ namespace ObveTra
             this.xtraTabPage3.Controls.Add(this.labelCc4);
             this.xtraTabPage3.Name = "xtraTabPage3";
             this.xtraTabPage3.Size = new System.Drawing.Size(989, 443);
-            this.xtraTabPage3.Text = "";
+            this.xtraTabPage3.Text = "Credit Note";
             // 
             // simpleButton10
             // 
@@ -1586,7 +1587,7 @@ namespace ObveTra
             this.xtraTabPage4.Controls.Add(this.labelCc5);
             this.xtraTabPage4.Name = "xtraTabPage4";
             this.xtraTabPage4.Size = new System.Drawing.Size(989, 443);
-            this.xtraTabPage4.Text = "";
+            this.xtraTabPage4.Text = "Statement";
             // 
             // simpleButton15
             // 

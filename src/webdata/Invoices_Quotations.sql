@@ -483,11 +483,7 @@ CREATE INDEX ix_CreditNote_Customer ON CreditNote(CustomerID);
 -- CustomerName and the addresses are read by the list, its search and VW_CreditNote; nothing in the
 -- code writes them, so they follow the note's customer (addresses as V_Invoice joins them).
 CREATE TRIGGER CreditNote_customer_ai AFTER INSERT ON CreditNote BEGIN
-    UPDATE CreditNote SET
-        CustomerName = IFNULL((SELECT CustomerName FROM tCustomer WHERE CustomerID = NEW.CustomerID), ''),
-        BillingAddress = IFNULL((SELECT BillingAddress1 || ', ' || BillingAddress2 || ', ' || BillingAddress3 || ', ' || BillingAddress4 FROM tCustomer WHERE CustomerID = NEW.CustomerID), ''),
-        ShippingAddress = IFNULL((SELECT ShippingAddress1 || ', ' || ShippingAddress2 || ', ' || ShippingAddress3 || ', ' || ShippingAddress4 FROM tCustomer WHERE CustomerID = NEW.CustomerID), '')
-    WHERE CreditNoteID = NEW.CreditNoteID;
+    UPDATE CreditNote SET CustomerID = NEW.CustomerID WHERE CreditNoteID = NEW.CreditNoteID;   -- runs _au
 END;
 CREATE TRIGGER CreditNote_customer_au AFTER UPDATE OF CustomerID ON CreditNote BEGIN
     UPDATE CreditNote SET
@@ -1075,9 +1071,9 @@ VALUES ('General Goods', 0, 0, 1);
 -- e-mail templates (CommonFunction.cs:2164-2206). The texts are ReportEnc.* constants, which are not
 -- in the repo; empty strings are used here.
 INSERT INTO EmailTemplate (ModuleName, "To", CC, Subject, Content, CompanyID, MIMEType) VALUES
- ('Quotation',   '', '', '', '', 1, 'HTML'),
- ('Sales',       '', '', '', '', 1, 'HTML'),
- ('Invoice',     '', '', '', '', 1, 'HTML'),
+ ('QuotationEmail', '', '', '', '', 1, 'HTML'),  -- the keys the senders read (QuotationForm,
+ ('Delivery Order', '', '', '', '', 1, 'HTML'),  -- DeliveryNoteForm, InvoiceForm, CreditNoteForm,
+ ('SI',          '', '', '', '', 1, 'HTML'),     -- StatementForm)
  ('Credit Note', '', '', '', '', 1, 'HTML'),
  ('Statement',   '', '', '', '', 1, 'HTML');
 
