@@ -300,7 +300,7 @@ namespace ObveTra {
             this.lblHeaderDate.SizeF = new System.Drawing.SizeF(102.0784F, 17.79F);
             this.lblHeaderDate.StylePriority.UseFont = false;
             this.lblHeaderDate.StylePriority.UseTextAlignment = false;
-            this.lblHeaderDate.Text = "Invoice Date";
+            this.lblHeaderDate.Text = "Date";
             this.lblHeaderDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.dataHeaderShipToContactPersonFax.CanGrow = false;
             this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
@@ -688,7 +688,7 @@ namespace ObveTra {
             this.lblHeader.SizeF = new System.Drawing.SizeF(91.66168F, 23F);
             this.lblHeader.StylePriority.UseFont = false;
             this.lblHeader.StylePriority.UseTextAlignment = false;
-            this.lblHeader.Text = "INVOICE";
+            this.lblHeader.Text = "CREDIT NOTE";
             this.lblHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.picCompanyLogo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.picCompanyLogo.Name = "picCompanyLogo";
@@ -696,7 +696,7 @@ namespace ObveTra {
             this.picCompanyLogo.Sizing = DevExpress.XtraPrinting.ImageSizeMode.Squeeze;
             this.dataHeaderInvoiceNo.CanGrow = false;
             this.dataHeaderInvoiceNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTorHeader.InvoiceNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.Code")});
             this.dataHeaderInvoiceNo.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderInvoiceNo.LocationFloat = new DevExpress.Utils.PointFloat(615.6202F, 23F);
             this.dataHeaderInvoiceNo.Name = "dataHeaderInvoiceNo";
@@ -715,7 +715,7 @@ namespace ObveTra {
             this.lblCode.SizeF = new System.Drawing.SizeF(102.0784F, 17.79F);
             this.lblCode.StylePriority.UseFont = false;
             this.lblCode.StylePriority.UseTextAlignment = false;
-            this.lblCode.Text = "INVOICE NO.";
+            this.lblCode.Text = "CREDIT NOTE NO.";
             this.lblCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.dataCompanyWebsite.CanGrow = false;
             this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {

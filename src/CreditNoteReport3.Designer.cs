@@ -774,7 +774,7 @@ namespace ObveTra {
             this.lblHeader.SizeF = new System.Drawing.SizeF(91.66168F, 23F);
             this.lblHeader.StylePriority.UseFont = false;
             this.lblHeader.StylePriority.UseTextAlignment = false;
-            this.lblHeader.Text = "INVOICE";
+            this.lblHeader.Text = "CREDIT NOTE";
             this.lblHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.picCompanyLogo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.picCompanyLogo.Name = "picCompanyLogo";
@@ -1499,7 +1499,7 @@ namespace ObveTra {
             this.Version = Localization.Resolver.GetString(1588);
             this.dataHeaderInvoiceNo.CanGrow = false;
             this.dataHeaderInvoiceNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "InvoiceHeader.Code")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.Code")});
             this.dataHeaderInvoiceNo.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataHeaderInvoiceNo.Name = "dataHeaderInvoiceNo";
             this.dataHeaderInvoiceNo.StylePriority.UseFont = false;

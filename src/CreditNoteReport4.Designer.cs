@@ -916,7 +916,7 @@ namespace ObveTra {
             this.lblHeader.SizeF = new System.Drawing.SizeF(91.66168F, 23F);
             this.lblHeader.StylePriority.UseFont = false;
             this.lblHeader.StylePriority.UseTextAlignment = false;
-            this.lblHeader.Text = "INVOICE";
+            this.lblHeader.Text = "CREDIT NOTE";
             this.lblHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.picCompanyLogo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.picCompanyLogo.Name = "picCompanyLogo";

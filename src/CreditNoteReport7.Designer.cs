@@ -512,7 +512,7 @@ namespace ObveTra {
             this.dataHeaderBillToAddress1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.dataHeaderCustomerName2.CanGrow = false;
             this.dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Company")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.CustomerName")});
             this.dataHeaderCustomerName2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 158.0769F);
             this.dataHeaderCustomerName2.Name = "dataHeaderCustomerName2";
@@ -524,7 +524,7 @@ namespace ObveTra {
             this.dataHeaderCustomerName2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Company")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.CustomerName")});
             this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 161.95F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
@@ -567,7 +567,7 @@ namespace ObveTra {
             this.lblHeader.SizeF = new System.Drawing.SizeF(118.7081F, 28.20668F);
             this.lblHeader.StylePriority.UseFont = false;
             this.lblHeader.StylePriority.UseTextAlignment = false;
-            this.lblHeader.Text = "QUOTATION";
+            this.lblHeader.Text = "CREDIT NOTE";
             this.lblHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblHeaderBillTo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillTo.CanGrow = false;
@@ -898,7 +898,7 @@ namespace ObveTra {
             this.xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel1.CanGrow = false;
             this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Amount", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.DiscountPercent", "{0:n2}")});
             this.xrLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(580.0001F, 5.210018F);
             this.xrLabel1.Name = "xrLabel1";

@@ -913,7 +913,7 @@ LEFT JOIN PaymentTerms pt ON pt.PaymentTermsID = i.PaymentTermsID;
 CREATE VIEW VW_CreditNote AS
 SELECT n.*, li.COL_SEQ AS RowIndex, li.COL_ITEM_CODE AS ItemCode, li.COL_ITEM_DESCRIPTION AS Description,
        li.COL_UNIT AS Unit, li.COL_UNIT_PRICE AS UnitPrice, li.COL_QUANTITY AS Quantity,
-       li.COL_FINAL_AMOUNT AS Amount, '' AS SerialNo, '' AS Batch,
+       li.COL_FINAL_AMOUNT AS Amount, '' AS SerialNo, '' AS Batch, li.COL_DISCOUNT_PERCENT AS DiscountPercent,
        -- the same line columns under the names the built-in layouts bind to
        li.COL_ITEM_DESCRIPTION AS ItemDescription, li.COL_UNIT_PRICE AS Price, li.COL_FINAL_AMOUNT AS LineTotal,
        li.COL_FINAL_AMOUNT AS TotalPrice, li.COL_UNIT AS Uom, li.COL_QUANTITY AS Qty,

@@ -59,7 +59,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J40: a credit note made from an invoice opens with the invoice's customer and lines.
+        // J40: the ribbon's Credit Note from Invoice opens a new credit note with the chosen invoice's customer and lines.
         [Fact]
         public void FromInvoice_LoadsInvoiceLines()
         {
@@ -67,8 +67,12 @@ namespace ObveTra.Tests
             int invoiceID = new Invoice().Add(new InvoiceInfo { Code = "INV-9", CustomerID = customerID, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = 1, SubTotal = 37.5m, Total = 37.5m });
             new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = invoiceID, ItemDescription = "Blue widget", Unit = "pc", UnitPrice = 12.5m, Quantity = 3, Amount = 37.5m, FinalAmount = 37.5m, Seq = 1 });
             var main = MainWithList(out _);
-            var form = Shown(main, new fCreditNoteDetail { IsNew = true, IsImport = true, ImportFromInvoiceID = invoiceID });
+            WhenShown<fInvoiceFind>(d => { d.txtInvoiceID.Text = invoiceID.ToString(); d.Close(); });
+            Call(main, "credit_ItemClick", null, null);
+            Application.DoEvents();
+            var form = main.MdiChildren.OfType<fCreditNoteDetail>().Single();
             var line = Field<GridView>(form, "gridView1").GetDataRow(0);
+            Assert.True(form.IsNew);
             Assert.Equal(customerID.ToString(), form.cboCustomer.EditValue.ToString());
             Assert.Equal("Blue widget", line["COL_ITEM_DESCRIPTION"]);
             Assert.Equal(37.5m, Convert.ToDecimal(line["COL_FINAL_AMOUNT"]));
@@ -76,17 +80,36 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J41: a copy opens with the source's lines as lines of a new credit note.
+        // J41: the ribbon's Copy on the list opens the focused credit note's lines as lines of a new credit note.
         [Fact]
         public void Copy_LoadsSourceLinesAsNew()
         {
-            int id = Note("CN-1");
+            Note("CN-1");
             var main = MainWithList(out _);
-            var form = Shown(main, new fCreditNoteDetail { IsNew = true, IsCopy = true, CopyFromCreditNoteID = id });
+            Call(main, "biCopy_ItemClick", null, null);
+            Application.DoEvents();
+            var form = main.MdiChildren.OfType<fCreditNoteDetail>().Single();
             var line = Field<GridView>(form, "gridView1").GetDataRow(0);
             Assert.Equal("Returned widget", line["COL_ITEM_DESCRIPTION"]);
             Assert.Equal(0, Convert.ToInt32(line["COL_CREDIT_NOTE_ID"]));
             Assert.Equal(0, form.CreditNoteID);
+            main.Dispose();
+        }
+
+        // J38/J42: a draft is listed with its customer's name, found by that name, and focusing it enables Generate Number.
+        [Fact]
+        public void List_ShowsDraftWithCustomerAndEnablesGenerate()
+        {
+            int customerID = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            Note("CN-1");
+            Note("DRAFT", customerID);
+            var main = MainWithList(out var list);
+            Field<TextEdit>(list, "txtSearch").Text = "Acme";
+            Call(list, "Search", null, EventArgs.Empty);
+            Assert.Equal(1, list.RecordCount);
+            Assert.Equal("Acme Ltd", Field<GridView>(list, "gridViewList").GetFocusedRowCellValue("CustomerName"));
+            list.gridView1_FocusedRowChanged(null, null);
+            Assert.True(main.biGenerateCreditNote.Enabled);
             main.Dispose();
         }
 
@@ -130,6 +153,8 @@ namespace ObveTra.Tests
             Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl1").PrintingSystem.ExportToText(file);
             string text = File.ReadAllText(file);
             File.Delete(file);
+            Assert.Contains("CREDIT NOTE", text);
+            Assert.DoesNotContain("QUOTATION", text);
             Assert.Contains("Returned widget", text);
             Assert.Contains("90.00", text);
             Assert.Equal(-7, new CreditNote().Get(id).CreditNoteTemplateID);

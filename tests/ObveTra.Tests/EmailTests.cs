@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using Xunit;
+using static ObveTra.Tests.ProgramFixture;
+
+namespace ObveTra.Tests
+{
+    [Collection("Program")]
+    public class EmailTests
+    {
+        public EmailTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
+
+        // J72: the server settings saved by the e-mail server window read back as typed, and its test e-mail has a subject and body.
+        [Fact]
+        public void EmailServer_SettingsReadBackAndTestMailHasText()
+        {
+            var main = new RibbonForm();
+            main.Show();
+            Call(main, "OpenForm", typeof(fEmailServer));
+            Application.DoEvents();
+            var f = main.MdiChildren.OfType<fEmailServer>().Single();
+            new EmailServer().Update(new EmailServerInfo(2, "127.0.0.1", 2525, false, "Own Outgoing Server - SMTP", "sales@mycompany.test", false, "", ""));
+            EmailServerInfo info = new EmailServer().Get();
+            Assert.Equal(2, info.Type);
+            Assert.Equal("sales@mycompany.test", info.EmailFrom);
+            Assert.Equal("Own Outgoing Server - SMTP", info.Provider);
+            Assert.False(string.IsNullOrEmpty(Field<string>(f, "msgEmailSent")));
+            Assert.False(string.IsNullOrEmpty(Field<string>(f, "msgEmailBody")));
+            main.Dispose();
+        }
+
+        // J73/J45: the templates saved in the template window are the ones each document's sender reads.
+        [Theory]
+        [InlineData("QuotationEmail", "textEditTo1")]
+        [InlineData("SI", "textEditTo2")]
+        [InlineData("Delivery Order", "textEditTo3")]
+        [InlineData(EmailEvent.EM_CREDIT_NOTE_SUBMISSION_TO_CUSTOMER, "textEditTo4")]
+        [InlineData("Statement", "textEditTo5")]
+        public void Templates_SavedUnderTheSendersKeys(string key, string toField)
+        {
+            Assert.Equal(key, new EmailTemplate().Get(key).ModuleName);
+            var f = new fEmailTemplate();
+            f.Show();
+            Field<TextEdit>(f, toField).Text = "buyer@acme.test";
+            WhenShown<Form>(box => box.Close(), box => box.GetType().Name.Contains("MessageBox"));
+            f.Save();
+            Assert.Equal("buyer@acme.test", new EmailTemplate().Get(key).To);
+            f.Dispose();
+        }
+
+        // J47: every export format offered gets a file extension, a file-dialog filter that is accepted, and an exporter case.
+        [Fact]
+        public void ExportChoices_EachHaveExtensionFilterAndExporter()
+        {
+            var cf = new CommonFunction();
+            var repository = new RepositoryItemLookUpEdit();
+            cf.PopulateExportTypeRepository(repository);
+            string[] handled = { ExportTypes.PDF, ExportTypes.HTML, ExportTypes.MHT, ExportTypes.XLS, ExportTypes.XLSX, ExportTypes.CSV, ExportTypes.RTF, ExportTypes.Text, ExportTypes.Image };
+            foreach (System.Data.DataRow row in ((System.Data.DataTable)repository.DataSource).Rows)
+            {
+                string value = row["Value"].ToString();
+                Assert.Contains(value, handled);
+                Assert.NotEqual("", cf.GetExportType(value));
+                new SaveFileDialog().Filter = cf.GetFilterType(value);
+            }
+        }
+    }
+}
