@@ -298,6 +298,15 @@ namespace DevExpress.XtraBars
             foreach (var i in Items) i.Manager = this;
             if (built || Form == null) return;
             built = true;
+            if (Form is Form f)
+            {
+                f.KeyPreview = true; // an enabled item's shortcut runs it wherever the focus is in the window
+                f.KeyDown += (s, e) =>
+                {
+                    BarItem i = Items.Find(x => x.Enabled && x.ItemShortcut != null && x.ItemShortcut.Key == e.KeyData);
+                    if (i != null) { e.Handled = e.SuppressKeyPress = true; i.OnItemClick(new ItemClickEventArgs(i)); }
+                };
+            }
             foreach (var bar in Bars)
             {
                 var strip = bar.Build();

@@ -57,9 +57,14 @@ namespace DevExpress.XtraReports.UserDesigner
 
         public void SetCommandVisibility(ReportCommand command, CommandVisibility visibility) { this.visibility[command] = visibility; }
 
+        internal event EventHandler ReportOpened;
+        // The commands ExecCommand carries out; an open report allows them.
+        internal static readonly ReportCommand[] Handled = { ReportCommand.SaveFile, ReportCommand.SaveFileAs, ReportCommand.Exit };
+
         public void OpenReport(XtraReport report)
         {
             Report = report;
+            ReportOpened?.Invoke(this, EventArgs.Empty);
             list.Items.Clear();
             if (report == null) { grid.SelectedObject = null; return; }
             list.Items.Add(new Entry(report));
@@ -175,8 +180,35 @@ namespace DevExpress.XtraReports.UserDesigner
     // Runs the ReportCommand of each clicked designer item on XRDesignPanel.
     public class XRDesignBarManager : BarManager
     {
+        XRDesignPanel panel;
         public XRDesignBarManager() { ItemClick += (s, e) => { if (e.Item is CommandBarItem c) XRDesignPanel?.ExecCommand(c.Command); }; }
-        public XRDesignPanel XRDesignPanel { get; set; }
+        public XRDesignPanel XRDesignPanel
+        {
+            get => panel;
+            set
+            {
+                panel = value;
+                if (value != null) value.ReportOpened += (s, e) =>
+                {
+                    foreach (BarItem i in Items)
+                        if (i is CommandBarItem c && XRDesignPanel.Handled.Contains(c.Command)) i.Enabled = panel.Report != null;
+                };
+            }
+        }
+        bool menus;
+        // The designer's menus (sub-items that no bar or other menu links, as File with its Exit) go on a bar of their own.
+        public override void EndInit()
+        {
+            if (!menus && Form != null)
+            {
+                menus = true;
+                var linked = new HashSet<BarItem>(Bars.SelectMany(b => b.ItemLinks).Concat(Items.OfType<BarSubItem>().SelectMany(m => m.ItemLinks)).Select(l => l.Item));
+                var bar = new Bar { BarName = "Main Menu" };
+                foreach (BarSubItem m in Items.OfType<BarSubItem>().Where(m => !linked.Contains(m))) bar.ItemLinks.Add(m);
+                if (bar.ItemLinks.Count > 0) Bars.Add(bar);
+            }
+            base.EndInit();
+        }
         public XRDesignDockManager DockManager { get; set; }
         public RecentlyUsedItemsComboBox FontNameBox { get; set; }
         public BarEditItem FontNameEdit { get; set; }
