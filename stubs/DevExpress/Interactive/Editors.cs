@@ -144,8 +144,10 @@ namespace DevExpress.XtraEditors
             ShowFormat();
             if (changed) EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
+        // A one-letter mask is a standard format ("d" is the short date), shown in its full pattern.
         void ShowFormat() =>
-            CustomFormat = isNull ? " " : string.IsNullOrEmpty(Properties.EditMask) ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : Properties.EditMask;
+            CustomFormat = isNull ? " " : string.IsNullOrEmpty(Properties.EditMask) ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern
+                : Properties.EditMask.Length == 1 ? CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(Properties.EditMask[0])[0] : Properties.EditMask;
         protected override void OnValueChanged(EventArgs e)
         {
             base.OnValueChanged(e);
