@@ -129,7 +129,8 @@ namespace DevExpress.XtraBars
         {
             if (ButtonStyle != BarButtonStyle.DropDown || !(DropDownControl is PopupMenu popup)) return base.CreateToolStripItem(inMenu);
             var v = new ToolStripSplitButton();
-            v.ButtonClick += (s, e) => OnItemClick(new ItemClickEventArgs(this));
+            // On the overflow menu the arrow can't be hit, so the item opens its list there, as a menu entry does.
+            v.ButtonClick += (s, e) => { if (v.IsOnOverflow) v.ShowDropDown(); else OnItemClick(new ItemClickEventArgs(this)); };
             v.DropDownOpening += (s, e) => Fill(v.DropDownItems, popup.ItemLinks, true);
             v.DropDownItems.Add("");
             return v;
