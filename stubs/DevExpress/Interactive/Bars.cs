@@ -129,7 +129,8 @@ namespace DevExpress.XtraBars
         {
             if (ButtonStyle != BarButtonStyle.DropDown || !(DropDownControl is PopupMenu popup)) return base.CreateToolStripItem(inMenu);
             var v = new ToolStripSplitButton();
-            v.ButtonClick += (s, e) => OnItemClick(new ItemClickEventArgs(this));
+            // On the overflow menu the arrow can't be hit, so the item opens its list there, as a menu entry does.
+            v.ButtonClick += (s, e) => { if (v.IsOnOverflow) v.ShowDropDown(); else OnItemClick(new ItemClickEventArgs(this)); };
             v.DropDownOpening += (s, e) => Fill(v.DropDownItems, popup.ItemLinks, true);
             v.DropDownItems.Add("");
             return v;
@@ -298,6 +299,15 @@ namespace DevExpress.XtraBars
             foreach (var i in Items) i.Manager = this;
             if (built || Form == null) return;
             built = true;
+            if (Form is Form f)
+            {
+                f.KeyPreview = true; // an enabled item's shortcut runs it wherever the focus is in the window
+                f.KeyDown += (s, e) =>
+                {
+                    BarItem i = Items.Find(x => x.Enabled && x.ItemShortcut != null && x.ItemShortcut.Key == e.KeyData);
+                    if (i != null) { e.Handled = e.SuppressKeyPress = true; i.OnItemClick(new ItemClickEventArgs(i)); }
+                };
+            }
             foreach (var bar in Bars)
             {
                 var strip = bar.Build();
