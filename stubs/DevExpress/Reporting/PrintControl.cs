@@ -72,26 +72,26 @@ namespace DevExpress.XtraPrinting.Control
                 if (d.ShowDialog(FindForm()) == DialogResult.OK) printingSystem.ExportByExtension(d.FileName);
         }
 
-        // Runs a print-bar command; the numbered commands of the preview designer code map to their neighbours' actions.
+        // Runs a print-bar command; numbers of the designer code that name no command here keep the action of a neighbour.
         internal void ExecCommand(PrintingSystemCommand command)
         {
             if (printingSystem == null) return;
             switch ((int)command)
             {
-                case (int)PrintingSystemCommand.Print: printingSystem.Print(true); break;
+                case (int)PrintingSystemCommand.Print: case 64: printingSystem.Print(true); break;
                 case (int)PrintingSystemCommand.PrintDirect: printingSystem.Print(false); break;
-                case (int)PrintingSystemCommand.ZoomIn: case 21: Zoom = zoom * 1.25f; break;
+                case (int)PrintingSystemCommand.ZoomIn: Zoom = zoom * 1.25f; break;
                 case (int)PrintingSystemCommand.ZoomOut: Zoom = zoom / 1.25f; break;
                 case 32: Zoom = (ClientSize.Width - 30) / (Doc.PageWidth * 96 / 100f); break;
-                case 31: case 36: case 46:
+                case 46:
                     Zoom = Math.Min((ClientSize.Width - 30) / (Doc.PageWidth * 96 / 100f), (ClientSize.Height - 30) / (Doc.PageHeight * 96 / 100f)); break;
-                case (int)PrintingSystemCommand.ShowFirstPage: case 37: ShowPage(0); break;
+                case (int)PrintingSystemCommand.ShowFirstPage: ShowPage(0); break;
                 case (int)PrintingSystemCommand.ShowLastPage: case 44: ShowPage(PageCount - 1); break;
                 case (int)PrintingSystemCommand.ShowNextPage: ShowPage(pageIndex + 1); break;
                 case (int)PrintingSystemCommand.ShowPrevPage: ShowPage(pageIndex - 1); break;
                 case (int)PrintingSystemCommand.MultiplePages: case (int)PrintingSystemCommand.PageLayoutContinuous:
                 case (int)PrintingSystemCommand.PageLayoutFacing: case 41: allPages = true; Relayout(); break;
-                case (int)PrintingSystemCommand.ExportFile: case 7: case (int)PrintingSystemCommand.SendFile:
+                case (int)PrintingSystemCommand.ExportFile: case (int)PrintingSystemCommand.SendFile:
                     Export("PDF|*.pdf|HTML|*.htm|MHT|*.mht|RTF|*.rtf|XLS|*.xls|XLSX|*.xlsx|CSV|*.csv|Text|*.txt|Image|*.png"); break;
                 case (int)PrintingSystemCommand.ExportPdf: case (int)PrintingSystemCommand.SendPdf: Export("PDF|*.pdf"); break;
                 case (int)PrintingSystemCommand.ExportHtm: Export("HTML|*.htm"); break;
