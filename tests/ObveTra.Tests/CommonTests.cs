@@ -219,27 +219,45 @@ namespace ObveTra.Tests
             Assert.NotEqual(8, new Company().Get(1).PackageID);
         }
 
-        // J6: About shows its registration captions from the x_MessageString resource.
+        // J6: About shows its registration captions from the x_MessageString resource, and its two links
+        // open their pages through the launcher stand-in.
         [Fact]
-        public void J6_AboutShowsRegistrationCaptions()
+        public void J6_AboutShowsRegistrationCaptionsAndOpensItsLinks()
         {
-            string status = null, serial = null;
-            WhenShown<About>(a => { status = Field<Label>(a, "label1").Text; serial = Field<Label>(a, "lblRegisteredMachineIP").Text; a.Close(); });
+            string log = LaunchLog("obvetra-about-"), status = null, serial = null;
+            WhenShown<About>(a =>
+            {
+                status = Field<Label>(a, "label1").Text; serial = Field<Label>(a, "lblRegisteredMachineIP").Text;
+                foreach (var link in new[] { Field<LinkLabel>(a, "lnkMachineIP"), Field<LinkLabel>(a, "lnkMachineName") })
+                    Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+                a.Close();
+            });
             Click(Field<BarButtonItem>(main, "barButtonItem25"));
 
             Assert.Equal("Key Status", status);
             Assert.Equal("Serial Number", serial);
+            for (int i = 0; i < 100 && (!System.IO.File.Exists(log) || System.IO.File.ReadAllLines(log).Length < 2); i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(new[] { "http://go.vendor.example/ec200rn.html", "http://go.vendor.example/reg/reg.php?machine=Support%20for%20registration" },
+                System.IO.File.ReadAllLines(log).Select(line => line.Split(' ')[2]).OrderBy(url => url));
+            System.IO.File.Delete(log);
+        }
+
+        // Puts the launcher stand-in (stubs/bin) first on PATH and gives it a fresh log.
+        static string LaunchLog(string prefix)
+        {
+            string log = System.IO.Path.Combine(System.IO.Path.GetTempPath(), prefix + Guid.NewGuid() + ".log");
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "stubs", "bin"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd(System.IO.Path.DirectorySeparatorChar));
+            Environment.SetEnvironmentVariable("OBVETRA_LAUNCH_LOG", log);
+            Environment.SetEnvironmentVariable("PATH", System.IO.Path.Combine(dir, "stubs", "bin") + System.IO.Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            return log;
         }
 
         // J7: Download Update asks first, then starts the upgrader and ends the program.
         [Fact]
         public void J7_DownloadUpdateStartsTheUpgrader()
         {
-            string log = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "obvetra-upgrade-" + Guid.NewGuid() + ".log");
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "stubs", "bin"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd(System.IO.Path.DirectorySeparatorChar));
-            Environment.SetEnvironmentVariable("OBVETRA_LAUNCH_LOG", log);
-            Environment.SetEnvironmentVariable("PATH", System.IO.Path.Combine(dir, "stubs", "bin") + System.IO.Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            string log = LaunchLog("obvetra-upgrade-");
 
             WhenShown<fAutoUpdate>(f => Field<SimpleButton>(f, "btnOK").PerformClick());
             Click(Field<BarButtonItem>(main, "barButtonItem16"));
