@@ -355,7 +355,7 @@ namespace ObveTra
             // 
             this.pnlCustomer.Location = new System.Drawing.Point(330, 0);
             this.pnlCustomer.Name = "pnlCustomer";
-            this.pnlCustomer.Size = new System.Drawing.Size(330, 235);
+            this.pnlCustomer.Size = new System.Drawing.Size(330, 118);
             this.pnlCustomer.AutoScroll = true;
             this.pnlCustomer.Controls.Add(this.cboCustomer);
             this.pnlCustomer.Controls.Add(this.cboBillingCustomerContact);
@@ -366,9 +366,9 @@ namespace ObveTra
             // 
             // pnlMidPanel
             // 
-            this.pnlMidPanel.Location = new System.Drawing.Point(660, 0);
+            this.pnlMidPanel.Location = new System.Drawing.Point(660, 118);
             this.pnlMidPanel.Name = "pnlMidPanel";
-            this.pnlMidPanel.Size = new System.Drawing.Size(340, 235);
+            this.pnlMidPanel.Size = new System.Drawing.Size(340, 117);
             this.pnlMidPanel.AutoScroll = true;
             this.pnlMidPanel.Controls.Add(this.btnRefCode);
             this.pnlMidPanel.Controls.Add(this.btnCustomer);
@@ -654,28 +654,28 @@ namespace ObveTra
             // 
             // PictureEditUpdate
             // 
-            this.PictureEditUpdate.Location = new System.Drawing.Point(10, 165);
+            this.PictureEditUpdate.Location = new System.Drawing.Point(180, 8);
             this.PictureEditUpdate.Name = "PictureEditUpdate";
             this.PictureEditUpdate.Size = new System.Drawing.Size(24, 24);
             // 
             // PictureEditView
             // 
-            this.PictureEditView.Location = new System.Drawing.Point(38, 165);
+            this.PictureEditView.Location = new System.Drawing.Point(208, 8);
             this.PictureEditView.Name = "PictureEditView";
             this.PictureEditView.Size = new System.Drawing.Size(24, 24);
             // 
             // PictureEditDelete
             // 
-            this.PictureEditDelete.Location = new System.Drawing.Point(66, 165);
+            this.PictureEditDelete.Location = new System.Drawing.Point(236, 8);
             this.PictureEditDelete.Name = "PictureEditDelete";
             this.PictureEditDelete.Size = new System.Drawing.Size(24, 24);
             // 
             // gcAttachment
             // 
             this.gcAttachment.MainView = this.gvAttachment;
-            this.gcAttachment.Location = new System.Drawing.Point(180, 8);
+            this.gcAttachment.Location = new System.Drawing.Point(180, 34);
             this.gcAttachment.Name = "gcAttachment";
-            this.gcAttachment.Size = new System.Drawing.Size(150, 150);
+            this.gcAttachment.Size = new System.Drawing.Size(150, 75);
             // 
             // gvAttachment
             // 
@@ -688,7 +688,7 @@ namespace ObveTra
             // colAttachmentDescription
             // 
             this.colAttachmentDescription.Caption = "AttachmentDescription";
-            this.colAttachmentDescription.FieldName = "AttachmentDescription";
+            this.colAttachmentDescription.FieldName = "Description";
             this.colAttachmentDescription.Name = "colAttachmentDescription";
             this.colAttachmentDescription.Visible = true;
             this.colAttachmentDescription.VisibleIndex = 0;
@@ -696,7 +696,7 @@ namespace ObveTra
             // colAttachmentFileName
             // 
             this.colAttachmentFileName.Caption = "FileName";
-            this.colAttachmentFileName.FieldName = "FileName";
+            this.colAttachmentFileName.FieldName = "Name";
             this.colAttachmentFileName.Name = "colAttachmentFileName";
             this.colAttachmentFileName.Visible = true;
             this.colAttachmentFileName.VisibleIndex = 1;

@@ -409,7 +409,8 @@ namespace ObveTra
             // 
             this.pnlMaster2.Location = new System.Drawing.Point(330, 0);
             this.pnlMaster2.Name = "pnlMaster2";
-            this.pnlMaster2.Size = new System.Drawing.Size(330, 235);
+            this.pnlMaster2.Size = new System.Drawing.Size(330, 118);
+            this.pnlMaster2.AutoScroll = true;
             this.pnlMaster2.Controls.Add(this.cboCustomer);
             this.pnlMaster2.Controls.Add(this.cboCustomer1);
             this.pnlMaster2.Controls.Add(this.lkAddress);
@@ -427,9 +428,10 @@ namespace ObveTra
             // 
             // pnlMaster3
             // 
-            this.pnlMaster3.Location = new System.Drawing.Point(660, 0);
+            this.pnlMaster3.Location = new System.Drawing.Point(660, 118);
             this.pnlMaster3.Name = "pnlMaster3";
-            this.pnlMaster3.Size = new System.Drawing.Size(340, 235);
+            this.pnlMaster3.Size = new System.Drawing.Size(340, 117);
+            this.pnlMaster3.AutoScroll = true;
             this.pnlMaster3.Controls.Add(this.btnReferenceCode);
             this.pnlMaster3.Controls.Add(this.btnCustomer);
             this.pnlMaster3.Controls.Add(this.btnSales);
@@ -801,25 +803,25 @@ namespace ObveTra
             // 
             // picAttach1
             // 
-            this.picAttach1.Location = new System.Drawing.Point(10, 165);
+            this.picAttach1.Location = new System.Drawing.Point(180, 8);
             this.picAttach1.Name = "picAttach1";
             this.picAttach1.Size = new System.Drawing.Size(24, 24);
             // 
             // picAttach2
             // 
-            this.picAttach2.Location = new System.Drawing.Point(38, 165);
+            this.picAttach2.Location = new System.Drawing.Point(208, 8);
             this.picAttach2.Name = "picAttach2";
             this.picAttach2.Size = new System.Drawing.Size(24, 24);
             // 
             // picAttach3
             // 
-            this.picAttach3.Location = new System.Drawing.Point(66, 165);
+            this.picAttach3.Location = new System.Drawing.Point(236, 8);
             this.picAttach3.Name = "picAttach3";
             this.picAttach3.Size = new System.Drawing.Size(24, 24);
             // 
             // picAttach4
             // 
-            this.picAttach4.Location = new System.Drawing.Point(94, 165);
+            this.picAttach4.Location = new System.Drawing.Point(264, 8);
             this.picAttach4.Name = "picAttach4";
             this.picAttach4.Size = new System.Drawing.Size(24, 24);
             // 
@@ -838,9 +840,9 @@ namespace ObveTra
             // gcAttachment
             // 
             this.gcAttachment.MainView = this.gvAttachment;
-            this.gcAttachment.Location = new System.Drawing.Point(180, 8);
+            this.gcAttachment.Location = new System.Drawing.Point(180, 34);
             this.gcAttachment.Name = "gcAttachment";
-            this.gcAttachment.Size = new System.Drawing.Size(150, 150);
+            this.gcAttachment.Size = new System.Drawing.Size(150, 75);
             // 
             // gvAttachment
             // 
@@ -853,7 +855,7 @@ namespace ObveTra
             // colAttachmentDescription
             // 
             this.colAttachmentDescription.Caption = "AttachmentDescription";
-            this.colAttachmentDescription.FieldName = "AttachmentDescription";
+            this.colAttachmentDescription.FieldName = "Description";
             this.colAttachmentDescription.Name = "colAttachmentDescription";
             this.colAttachmentDescription.Visible = true;
             this.colAttachmentDescription.VisibleIndex = 0;
@@ -861,7 +863,7 @@ namespace ObveTra
             // colAttachmentFileName
             // 
             this.colAttachmentFileName.Caption = "FileName";
-            this.colAttachmentFileName.FieldName = "FileName";
+            this.colAttachmentFileName.FieldName = "Name";
             this.colAttachmentFileName.Name = "colAttachmentFileName";
             this.colAttachmentFileName.Visible = true;
             this.colAttachmentFileName.VisibleIndex = 1;

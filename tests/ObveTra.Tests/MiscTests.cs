@@ -146,6 +146,37 @@ namespace ObveTra.Tests
             Assert.Empty(new Attachment().List("Invoice", "ModuleName", 8).Tables[0].Rows);
         }
 
+        // J33 through a saved invoice's attachment panel: the add picture is not covered by another panel; its
+        // handlers add the file, the panel lists it by name, and delete removes row and file.
+        [Fact]
+        public void InvoiceAttachmentPanel_AddListDelete()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            var main = new RibbonForm();
+            main.Show();
+            var form = new fInvoiceDetail { InvoiceID = NewInvoice(100m), MdiParent = main };
+            form.Show();
+            var add = Field<DevExpress.XtraEditors.PictureEdit>(form, "picAttach1");
+            Assert.Same(add.Parent, form.GetChildAtPoint(new System.Drawing.Point(add.Parent.Left + add.Left, add.Parent.Top + add.Top)));
+            WhenShown<fAttachmentAdd>(f =>
+            {
+                Field<DevExpress.XtraEditors.TextEdit>(f, "txtFile").Text = file;
+                Field<DevExpress.XtraEditors.TextEdit>(f, "txtName").Text = "Terms";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "btnOK").PerformClick();
+            });
+            Call(form, "btnAttachFileAdd_Click", add, EventArgs.Empty);
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAttachment");
+            Assert.Equal("Terms", grid.GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colAttachmentFileName")));
+            string copy = new Attachment().Get(Convert.ToInt32(grid.GetRowCellValue(0, "ID"))).FileURL;
+            Assert.True(System.IO.File.Exists(copy));
+            Answer(DialogResult.Yes);
+            Call(form, "btnDeleteFile_Click", add, EventArgs.Empty);
+            Assert.Equal(0, grid.RowCount);
+            Assert.False(System.IO.File.Exists(copy));
+            main.Dispose();
+            System.IO.File.Delete(file);
+        }
+
         // J57/J58: an item saved on fInventoryDetail shows in the fInventory list, can be edited and deleted.
         [Fact]
         public void InventoryItem_SaveListEditDelete()
