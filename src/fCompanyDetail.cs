@@ -1156,7 +1156,7 @@ this.repositoryItemHyperLinkEdit3.Name = "repositoryItemHyperLinkEdit3";
 
 this.gridColumn7.AppearanceCell.ForeColor = Color.FromArgb(50, 50, 50);
 this.gridColumn7.AppearanceCell.Options.UseForeColor = true;
-this.gridColumn7.FieldName = "AttachmentFile";
+this.gridColumn7.FieldName = "Name";
 this.gridColumn7.Name = "gridColumn7";
 this.gridColumn7.OptionsColumn.AllowEdit = false;
 this.gridColumn7.Visible = true;
