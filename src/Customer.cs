@@ -109,12 +109,12 @@ namespace ObveTra
 				(System.DateTime)objReader["StatementToDate"],
 				(decimal)objReader["TotalInvoiced"],
 				(decimal)objReader["TotalReceived"],
-				(int)objReader["PaymentTermsID"],
 				(int)objReader["QuotationTemplateID"],
 				(int)objReader["InvoiceTemplateID"],
 				(int)objReader["DeliveryNoteTemplateID"], 
 				(int)objReader["CreditNoteTemplateID"], 
 				(int)objReader["StatementTemplateID"], 
+				(int)objReader["PaymentTermsID"],
 				objReader["PhotoURL"].ToString());
 			}
 			objDbAdapter.Dispose();

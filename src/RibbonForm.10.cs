@@ -226,6 +226,7 @@ namespace ObveTra
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             break;
                         case SC.strCustomerDetail:
@@ -250,6 +251,7 @@ namespace ObveTra
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             break;
                         case SC.strSalesDetail:
@@ -270,6 +272,7 @@ namespace ObveTra
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             break;
                         case SC.strInventoryDetail:

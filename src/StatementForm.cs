@@ -1183,13 +1183,13 @@ namespace ObveTra
                 if (CompanyLogo != null)
                     CompanyLogo.ImageUrl = ocmCompanyInfo.LogoLocation;
 
-                XRLabel PrintDate = (XRLabel)Report.FindControl("xrLabel32", false);
+                XRLabel PrintDate = (XRLabel)Report.FindControl("lblDateFormat", false);
                 if (PrintDate != null) PrintDate.Text = StatementDate.ToString(GlobalVariableInfo.DateFormat);
 
-                XRLabel MainPrintDate = (XRLabel)Report.FindControl("xrLabel16", false);
+                XRLabel MainPrintDate = (XRLabel)Report.FindControl("lblDateFormat2", false);
                 if (MainPrintDate != null) MainPrintDate.Text = StatementDate.ToString(GlobalVariableInfo.DateFormat);
 
-                XRLabel Total = (XRLabel)Report.FindControl("xrLabel13", false);
+                XRLabel Total = (XRLabel)Report.FindControl("lblTotalDue", false);
                 // The printed total is the final running balance after the last row.
                 if (Total != null) Total.Text = RunningBalance.ToString(GlobalVariableInfo.AmountFormat);
 

@@ -1344,7 +1344,7 @@ namespace ObveTra
             // 
             this.lblSummaryCurrent.BackColor = System.Drawing.Color.Transparent;
             this.lblSummaryCurrent.CanGrow = false;
-            this.lblSummaryCurrent.Name = "lblSummaryCurrent";
+            this.lblSummaryCurrent.Name = "xrtblCellCurrentMonth"; // the ageing cells take the names StatementForm fills
             this.lblSummaryCurrent.StylePriority.UseBackColor = false;
             this.lblSummaryCurrent.StylePriority.UseTextAlignment = false;
             this.lblSummaryCurrent.Text = "0.00";
@@ -1354,7 +1354,7 @@ namespace ObveTra
             // lblSummary30
             // 
             this.lblSummary30.CanGrow = false;
-            this.lblSummary30.Name = "lblSummary30";
+            this.lblSummary30.Name = "xrtblCell30Days";
             this.lblSummary30.StylePriority.UseTextAlignment = false;
             this.lblSummary30.Text = "0.00";
             this.lblSummary30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1364,7 +1364,7 @@ namespace ObveTra
             // 
             this.lblSummary60.BackColor = System.Drawing.Color.Transparent;
             this.lblSummary60.CanGrow = false;
-            this.lblSummary60.Name = "lblSummary60";
+            this.lblSummary60.Name = "xrtblCell60Days";
             this.lblSummary60.StylePriority.UseBackColor = false;
             this.lblSummary60.StylePriority.UseTextAlignment = false;
             this.lblSummary60.Text = "0.00";
@@ -1374,7 +1374,7 @@ namespace ObveTra
             // lblSummary90
             // 
             this.lblSummary90.CanGrow = false;
-            this.lblSummary90.Name = "lblSummary90";
+            this.lblSummary90.Name = "xrtblCell90Days";
             this.lblSummary90.StylePriority.UseTextAlignment = false;
             this.lblSummary90.Text = "0.00";
             this.lblSummary90.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1382,7 +1382,7 @@ namespace ObveTra
             // 
             // lblSummary91
             // 
-            this.lblSummary91.Name = "lblSummary91";
+            this.lblSummary91.Name = "xrtblCell120Days";
             this.lblSummary91.StylePriority.UseTextAlignment = false;
             this.lblSummary91.Text = "0.00";
             this.lblSummary91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1390,7 +1390,7 @@ namespace ObveTra
             // 
             // lblSummaryAmountDue
             // 
-            this.lblSummaryAmountDue.Name = "lblSummaryAmountDue";
+            this.lblSummaryAmountDue.Name = "xrtblCellTotalAmount";
             this.lblSummaryAmountDue.StylePriority.UseTextAlignment = false;
             this.lblSummaryAmountDue.Text = "0.00";
             this.lblSummaryAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;

@@ -271,6 +271,7 @@ namespace ObveTra
 			gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView1_CellValueChanged);
 
 			rSearchProduct.Click += new EventHandler(gridView1_MouseDown);
+			cmdItem.Click += new EventHandler(gridView1_MouseDown);
 			
 			e5.Click += new EventHandler(btnAttach_Click);
 

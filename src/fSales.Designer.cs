@@ -17,7 +17,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn colWebsite;
         
         private CommonFunction cFunc = new CommonFunction();
-        private const string moduleName = "SALES";
+        private const string moduleName = "Sales";
         private string txtAll = "";
         private string txtSalesName = "";
         private string txtSalesTel = "";
