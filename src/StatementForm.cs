@@ -1602,15 +1602,19 @@ namespace ObveTra
                     switch (barEditItemExportFormat.EditValue.ToString())
                     {
                         case "<image name=\"/Images/Export/pdf_16x16.png\"/> PDF":
+                        case CaptionString.EXPORT_TO_PDF:
                             this.printControl1.PrintingSystem.ExportToPdf(dlg.FileName);
                             break;
                         case "<image name=\"/Images/Export/htm_16x16.png\"/> HTML":
+                        case CaptionString.EXPORT_TO_HTML:
                             this.printControl1.PrintingSystem.ExportToHtml(dlg.FileName);
                             break;
                         case "<image name=\"/Images/Export/mht_16x16.png\"/> MHT":
+                        case CaptionString.EXPORT_TO_MHT:
                             this.printControl1.PrintingSystem.ExportToMht(dlg.FileName);
                             break;
                         case "<image name=\"/Images/Export/xls_16x16.png\"/> XLS":
+                        case CaptionString.EXPORT_TO_XLS:
                             this.printControl1.PrintingSystem.ExportToXls(dlg.FileName);
                             break;
                         case "<image name=\"/Images/Export/xlsx_16x16.png\"/> XLSX":
@@ -1620,12 +1624,15 @@ namespace ObveTra
                             this.printControl1.PrintingSystem.ExportToCsv(dlg.FileName);
                             break;
                         case "<image name=\"/Images/Export/rtf_16x16.png\"/> RTF":
+                        case CaptionString.EXPORT_TO_RTF:
                             this.printControl1.PrintingSystem.ExportToRtf(dlg.FileName);
                             break;
                         case "<image name=\"/Images/Export/txt_16x16.png\"/> TEXT":
+                        case CaptionString.EXPORT_TO_TEXT:
                             this.printControl1.PrintingSystem.ExportToText(dlg.FileName);
                             break;
                         case "<image name=\"/Images/Export/img_16x16.png\"/> IMAGE":
+                        case CaptionString.EXPORT_TO_IMAGE:
                             this.printControl1.PrintingSystem.ExportToImage(dlg.FileName);
                             break;
                     }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -43,19 +44,76 @@ namespace ObveTra.Tests
             }
         }
 
-        // J49: an existing customer opens in its detail window and an edited field is stored by Save.
+        // J49: an existing customer opens in its detail window with its payment terms and templates, and an edited
+        // field is stored by Save without moving them.
         [Fact]
         public void CustomerDetail_EditIsSaved()
         {
-            int id = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd", Phone = "555" });
+            int id = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd", Phone = "555", PaymentTermsID = 3, QuotationTemplateID = -4, InvoiceTemplateID = -2, StatementTemplateID = -2 });
             var form = new fCustomerDetail { CustomerID = id };
             form.Show();
             Assert.Equal("Acme Ltd", Ctl<Control>(form, "txtCustomerName").Text);
+            Assert.Equal("3", Ctl<DevExpress.XtraEditors.LookUpEdit>(form, "cboPaymentTerms").EditValue.ToString());
             Ctl<Control>(form, "txtPhone").Text = "999";
             form.Save();
-            Assert.Equal("999", new Customer().Get(id).Phone);
+            var saved = new Customer().Get(id);
             form.Dispose();
+            Assert.Equal("999", saved.Phone);
+            Assert.Equal(new[] { 3, -4, -2, -2 }, new[] { saved.PaymentTermsID, saved.QuotationTemplateID, saved.InvoiceTemplateID, saved.StatementTemplateID });
         }
+
+        // J53: the ribbon enables Export on the customer, salesperson and inventory lists, and Export writes the list's
+        // rows to the file named in the save dialog.
+        [Theory]
+        [InlineData("barButtonItem13", "Acme Ltd")]
+        [InlineData("barButtonItem17", "Sam Seller")]
+        [InlineData("barButtonItem52", "Blue Widget")]
+        public void ListExport_WritesRows(string listItem, string name)
+        {
+            new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            new Sales().Add(new SalesInfo { SalesName = "Sam Seller" });
+            new Inventory().Add(new InventoryInfo { Code = "WID-1", InventoryName = "Blue Widget" });
+            string path = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid() + ".xls");
+            var main = new RibbonForm();
+            main.Show();
+            Click(Ctl<DevExpress.XtraBars.BarItem>(main, listItem));
+            Application.DoEvents();
+            var export = Ctl<DevExpress.XtraBars.BarItem>(main, "biExport");
+            bool enabled = export.Enabled;
+            WhenShown<Form>(dialog =>
+            {
+                All(dialog).Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = path;
+                All(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            }, f => f.GetType().Name == "DialogForm");
+            Click(export);
+            main.Dispose();
+            string[] lines = File.ReadAllLines(path);
+            File.Delete(path);
+            Assert.True(enabled);
+            Assert.Contains(lines, l => l.Split('\t').Contains(name));
+        }
+
+        // J58: the quotation line's Item button opens the item finder; the item picked there fills the focused line.
+        [Fact]
+        public void QuotationItemButton_FillsLineFromFinder()
+        {
+            new Inventory().Add(new InventoryInfo { Code = "WID-1", InventoryName = "Blue Widget", Unit = "pcs", UnitPrice = 25m });
+            var main = new RibbonForm();
+            main.Show();
+            Click(Ctl<DevExpress.XtraBars.BarItem>(main, "barButtonItem2"));
+            Application.DoEvents();
+            var form = (fQuotationDetail)main.ActiveMdiChild;
+            WhenShown<fInventoryFind>(find => Ctl<Button>(find, "btnOK").PerformClick());
+            Ctl<Button>(form, "cmdItem").PerformClick();
+            var line = Ctl<DataTable>(form, "dtbDetail").Rows[0];
+            main.Dispose();
+            Assert.Equal("WID-1", line["ItemCode"]);
+            Assert.Equal("Blue Widget", line["ItemDescription"]);
+            Assert.Equal(25m, Convert.ToDecimal(line["UnitPrice"]));
+        }
+
+        static void Click(DevExpress.XtraBars.BarItem item) => Call(item, "OnItemClick", new DevExpress.XtraBars.ItemClickEventArgs(item));
+        static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         // J54/J55: salespersons are listed and searched; one opens in its detail window and an edit is stored.
         [Fact]

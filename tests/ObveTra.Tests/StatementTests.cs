@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using DevExpress.XtraPrinting.Control;
 using UglyToad.PdfPig;
 using Xunit;
@@ -14,13 +15,16 @@ namespace ObveTra.Tests
     {
         public StatementTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
 
-        // J52: two invoices and a payment, previewed on the default layout the way fCustomer.Print opens StatementForm,
-        // export a PDF listing both invoices, the payment, the running balance and the amount due.
-        [Fact]
-        public void Statement_ListsInvoicesPaymentAndBalance()
+        // J52: two invoices and a payment, previewed on the customer's statement layout (none: layout 1; layout 2, the
+        // default a new customer gets) the way fCustomer.Print opens StatementForm, saved as the PDF picked in the
+        // preview bar: both invoices, the payment, the running balance, the ageing, the date and the amount due.
+        [Theory]
+        [InlineData(0)]
+        [InlineData(-2)]
+        public void Statement_ListsInvoicesPaymentAndBalance(int layout)
         {
             DateTime d = DateTime.Today;
-            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme" });
+            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme", PaymentTermsID = 2, StatementTemplateID = layout });
             int first = new Invoice().Add(new InvoiceInfo { Code = "INV-1", CustomerID = customer, Date = d.AddDays(-40), DueBy = d, ShippingDate = d, Total = 100m, Balance = 100m, Status = 1 });
             new Invoice().Add(new InvoiceInfo { Code = "INV-2", CustomerID = customer, Date = d.AddDays(-10), DueBy = d, ShippingDate = d, Total = 50m, Balance = 50m, Status = 1 });
             new Receive().Add(new ReceiveInfo { InvoiceID = first, Date = d.AddDays(-5), Amount = 30m, Remark = "cheque" });
@@ -28,9 +32,14 @@ namespace ObveTra.Tests
             var form = new StatementForm { CustomerID = customer, StatementDate = d.AddDays(-60), Option = "Statement" };
             form.Show();
             string pdf = Path.Combine(Path.GetTempPath(), "statement-" + Guid.NewGuid() + ".pdf"), txt = pdf + ".txt";
-            var printing = Field<PrintControl>(form, "printControl1").PrintingSystem;
-            printing.ExportToPdf(pdf);
-            printing.ExportToText(txt);
+            Field<DevExpress.XtraBars.BarEditItem>(form, "barEditItemExportFormat").EditValue = CaptionString.EXPORT_TO_PDF;
+            WhenShown<Form>(dialog =>
+            {
+                All(dialog).Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = pdf;
+                All(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            }, f => f.GetType().Name == "DialogForm");
+            Call(form, "barBtnSave_ItemClick", null, null);
+            Field<PrintControl>(form, "printControl1").PrintingSystem.ExportToText(txt);
             form.Close();
 
             string text;
@@ -45,7 +54,11 @@ namespace ObveTra.Tests
             Assert.Contains(lines, l => l.StartsWith("AR Invoice INV-2") && l.EndsWith("50.00 0.00 150.00"));
             Assert.Contains(lines, l => l.StartsWith("AR Receipt INV-1") && l.EndsWith("0.00 30.00 120.00"));
             Assert.Contains("120.00 0.00 0.00 0.00 0.00 120.00", lines);
+            Assert.Contains("Total Due : 120.00", lines);
+            Assert.Contains(lines, l => l.EndsWith(d.AddDays(-60).ToString(GlobalVariableInfo.DateFormat)) && l.StartsWith("Date"));
         }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         // The ageing rule: an amount falls in one bucket by whole days before the statement date; later dates count as current.
         [Theory]
