@@ -938,7 +938,7 @@ namespace ObveTra
             // colID
             // 
             this.colID.Caption = "ID";
-            this.colID.FieldName = "ID";
+            this.colID.FieldName = "InvoiceItemID";
             this.colID.Name = "colID";
             // 
             // colInventoryID
