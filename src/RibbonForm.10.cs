@@ -227,6 +227,7 @@ namespace ObveTra
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             break;
                         case SC.strCustomerDetail:
@@ -251,6 +252,7 @@ namespace ObveTra
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             break;
                         case SC.strSalesDetail:
@@ -271,6 +273,7 @@ namespace ObveTra
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             break;
                         case SC.strInventoryDetail:
