@@ -89,7 +89,7 @@ namespace ObveTra
 
     public static class clsSecurityLayer
     {
-        public const string FIELD_ALL = "All";
+        public const string FIELD_ALL = "None";
         public const string FIELD_SALES = "Sales";
         public const string FIELD_CUSTOMER = "Customer";
     }

@@ -93,6 +93,14 @@ namespace ObveTra.Tests
             Assert.Equal("", rows["INV-3"]);
         }
 
+        // J83: Report6's search column "None" (its first choice) searches every column, here the salesperson's name.
+        [Fact]
+        public void Report6_SearchNoneLooksInEveryColumn()
+        {
+            var rows = new ReportClass().Report6List("Bob", "None").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => (string)r["InvoiceNo"]);
+            Assert.Equal(new[] { "INV-2", "INV-3" }, rows.OrderBy(n => n));
+        }
+
         // J66: the template window previews a built-in layout on sample data, and Set Default stores the picked template.
         [Fact]
         public void Templates_PreviewSampleAndSetDefault()
