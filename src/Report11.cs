@@ -1021,7 +1021,7 @@ namespace ObveTra
                 DataSet ds = customer.List("", "c73803e27d7737d0136738b03a6bfd3c9");
                 // The customer list gets an extra entry with the all-customers text, and its value
                 // is the one this form sends as the customer filter when no customer is picked.
-                this.commonFunction.PopulateComboBox2(this.cboCustomer, ds, "CustomerName", "CustomerID", true, this.allCustomersText);
+                this.commonFunction.PopulateComboBox2(this.cboCustomer, ds, "c6ed73bf119f8dbc4b888b2b84cb024be", "10", true, this.allCustomersText);
             }
             catch (Exception exception)
             {

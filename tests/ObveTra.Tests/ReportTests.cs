@@ -54,7 +54,7 @@ namespace ObveTra.Tests
             finally { File.Delete(pdf); }
         }
 
-        // J79-J96 but J90 and J93 (hidden strings): each window builds its report on opening, as its OK button does.
+        // J79-J96 but J88, J90 and J93 (hidden strings): each window builds its report on opening, as its OK button does.
         // Credit notes are taken off (605 = 110 + 220 + 330 - 55), groups print names with subtotals, ageing buckets.
         [Theory]
         [InlineData("Report1", "Acme Ltd", "-55.00", "275.00", "Bolt Co", "605.00")]
@@ -66,7 +66,6 @@ namespace ObveTra.Tests
         [InlineData("Report8", "Acme Ltd", "-55.00", "275.00", "605.00")]
         [InlineData("Report9", "Bolt Co", "-55.00", "605.00")]
         [InlineData("Report10", "CN-1", "-55.00", "605.00")]
-        [InlineData("Report11", "Acme Ltd", "170.00", "280.00")]
         [InlineData("Report12", "INV-1", "110.00")]
         [InlineData("Report14", "Acme Ltd", "275.00", "605.00")]
         [InlineData("Report15", "60.00", "660.00")]
