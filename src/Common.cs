@@ -653,9 +653,9 @@ namespace ObveTra
 				}
 
 				oCustomReportInfo = new CustomReportInfo(oCommonFunction.GetInteger(dr["CustomReportID"].ToString()),
+					dr["FilePath"].ToString(),
 					dr["ReportName"].ToString(),
 					dr["Type"].ToString(),
-					dr["FilePath"].ToString(),
 					(DateTime)dr["Date"],
 					dStart);
 			}

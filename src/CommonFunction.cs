@@ -1163,7 +1163,7 @@ namespace ObveTra
         /// </summary>
         public string GetFileNameExtension(string pLogoLocation)
         {
-            int pos = pLogoLocation.LastIndexOf(@"\");
+            int pos = pLogoLocation.LastIndexOfAny(new char[] { '\\', '/' });
             string lExtension = "";
             if (pos == 0)
             {
@@ -1183,7 +1183,7 @@ namespace ObveTra
         /// </summary>
         public string GetFolderPath(string pLogoLocation)
         {
-            int pos = pLogoLocation.LastIndexOf(@"\");
+            int pos = pLogoLocation.LastIndexOfAny(new char[] { '\\', '/' });
             string lExtension = "";
             if (pos == 0)
             {

@@ -377,15 +377,16 @@ namespace ObveTra
             new DevExpress.XtraBars.LinkPersistInfo(this.barItem38),
             new DevExpress.XtraBars.LinkPersistInfo(this.barItem39),
             new DevExpress.XtraBars.LinkPersistInfo(this.barItem40, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barItem41)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barItem41),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barItem16, true)});
             this.toolBar.Text = "ToolBar";
             // 
             // barItem36
             // 
-            this.barItem36.Caption = "Cut";
+            this.barItem36.Caption = "Save";
             this.barItem36.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.SaveFile;
             this.barItem36.Enabled = false;
-            this.barItem36.Hint = "Cut";
+            this.barItem36.Hint = "Save";
             this.barItem36.Id = 36;
             this.barItem36.ImageIndex = 11;
             this.barItem36.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control));
@@ -394,10 +395,10 @@ namespace ObveTra
             // 
             // barItem37
             // 
-            this.barItem37.Caption = "Save";
+            this.barItem37.Caption = "Cut";
             this.barItem37.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.Cut;
             this.barItem37.Enabled = false;
-            this.barItem37.Hint = "Save";
+            this.barItem37.Hint = "Cut";
             this.barItem37.Id = 37;
             this.barItem37.ImageIndex = 12;
             this.barItem37.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.X | System.Windows.Forms.Keys.Control));
@@ -923,9 +924,9 @@ namespace ObveTra
             // 
             // barItem16
             // 
-            this.barItem16.Caption = "Left";
+            this.barItem16.Caption = "Exit";
             this.barItem16.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.Exit;
-            this.barItem16.Hint = "Left";
+            this.barItem16.Hint = "Exit";
             this.barItem16.Id = 62;
             this.barItem16.Name = "barItem16";
             // 

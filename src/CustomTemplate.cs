@@ -169,12 +169,12 @@ namespace ObveTra
 
                 tmpCustomTemplateInfo = new CustomTemplateInfo(
                     tmpCommonFunction.GetInteger(tmpSqlDataReader["CustomTemplateID"].ToString()),
-                    tmpSqlDataReader["FileName"].ToString(),
                     tmpSqlDataReader["FilePath"].ToString(),
+                    tmpSqlDataReader["FileName"].ToString(),
+                    tmpSqlDataReader["Type"].ToString(),
                     tmpSqlDataReader["PageSize"].ToString(),
-                    tmpSqlDataReader["CustomWidth"].ToString(),
+                    tmpCommonFunction.GetInteger(tmpSqlDataReader["CustomWidth"].ToString()),
                     tmpCommonFunction.GetInteger(tmpSqlDataReader["CustomHeight"].ToString()),
-                    tmpCommonFunction.GetInteger(tmpSqlDataReader["UsState"].ToString()),
                     (DateTime)tmpSqlDataReader["CreateDateTime"],
                     tmpLastLoginDateTime
                     );
@@ -195,7 +195,7 @@ namespace ObveTra
             DbAdapter tmpDbAdapter;
             DataSet tmpDataSet;
 
-            tmpSQL = "SELECT CustomTemplateID,FileName FROM CustomTemplate WHERE Type='" + (pType ?? "").Replace("'", "''") + "' AND UsState=" + GlobalVariableInfo.UserID.ToString() + "  ORDER BY FileName ASC";
+            tmpSQL = "SELECT * FROM CustomTemplate WHERE Type='" + (pType ?? "").Replace("'", "''") + "' AND UsState=" + GlobalVariableInfo.UserID.ToString() + "  ORDER BY FileName ASC";
 
             tmpDbAdapter = new DbAdapter();
             tmpDataSet = tmpDbAdapter.GetDataSet(tmpSQL);

@@ -405,7 +405,7 @@ namespace ObveTra
                 foreach (DataRow row in dt.Rows)
                 {
                     BarButtonItem btn = new BarButtonItem();
-                    btn.Caption = row["FileName"].ToString();
+                    btn.Caption = row["Name"].ToString();
                     btn.Name = row["CustomTemplateID"].ToString();
                     btn.ItemClick += pHandler;
                     pPopup.AddItem(btn);

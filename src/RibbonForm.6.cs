@@ -519,16 +519,16 @@ namespace ObveTra
                     DevExpress.XtraBars.BarItemLink links = btnPrintQuotationPopup.AddItem(btn);
                 }
 
-                // Custom templates use their CustomCode as the item name, so a code must parse to
-                // an integer through cf.GetInteger to act as a template ID when clicked. Rows go
+                // Custom templates use their CustomTemplateID as the item name, parsed back
+                // through cf.GetInteger as the template ID when clicked. Rows go
                 // through cf.DataTableCheckFileExist before any button is made.
                 CustomTemplate ct = new CustomTemplate();
-                DataTable dt = cf.DataTableCheckFileExist(ct.List(ci.Name).Tables[0]);
+                DataTable dt = cf.DataTableCheckFileExist(ct.List("Quotation").Tables[0]);
                 foreach (DataRow row in dt.Rows)
                 {
                     DevExpress.XtraBars.BarButtonItem btn = new DevExpress.XtraBars.BarButtonItem();
-                    btn.Caption = row["CustomDescription"].ToString();
-                    btn.Name = row["CustomCode"].ToString();
+                    btn.Caption = row["Name"].ToString();
+                    btn.Name = row["CustomTemplateID"].ToString();
                     btn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(BarButtonItem_OnClickQuotationTemplate);
                     btnPrintQuotationPopup.AddItem(btn);
                 }

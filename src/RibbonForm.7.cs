@@ -276,15 +276,15 @@ namespace ObveTra
 
                 CustomTemplate InvoiceTemplateList = new CustomTemplate();
                 // Only template rows that pass the file-existence filter become menu entries.
-                // Their TemplateID is stored as the item Name, which the click handler parses back
+                // Their CustomTemplateID is stored as the item Name, which the click handler parses back
                 // to an int.
-                DataTable InvTemplate = cf.DataTableCheckFileExist(InvoiceTemplateList.List("InvoiceIndigenous.exe").Tables[0]);
+                DataTable InvTemplate = cf.DataTableCheckFileExist(InvoiceTemplateList.List("Invoice").Tables[0]);
 
                 foreach (DataRow Row in InvTemplate.Rows)
                 {
                     DevExpress.XtraBars.BarButtonItem barInvTemplate = new DevExpress.XtraBars.BarButtonItem();
-                    barInvTemplate.Caption = Row["TemplateName"].ToString();
-                    barInvTemplate.Name = Row["TemplateID"].ToString();
+                    barInvTemplate.Caption = Row["Name"].ToString();
+                    barInvTemplate.Name = Row["CustomTemplateID"].ToString();
                     barInvTemplate.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick);
                     BarItemLink templatePopup = this.c8387f1cf8d99de331059ba3c17400d18.AddItem(barInvTemplate);
                 }
@@ -426,13 +426,13 @@ namespace ObveTra
                 }
 
                 CustomTemplate InvoiceTemplateList = new CustomTemplate();
-                DataTable InvTemplate = cf.DataTableCheckFileExist(InvoiceTemplateList.List("DeliveryNoteIndigenous.exe").Tables[0]);
+                DataTable InvTemplate = cf.DataTableCheckFileExist(InvoiceTemplateList.List("DeliveryNote").Tables[0]);
 
                 foreach (DataRow Row in InvTemplate.Rows)
                 {
                     DevExpress.XtraBars.BarButtonItem barInvTemplate = new DevExpress.XtraBars.BarButtonItem();
-                    barInvTemplate.Caption = Row["TemplateName"].ToString();
-                    barInvTemplate.Name = Row["TemplateID"].ToString();
+                    barInvTemplate.Caption = Row["Name"].ToString();
+                    barInvTemplate.Name = Row["CustomTemplateID"].ToString();
                     barInvTemplate.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick1);
                     BarItemLink barDeliveryNote = this.c1b7066c082334d04fea0787f7626abc4.AddItem(barInvTemplate);
                 }

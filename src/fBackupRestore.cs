@@ -281,9 +281,9 @@ namespace ObveTra
                 Company company = new Company();
                 CompanyInfo info = company.Get(1);
                 this.defaultBackupDirectory = info.DefaultBackupDirectory;
-                // FileInfo.Length throws when INVOICE.CVD is missing, which skips every size after
+                // FileInfo.Length throws when the database is missing, which skips every size after
                 // this line; only the log records it.
-                long length = new FileInfo(Application.StartupPath + @"\INVOICE.CVD").Length;
+                long length = new FileInfo(Application.StartupPath + @"\webdata\Invoices_Quotations.sdf").Length;
                 // Bytes become KB by integer division by 1000, so the result is truncated:
                 // 2,500,999 bytes show as 2,500 and anything under 1000 bytes shows as 0.
                 this.databaseSize = length / 1000L;
@@ -320,8 +320,8 @@ namespace ObveTra
             try
             {
                 string path = Application.StartupPath + @"\BackupTemp";
-                // The extension of the chosen name (zip, c3 or c2) is passed to the zip step and
-                // names the temporary archive.
+                // The chosen file name (with its zip, c3 or c2 extension) names the temporary
+                // archive GINVOICE.<name>.
                 string fileNameExtension = this.cf.GetFileNameExtension(this.txtBackupFile.Text);
                 if (this.txtBackupFile.Text == "")
                 {
@@ -339,7 +339,7 @@ namespace ObveTra
                     RecreateDirectory(path);
                     if (this.chkDatabase.Checked)
                     {
-                        File.Copy(Application.StartupPath + @"\INVOICE.CVD", path + @"\INVOICE.CVD", true);
+                        File.Copy(Application.StartupPath + @"\webdata\Invoices_Quotations.sdf", path + @"\Invoices_Quotations.sdf", true);
                     }
                     if (this.chkXmlFiles.Checked)
                     {
@@ -364,9 +364,8 @@ namespace ObveTra
                     {
                         CopyDir(Application.StartupPath + @"\PBARCODE", path + @"\PBARCODE");
                     }
-                    // Zips the temp folder with the password typed in; the archive is expected
-                    // inside it as GINVOICE.<extension>.
-                    ZipUtil.ZipFiles(path, fileNameExtension, this.txtBackupPassword.Text);
+                    // Zips the temp folder with the password typed in, into GINVOICE.<name> inside it.
+                    ZipUtil.ZipFiles(path, "GINVOICE." + fileNameExtension, this.txtBackupPassword.Text);
                     // The copy to the user's path happens only if that archive was produced.
                     if (File.Exists((path + @"\GINVOICE.") + fileNameExtension))
                     {
@@ -458,7 +457,7 @@ namespace ObveTra
 
         /// <summary>
         /// After a confirmation, copies the archive into RestoreTemp under a fixed name and unzips
-        /// it there. It then replaces each item found under the Backups folder, restoring only the
+        /// it there. It then replaces each item found under the unzipped BackupTemp folder, restoring only the
         /// items that exist in it.
         /// </summary>
         private void RestoreClick(object sender, EventArgs e)
@@ -467,7 +466,8 @@ namespace ObveTra
             {
                 string path = Application.StartupPath + @"\RestoreTemp";
                 string fileNameExtension = this.cf.GetFileNameExtension(this.txtRestoreFile.Text);
-                string str3 = Application.StartupPath + @"\Backups";
+                // The archive holds the BackupTemp folder that BackupClick zipped.
+                string str3 = path + @"\BackupTemp";
                 DialogResult result;
                 if (this.txtRestoreFile.Text == "")
                 {
@@ -484,16 +484,16 @@ namespace ObveTra
                     {
                         this.Cursor = Cursors.WaitCursor;
                         RecreateDirectory(path);
-                        // The fixed name GINVOICE.<extension> gives the unzip step a known path
+                        // The fixed name GINVOICE.<name> gives the unzip step a known path
                         // wherever the original file lived.
                         File.Copy(this.txtRestoreFile.Text, path + @"\GINVOICE." + fileNameExtension, true);
                         // The path box is cleared before unzipping, so a failed unzip still
                         // requires choosing the file again.
                         this.txtRestoreFile.Text = "";
                         ZipUtil.UnZipFiles((path + @"\GINVOICE.") + fileNameExtension, path, this.txtRestorePassword.Text, true);
-                        if (File.Exists(str3 + @"\INVOICE.CVD"))
+                        if (File.Exists(str3 + @"\Invoices_Quotations.sdf"))
                         {
-                            File.Copy(str3 + @"\INVOICE.CVD", Application.StartupPath + @"\INVOICE.CVD", true);
+                            File.Copy(str3 + @"\Invoices_Quotations.sdf", Application.StartupPath + @"\webdata\Invoices_Quotations.sdf", true);
                         }
                         if (Directory.Exists(str3 + @"\XMLFILE"))
                         {
@@ -553,7 +553,7 @@ namespace ObveTra
             {
                 this.Cursor = Cursors.Default;
                 // This message text is matched exactly and shown to the user as an access message;
-                // every other error is only logged, with no message.
+                // every other error is logged and its message shown.
                 if (exception.Message == "Specified cast is not valid.")
                 {
                     XtraMessageBox.Show(this.msgAccessDenied, this.restoreTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -561,6 +561,7 @@ namespace ObveTra
                 else
                 {
                     this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "RestoreClick");
+                    XtraMessageBox.Show(exception.Message, this.restoreTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }

@@ -247,7 +247,7 @@ namespace ObveTra
             try
             {
                 CustomTemplate objCustomTemplate = new CustomTemplate();
-                DataTable dt = cf.DataTableCheckFileExist(objCustomTemplate.List("Delivery").Tables[0]);
+                DataTable dt = cf.DataTableCheckFileExist(objCustomTemplate.List("DeliveryNote").Tables[0]);
                 cf.PopulateComboBoxTemplate(cboDeliveryNoteTemplate, dt, true);
 
             }

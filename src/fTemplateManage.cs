@@ -23,6 +23,7 @@ namespace ObveTra
         private GridView gridView1;
         private GridColumn gridColumn1;
         private GridColumn gridColumn2;
+        private GridColumn gridColumn3;
         private CommonFunction cf = new CommonFunction();
         public string OptionType = "";
 
@@ -75,18 +76,24 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// The title names the type; fTemplate finds an open manager window by this text.
+        /// The title names the type in words ("Manage Template Delivery Note"); fTemplate finds an
+        /// open manager window by this text.
         /// </summary>
         public void BindLanguage()
         {
-            this.Text = "Manage Template " + this.OptionType;
+            this.Text = "Manage Template " + System.Text.RegularExpressions.Regex.Replace(this.OptionType, "\\B([A-Z])", " $1");
         }
 
         public void BindData()
         {
             try
             {
-                this.gridControl1.DataSource = new CustomTemplate().List(this.OptionType).Tables[0];
+                // Opened from the ribbon with no type, it lists the templates of every type.
+                DataTable table = new CustomTemplate().List(this.OptionType).Tables[0];
+                if (this.OptionType == "")
+                    foreach (string type in new string[] { "Quotation", "Invoice", "DeliveryNote", "CreditNote", "Statement" })
+                        table.Merge(new CustomTemplate().List(type).Tables[0]);
+                this.gridControl1.DataSource = table;
                 ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
             }
             catch (Exception exception)
@@ -159,6 +166,7 @@ namespace ObveTra
             this.gridView1 = new GridView();
             this.gridColumn1 = new GridColumn();
             this.gridColumn2 = new GridColumn();
+            this.gridColumn3 = new GridColumn();
             ((ISupportInitialize)(this.gridControl1)).BeginInit();
             ((ISupportInitialize)(this.gridView1)).BeginInit();
             this.SuspendLayout();
@@ -169,7 +177,7 @@ namespace ObveTra
             this.gridControl1.Size = new Size(1009, 314);
             this.gridControl1.TabIndex = 0;
             this.gridControl1.ViewCollection.AddRange(new BaseView[] { this.gridView1 });
-            this.gridView1.Columns.AddRange(new GridColumn[] { this.gridColumn1, this.gridColumn2 });
+            this.gridView1.Columns.AddRange(new GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3 });
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridColumn1.Caption = "CustomTemplateID";
@@ -180,6 +188,11 @@ namespace ObveTra
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 0;
+            this.gridColumn3.Caption = "Type";
+            this.gridColumn3.FieldName = "Type";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 1;
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1009, 314);

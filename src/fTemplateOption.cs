@@ -391,8 +391,8 @@ namespace ObveTra
                     custDesignForm.PopulatePageSize("A4L");
                     show(custDesignForm,this.FindForm());
                     // The template record is completed only when the designer left a file at its
-                    // path. Closing the designer without saving skips Create and leaves
-                    // NeedRefresh false.
+                    // path. Closing the designer without saving removes the record added above and
+                    // leaves NeedRefresh false.
                     if (File.Exists(custDesignForm.FileName))
                     {
                         string pageSize = custDesignForm.cboPageSize.EditValue.ToString();
@@ -417,6 +417,10 @@ namespace ObveTra
                         }
                         cTemp.Create(Info);
                         this.NeedRefresh = true;
+                    }
+                    else
+                    {
+                        cTemp.Delete(cusmTempID);
                     }
                     // The report is detached from the designer before the designer is disposed,
                     // and before the using block disposes the report itself.
