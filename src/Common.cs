@@ -706,7 +706,7 @@ namespace ObveTra
 				" WHERE (Type = '", sInvoice, "'",
 				" OR Type = '", sQuotation, "'",
 				" OR Type = '", sPO, "')",
-				" AND Date <= ", DateTime.Now.Date,
+				" AND Date <= GETDATE()",
 				" ORDER BY CustomReportID");
 
 			DbAdapter oDbAdapter = new DbAdapter();

@@ -349,12 +349,12 @@ namespace ObveTra
         {
           case "INVOICE":
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "INVOICE_DATE";
+            oRow["SORT_BY_ID"] = "DocDate";
             oRow["SORT_BY_DESC"] = SortByList_Date;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "INVOICE_NO";
+            oRow["SORT_BY_ID"] = "DocNo";
             oRow["SORT_BY_DESC"] = SortByList_No;
             ds.Rows.Add(oRow);
 
@@ -364,17 +364,17 @@ namespace ObveTra
             ds.Rows.Add(oRow);            
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "CUSTOMER_NM";
+            oRow["SORT_BY_ID"] = "CustomerID";
             oRow["SORT_BY_DESC"] = COL_CUSTOMER_NM;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "TTL_AMT";
+            oRow["SORT_BY_ID"] = "Total";
             oRow["SORT_BY_DESC"] = SortByList_Amt;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "GST_AMT";
+            oRow["SORT_BY_ID"] = "GST";
             oRow["SORT_BY_DESC"] = COL_GST_AMT;
             ds.Rows.Add(oRow);
 
@@ -398,31 +398,31 @@ namespace ObveTra
             cboSortBy.Properties.Columns[0].Visible = false;
             cboSortBy.Properties.DisplayMember = "SORT_BY_DESC";
             cboSortBy.Properties.ValueMember = "SORT_BY_ID";
-            cboSortBy.EditValue = "INVOICE_DATE";
+            cboSortBy.EditValue = "DocDate";
             break;
           case "QUOTATION":
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "QUOTATION_DATE";
+            oRow["SORT_BY_ID"] = "DocDate";
             oRow["SORT_BY_DESC"] = SortByList_Date;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "QUOTATION_NO";
+            oRow["SORT_BY_ID"] = "DocNo";
             oRow["SORT_BY_DESC"] = SortByList_No;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "CUSTOMER_NM";
+            oRow["SORT_BY_ID"] = "CustomerID";
             oRow["SORT_BY_DESC"] = COL_CUSTOMER_NM;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "TTL_AMT";
+            oRow["SORT_BY_ID"] = "Total";
             oRow["SORT_BY_DESC"] = SortByList_Amt;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "GST_AMT";
+            oRow["SORT_BY_ID"] = "GST";
             oRow["SORT_BY_DESC"] = COL_GST_AMT;
             ds.Rows.Add(oRow);
 
@@ -446,31 +446,31 @@ namespace ObveTra
             cboSortBy.Properties.Columns[0].Visible = false;
             cboSortBy.Properties.DisplayMember = "SORT_BY_DESC";
             cboSortBy.Properties.ValueMember = "SORT_BY_ID";
-            cboSortBy.EditValue = "QUOTATION_DATE";
+            cboSortBy.EditValue = "DocDate";
             break;
           case "CREDITNOTE":
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "CN_DATE";
+            oRow["SORT_BY_ID"] = "DocDate";
             oRow["SORT_BY_DESC"] = SortByList_Date;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "CN_NO";
+            oRow["SORT_BY_ID"] = "DocNo";
             oRow["SORT_BY_DESC"] = SortByList_No;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "CUSTOMER_NM";
+            oRow["SORT_BY_ID"] = "CustomerID";
             oRow["SORT_BY_DESC"] = COL_CUSTOMER_NM;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "CN_AMT";
+            oRow["SORT_BY_ID"] = "Total";
             oRow["SORT_BY_DESC"] = SortByList_Amt;
             ds.Rows.Add(oRow);
 
             oRow = ds.NewRow();
-            oRow["SORT_BY_ID"] = "GST_AMT";
+            oRow["SORT_BY_ID"] = "GST";
             oRow["SORT_BY_DESC"] = COL_GST_AMT;
             ds.Rows.Add(oRow);
 
@@ -494,7 +494,7 @@ namespace ObveTra
             cboSortBy.Properties.Columns[0].Visible = false;
             cboSortBy.Properties.DisplayMember = "SORT_BY_DESC";
             cboSortBy.Properties.ValueMember = "SORT_BY_ID";
-            cboSortBy.EditValue = "CN_DATE";
+            cboSortBy.EditValue = "DocDate";
             break;
         }
       }

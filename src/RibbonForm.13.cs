@@ -153,6 +153,17 @@ namespace ObveTra
 
         public void biTemplate_ItemClick(object sender, ItemClickEventArgs e) { OpenForm(typeof(fTemplate)); }
 
+        // Custom Report runs the report focused in the Custom Reports window, with its number and type.
+        private void barButtonItem28_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (fReport == null) return;
+            ReportCustom1 frm = new ReportCustom1();
+            frm.CustomReportID = fReport.CustomReportID;
+            frm.Type = fReport.Type.ToUpper();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
         private void biTaxPayer_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fTax)); }
 
         // Setup's company item opens the company in use, as fCompany.Edit does.

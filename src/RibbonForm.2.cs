@@ -180,7 +180,7 @@ namespace ObveTra
             barButtonItem25.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem26.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem27.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
-            barButtonItem28.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
+            barButtonItem28.ItemClick += new ItemClickEventHandler(barButtonItem28_ItemClick);
             barButtonItem29.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem30.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);
             barButtonItem31.ItemClick += new ItemClickEventHandler(OpenForm_ItemClick);

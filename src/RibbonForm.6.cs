@@ -362,6 +362,9 @@ namespace ObveTra
                     case "fAttachment":
                         fAttachment.ExportToExcel();
                         break;
+                    case "ReportManage":
+                        fReport.Export();
+                        break;
                 }
             }
             catch (Exception ex)
