@@ -653,9 +653,9 @@ namespace ObveTra
 				}
 
 				oCustomReportInfo = new CustomReportInfo(oCommonFunction.GetInteger(dr["CustomReportID"].ToString()),
+					dr["FilePath"].ToString(),
 					dr["ReportName"].ToString(),
 					dr["Type"].ToString(),
-					dr["FilePath"].ToString(),
 					(DateTime)dr["Date"],
 					dStart);
 			}
@@ -706,7 +706,7 @@ namespace ObveTra
 				" WHERE (Type = '", sInvoice, "'",
 				" OR Type = '", sQuotation, "'",
 				" OR Type = '", sPO, "')",
-				" AND Date <= ", DateTime.Now.Date,
+				" AND Date <= GETDATE()",
 				" ORDER BY CustomReportID");
 
 			DbAdapter oDbAdapter = new DbAdapter();

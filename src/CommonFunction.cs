@@ -1155,7 +1155,7 @@ namespace ObveTra
         /// </summary>
         public string GetFileNameExtension(string pLogoLocation)
         {
-            int pos = pLogoLocation.LastIndexOf(@"\");
+            int pos = pLogoLocation.LastIndexOfAny(new char[] { '\\', '/' });
             string lExtension = "";
             if (pos == 0)
             {
@@ -1175,7 +1175,7 @@ namespace ObveTra
         /// </summary>
         public string GetFolderPath(string pLogoLocation)
         {
-            int pos = pLogoLocation.LastIndexOf(@"\");
+            int pos = pLogoLocation.LastIndexOfAny(new char[] { '\\', '/' });
             string lExtension = "";
             if (pos == 0)
             {

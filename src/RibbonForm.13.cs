@@ -154,6 +154,17 @@ namespace ObveTra
 
         public void biTemplate_ItemClick(object sender, ItemClickEventArgs e) { OpenForm(typeof(fTemplate)); }
 
+        // Custom Report runs the report focused in the Custom Reports window, with its number and type.
+        private void barButtonItem28_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (fReport == null) return;
+            ReportCustom1 frm = new ReportCustom1();
+            frm.CustomReportID = fReport.CustomReportID;
+            frm.Type = fReport.Type.ToUpper();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
         private void biTaxPayer_ItemClick(object sender, EventArgs e) { OpenForm(typeof(fTax)); }
 
         // Setup's company item opens the company in use, as fCompany.Edit does.
@@ -417,7 +428,7 @@ namespace ObveTra
                 foreach (DataRow row in dt.Rows)
                 {
                     BarButtonItem btn = new BarButtonItem();
-                    btn.Caption = row["FileName"].ToString();
+                    btn.Caption = row["Name"].ToString();
                     btn.Name = row["CustomTemplateID"].ToString();
                     btn.ItemClick += pHandler;
                     pPopup.AddItem(btn);
