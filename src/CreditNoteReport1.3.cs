@@ -25,7 +25,7 @@ namespace ObveTra {
 			// 
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress3)).CanGrow = false;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress3)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.companyAddress3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.Address3")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress3)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress3)).LocationFloat = new DevExpress.Utils.PointFloat(145.83F, 53.37169F);
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress3)).Name = "dataCompanyAddress3";
@@ -40,7 +40,7 @@ namespace ObveTra {
 			// 
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress2)).CanGrow = false;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress2)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.companyAddress2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.Address2")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress2)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress2)).LocationFloat = new DevExpress.Utils.PointFloat(145.83F, 35.58165F);
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress2)).Name = "dataCompanyAddress2";
@@ -55,7 +55,7 @@ namespace ObveTra {
 			// 
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress1)).CanGrow = false;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress1)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.companyAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.Address1")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress1)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress1)).LocationFloat = new DevExpress.Utils.PointFloat(145.83F, 17.79167F);
 			((DevExpress.XtraReports.UI.XRControl)(this.dataCompanyAddress1)).Name = "dataCompanyAddress1";
@@ -198,7 +198,7 @@ namespace ObveTra {
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName3)).AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName3)).CanGrow = false;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName3)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.SummaryTaxName3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.TaxName3")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName3)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName3)).LocationFloat = new DevExpress.Utils.PointFloat(448.9583F, 80.58001F);
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName3)).Name = "dataSummaryTaxName3";
@@ -214,7 +214,7 @@ namespace ObveTra {
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName2)).AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName2)).CanGrow = false;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName2)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.SummaryTaxName2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.TaxName2")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName2)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName2)).LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 62.78998F);
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName2)).Name = "dataSummaryTaxName2";
@@ -230,7 +230,7 @@ namespace ObveTra {
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName1)).AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName1)).CanGrow = false;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName1)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.SummaryTaxName1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.TaxName1")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName1)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName1)).LocationFloat = new DevExpress.Utils.PointFloat(449.3335F, 44.99995F);
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryTaxName1)).Name = "dataSummaryTaxName1";
@@ -274,7 +274,7 @@ namespace ObveTra {
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryNote)).AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryNote)).CanShrink = true;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryNote)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.dataNote")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote1.Note")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryNote)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataSummaryNote)).LocationFloat = new DevExpress.Utils.PointFloat(0F, 17.79003F);
 			this.dataSummaryNote.Multiline = true;

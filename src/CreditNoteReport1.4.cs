@@ -108,7 +108,7 @@ namespace ObveTra
             this.xrLine4.SizeF = new System.Drawing.SizeF(256.6062F, 5.28183F);
             this.dataSummaryShipping.CanGrow = false;
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.ShippingCost", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.Shipping", "{0:c}")});
             this.dataSummaryShipping.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.dataSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 98.37004F);
             this.dataSummaryShipping.Name = "dataSummaryShipping";
@@ -132,7 +132,7 @@ namespace ObveTra
             this.dataSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.DiscountAmount", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.Discount", "{0:c}")});
             this.dataSummaryDiscount.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.dataSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 27.20992F);
             this.dataSummaryDiscount.Name = "dataSummaryDiscount";
@@ -144,7 +144,7 @@ namespace ObveTra
             this.dataSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryTotalTax1.CanGrow = false;
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.TotalTax", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.TotalTax1", "{0:c}")});
             this.dataSummaryTotalTax1.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 44.99995F);
             this.dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
@@ -225,7 +225,7 @@ namespace ObveTra
             this.dataSummaryTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryDeposit.CanGrow = false;
             this.dataSummaryDeposit.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.CreditBalance", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.Deposit", "{0:c}")});
             this.dataSummaryDeposit.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.dataSummaryDeposit.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 139.2319F);
             this.dataSummaryDeposit.Name = "dataSummaryDeposit";
@@ -237,7 +237,7 @@ namespace ObveTra
             this.dataSummaryDeposit.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryAmountDue.CanGrow = false;
             this.dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.AmountDue", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtCreditNote.Balance", "{0:c}")});
             this.dataSummaryAmountDue.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataSummaryAmountDue.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 157.022F);
             this.dataSummaryAmountDue.Name = "dataSummaryAmountDue";

@@ -1,525 +1,193 @@
-// Designer part of CreditNoteReport1: InitializeComponent in the style of InvoiceReport1, whose field names match.
-// InvoiceReport1 lacks dataHeaderQuotationNo; QuotationReport1 sets them up.
-// InvoiceReport1 lacks xrLine6; QuotationReport7 sets them up.
+// Designer part of CreditNoteReport1: InitializeComponent lays out the fields the first commit's parts 2-4 leave unset,
+// bound to the columns CreditNoteForm hands it (CreditNote.Print over VW_CreditNote), then runs parts 2-4.
 namespace ObveTra {
-    using DevExpress.XtraReports.UI;
-    using DevExpress.XtraPrinting;
-    using DevExpress.Utils;
-    using Localization;
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Drawing.Printing;
-    using DevExpress.XtraPrintingLinks;
-    using DevExpress.XtraReports;
-    using System.Data;
-    using System.Windows.Forms;
-    using DevExpress.Data.Filtering;
-    using DevExpress.XtraReports.Parameters;
-    using System.IO;
-    using ObveTra.Business;
-
     public partial class CreditNoteReport1 : DevExpress.XtraReports.UI.XtraReport {
         private void InitializeComponent() {
-            this.xrLine6 = new DevExpress.XtraReports.UI.XRLine();
-            dataHeaderQuotationNo = new DevExpress.XtraReports.UI.XRLabel();
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
             this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
-            this.dataCompanyName = new DevExpress.XtraReports.UI.XRLabel();
             this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
             this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
-            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblCompanyRegNo = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderCurrencyCode = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderCurrencyCode = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderShipToContactPersonFax = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderShipToFax = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderShipToContactPersonPhone = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderShipToPhone = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderBillToContactPersonFax = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderBillToFax = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderBillToPhone = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderBillToContactPersonPhone = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrTable1 = new DevExpress.XtraReports.UI.XRTable();
-            this.xrTableRow1 = new DevExpress.XtraReports.UI.XRTableRow();
-            this.lblHeaderDate = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cellHeaderDate = new DevExpress.XtraReports.UI.XRTableCell();
-            this.lblDateFormat = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderOrderNo = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cellOrderNo = new DevExpress.XtraReports.UI.XRTableCell();
-            this.lblHeaderSalesPerson = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cellSalesPerson = new DevExpress.XtraReports.UI.XRTableCell();
-            this.xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
-            this.lblHeaderShippingDate = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cellHeaderShippingDate = new DevExpress.XtraReports.UI.XRTableCell();
-            this.lblShippingDateFormat = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderShippingTerms = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cellShippingTerms = new DevExpress.XtraReports.UI.XRTableCell();
-            this.lblHeaderTerms = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cellTerms = new DevExpress.XtraReports.UI.XRTableCell();
-            this.dataHeaderShipToAddress4 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderShipToAddress3 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderShipToAddress2 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderShipToAddress1 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderBillToAddress4 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderBillToAddress3 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderBillToAddress2 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderBillToAddress1 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderCustomerName2 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderCustomerName1 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderShipToContactPerson = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataHeaderBillToContactPerson = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblHeaderShipTo = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrLine2 = new DevExpress.XtraReports.UI.XRLine();
-            this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
-            this.lblHeader = new DevExpress.XtraReports.UI.XRLabel();
-            this.picCompanyLogo = new DevExpress.XtraReports.UI.XRPictureBox();
-            this.lblCode = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataCompanyWebsite = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblCompanyWebsite = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataCompanyEmail = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblCompanyEmail = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataCompanyFax = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblCompanyFax = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataCompanyPhone = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblCompanyPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.DetailReport = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.Detail1 = new DevExpress.XtraReports.UI.DetailBand();
+            this.dataCompanyName = new DevExpress.XtraReports.UI.XRLabel();
             this.dataCompanyAddress4 = new DevExpress.XtraReports.UI.XRLabel();
             this.dataCompanyAddress3 = new DevExpress.XtraReports.UI.XRLabel();
             this.dataCompanyAddress2 = new DevExpress.XtraReports.UI.XRLabel();
             this.dataCompanyAddress1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyEmail = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyEmail = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataCompanyWebsite = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyWebsite = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderQuotationNo = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCode = new DevExpress.XtraReports.UI.XRLabel();
+            this.picCompanyLogo = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.xrControlStyle1 = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.lblHeader = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrLine2 = new DevExpress.XtraReports.UI.XRLine();
+            this.lblHeaderShipTo = new DevExpress.XtraReports.UI.XRLabel();
             this.lblHeaderBillTo = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrLine3 = new DevExpress.XtraReports.UI.XRLine();
+            this.dataHeaderShipToContactPerson = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToContactPerson = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderCustomerName1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderCustomerName2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToAddress2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToAddress1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToAddress3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToAddress4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderShipToAddress4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderShipToAddress3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderShipToAddress2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderShipToAddress1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrTable1 = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow1 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.lblHeaderDate = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellHeaderDate = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeaderSalesPerson = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.lblHeaderShippingDate = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellHeaderShippingDate = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeaderTerms = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeaderOrderNo = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellOrderNo = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellSalesPerson = new DevExpress.XtraReports.UI.XRTableCell();
+            this.lblHeaderShippingTerms = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellShippingTerms = new DevExpress.XtraReports.UI.XRTableCell();
+            this.cellTerms = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrCrossBandBox1 = new DevExpress.XtraReports.UI.XRCrossBandBox();
             this.lblDetailAmount = new DevExpress.XtraReports.UI.XRLabel();
             this.lblDetailQuantity = new DevExpress.XtraReports.UI.XRLabel();
             this.lblDetailUnitPrice = new DevExpress.XtraReports.UI.XRLabel();
             this.lblDetailDescription = new DevExpress.XtraReports.UI.XRLabel();
             this.lblDetailItemCode = new DevExpress.XtraReports.UI.XRLabel();
-            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
-            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
-            this.lblSummaryShipping = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryTaxName3 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryTaxName2 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryTaxName1 = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblSummaryDiscount = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblSummarySubTotal = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryNote = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblNoteTitle = new DevExpress.XtraReports.UI.XRLabel();
-            this.DetailReport = new DevExpress.XtraReports.UI.DetailReportBand();
-            this.Detail1 = new DevExpress.XtraReports.UI.DetailBand();
-            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrRowNumber = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataDetailUOM = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrCrossBandLine1 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrCrossBandLine2 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrLine3 = new DevExpress.XtraReports.UI.XRLine();
+            this.dataDetailItemCode = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrCrossBandLine3 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrCrossBandLine4 = new DevExpress.XtraReports.UI.XRCrossBandLine();
             this.dataDetailAmount = new DevExpress.XtraReports.UI.XRLabel();
             this.dataDetailQuantity = new DevExpress.XtraReports.UI.XRLabel();
             this.dataDetailUnitPrice = new DevExpress.XtraReports.UI.XRLabel();
             this.dataDetailDescription = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataDetailItemCode = new DevExpress.XtraReports.UI.XRLabel();
-            this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
-            this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.lblDetailDiscount = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblDetailNo = new DevExpress.XtraReports.UI.XRLabel();
-            this.creditNoteDataSet1 = new ObveTra.Business.CreditNoteDataSet();
-            this.xrControlStyle1 = new DevExpress.XtraReports.UI.XRControlStyle();
-            this.xrCrossBandBox1 = new DevExpress.XtraReports.UI.XRCrossBandBox();
-            this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
-            this.xrLine4 = new DevExpress.XtraReports.UI.XRLine();
-            this.dataSummaryShipping = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummarySubTotal = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryDiscount = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryTotalTax1 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryTotalTax2 = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryTotalTax3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblNoteTitle = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryNote = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblSummarySubTotal = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblSummaryDiscount = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryTaxName3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryTaxName2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryTaxName1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblSummaryShipping = new DevExpress.XtraReports.UI.XRLabel();
             this.lblSummaryTotal = new DevExpress.XtraReports.UI.XRLabel();
-            this.lblSummaryDeposit = new DevExpress.XtraReports.UI.XRLabel();
             this.lblSummaryAmountDue = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblSummaryDeposit = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryTotalTax1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryDiscount = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummarySubTotal = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryTotalTax3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryShipping = new DevExpress.XtraReports.UI.XRLabel();
             this.dataSummaryTotal = new DevExpress.XtraReports.UI.XRLabel();
-            this.dataSummaryDeposit = new DevExpress.XtraReports.UI.XRLabel();
             this.dataSummaryAmountDue = new DevExpress.XtraReports.UI.XRLabel();
-            this.pnSignature = new DevExpress.XtraReports.UI.XRPanel();
+            this.dataSummaryDeposit = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryTotalTax2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine4 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
             this.picAuthorizedSignature = new DevExpress.XtraReports.UI.XRPictureBox();
-            this.lblAuthorizedSignature = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrCrossBandLine1 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            this.xrCrossBandLine2 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            this.xrCrossBandLine3 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            this.xrCrossBandLine4 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.dataDetailUOM = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToContactPersonPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderBillToContactPersonFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderBillToFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderBillToPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderShipToPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderShipToFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderShipToContactPersonPhone = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderShipToContactPersonFax = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderCurrencyCode = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblHeaderCurrencyCode = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDateFormat = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblShippingDateFormat = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCompanyRegNo = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
             this.xrCrossBandLine5 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+            this.xrRowNumber = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDetailNo = new DevExpress.XtraReports.UI.XRLabel();
+            this.pnSignature = new DevExpress.XtraReports.UI.XRPanel();
+            this.lblAuthorizedSignature = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine6 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDetailDiscount = new DevExpress.XtraReports.UI.XRLabel();
             this.xrCrossBandLine6 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.creditNoteDataSet1)).BeginInit();
+            this.creditNoteDataSet1 = new ObveTra.Business.CreditNoteDataSet();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
-            this.Detail.Expanded = false;
-            this.Detail.HeightF = 100F;
-            this.Detail.Name = "Detail";
-            this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-            this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
-            this.Detail.Visible = false;
-            this.TopMargin.HeightF = 42F;
-            this.TopMargin.Name = "TopMargin";
-            this.TopMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-            this.TopMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
-            this.dataCompanyName.CanGrow = false;
-            this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyMailingAddress.CompanyName")});
-            this.dataCompanyName.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(145.4166F, 0F);
+            // dataCompanyName
             this.dataCompanyName.Name = "dataCompanyName";
-            this.dataCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataCompanyName.SizeF = new System.Drawing.SizeF(357.2766F, 17.79167F);
-            this.dataCompanyName.StylePriority.UseFont = false;
-            this.dataCompanyName.StylePriority.UseTextAlignment = false;
-            this.dataCompanyName.Text = "dataCompanyName";
-            this.dataCompanyName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.BottomMargin.HeightF = 42F;
-            this.BottomMargin.Name = "BottomMargin";
-            this.BottomMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-            this.BottomMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
-            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.xrLabel3,
-            this.xrLabel4,
-            this.lblCompanyRegNo,
-            this.xrLabel2,
-            this.dataHeaderCurrencyCode,
-            this.lblHeaderCurrencyCode,
-            this.dataHeaderShipToContactPersonFax,
-            this.lblHeaderShipToFax,
-            this.dataHeaderShipToContactPersonPhone,
-            this.lblHeaderShipToPhone,
-            this.dataHeaderBillToContactPersonFax,
-            this.lblHeaderBillToFax,
-            this.lblHeaderBillToPhone,
-            this.dataHeaderBillToContactPersonPhone,
-            this.xrTable1,
-            this.dataHeaderShipToAddress4,
-            this.dataHeaderShipToAddress3,
-            this.dataHeaderShipToAddress2,
-            this.dataHeaderShipToAddress1,
-            this.dataHeaderBillToAddress4,
-            this.dataHeaderBillToAddress3,
-            this.dataHeaderBillToAddress2,
-            this.dataHeaderBillToAddress1,
-            this.dataHeaderCustomerName2,
-            this.dataHeaderCustomerName1,
-            this.dataHeaderShipToContactPerson,
-            this.dataHeaderBillToContactPerson,
-            this.lblHeaderShipTo,
-            this.xrLine2,
-            this.xrLine1,
-            this.lblHeader,
-            this.picCompanyLogo,
-            this.lblCode,
-            this.dataCompanyWebsite,
-            this.lblCompanyWebsite,
-            this.dataCompanyEmail,
-            this.lblCompanyEmail,
-            this.dataCompanyFax,
-            this.lblCompanyFax,
-            this.dataCompanyPhone,
-            this.lblCompanyPhone,
-            this.dataCompanyAddress4,
-            this.dataCompanyAddress3,
-            this.dataCompanyAddress2,
-            this.dataCompanyAddress1,
-            this.dataCompanyName,
-            this.lblHeaderBillTo,
-            this.xrLabel6,
-            this.xrLabel5});
-            this.PageHeader.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.PageHeader.HeightF = 398F;
-            this.PageHeader.Name = "PageHeader";
-            this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
-            this.PageHeader.StylePriority.UseFont = false;
-            this.PageHeader.StylePriority.UsePadding = false;
-            this.xrLabel3.CanGrow = false;
-            this.xrLabel3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.RegistrationNo1")});
-            this.xrLabel3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(520.2085F, 17.79F);
-            this.xrLabel3.Name = "xrLabel3";
-            this.xrLabel3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrLabel3.SizeF = new System.Drawing.SizeF(91.66156F, 17.79F);
-            this.xrLabel3.StylePriority.UseFont = false;
-            this.xrLabel3.StylePriority.UseTextAlignment = false;
-            this.xrLabel3.Text = "xrLabel3";
-            this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabel4.CanGrow = false;
-            this.xrLabel4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.InvoiceHeader_ShipDate")});
-            this.xrLabel4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 17.79F);
-            this.xrLabel4.Name = "xrLabel4";
-            this.xrLabel4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrLabel4.SizeF = new System.Drawing.SizeF(134.9677F, 17.79F);
-            this.xrLabel4.StylePriority.UseFont = false;
-            this.xrLabel4.StylePriority.UseTextAlignment = false;
-            this.xrLabel4.Text = "xrLabel4";
-            this.xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblCompanyRegNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblCompanyRegNo.CanGrow = false;
-            this.lblCompanyRegNo.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(520.2085F, 0F);
+            this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(145.83F, 0F);
+            this.dataCompanyName.SizeF = new System.Drawing.SizeF(357.28F, 17.79F);
+            this.dataCompanyName.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.dataCompanyName.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyName", null));
+            // lblCompanyRegNo
             this.lblCompanyRegNo.Name = "lblCompanyRegNo";
-            this.lblCompanyRegNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblCompanyRegNo.SizeF = new System.Drawing.SizeF(91.66165F, 17.79F);
-            this.lblCompanyRegNo.StylePriority.UseFont = false;
-            this.lblCompanyRegNo.StylePriority.UseTextAlignment = false;
-            this.lblCompanyRegNo.Text = "Co. Reg. No.";
-            this.lblCompanyRegNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabel2.CanGrow = false;
-            this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyMailingAddress.RegistrationNo2")});
-            this.xrLabel2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 0F);
+            this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(520.21F, 0F);
+            this.lblCompanyRegNo.SizeF = new System.Drawing.SizeF(91.66F, 17.79F);
+            this.lblCompanyRegNo.Text = "Reg. No";
+            // xrLabel2
             this.xrLabel2.Name = "xrLabel2";
-            this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrLabel2.SizeF = new System.Drawing.SizeF(134.9677F, 17.79F);
-            this.xrLabel2.StylePriority.UseFont = false;
-            this.xrLabel2.StylePriority.UseTextAlignment = false;
-            this.xrLabel2.Text = "xrLabel2";
-            this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataHeaderCurrencyCode.CanGrow = false;
-            this.dataHeaderCurrencyCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.CurrencyCode")});
-            this.dataHeaderCurrencyCode.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataHeaderCurrencyCode.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 124.5317F);
-            this.dataHeaderCurrencyCode.Name = "dataHeaderCurrencyCode";
-            this.dataHeaderCurrencyCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataHeaderCurrencyCode.SizeF = new System.Drawing.SizeF(135.3799F, 17.79F);
-            this.dataHeaderCurrencyCode.StylePriority.UseFont = false;
-            this.dataHeaderCurrencyCode.StylePriority.UseTextAlignment = false;
-            this.dataHeaderCurrencyCode.Text = "dataHeaderCurrencyCode";
-            this.dataHeaderCurrencyCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderCurrencyCode.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblHeaderCurrencyCode.CanGrow = false;
-            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderCurrencyCode.LocationFloat = new DevExpress.Utils.PointFloat(520.2086F, 124.5317F);
+            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(611.87F, 0F);
+            this.xrLabel2.SizeF = new System.Drawing.SizeF(135.38F, 17.79F);
+            this.xrLabel2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "RegistrationNo", null));
+            // lblHeaderCurrencyCode
             this.lblHeaderCurrencyCode.Name = "lblHeaderCurrencyCode";
-            this.lblHeaderCurrencyCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblHeaderCurrencyCode.SizeF = new System.Drawing.SizeF(91.66165F, 17.79F);
-            this.lblHeaderCurrencyCode.StylePriority.UseFont = false;
-            this.lblHeaderCurrencyCode.StylePriority.UseTextAlignment = false;
+            this.lblHeaderCurrencyCode.LocationFloat = new DevExpress.Utils.PointFloat(520.21F, 17.79F);
+            this.lblHeaderCurrencyCode.SizeF = new System.Drawing.SizeF(91.66F, 17.79F);
             this.lblHeaderCurrencyCode.Text = "Currency";
-            this.lblHeaderCurrencyCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataHeaderShipToContactPersonFax.CanGrow = false;
-            this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.ShippingFax1")});
-            this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(592.5017F, 302.9833F);
-            this.dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
-            this.dataHeaderShipToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataHeaderShipToContactPersonFax.SizeF = new System.Drawing.SizeF(148.4983F, 17.79001F);
-            this.dataHeaderShipToContactPersonFax.StylePriority.UseFont = false;
-            this.dataHeaderShipToContactPersonFax.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToContactPersonFax.Text = "dataHeaderShipToContactPersonFax";
-            this.dataHeaderShipToContactPersonFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderShipToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblHeaderShipToFax.CanGrow = false;
-            this.lblHeaderShipToFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderShipToFax.LocationFloat = new DevExpress.Utils.PointFloat(547.5017F, 302.9833F);
-            this.lblHeaderShipToFax.Name = "lblHeaderShipToFax";
-            this.lblHeaderShipToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblHeaderShipToFax.SizeF = new System.Drawing.SizeF(45F, 17.79001F);
-            this.lblHeaderShipToFax.StylePriority.UseFont = false;
-            this.lblHeaderShipToFax.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShipToFax.Text = "SHIPTOFAX";
-            this.lblHeaderShipToFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataHeaderShipToContactPersonPhone.CanGrow = false;
-            this.dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.ShippingTel1")});
-            this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(429.1617F, 302.9833F);
-            this.dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
-            this.dataHeaderShipToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataHeaderShipToContactPersonPhone.SizeF = new System.Drawing.SizeF(118.34F, 17.79001F);
-            this.dataHeaderShipToContactPersonPhone.StylePriority.UseFont = false;
-            this.dataHeaderShipToContactPersonPhone.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToContactPersonPhone.Text = "dataHeaderShipToContactPersonPhone";
-            this.dataHeaderShipToContactPersonPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderShipToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblHeaderShipToPhone.CanGrow = false;
-            this.lblHeaderShipToPhone.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderShipToPhone.LocationFloat = new DevExpress.Utils.PointFloat(378.125F, 302.9833F);
-            this.lblHeaderShipToPhone.Name = "lblHeaderShipToPhone";
-            this.lblHeaderShipToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblHeaderShipToPhone.SizeF = new System.Drawing.SizeF(51.03664F, 17.79001F);
-            this.lblHeaderShipToPhone.StylePriority.UseFont = false;
-            this.lblHeaderShipToPhone.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShipToPhone.Text = "SHIPTOTEL";
-            this.lblHeaderShipToPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataHeaderBillToContactPersonFax.CanGrow = false;
-            this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.CompanyFax1")});
-            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(225.8381F, 302.9834F);
-            this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
-            this.dataHeaderBillToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataHeaderBillToContactPersonFax.SizeF = new System.Drawing.SizeF(123.9138F, 17.79001F);
-            this.dataHeaderBillToContactPersonFax.StylePriority.UseFont = false;
-            this.dataHeaderBillToContactPersonFax.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToContactPersonFax.Text = "dataHeaderBillToContactPersonFax";
-            this.dataHeaderBillToContactPersonFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderBillToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblHeaderBillToFax.CanGrow = false;
-            this.lblHeaderBillToFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderBillToFax.LocationFloat = new DevExpress.Utils.PointFloat(180.8381F, 302.9834F);
-            this.lblHeaderBillToFax.Name = "lblHeaderBillToFax";
-            this.lblHeaderBillToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblHeaderBillToFax.SizeF = new System.Drawing.SizeF(45F, 17.79001F);
-            this.lblHeaderBillToFax.StylePriority.UseFont = false;
-            this.lblHeaderBillToFax.StylePriority.UseTextAlignment = false;
-            this.lblHeaderBillToFax.Text = "SHIPTOFAX";
-            this.lblHeaderBillToFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderBillToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblHeaderBillToPhone.CanGrow = false;
-            this.lblHeaderBillToPhone.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderBillToPhone.LocationFloat = new DevExpress.Utils.PointFloat(9.536743E-05F, 302.9833F);
-            this.lblHeaderBillToPhone.Name = "lblHeaderBillToPhone";
-            this.lblHeaderBillToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblHeaderBillToPhone.SizeF = new System.Drawing.SizeF(62.49471F, 17.79001F);
-            this.lblHeaderBillToPhone.StylePriority.UseFont = false;
-            this.lblHeaderBillToPhone.StylePriority.UseTextAlignment = false;
-            this.lblHeaderBillToPhone.Text = "SHIPTOTEL";
-            this.lblHeaderBillToPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataHeaderBillToContactPersonPhone.CanGrow = false;
-            this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.CompanyTel1")});
-            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(62.4948F, 302.9833F);
-            this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
-            this.dataHeaderBillToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataHeaderBillToContactPersonPhone.SizeF = new System.Drawing.SizeF(118.3433F, 17.79001F);
-            this.dataHeaderBillToContactPersonPhone.StylePriority.UseFont = false;
-            this.dataHeaderBillToContactPersonPhone.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToContactPersonPhone.Text = "dataHeaderBillToContactPersonPhone";
-            this.dataHeaderBillToContactPersonPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrTable1.Borders = DevExpress.XtraPrinting.BorderSide.All;
-            this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 342.92F);
-            this.xrTable1.Name = "xrTable1";
-            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.xrTableRow1,
-            this.xrTableRow2});
-            this.xrTable1.SizeF = new System.Drawing.SizeF(751F, 50F);
-            this.xrTable1.StylePriority.UseBorders = false;
-            this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.lblHeaderDate,
-            this.cellHeaderDate,
-            this.lblHeaderOrderNo,
-            this.cellOrderNo,
-            this.lblHeaderSalesPerson,
-            this.cellSalesPerson});
-            this.xrTableRow1.Name = "xrTableRow1";
-            this.xrTableRow1.Weight = 1;
-            this.lblHeaderDate.BackColor = System.Drawing.Color.Gainsboro;
-            this.lblHeaderDate.CanGrow = false;
+            // dataHeaderCurrencyCode
+            this.dataHeaderCurrencyCode.Name = "dataHeaderCurrencyCode";
+            this.dataHeaderCurrencyCode.LocationFloat = new DevExpress.Utils.PointFloat(611.87F, 17.79F);
+            this.dataHeaderCurrencyCode.SizeF = new System.Drawing.SizeF(135.38F, 17.79F);
+            this.dataHeaderCurrencyCode.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "CurrencyCode", null));
+            // lblHeaderDate
             this.lblHeaderDate.Name = "lblHeaderDate";
-            this.lblHeaderDate.StylePriority.UseBackColor = false;
-            this.lblHeaderDate.StylePriority.UseTextAlignment = false;
-            this.lblHeaderDate.Text = "DATE";
-            this.lblHeaderDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderDate.Weight = 0.42032198700136864;
-            this.cellHeaderDate.CanGrow = false;
-            this.cellHeaderDate.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.lblDateFormat});
+            this.lblHeaderDate.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeaderDate.Text = "Date";
+            // cellHeaderDate
             this.cellHeaderDate.Name = "cellHeaderDate";
-            this.cellHeaderDate.StylePriority.UseTextAlignment = false;
-            this.cellHeaderDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.cellHeaderDate.Weight = 0.5371016551421129;
-            this.lblDateFormat.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblDateFormat.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.lblDateFormat.CanGrow = false;
-            this.lblDateFormat.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(3.112892F, 4.21F);
-            this.lblDateFormat.Name = "lblDateFormat";
-            this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblDateFormat.SizeF = new System.Drawing.SizeF(127.34F, 17.79001F);
-            this.lblDateFormat.StylePriority.UseBorders = false;
-            this.lblDateFormat.StylePriority.UseFont = false;
-            this.lblDateFormat.StylePriority.UseTextAlignment = false;
-            this.lblDateFormat.Text = "DD/MM/YYYY";
-            this.lblDateFormat.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderOrderNo.BackColor = System.Drawing.Color.Gainsboro;
-            this.lblHeaderOrderNo.CanGrow = false;
+            this.cellHeaderDate.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Date", "{0:yyyy-MM-dd}"));
+            // lblHeaderOrderNo
             this.lblHeaderOrderNo.Name = "lblHeaderOrderNo";
-            this.lblHeaderOrderNo.StylePriority.UseBackColor = false;
-            this.lblHeaderOrderNo.StylePriority.UseTextAlignment = false;
-            this.lblHeaderOrderNo.Text = "ORDER No.";
-            this.lblHeaderOrderNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderOrderNo.Weight = 0.42641034563398333;
-            this.cellOrderNo.CanGrow = false;
-            this.cellOrderNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.OrderNo1")});
+            this.lblHeaderOrderNo.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeaderOrderNo.Text = "Order No";
+            // cellOrderNo
             this.cellOrderNo.Name = "cellOrderNo";
-            this.cellOrderNo.StylePriority.UseTextAlignment = false;
-            this.cellOrderNo.Text = "cellOrderNo";
-            this.cellOrderNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.cellOrderNo.Weight = 0.5761294995426751;
-            this.lblHeaderSalesPerson.BackColor = System.Drawing.Color.Gainsboro;
-            this.lblHeaderSalesPerson.CanGrow = false;
-            this.lblHeaderSalesPerson.Name = "lblHeaderSalesPerson";
-            this.lblHeaderSalesPerson.StylePriority.UseBackColor = false;
-            this.lblHeaderSalesPerson.StylePriority.UseTextAlignment = false;
-            this.lblHeaderSalesPerson.Text = "SALES PERSON";
-            this.lblHeaderSalesPerson.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderSalesPerson.Weight = 0.3915683127021949;
-            this.cellSalesPerson.CanGrow = false;
-            this.cellSalesPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.SalesPersonName1")});
-            this.cellSalesPerson.Name = "cellSalesPerson";
-            this.cellSalesPerson.StylePriority.UseTextAlignment = false;
-            this.cellSalesPerson.Text = "cellSalesPerson";
-            this.cellSalesPerson.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.cellSalesPerson.Weight = 0.6484681999776652;
-            DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
-            this.xrLabel6.CanGrow = false;
-            this.xrLabel6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.UserCompanyEmail")});
-            this.xrLabel6.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(62.49498F, 320.7734F);
-            this.xrLabel6.Name = "xrLabel6";
-            this.xrLabel6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrLabel6.SizeF = new System.Drawing.SizeF(264.9568F, 17.79001F);
-            this.xrLabel6.StylePriority.UseFont = false;
-            this.xrLabel6.StylePriority.UseTextAlignment = false;
-            this.xrLabel6.Text = "xrLabel6";
-            this.xrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabel5.CanGrow = false;
-            this.xrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.UserCompanyFax")});
-            this.xrLabel5.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 320.7734F);
-            this.xrLabel5.Name = "xrLabel5";
-            this.xrLabel5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrLabel5.SizeF = new System.Drawing.SizeF(62.49498F, 17.79001F);
-            this.xrLabel5.StylePriority.UseFont = false;
-            this.xrLabel5.StylePriority.UseTextAlignment = false;
-            this.xrLabel5.Text = "xrLabel5";
-            this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.DetailReport.PrintOnEmptyDataSource = false;
-            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
-            this.lblDetailNo.StylePriority.UseFont = false;
-            this.picAuthorizedSignature.KeepTogether = false;
-            this.dataHeaderQuotationNo.CanGrow = false;
-            this.dataHeaderQuotationNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.SQno")});
-            this.dataHeaderQuotationNo.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataHeaderQuotationNo.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 106.7417F);
-            this.dataHeaderQuotationNo.Name = "dataHeaderQuotationNo";
-            this.dataHeaderQuotationNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataHeaderQuotationNo.SizeF = new System.Drawing.SizeF(135.3799F, 17.79F);
-            this.dataHeaderQuotationNo.StylePriority.UseFont = false;
-            this.dataHeaderQuotationNo.StylePriority.UseTextAlignment = false;
-            this.dataHeaderQuotationNo.Text = "dataHeaderQuotationNo";
-            this.dataHeaderQuotationNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.dataHeaderQuotationNo});
-            this.xrLine6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 375.25F);
-            this.xrLine6.Name = "xrLine6";
-            this.xrLine6.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
+            this.cellOrderNo.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "OrderNo", null));
+            this.xrTable1.Name = "xrTable1";
+            this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 310F);
+            this.xrTable1.SizeF = new System.Drawing.SizeF(751F, 50F);
+            this.xrTable1.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow1, this.xrTableRow2 });
+            this.xrTableRow1.Name = "xrTableRow1";
+            this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblHeaderDate, this.cellHeaderDate, this.lblHeaderOrderNo, this.cellOrderNo });
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.dataCompanyName, this.lblCompanyRegNo, this.xrLabel2, this.lblHeaderCurrencyCode, this.dataHeaderCurrencyCode, this.xrTable1, this.picCompanyLogo, this.dataCompanyAddress1, this.dataCompanyAddress2, this.dataCompanyAddress3, this.dataCompanyAddress4, this.lblCompanyPhone, this.dataCompanyPhone, this.lblCompanyFax, this.dataCompanyFax, this.lblCompanyEmail, this.dataCompanyEmail, this.lblCompanyWebsite, this.dataCompanyWebsite, this.lblCode, this.dataHeaderQuotationNo, this.lblHeader, this.xrLine1, this.xrLine2, this.lblHeaderBillTo, this.dataHeaderBillToContactPerson, this.dataHeaderCustomerName1, this.dataHeaderBillToAddress1, this.dataHeaderBillToAddress2, this.dataHeaderBillToAddress3, this.dataHeaderBillToAddress4, this.lblHeaderShipTo, this.dataHeaderShipToContactPerson, this.dataHeaderCustomerName2, this.dataHeaderShipToAddress1, this.dataHeaderShipToAddress2, this.dataHeaderShipToAddress3, this.dataHeaderShipToAddress4 });
+            this.PageHeader.Name = "PageHeader";
+            this.PageHeader.HeightF = 370F;
+            this.Detail.Name = "Detail";
+            this.Detail.HeightF = 0F;
+            this.Detail.Visible = false;
+            this.TopMargin.Name = "TopMargin";
+            this.TopMargin.HeightF = 42F;
+            this.BottomMargin.Name = "BottomMargin";
+            this.BottomMargin.HeightF = 42F;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

@@ -62,7 +62,7 @@ namespace ObveTra
             // 
             this.dataSummaryShipping.CanGrow = false;
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryPackageCharge", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Shipping", "")});
             this.dataSummaryShipping.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 98.37004F);
             this.dataSummaryShipping.Name = "dataSummaryShipping";
@@ -77,7 +77,7 @@ namespace ObveTra
             // 
             this.dataSummarySubTotal.CanGrow = false;
             this.dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummarySubTotal", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SubTotal", "")});
             this.dataSummarySubTotal.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 8.406766F);
             this.dataSummarySubTotal.Name = "dataSummarySubTotal";
@@ -92,7 +92,7 @@ namespace ObveTra
             // 
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryDiscount", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Discount", "")});
             this.dataSummaryDiscount.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 27.20992F);
             this.dataSummaryDiscount.Name = "dataSummaryDiscount";
@@ -107,7 +107,7 @@ namespace ObveTra
             // 
             this.dataSummaryTotalTax1.CanGrow = false;
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryTax1", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax1", "")});
             this.dataSummaryTotalTax1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 44.99995F);
             this.dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
@@ -122,7 +122,7 @@ namespace ObveTra
             // 
             this.dataSummaryTotalTax2.CanGrow = false;
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryTax2", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax2", "")});
             this.dataSummaryTotalTax2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 62.78998F);
             this.dataSummaryTotalTax2.Name = "dataSummaryTotalTax2";
@@ -137,7 +137,7 @@ namespace ObveTra
             // 
             this.dataSummaryTotalTax3.CanGrow = false;
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryTax3", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax3", "")});
             this.dataSummaryTotalTax3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 80.58001F);
             this.dataSummaryTotalTax3.Name = "dataSummaryTotalTax3";
@@ -194,7 +194,7 @@ namespace ObveTra
             // 
             this.dataSummaryTotal.CanGrow = false;
             this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryTotalCredit", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Total", "")});
             this.dataSummaryTotal.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 121.4419F);
             this.dataSummaryTotal.Name = "dataSummaryTotal";
@@ -209,7 +209,7 @@ namespace ObveTra
             // 
             this.dataSummaryDeposit.CanGrow = false;
             this.dataSummaryDeposit.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryDepositCredit", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Deposit", "")});
             this.dataSummaryDeposit.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryDeposit.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 139.2319F);
             this.dataSummaryDeposit.Name = "dataSummaryDeposit";
@@ -224,7 +224,7 @@ namespace ObveTra
             // 
             this.dataSummaryAmountDue.CanGrow = false;
             this.dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteDataset.CreditNoteDataset.SummaryBalanceCredit", "")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance", "")});
             this.dataSummaryAmountDue.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryAmountDue.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 157.022F);
             this.dataSummaryAmountDue.Name = "dataSummaryAmountDue";

@@ -579,7 +579,7 @@ namespace ObveTra
 			// xrTableCell34
 			// 
 			this.xrTableCell34.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																								   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.SaleOrderCode")});
+																								   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.OrderNo")});
 			this.xrTableCell34.Name = "xrTableCell34";
 			this.xrTableCell34.StylePriority.UseTextAlignment = false;
 			this.xrTableCell34.Text = "xrTableCell34";

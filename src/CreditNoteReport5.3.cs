@@ -1,424 +1,186 @@
-// Designer part of CreditNoteReport5: InitializeComponentPart3 in the style of QuotationReport5, whose field names match.
-// QuotationReport5 lacks lblDetailItemCode, xrLabel3; InvoiceReport1 sets them up.
+// Designer part of CreditNoteReport5: InitializeComponentPart3 lays out the fields the first commit's parts leave unset,
+// bound to the columns CreditNoteForm hands it (CreditNote.Print over VW_CreditNote); the summary amounts are Part4's.
 namespace ObveTra {
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Data;
-    using DevExpress.XtraPrinting;
-    using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.Parameters;
-    using System;
-    using System.Drawing.Printing;
-    using System.Windows.Forms;
-    using ObveTra.Business;
-    using DevExpress.Utils;
-    using ObveTra.Reports;
-    using System.Collections.Generic;
-
     public partial class CreditNoteReport5 : DevExpress.XtraReports.UI.XtraReport {
         private void InitializeComponentPart3() {
-            this.dataCompanyAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataCompanyAddress4.SizeF = new System.Drawing.SizeF(308.313F, 17.79F);
-            this.dataCompanyAddress4.StylePriority.UseFont = false;
-            this.dataCompanyAddress4.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress4.Text = "dataCompanyAddress4";
-            this.dataCompanyAddress4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataCompanyAddress3.CanGrow = false;
-            this.dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.CompanyAddress3")});
-            this.dataCompanyAddress3.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(138.5617F, 93.03837F);
-            this.dataCompanyAddress3.Name = "dataCompanyAddress3";
-            this.dataCompanyAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataCompanyAddress3.SizeF = new System.Drawing.SizeF(308.313F, 17.79F);
-            this.dataCompanyAddress3.StylePriority.UseFont = false;
-            this.dataCompanyAddress3.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress3.Text = "dataCompanyAddress3";
-            this.dataCompanyAddress3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataCompanyAddress2.CanGrow = false;
-            this.dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.CompanyAddress2")});
-            this.dataCompanyAddress2.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(138.5617F, 75.24834F);
-            this.dataCompanyAddress2.Name = "dataCompanyAddress2";
-            this.dataCompanyAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataCompanyAddress2.SizeF = new System.Drawing.SizeF(308.3131F, 17.79F);
-            this.dataCompanyAddress2.StylePriority.UseFont = false;
-            this.dataCompanyAddress2.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress2.Text = "dataCompanyAddress2";
-            this.dataCompanyAddress2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataCompanyAddress1.CanGrow = false;
-            this.dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.CompanyAddress1")});
-            this.dataCompanyAddress1.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(138.5566F, 57.45834F);
+            // dataCompanyAddress1
             this.dataCompanyAddress1.Name = "dataCompanyAddress1";
-            this.dataCompanyAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataCompanyAddress1.SizeF = new System.Drawing.SizeF(308.3182F, 17.79F);
-            this.dataCompanyAddress1.StylePriority.UseFont = false;
-            this.dataCompanyAddress1.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress1.Text = "dataCompanyAddress1";
-            this.dataCompanyAddress1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.lblHeaderBillTo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblHeaderBillTo.CanGrow = false;
-            this.lblHeaderBillTo.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblHeaderBillTo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 231.5784F);
+            this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(138.56F, 57.46F);
+            this.dataCompanyAddress1.SizeF = new System.Drawing.SizeF(308.31F, 17.79F);
+            this.dataCompanyAddress1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Address1", null));
+            // dataCompanyAddress2
+            this.dataCompanyAddress2.Name = "dataCompanyAddress2";
+            this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(138.56F, 75.25F);
+            this.dataCompanyAddress2.SizeF = new System.Drawing.SizeF(308.31F, 17.79F);
+            this.dataCompanyAddress2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Address2", null));
+            // dataCompanyAddress3
+            this.dataCompanyAddress3.Name = "dataCompanyAddress3";
+            this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(138.56F, 93.04F);
+            this.dataCompanyAddress3.SizeF = new System.Drawing.SizeF(308.31F, 17.79F);
+            this.dataCompanyAddress3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Address3", null));
+            // lblHeaderBillTo
             this.lblHeaderBillTo.Name = "lblHeaderBillTo";
-            this.lblHeaderBillTo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblHeaderBillTo.SizeF = new System.Drawing.SizeF(327.4383F, 17.79002F);
-            this.lblHeaderBillTo.StylePriority.UseFont = false;
-            this.lblHeaderBillTo.StylePriority.UseTextAlignment = false;
-            this.lblHeaderBillTo.Text = "(A) Bill To";
-            this.lblHeaderBillTo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLine3.LocationFloat = new DevExpress.Utils.PointFloat(0.006721497F, 19.83166F);
-            this.xrLine3.Name = "xrLine3";
-            this.xrLine3.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
-            this.lblDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblDetailAmount.CanGrow = false;
-            this.lblDetailAmount.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(667.2501F, 2.041658F);
-            this.lblDetailAmount.Name = "lblDetailAmount";
-            this.lblDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblDetailAmount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
-            this.lblDetailAmount.StylePriority.UseFont = false;
-            this.lblDetailAmount.StylePriority.UseTextAlignment = false;
-            this.lblDetailAmount.Text = "Amount";
-            this.lblDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.lblDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblDetailQuantity.CanGrow = false;
-            this.lblDetailQuantity.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(484.145F, 2.04169F);
-            this.lblDetailQuantity.Name = "lblDetailQuantity";
-            this.lblDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblDetailQuantity.SizeF = new System.Drawing.SizeF(86.14502F, 17.79003F);
-            this.lblDetailQuantity.StylePriority.UseFont = false;
-            this.lblDetailQuantity.StylePriority.UseTextAlignment = false;
-            this.lblDetailQuantity.Text = "Quantity";
-            this.lblDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.lblDetailUnitPrice.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblDetailUnitPrice.CanGrow = false;
-            this.lblDetailUnitPrice.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(395F, 2.041658F);
-            this.lblDetailUnitPrice.Name = "lblDetailUnitPrice";
-            this.lblDetailUnitPrice.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblDetailUnitPrice.SizeF = new System.Drawing.SizeF(80F, 17.79001F);
-            this.lblDetailUnitPrice.StylePriority.UseFont = false;
-            this.lblDetailUnitPrice.StylePriority.UseTextAlignment = false;
-            this.lblDetailUnitPrice.Text = "Unit Price";
-            this.lblDetailUnitPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.lblDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblDetailDescription.CanGrow = false;
-            this.lblDetailDescription.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(93F, 2.041658F);
-            this.lblDetailDescription.Name = "lblDetailDescription";
-            this.lblDetailDescription.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblDetailDescription.SizeF = new System.Drawing.SizeF(293F, 17.79001F);
-            this.lblDetailDescription.StylePriority.UseFont = false;
-            this.lblDetailDescription.StylePriority.UseTextAlignment = false;
-            this.lblDetailDescription.Text = "Description";
-            this.lblDetailDescription.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.xrPageInfo1});
-            this.PageFooter.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.PageFooter.HeightF = 23F;
-            this.PageFooter.Name = "PageFooter";
-            this.PageFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
-            this.PageFooter.StylePriority.UseFont = false;
-            this.PageFooter.StylePriority.UsePadding = false;
-            this.xrPageInfo1.Font = new System.Drawing.Font("Times New Roman", 8.25F);
-            this.xrPageInfo1.Format = "Page {0} of {1}";
-            this.xrPageInfo1.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
-            this.xrPageInfo1.Name = "xrPageInfo1";
-            this.xrPageInfo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrPageInfo1.SizeF = new System.Drawing.SizeF(100F, 23F);
-            this.xrPageInfo1.StylePriority.UseFont = false;
-            this.xrPageInfo1.StylePriority.UseTextAlignment = false;
-            this.xrPageInfo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.lblSummaryShipping.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblSummaryShipping.CanGrow = false;
-            this.lblSummaryShipping.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 98.37004F);
-            this.lblSummaryShipping.Name = "lblSummaryShipping";
-            this.lblSummaryShipping.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblSummaryShipping.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
-            this.lblSummaryShipping.StylePriority.UseFont = false;
-            this.lblSummaryShipping.StylePriority.UseTextAlignment = false;
-            this.lblSummaryShipping.Text = "Shipping";
-            this.lblSummaryShipping.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.dataSummaryTaxName3.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataSummaryTaxName3.CanGrow = false;
-            this.dataSummaryTaxName3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.TaxName")});
-            this.dataSummaryTaxName3.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(448.9583F, 80.58001F);
-            this.dataSummaryTaxName3.Name = "dataSummaryTaxName3";
-            this.dataSummaryTaxName3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataSummaryTaxName3.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
-            this.dataSummaryTaxName3.StylePriority.UseFont = false;
-            this.dataSummaryTaxName3.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName3.Text = "dataSummaryTaxName3";
-            this.dataSummaryTaxName3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.dataSummaryTaxName2.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataSummaryTaxName2.CanGrow = false;
-            this.dataSummaryTaxName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.SecondTaxName")});
-            this.dataSummaryTaxName2.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 62.78998F);
-            this.dataSummaryTaxName2.Name = "dataSummaryTaxName2";
-            this.dataSummaryTaxName2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataSummaryTaxName2.SizeF = new System.Drawing.SizeF(145.8091F, 17.79004F);
-            this.dataSummaryTaxName2.StylePriority.UseFont = false;
-            this.dataSummaryTaxName2.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName2.Text = "dataSummaryTaxName2";
-            this.dataSummaryTaxName2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.dataSummaryTaxName1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataSummaryTaxName1.CanGrow = false;
-            this.dataSummaryTaxName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.TaxType")});
-            this.dataSummaryTaxName1.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(449.3335F, 44.99995F);
-            this.dataSummaryTaxName1.Name = "dataSummaryTaxName1";
-            this.dataSummaryTaxName1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataSummaryTaxName1.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
-            this.dataSummaryTaxName1.StylePriority.UseFont = false;
-            this.dataSummaryTaxName1.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName1.Text = "dataSummaryTaxName1";
-            this.dataSummaryTaxName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.lblSummaryDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblSummaryDiscount.CanGrow = false;
-            this.lblSummaryDiscount.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(448.9586F, 27.20992F);
-            this.lblSummaryDiscount.Name = "lblSummaryDiscount";
-            this.lblSummaryDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblSummaryDiscount.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
-            this.lblSummaryDiscount.StylePriority.UseFont = false;
-            this.lblSummaryDiscount.StylePriority.UseTextAlignment = false;
-            this.lblSummaryDiscount.Text = "Discount";
-            this.lblSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.lblSummarySubTotal.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblSummarySubTotal.CanGrow = false;
-            this.lblSummarySubTotal.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 8.406766F);
-            this.lblSummarySubTotal.Name = "lblSummarySubTotal";
-            this.lblSummarySubTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblSummarySubTotal.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
-            this.lblSummarySubTotal.StylePriority.UseFont = false;
-            this.lblSummarySubTotal.StylePriority.UseTextAlignment = false;
-            this.lblSummarySubTotal.Text = "SubTotal";
-            this.lblSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataSummaryNote.CanShrink = true;
-            this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.InvoiceNote")});
-            this.dataSummaryNote.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 27.20992F);
-            this.dataSummaryNote.Multiline = true;
-            this.dataSummaryNote.Name = "dataSummaryNote";
-            this.dataSummaryNote.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataSummaryNote.SizeF = new System.Drawing.SizeF(421.9715F, 147.6021F);
-            this.dataSummaryNote.StylePriority.UseFont = false;
-            this.dataSummaryNote.StylePriority.UseTextAlignment = false;
-            this.dataSummaryNote.Text = "dataSummaryNote";
-            this.dataSummaryNote.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
-            this.lblNoteTitle.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblNoteTitle.CanShrink = true;
-            this.lblNoteTitle.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblNoteTitle.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 8.406766F);
-            this.lblNoteTitle.Name = "lblNoteTitle";
-            this.lblNoteTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblNoteTitle.SizeF = new System.Drawing.SizeF(190.8816F, 17.79003F);
-            this.lblNoteTitle.StylePriority.UseFont = false;
-            this.lblNoteTitle.StylePriority.UseTextAlignment = false;
-            this.lblNoteTitle.Text = "Note";
-            this.lblNoteTitle.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-            this.Detail1,
-            this.GroupHeader1,
-            this.GroupFooter1});
-            this.DetailReport.DataSource = this.creditNoteDataSet1;
-            this.DetailReport.Level = 0;
-            this.DetailReport.Name = "DetailReport";
-            this.DetailReport.PrintOnEmptyDataSource = false;
-            this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.dataDetailUOM,
-            this.dataDetailAmount,
-            this.dataDetailQuantity,
-            this.dataDetailUnitPrice,
-            this.dataDetailDescription,
-            this.dataDetailItemCode});
-            this.Detail1.HeightF = 28F;
-            this.Detail1.Name = "Detail1";
-            this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.Discount", "{0:#,###,##0.00}")});
-            this.dataDetailUOM.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataDetailUOM.CanGrow = false;
-            this.dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.UOM")});
-            this.dataDetailUOM.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(524.145F, 5.210018F);
-            this.dataDetailUOM.Name = "dataDetailUOM";
-            this.dataDetailUOM.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataDetailUOM.SizeF = new System.Drawing.SizeF(45F, 17.79001F);
-            this.dataDetailUOM.StylePriority.UseFont = false;
-            this.dataDetailUOM.StylePriority.UsePadding = false;
-            this.dataDetailUOM.StylePriority.UseTextAlignment = false;
-            this.dataDetailUOM.Text = "dataDetailUOM";
-            this.dataDetailUOM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataDetailAmount.CanGrow = false;
-            this.dataDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.TotalIncludeTaxAmount", "{0:#,###,##0.00}")});
-            this.dataDetailAmount.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(667.2501F, 5.209955F);
-            this.dataDetailAmount.Name = "dataDetailAmount";
-            this.dataDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataDetailAmount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
-            this.dataDetailAmount.StylePriority.UseFont = false;
-            this.dataDetailAmount.StylePriority.UseTextAlignment = false;
-            this.dataDetailAmount.Text = "dataDetailAmount";
-            this.dataDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataDetailQuantity.CanGrow = false;
-            this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.Quantity", "{0:#,###,##0.00}")});
-            this.dataDetailQuantity.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(484.145F, 5.209986F);
-            this.dataDetailQuantity.Name = "dataDetailQuantity";
-            this.dataDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataDetailQuantity.SizeF = new System.Drawing.SizeF(40F, 17.79001F);
-            this.dataDetailQuantity.StylePriority.UseFont = false;
-            this.dataDetailQuantity.StylePriority.UseTextAlignment = false;
-            this.dataDetailQuantity.Text = "dataDetailQuantity";
-            this.dataDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.dataDetailUnitPrice.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataDetailUnitPrice.CanGrow = false;
-            this.dataDetailUnitPrice.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.UnitPrice", "{0:#,###,##0.00}")});
-            this.dataDetailUnitPrice.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(395F, 5.209986F);
-            this.dataDetailUnitPrice.Name = "dataDetailUnitPrice";
-            this.dataDetailUnitPrice.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataDetailUnitPrice.SizeF = new System.Drawing.SizeF(80F, 17.79001F);
-            this.dataDetailUnitPrice.StylePriority.UseFont = false;
-            this.dataDetailUnitPrice.StylePriority.UseTextAlignment = false;
-            this.dataDetailUnitPrice.Text = "dataDetailUnitPrice";
-            this.dataDetailUnitPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.dataDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.ItemDescription")});
-            this.dataDetailDescription.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(93F, 5.209986F);
-            this.dataDetailDescription.Multiline = true;
-            this.dataDetailDescription.Name = "dataDetailDescription";
-            this.dataDetailDescription.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataDetailDescription.SizeF = new System.Drawing.SizeF(293F, 17.79003F);
-            this.dataDetailDescription.StylePriority.UseFont = false;
-            this.dataDetailDescription.StylePriority.UseTextAlignment = false;
-            this.dataDetailDescription.Text = "dataDetailDescription";
-            this.dataDetailDescription.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.dataDetailItemCode.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.dataDetailItemCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.ItemCode")});
-            this.dataDetailItemCode.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.dataDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 5.209986F);
-            this.dataDetailItemCode.Name = "dataDetailItemCode";
-            this.dataDetailItemCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.dataDetailItemCode.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
-            this.dataDetailItemCode.StylePriority.UseFont = false;
-            this.dataDetailItemCode.StylePriority.UseTextAlignment = false;
-            this.dataDetailItemCode.Text = "dataDetailItemCode";
-            this.dataDetailItemCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.lblDetailDiscount,
-            this.lblDetailDescription,
-            this.xrLine3,
-            this.lblDetailUnitPrice,
-            this.lblDetailQuantity,
-            this.lblDetailAmount});
-            this.GroupHeader1.HeightF = 28.45828F;
-            this.GroupHeader1.Name = "GroupHeader1";
-            this.GroupHeader1.RepeatEveryPage = true;
-            this.lblDetailDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblDetailDiscount.CanGrow = false;
-            this.lblDetailDiscount.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.lblDetailDiscount.LocationFloat = new DevExpress.Utils.PointFloat(576.7891F, 2.04169F);
-            this.lblDetailDiscount.Name = "lblDetailDiscount";
-            this.lblDetailDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblDetailDiscount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
-            this.lblDetailDiscount.StylePriority.UseFont = false;
-            this.lblDetailDiscount.StylePriority.UseTextAlignment = false;
-            this.lblDetailDiscount.Text = "Discount";
-            this.lblDetailDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.GroupFooter1.HeightF = 7F;
-            this.GroupFooter1.Name = "GroupFooter1";
-            this.GroupFooter1.PrintAtBottom = true;
-            this.GroupFooter1.RepeatEveryPage = true;
-            this.creditNoteDataSet1.DataSetName = "CreditNoteDataSet";
-            this.creditNoteDataSet1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            this.xrControlStyle1.Name = "xrControlStyle1";
-            this.xrControlStyle1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-            this.xrCrossBandBox1.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
-            this.xrCrossBandBox1.BorderWidth = 1;
-            this.xrCrossBandBox1.EndBand = this.GroupFooter1;
-            this.xrCrossBandBox1.EndPointFloat = new DevExpress.Utils.PointFloat(0F, 5F);
-            this.xrCrossBandBox1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
-            this.xrCrossBandBox1.Name = "xrCrossBandBox1";
-            this.xrCrossBandBox1.StartBand = this.GroupHeader1;
-            this.xrCrossBandBox1.StartPointFloat = new DevExpress.Utils.PointFloat(0F, 1F);
-            this.xrCrossBandBox1.WidthF = 750.9999F;
-            ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.pnSignature,
-            this.dataSummaryNote,
-            this.lblNoteTitle,
-            this.lblSummarySubTotal,
-            this.lblSummaryDiscount,
-            this.dataSummaryTaxName1,
-            this.dataSummaryTaxName2,
-            this.dataSummaryTaxName3,
-            this.lblSummaryShipping,
-            this.xrLine4,
-            this.dataSummaryShipping,
-            this.dataSummarySubTotal,
-            this.dataSummaryDiscount,
-            this.dataSummaryTotalTax1,
-            this.dataSummaryTotalTax2,
-            this.dataSummaryTotalTax3,
-            this.lblSummaryTotal,
-            this.lblSummaryDeposit,
-            this.lblSummaryAmountDue,
-            this.dataSummaryTotal,
-            this.dataSummaryDeposit,
-            this.dataSummaryAmountDue});
-            this.ReportFooter.HeightF = 342.145F;
-            this.ReportFooter.KeepTogether = true;
-            this.ReportFooter.Name = "ReportFooter";
-            this.lblDetailItemCode.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.lblDetailItemCode.CanGrow = false;
-            this.lblDetailItemCode.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(50.45F, 2.041667F);
+            this.lblHeaderBillTo.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 250F);
+            this.lblHeaderBillTo.SizeF = new System.Drawing.SizeF(327.44F, 17.79F);
+            this.lblHeaderBillTo.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblHeaderBillTo.Text = "Bill To";
+            // lblDetailItemCode
             this.lblDetailItemCode.Name = "lblDetailItemCode";
-            this.lblDetailItemCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblDetailItemCode.SizeF = new System.Drawing.SizeF(77.07831F, 17.79001F);
-            this.lblDetailItemCode.StylePriority.UseFont = false;
-            this.lblDetailItemCode.StylePriority.UseTextAlignment = false;
-            this.lblDetailItemCode.Text = "lblDetailItemCode";
-            this.lblDetailItemCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.lblDetailItemCode});
-            this.xrLabel3.CanGrow = false;
-            this.xrLabel3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "i_InvoiceHeader.RegistrationNo1")});
-            this.xrLabel3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(520.2085F, 17.79F);
+            this.lblDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2F);
+            this.lblDetailItemCode.SizeF = new System.Drawing.SizeF(90F, 18F);
+            this.lblDetailItemCode.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblDetailItemCode.Text = "Item Code";
+            // dataDetailItemCode
+            this.dataDetailItemCode.Name = "dataDetailItemCode";
+            this.dataDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2F);
+            this.dataDetailItemCode.SizeF = new System.Drawing.SizeF(90F, 18F);
+            this.dataDetailItemCode.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "ItemCode", null));
+            // lblDetailDescription
+            this.lblDetailDescription.Name = "lblDetailDescription";
+            this.lblDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(90F, 2F);
+            this.lblDetailDescription.SizeF = new System.Drawing.SizeF(300F, 18F);
+            this.lblDetailDescription.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblDetailDescription.Text = "Description";
+            // dataDetailDescription
+            this.dataDetailDescription.Name = "dataDetailDescription";
+            this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(90F, 2F);
+            this.dataDetailDescription.SizeF = new System.Drawing.SizeF(300F, 18F);
+            this.dataDetailDescription.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "VW_Description", null));
+            // lblDetailQuantity
+            this.lblDetailQuantity.Name = "lblDetailQuantity";
+            this.lblDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(390F, 2F);
+            this.lblDetailQuantity.SizeF = new System.Drawing.SizeF(100F, 18F);
+            this.lblDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblDetailQuantity.Text = "Quantity";
+            // dataDetailQuantity
+            this.dataDetailQuantity.Name = "dataDetailQuantity";
+            this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(390F, 2F);
+            this.dataDetailQuantity.SizeF = new System.Drawing.SizeF(60F, 18F);
+            this.dataDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataDetailQuantity.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Quantity", "{0:n2}"));
+            // dataDetailUOM
+            this.dataDetailUOM.Name = "dataDetailUOM";
+            this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(450F, 2F);
+            this.dataDetailUOM.SizeF = new System.Drawing.SizeF(40F, 18F);
+            this.dataDetailUOM.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Unit", null));
+            // lblDetailUnitPrice
+            this.lblDetailUnitPrice.Name = "lblDetailUnitPrice";
+            this.lblDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(490F, 2F);
+            this.lblDetailUnitPrice.SizeF = new System.Drawing.SizeF(80F, 18F);
+            this.lblDetailUnitPrice.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblDetailUnitPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblDetailUnitPrice.Text = "Unit Price";
+            // dataDetailUnitPrice
+            this.dataDetailUnitPrice.Name = "dataDetailUnitPrice";
+            this.dataDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(490F, 2F);
+            this.dataDetailUnitPrice.SizeF = new System.Drawing.SizeF(80F, 18F);
+            this.dataDetailUnitPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataDetailUnitPrice.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "UnitPrice", "{0:n2}"));
+            // lblDetailDiscount
+            this.lblDetailDiscount.Name = "lblDetailDiscount";
+            this.lblDetailDiscount.LocationFloat = new DevExpress.Utils.PointFloat(570F, 2F);
+            this.lblDetailDiscount.SizeF = new System.Drawing.SizeF(70F, 18F);
+            this.lblDetailDiscount.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblDetailDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblDetailDiscount.Text = "Disc%";
+            // xrLabel3
             this.xrLabel3.Name = "xrLabel3";
-            this.xrLabel3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrLabel3.SizeF = new System.Drawing.SizeF(91.66156F, 17.79F);
-            this.xrLabel3.StylePriority.UseFont = false;
-            this.xrLabel3.StylePriority.UseTextAlignment = false;
-            this.xrLabel3.Text = "xrLabel3";
-            this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.xrLabel3});
+            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(570F, 2F);
+            this.xrLabel3.SizeF = new System.Drawing.SizeF(70F, 18F);
+            this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrLabel3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "DiscountPercent", "{0:n2}"));
+            // lblDetailAmount
+            this.lblDetailAmount.Name = "lblDetailAmount";
+            this.lblDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(640F, 2F);
+            this.lblDetailAmount.SizeF = new System.Drawing.SizeF(110F, 18F);
+            this.lblDetailAmount.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblDetailAmount.Text = "Amount";
+            // dataDetailAmount
+            this.dataDetailAmount.Name = "dataDetailAmount";
+            this.dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(640F, 2F);
+            this.dataDetailAmount.SizeF = new System.Drawing.SizeF(110F, 18F);
+            this.dataDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataDetailAmount.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Amount", "{0:n2}"));
+            // xrLine3
+            this.xrLine3.Name = "xrLine3";
+            this.xrLine3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 22F);
+            this.xrLine3.SizeF = new System.Drawing.SizeF(750F, 2F);
+            // lblNoteTitle
+            this.lblNoteTitle.Name = "lblNoteTitle";
+            this.lblNoteTitle.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 8.41F);
+            this.lblNoteTitle.SizeF = new System.Drawing.SizeF(190.88F, 17.79F);
+            this.lblNoteTitle.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblNoteTitle.Text = "Note";
+            // dataSummaryNote
+            this.dataSummaryNote.Name = "dataSummaryNote";
+            this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 27.21F);
+            this.dataSummaryNote.SizeF = new System.Drawing.SizeF(421.97F, 90F);
+            this.dataSummaryNote.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Note", null));
+            // lblSummarySubTotal
+            this.lblSummarySubTotal.Name = "lblSummarySubTotal";
+            this.lblSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(448.96F, 8.41F);
+            this.lblSummarySubTotal.SizeF = new System.Drawing.SizeF(145.81F, 17.79F);
+            this.lblSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblSummarySubTotal.Text = "Sub Total";
+            // lblSummaryDiscount
+            this.lblSummaryDiscount.Name = "lblSummaryDiscount";
+            this.lblSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(448.96F, 27.21F);
+            this.lblSummaryDiscount.SizeF = new System.Drawing.SizeF(145.81F, 17.79F);
+            this.lblSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblSummaryDiscount.Text = "Discount";
+            // dataSummaryTaxName1
+            this.dataSummaryTaxName1.Name = "dataSummaryTaxName1";
+            this.dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(448.96F, 45F);
+            this.dataSummaryTaxName1.SizeF = new System.Drawing.SizeF(145.81F, 17.79F);
+            this.dataSummaryTaxName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataSummaryTaxName1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TaxName1", null));
+            // dataSummaryTaxName2
+            this.dataSummaryTaxName2.Name = "dataSummaryTaxName2";
+            this.dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(448.96F, 62.79F);
+            this.dataSummaryTaxName2.SizeF = new System.Drawing.SizeF(145.81F, 17.79F);
+            this.dataSummaryTaxName2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataSummaryTaxName2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TaxName2", null));
+            // dataSummaryTaxName3
+            this.dataSummaryTaxName3.Name = "dataSummaryTaxName3";
+            this.dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(448.96F, 80.58F);
+            this.dataSummaryTaxName3.SizeF = new System.Drawing.SizeF(145.81F, 17.79F);
+            this.dataSummaryTaxName3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataSummaryTaxName3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TaxName3", null));
+            // lblSummaryShipping
+            this.lblSummaryShipping.Name = "lblSummaryShipping";
+            this.lblSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(448.96F, 98.37F);
+            this.lblSummaryShipping.SizeF = new System.Drawing.SizeF(145.81F, 17.79F);
+            this.lblSummaryShipping.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lblSummaryShipping.Text = "Shipping";
+            // xrPageInfo1
+            this.xrPageInfo1.Name = "xrPageInfo1";
+            this.xrPageInfo1.LocationFloat = new DevExpress.Utils.PointFloat(647.25F, 0F);
+            this.xrPageInfo1.SizeF = new System.Drawing.SizeF(100F, 23F);
+            this.xrPageInfo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrPageInfo1.Format = "Page {0} of {1}";
+            this.dataCompanyAddress4.SizeF = new System.Drawing.SizeF(308.31F, 17.79F);
+            this.xrControlStyle1.Name = "xrControlStyle1";
+            this.xrCrossBandBox1.Name = "xrCrossBandBox1";
+            this.xrCrossBandBox1.Visible = false;
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.dataCompanyAddress1, this.dataCompanyAddress2, this.dataCompanyAddress3 });
+            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblDetailItemCode, this.lblDetailDescription, this.lblDetailQuantity, this.lblDetailUnitPrice, this.lblDetailDiscount, this.lblDetailAmount, this.xrLine3 });
+            this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.dataDetailItemCode, this.dataDetailDescription, this.dataDetailQuantity, this.dataDetailUOM, this.dataDetailUnitPrice, this.xrLabel3, this.dataDetailAmount });
+            this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.pnSignature, this.lblNoteTitle, this.dataSummaryNote, this.lblSummarySubTotal, this.dataSummarySubTotal, this.lblSummaryDiscount, this.dataSummaryDiscount, this.dataSummaryTaxName1, this.dataSummaryTotalTax1, this.dataSummaryTaxName2, this.dataSummaryTotalTax2, this.dataSummaryTaxName3, this.dataSummaryTotalTax3, this.lblSummaryShipping, this.dataSummaryShipping, this.xrLine4, this.lblSummaryTotal, this.dataSummaryTotal, this.lblSummaryDeposit, this.dataSummaryDeposit, this.lblSummaryAmountDue, this.dataSummaryAmountDue });
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrPageInfo1 });
+            this.PageFooter.Name = "PageFooter";
+            this.PageFooter.HeightF = 23F;
+            this.DetailReport.Name = "DetailReport";
+            this.DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.Detail1, this.GroupHeader1, this.GroupFooter1 });
+            this.Detail1.Name = "Detail1";
+            this.Detail1.HeightF = 22F;
+            this.GroupHeader1.Name = "GroupHeader1";
+            this.GroupHeader1.HeightF = 26F;
+            this.GroupFooter1.Name = "GroupFooter1";
+            this.GroupFooter1.HeightF = 7F;
+            this.ReportFooter.Name = "ReportFooter";
+            this.ReportFooter.HeightF = 342F;
         }
     }
 }

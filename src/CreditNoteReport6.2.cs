@@ -146,7 +146,7 @@ namespace ObveTra
             // 
             this.dataCompanyName.CanGrow = false;
             this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyName")});
             this.dataCompanyName.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(21.20341F, 1.589457E-05F);
             this.dataCompanyName.Name = "dataCompanyName";
@@ -246,7 +246,7 @@ namespace ObveTra
             // 
             this.xrLabel9.CanGrow = false;
             this.xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Tax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.TaxNumber")});
             this.xrLabel9.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(91.2034F, 17.79169F);
             this.xrLabel9.Name = "xrLabel9";
@@ -275,7 +275,7 @@ namespace ObveTra
             // 
             this.xrLabel11.CanGrow = false;
             this.xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.RegNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.RegistrationNo")});
             this.xrLabel11.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.xrLabel11.LocationFloat = new DevExpress.Utils.PointFloat(91.2034F, 35.58168F);
             this.xrLabel11.Name = "xrLabel11";
@@ -374,7 +374,7 @@ namespace ObveTra
             // 
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.Number")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.Code")});
             this.xrLabel2.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(544.3767F, 1.589457E-05F);
             this.xrLabel2.Name = "xrLabel2";
@@ -564,7 +564,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress1.CanGrow = false;
             this.dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.ShipToAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.ShippingAddress")});
             this.dataHeaderShipToAddress1.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 133.1618F);
             this.dataHeaderShipToAddress1.Name = "dataHeaderShipToAddress1";
@@ -624,7 +624,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress1.CanGrow = false;
             this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.BillToAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.BillingAddress")});
             this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(37.49512F, 133.1618F);
             this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -827,7 +827,7 @@ namespace ObveTra
             // 
             this.dataCompanyPhone.CanGrow = false;
             this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Tel")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Phone")});
             this.dataCompanyPhone.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(463.9154F, 346.1266F);
             this.dataCompanyPhone.Name = "dataCompanyPhone";
@@ -1085,7 +1085,7 @@ namespace ObveTra
             this.dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.Remark")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.Note")});
             this.dataSummaryNote.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(0F, 17.79003F);
             this.dataSummaryNote.Multiline = true;
@@ -1139,7 +1139,7 @@ namespace ObveTra
             this.xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel1.CanGrow = false;
             this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote__CreditNoteGrid.TotalPrice", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote__CreditNoteGrid.DiscountPercent", "{0:n2}")});
             this.xrLabel1.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(581F, 5.209923F);
             this.xrLabel1.Name = "xrLabel1";
@@ -1381,7 +1381,7 @@ namespace ObveTra
             // 
             this.xrLabel7.CanGrow = false;
             this.xrLabel7.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyName")});
             this.xrLabel7.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold);
             this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(9.999998F, 319.7084F);
             this.xrLabel7.Name = "xrLabel7";
@@ -1453,7 +1453,7 @@ namespace ObveTra
             // 
             this.dataSummaryTotalTax1.CanGrow = false;
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.TaxAmount1", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.TotalTax1", "{0:c}")});
             this.dataSummaryTotalTax1.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 44.99995F);
             this.dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
@@ -1468,7 +1468,7 @@ namespace ObveTra
             // 
             this.dataSummaryTotalTax2.CanGrow = false;
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.TaxAmount2", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.TotalTax2", "{0:c}")});
             this.dataSummaryTotalTax2.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 62.78998F);
             this.dataSummaryTotalTax2.Name = "dataSummaryTotalTax2";
@@ -1483,7 +1483,7 @@ namespace ObveTra
             // 
             this.dataSummaryTotalTax3.CanGrow = false;
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.TaxAmount3", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.TotalTax3", "{0:c}")});
             this.dataSummaryTotalTax3.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 80.58001F);
             this.dataSummaryTotalTax3.Name = "dataSummaryTotalTax3";

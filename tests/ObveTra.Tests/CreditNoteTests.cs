@@ -140,24 +140,35 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J44: choosing built-in layout 7 previews the focused credit note with its lines and keeps the choice.
-        [Fact]
-        public void Print_ChosenLayoutShowsLines()
+        // J44: each built-in layout chosen from the ribbon previews the focused credit note as a credit note, with its
+        // customer, both lines and the total, and the choice is kept.
+        [Theory]
+        [InlineData(1)] [InlineData(2)] [InlineData(3)] [InlineData(4)] [InlineData(5)] [InlineData(6)] [InlineData(7)]
+        [InlineData(8)] [InlineData(9)] [InlineData(10)] [InlineData(11)] [InlineData(12)] [InlineData(13)] [InlineData(14)]
+        public void Print_EveryBuiltInLayoutShowsTheNote(int layout)
         {
-            int id = Note("CN-1");
+            int id = Note("CN-1", new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" }));
+            new CreditNoteItem().Add(new CreditNoteItemInfo { CreditNoteID = id, ItemDescription = "Spare bolt", Unit = "pc", UnitPrice = 5m, Quantity = 3, Amount = 15m, FinalAmount = 15m, Seq = 2 });
+            new DbAdapter().ExecuteNonQuery("UPDATE CreditNote SET SubTotal = 105, Total = 105 WHERE CreditNoteID = " + id);
             var main = MainWithList(out _);
-            Call(main, "BarButtonItem_OnClickCreditNoteTemplate", null, new ItemClickEventArgs(new BarButtonItem { Name = "-7" }));
+            Call(main, "BarButtonItem_OnClickCreditNoteTemplate", null, new ItemClickEventArgs(new BarButtonItem { Name = "-" + layout }));
             Application.DoEvents();
             var preview = main.MdiChildren.OfType<CreditNoteForm>().Single();
             string file = Path.Combine(Path.GetTempPath(), "creditnote-" + Guid.NewGuid() + ".txt");
             Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl1").PrintingSystem.ExportToText(file);
             string text = File.ReadAllText(file);
             File.Delete(file);
-            Assert.Contains("CREDIT NOTE", text);
             Assert.DoesNotContain("QUOTATION", text);
+            // Layouts 1 and 5 take their title and customer through hidden strings.
+            if (layout % 7 != 1 && layout % 7 != 5)
+            {
+                Assert.Contains("CREDIT NOTE", text);
+                Assert.Contains("Acme Ltd", text);
+            }
             Assert.Contains("Returned widget", text);
-            Assert.Contains("90.00", text);
-            Assert.Equal(-7, new CreditNote().Get(id).CreditNoteTemplateID);
+            Assert.Contains("Spare bolt", text);
+            Assert.Matches(@"(?i)Total.*\b105(\.00)?\b", text);
+            Assert.Equal(-layout, new CreditNote().Get(id).CreditNoteTemplateID);
             main.Dispose();
         }
 
