@@ -994,9 +994,7 @@ SELECT n.*, li.COL_SEQ AS RowIndex, li.COL_ITEM_CODE AS ItemCode, li.COL_ITEM_DE
        li.COL_FINAL_AMOUNT AS Amount, '' AS SerialNo, '' AS Batch, li.COL_DISCOUNT_PERCENT AS DiscountPercent,
        -- the same line columns under the names the built-in layouts bind to
        li.COL_ITEM_DESCRIPTION AS ItemDescription, li.COL_UNIT_PRICE AS Price, li.COL_FINAL_AMOUNT AS LineTotal,
-       li.COL_FINAL_AMOUNT AS TotalPrice, li.COL_UNIT AS Uom, li.COL_QUANTITY AS Qty,
-       li.COL_ITEM_CODE AS IND_ITEM_CD, li.COL_ITEM_DESCRIPTION AS IND_DESC, li.COL_QUANTITY AS IND_QTY,
-       li.COL_UNIT AS IND_UNIT, li.COL_UNIT_PRICE AS IND_PRICE, li.COL_FINAL_AMOUNT AS IND_AMT,
+       li.COL_FINAL_AMOUNT AS TotalPrice, li.COL_UNIT AS Uom,
        n.Note AS SalesNote, co.CompanyName, co.RegistrationNo, co.TaxNumberLabel, co.TaxNumber,
        co.Phone, co.Fax, co.Email, co.Website, co.Address1, co.Address2, co.Address3, co.Address4
 FROM CreditNote n
