@@ -454,13 +454,20 @@ namespace ObveTra
 
         private void BarButtonItem_OnClickCreditNoteTemplate(object sender, ItemClickEventArgs e)
         {
-            int templateID = cf.GetInteger(e.Item.Name);
-            int creditNoteID = PrintCreditNote(templateID);
-            CreditNoteInfo info = new CreditNoteInfo();
-            info.CreditNoteID = creditNoteID;
-            info.CreditNoteTemplateID = templateID;
-            new CreditNote().UpdateTemplate(info);
-            SelectDefaultCreditNoteTemplate(creditNoteID);
+            try
+            {
+                int templateID = cf.GetInteger(e.Item.Name);
+                int creditNoteID = PrintCreditNote(templateID);
+                CreditNoteInfo info = new CreditNoteInfo();
+                info.CreditNoteID = creditNoteID;
+                info.CreditNoteTemplateID = templateID;
+                new CreditNote().UpdateTemplate(info);
+                SelectDefaultCreditNoteTemplate(creditNoteID);
+            }
+            catch (Exception err)
+            {
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "BarButtonItem_OnClickCreditNoteTemplate");
+            }
         }
 
         private int PrintCreditNote(int pTemplateID)
@@ -479,13 +486,20 @@ namespace ObveTra
 
         private void BarButtonItem_OnClickStatementTemplate(object sender, ItemClickEventArgs e)
         {
-            int templateID = cf.GetInteger(e.Item.Name);
-            int customerID = PrintStatement(templateID);
-            CustomerInfo info = new CustomerInfo();
-            info.CustomerID = customerID;
-            info.StatementTemplateID = templateID;
-            new Customer().UpdateStatementTemplate(info);
-            SelectDefaultStatementTemplate(customerID);
+            try
+            {
+                int templateID = cf.GetInteger(e.Item.Name);
+                int customerID = PrintStatement(templateID);
+                CustomerInfo info = new CustomerInfo();
+                info.CustomerID = customerID;
+                info.StatementTemplateID = templateID;
+                new Customer().UpdateStatementTemplate(info);
+                SelectDefaultStatementTemplate(customerID);
+            }
+            catch (Exception err)
+            {
+                cf.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "BarButtonItem_OnClickStatementTemplate");
+            }
         }
 
         private int PrintStatement(int pTemplateID)

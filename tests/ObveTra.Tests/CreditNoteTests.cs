@@ -169,6 +169,9 @@ namespace ObveTra.Tests
             Assert.Contains("Spare bolt", text);
             Assert.Matches(@"(?i)Total.*\b105(\.00)?\b", text);
             Assert.Equal(-layout, new CreditNote().Get(id).CreditNoteTemplateID);
+            // Another layout picked while the preview is in front finds no note to print and leaves the choice as it was.
+            Call(main, "BarButtonItem_OnClickCreditNoteTemplate", null, new ItemClickEventArgs(new BarButtonItem { Name = "-3" }));
+            Assert.Equal(-layout, new CreditNote().Get(id).CreditNoteTemplateID);
             main.Dispose();
         }
 
