@@ -223,7 +223,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) RaiseCellValueChanged(e.RowIndex, ColumnAt(e.ColumnIndex)); };
                 grid.CurrentCellChanged += (s, e) => CheckFocus();
                 grid.CellFormatting += OnCellFormatting;
-                grid.Leave += (s, e) => { if (newItem != null && newItem.IsNew && !IsBlank(newItem.Row)) newItem.EndEdit(); };
+                grid.Leave += (s, e) => CommitNewItem();
+                grid.CellEndEdit += (s, e) => CommitNewItem();
                 grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 grid.RowsAdded += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
                 grid.RowsRemoved += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
@@ -272,7 +273,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         DataView NewItemView => OptionsView.NewItemRowPosition == NewItemRowPosition.None ? null
             : (grid?.DataSource as DataTable)?.DefaultView ?? grid?.DataSource as DataView;
 
-        // Shows a pending row of the view below the rows; the table gets it when it is left edited, and a blank one follows.
+        // Shows a pending row of the view below the rows; the table gets it once a cell of it is typed, and a blank one follows.
         void AddNewItem()
         {
             var v = NewItemView;
@@ -296,6 +297,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             newItem = v.AddNew();
         }
 
+        void CommitNewItem() { if (newItem != null && newItem.IsNew && !IsBlank(newItem.Row)) newItem.EndEdit(); }
         static bool IsBlank(DataRow row) => row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || Equals(row[c], c.DefaultValue));
         bool IsNewItem(int r) => grid.Rows[r].IsNewRow || (newItem != null && newItem.IsNew && grid.Rows[r].DataBoundItem == newItem);
 
