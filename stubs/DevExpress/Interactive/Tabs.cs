@@ -81,6 +81,7 @@ namespace DevExpress.XtraTabbedMdi
                 pages.Add(page);
                 child.FormClosed += (s, a) => Remove(page);
                 child.Dock = DockStyle.Fill; // a page fills the parent's MDI area
+                child.GotFocus += (s, a) => { if (parent.ActiveMdiChild != child) child.Activate(); }; // a focused child comes forward, as under Windows MDI
                 PageAdded?.Invoke(this, new MdiTabPageEventArgs(page));
             }
             Select(page);
