@@ -44,7 +44,8 @@ namespace DevExpress.XtraBars
         public BarShortcut ItemShortcut { get; set; }
         public BarManager Manager { get; set; }
         public object Tag { get; set; }
-        public string Caption { get => caption; set { caption = value; foreach (var v in Views) v.Text = value; } }
+        // A null caption (a resource key not found) keeps the last one: DevExpress still draws such an item by its glyph, which the stand-in lacks.
+        public string Caption { get => caption; set { caption = value ?? caption; foreach (var v in Views) v.Text = caption; } }
         public bool Enabled { get => enabled; set { enabled = value; foreach (var v in Views) v.Enabled = value; } }
         public BarItemVisibility Visibility
         {
