@@ -51,6 +51,7 @@ namespace ObveTra
         private fCompanyDetail fCompanyDetail => SelectedChild as fCompanyDetail;
         private fSetting fSetting => SelectedChild as fSetting;
         private fSecurity fSecurity => SelectedChild as fSecurity;
+        private fEmailServer fEmailServer => SelectedChild as fEmailServer;
         private fTax fTax => SelectedChild as fTax;
         private fPaymentTerms fPaymentTerms => SelectedChild as fPaymentTerms;
         private fTemplateManage fTemplateManage => SelectedChild as fTemplateManage;

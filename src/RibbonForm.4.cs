@@ -440,6 +440,9 @@ namespace ObveTra
                     case SC.strUser:
                         fSecurity.Save();
                         break;
+                    case SC.strEmailSetting:
+                        fEmailServer.Save(false);
+                        break;
                     case C.Q_TAX_FORM_NAME:
                         fTax.Save();
                         RefreshChildFormAfterSaveTax();

@@ -13,7 +13,8 @@ namespace ObveTra.Tests
     {
         public EmailTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
 
-        // J72: the server settings saved by the e-mail server window read back as typed, and its test e-mail has a subject and body.
+        // J72: the server settings typed into the e-mail server window and saved by the ribbon's Save read back as typed,
+        // and its test e-mail has a subject and body.
         [Fact]
         public void EmailServer_SettingsReadBackAndTestMailHasText()
         {
@@ -22,7 +23,15 @@ namespace ObveTra.Tests
             Call(main, "OpenForm", typeof(fEmailServer));
             Application.DoEvents();
             var f = main.MdiChildren.OfType<fEmailServer>().Single();
-            new EmailServer().Update(new EmailServerInfo(2, "127.0.0.1", 2525, false, "Own Outgoing Server - SMTP", "sales@mycompany.test", false, "", ""));
+            Field<RadioGroup>(f, "rdoEmailType").EditValue = 2;
+            Field<TextEdit>(f, "txtSMTPServer").Text = "127.0.0.1";
+            Field<TextEdit>(f, "txtPort").Text = "2525";
+            Field<TextEdit>(f, "txtEmailFrom").Text = "sales@mycompany.test";
+            f.cboProvider.EditValue = "Own Outgoing Server - SMTP";
+            var save = Field<DevExpress.XtraBars.BarButtonItem>(main, "biSave");
+            Assert.True(save.Enabled);
+            WhenShown<Form>(box => box.DialogResult = DialogResult.OK, box => box.GetType().Name.Contains("MessageBox"));
+            Call(save, "OnItemClick", new DevExpress.XtraBars.ItemClickEventArgs(save));
             EmailServerInfo info = new EmailServer().Get();
             Assert.Equal(2, info.Type);
             Assert.Equal("sales@mycompany.test", info.EmailFrom);
