@@ -382,14 +382,14 @@ namespace ObveTra
             // 
             this.pnlMaster.Location = new System.Drawing.Point(0, 0);
             this.pnlMaster.Name = "pnlMaster";
-            this.pnlMaster.Size = new System.Drawing.Size(330, 235);
+            this.pnlMaster.Size = new System.Drawing.Size(330, 212);
             this.pnlMaster.Controls.Add(this.pnlMaster1);
             // 
             // pnlMaster1
             // 
             this.pnlMaster1.Location = new System.Drawing.Point(0, 0);
             this.pnlMaster1.Name = "pnlMaster1";
-            this.pnlMaster1.Size = new System.Drawing.Size(330, 235);
+            this.pnlMaster1.Size = new System.Drawing.Size(330, 212);
             this.pnlMaster1.Controls.Add(this.txtCode);
             this.pnlMaster1.Controls.Add(this.txtInvoiceCode);
             this.pnlMaster1.Controls.Add(this.txtDOCode);
@@ -409,7 +409,7 @@ namespace ObveTra
             // 
             this.pnlMaster2.Location = new System.Drawing.Point(330, 0);
             this.pnlMaster2.Name = "pnlMaster2";
-            this.pnlMaster2.Size = new System.Drawing.Size(330, 118);
+            this.pnlMaster2.Size = new System.Drawing.Size(330, 212);
             this.pnlMaster2.AutoScroll = true;
             this.pnlMaster2.Controls.Add(this.cboCustomer);
             this.pnlMaster2.Controls.Add(this.cboCustomer1);
@@ -428,9 +428,10 @@ namespace ObveTra
             // 
             // pnlMaster3
             // 
-            this.pnlMaster3.Location = new System.Drawing.Point(660, 118);
+            this.pnlMaster3.Location = new System.Drawing.Point(660, 537);
             this.pnlMaster3.Name = "pnlMaster3";
-            this.pnlMaster3.Size = new System.Drawing.Size(340, 117);
+            this.pnlMaster3.Size = new System.Drawing.Size(340, 163);
+            this.pnlMaster3.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.pnlMaster3.AutoScroll = true;
             this.pnlMaster3.Controls.Add(this.btnReferenceCode);
             this.pnlMaster3.Controls.Add(this.btnCustomer);
@@ -469,7 +470,7 @@ namespace ObveTra
             // 
             // pnlDetail1
             // 
-            this.pnlDetail1.Location = new System.Drawing.Point(0, 240);
+            this.pnlDetail1.Location = new System.Drawing.Point(0, 214);
             this.pnlDetail1.Name = "pnlDetail1";
             this.pnlDetail1.Size = new System.Drawing.Size(1000, 230);
             this.pnlDetail1.Controls.Add(this.dgItem);
@@ -510,15 +511,15 @@ namespace ObveTra
             // 
             this.pnlDetail.Location = new System.Drawing.Point(0, 542);
             this.pnlDetail.Name = "pnlDetail";
-            this.pnlDetail.Size = new System.Drawing.Size(330, 240);
+            this.pnlDetail.Size = new System.Drawing.Size(330, 182);
             this.pnlDetail.Controls.Add(this.txtNote);
             this.pnlDetail.Controls.Add(this.lblVoid4);
             // 
             // pnlTotal
             // 
-            this.pnlTotal.Location = new System.Drawing.Point(460, 542);
+            this.pnlTotal.Location = new System.Drawing.Point(210, 542);
             this.pnlTotal.Name = "pnlTotal";
-            this.pnlTotal.Size = new System.Drawing.Size(670, 240);
+            this.pnlTotal.Size = new System.Drawing.Size(180, 182);
             this.pnlTotal.Controls.Add(this.txtSubTotal);
             this.pnlTotal.Controls.Add(this.txtDiscount);
             this.pnlTotal.Controls.Add(this.txtShipping);
@@ -538,7 +539,7 @@ namespace ObveTra
             // 
             this.pnlCard.Location = new System.Drawing.Point(0, 790);
             this.pnlCard.Name = "pnlCard";
-            this.pnlCard.Size = new System.Drawing.Size(1000, 240);
+            this.pnlCard.Size = new System.Drawing.Size(1000, 182);
             this.pnlCard.AutoScroll = true;
             this.pnlCard.Controls.Add(this.lblCompanyName);
             this.pnlCard.Controls.Add(this.lblCompanyPhone);
@@ -688,13 +689,13 @@ namespace ObveTra
             // 
             this.cboTerritory.Location = new System.Drawing.Point(10, 86);
             this.cboTerritory.Name = "cboTerritory";
-            this.cboTerritory.Size = new System.Drawing.Size(160, 20);
+            this.cboTerritory.Size = new System.Drawing.Size(30, 20);
             // 
             // lkTerritory
             // 
             this.lkTerritory.Location = new System.Drawing.Point(10, 112);
             this.lkTerritory.Name = "lkTerritory";
-            this.lkTerritory.Size = new System.Drawing.Size(160, 20);
+            this.lkTerritory.Size = new System.Drawing.Size(30, 20);
             this.lkTerritory.Text = "";
             // 
             // cboBillingCustomerContact
@@ -719,7 +720,7 @@ namespace ObveTra
             // 
             this.lkPaymentTerms.Location = new System.Drawing.Point(180, 8);
             this.lkPaymentTerms.Name = "lkPaymentTerms";
-            this.lkPaymentTerms.Size = new System.Drawing.Size(160, 20);
+            this.lkPaymentTerms.Size = new System.Drawing.Size(30, 20);
             this.lkPaymentTerms.Text = "";
             // 
             // dtDueBy
@@ -1314,7 +1315,7 @@ namespace ObveTra
             // 
             this.txtNote.Location = new System.Drawing.Point(10, 8);
             this.txtNote.Name = "txtNote";
-            this.txtNote.Size = new System.Drawing.Size(310, 100);
+            this.txtNote.Size = new System.Drawing.Size(120, 100);
             // 
             // lblVoid4
             // 
