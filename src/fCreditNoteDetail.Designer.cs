@@ -355,7 +355,7 @@ namespace ObveTra
             // 
             this.pnlCustomer.Location = new System.Drawing.Point(330, 0);
             this.pnlCustomer.Name = "pnlCustomer";
-            this.pnlCustomer.Size = new System.Drawing.Size(330, 118);
+            this.pnlCustomer.Size = new System.Drawing.Size(330, 164);
             this.pnlCustomer.AutoScroll = true;
             this.pnlCustomer.Controls.Add(this.cboCustomer);
             this.pnlCustomer.Controls.Add(this.cboBillingCustomerContact);
@@ -366,9 +366,9 @@ namespace ObveTra
             // 
             // pnlMidPanel
             // 
-            this.pnlMidPanel.Location = new System.Drawing.Point(660, 118);
+            this.pnlMidPanel.Location = new System.Drawing.Point(660, 164);
             this.pnlMidPanel.Name = "pnlMidPanel";
-            this.pnlMidPanel.Size = new System.Drawing.Size(340, 117);
+            this.pnlMidPanel.Size = new System.Drawing.Size(340, 71);
             this.pnlMidPanel.AutoScroll = true;
             this.pnlMidPanel.Controls.Add(this.btnRefCode);
             this.pnlMidPanel.Controls.Add(this.btnCustomer);
@@ -387,7 +387,7 @@ namespace ObveTra
             // 
             this.panelDetail.Location = new System.Drawing.Point(0, 240);
             this.panelDetail.Name = "panelDetail";
-            this.panelDetail.Size = new System.Drawing.Size(1000, 230);
+            this.panelDetail.Size = new System.Drawing.Size(1000, 115);
             this.panelDetail.AutoScroll = true;
             this.panelDetail.Controls.Add(this.gridControl1);
             // 
