@@ -11,9 +11,19 @@ namespace ObveTra.Tests
     /// The program opens its database at Application.StartupPath\webdata, which under the test host is the
     /// host's own folder: each test lays its own fresh copy there (from the one the build laid beside the
     /// tests), and the folder is removed when the tests end. Tests that touch the licence key remove it.
+    /// Runs on one machine share that folder: a lock on a file in it keeps a second run waiting until this one ends.
     /// </summary>
     public class ProgramFixture : IDisposable
     {
+        readonly FileStream hostLock = new FileStream(Path.Combine(Application.StartupPath, "ObveTra.Tests.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+
+        public ProgramFixture()
+        {
+            for (;;)
+                try { hostLock.Lock(0, 1); return; }
+                catch (IOException) { System.Threading.Thread.Sleep(500); }
+        }
+
         public const string LicenceKey = @"SOFTWARE\RentetiaCompany\VALVIVAN INVOICE";
         static readonly string Fresh = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "webdata", "Invoices_Quotations.sdf");
         static string WebData => Path.Combine(Application.StartupPath, "webdata");
@@ -40,6 +50,7 @@ namespace ObveTra.Tests
         {
             RemoveLicenceKey();
             if (Directory.Exists(WebData)) Directory.Delete(WebData, true);
+            hostLock.Dispose();
         }
 
         public static T Field<T>(object o, string name) =>
