@@ -218,7 +218,7 @@ namespace ObveTra.Tests
         }
 
         // J30/J37: Print on the invoice list previews the focused invoice; each built-in invoice and delivery-note
-        // layout shows the customer and the line with its quantity (delivery-note layout 6's narrow page cuts it off).
+        // layout shows the customer and the line with its quantity.
         [Fact]
         public void J30_J37_PreviewInvoiceAndDeliveryNote()
         {
@@ -239,7 +239,7 @@ namespace ObveTra.Tests
                 note.Show();
                 text = PreviewText(note, "printControl2");
                 Assert.Contains("Acme Ltd", text);
-                if (t != -6) Assert.Matches(@"\b3(\.00)?\b", Line(text));
+                Assert.Matches(@"\b3(\.00)?\b", Line(text));
                 invoice.Close();
                 note.Close();
             }

@@ -133,6 +133,8 @@ namespace DevExpress.XtraBars
             // On the overflow menu the arrow can't be hit, so the item opens its list there, as a menu entry does.
             v.ButtonClick += (s, e) => { if (v.IsOnOverflow) v.ShowDropDown(); else OnItemClick(new ItemClickEventArgs(this)); };
             v.DropDownOpening += (s, e) => Fill(v.DropDownItems, popup.ItemLinks, true);
+            // A choice made there closes the overflow menu too.
+            v.DropDownItemClicked += (s, e) => (v.GetCurrentParent() as ToolStripDropDown)?.Close();
             v.DropDownItems.Add("");
             return v;
         }
