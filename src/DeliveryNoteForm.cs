@@ -278,15 +278,15 @@ namespace ObveTra
                     pcbLogo.ImageUrl = companyInfo.LogoLocation;
                 }
 
-                // The revision label shows the invoice date and the reference label shows the
-                // shipping date, both in GlobalVariableInfo.DateFormat.
-                XRLabel lblRevision = (XRLabel)rpt.FindControl("xrLblRevision", false);
+                // The date label shows the invoice date and the shipping-date label the shipping
+                // date, both in GlobalVariableInfo.DateFormat.
+                XRLabel lblRevision = (XRLabel)rpt.FindControl("lblDateFormat", false);
                 if (lblRevision != null)
                 {
                     lblRevision.Text = invoiceInfo.Date.ToString(GlobalVariableInfo.DateFormat);
                 }
 
-                XRLabel lblReference = (XRLabel)rpt.FindControl("xrLblReference", false);
+                XRLabel lblReference = (XRLabel)rpt.FindControl("lblShippingDateFormat", false);
                 if (lblReference != null)
                 {
                     lblReference.Text = invoiceInfo.ShippingDate.ToString(GlobalVariableInfo.DateFormat);

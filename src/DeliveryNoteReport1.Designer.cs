@@ -1219,7 +1219,7 @@ namespace ObveTra {
             this.xrRowNumber.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
             this.xrRowNumber.StylePriority.UseFont = false;
             this.xrRowNumber.StylePriority.UseTextAlignment = false;
-            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RunningSum;
+            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
             xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
             this.xrRowNumber.Summary = xrSummary1;
             this.xrRowNumber.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
