@@ -341,7 +341,7 @@ namespace ObveTra {
             this.xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel1.CanGrow = false;
             this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDetail1.Quantity", "{0:n2}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDetail1.DiscountPercent", "{0:n2}")});
             this.xrLabel1.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(581.6667F, 5.209955F);
             this.xrLabel1.Name = "xrLabel1";

@@ -83,6 +83,7 @@ namespace ObveTra
         private XRLabel dataDetailAmount;
         private XRLabel dataDetailQuantity;
         private XRLabel dataDetailUnitPrice;
+        private XRLabel dataDetailDiscount;
         private XRLabel dataDetailDescription;
         private XRLabel lblNoteTitle;
         private XRLabel dataSummaryNote;

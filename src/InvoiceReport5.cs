@@ -78,6 +78,7 @@ namespace ObveTra
         private DevExpress.XtraReports.UI.XRLabel dataDetailAmount;
         private DevExpress.XtraReports.UI.XRLabel dataDetailQuantity;
         private DevExpress.XtraReports.UI.XRLabel dataDetailUnitPrice;
+        private DevExpress.XtraReports.UI.XRLabel dataDetailDiscount;
         private DevExpress.XtraReports.UI.XRLabel dataDetailDescription;
         private DevExpress.XtraReports.UI.XRLabel lblNoteTitle;
         private DevExpress.XtraReports.UI.XRLabel dataSummaryNote;

@@ -49,6 +49,7 @@ namespace ObveTra {
             this.dataDetailAmount = new DevExpress.XtraReports.UI.XRLabel();
             this.dataDetailQuantity = new DevExpress.XtraReports.UI.XRLabel();
             this.dataDetailUnitPrice = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataDetailDiscount = new DevExpress.XtraReports.UI.XRLabel();
             this.dataDetailDescription = new DevExpress.XtraReports.UI.XRLabel();
             this.lblNoteTitle = new DevExpress.XtraReports.UI.XRLabel();
             this.dataSummaryNote = new DevExpress.XtraReports.UI.XRLabel();
@@ -392,6 +393,12 @@ namespace ObveTra {
             this.dataDetailUnitPrice.SizeF = new System.Drawing.SizeF(80F, 18F);
             this.dataDetailUnitPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataDetailUnitPrice.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Price", "{0:n2}"));
+            // dataDetailDiscount
+            this.dataDetailDiscount.Name = "dataDetailDiscount";
+            this.dataDetailDiscount.LocationFloat = new DevExpress.Utils.PointFloat(600F, 0F);
+            this.dataDetailDiscount.SizeF = new System.Drawing.SizeF(60F, 18F);
+            this.dataDetailDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataDetailDiscount.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Discount", "{0:n2}"));
             // dataDetailAmount
             this.dataDetailAmount.Name = "dataDetailAmount";
             this.dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(660F, 0F);
@@ -545,7 +552,7 @@ namespace ObveTra {
             this.xrLabel1.Visible = false;
             this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.dataCompanyName, this.dataCompanyAddress1, this.dataCompanyAddress2, this.dataCompanyAddress3, this.dataCompanyAddress4, this.lblCompanyRegNo, this.lblCompanyPhone, this.dataCompanyPhone, this.lblCompanyFax, this.dataCompanyFax, this.lblCompanyEmail, this.dataCompanyEmail, this.lblCompanyWebsite, this.dataCompanyWebsite, this.lblHeader, this.xrTable1, this.lblHeaderBillTo, this.dataHeaderCustomerName1, this.dataHeaderBillToAddress1, this.dataHeaderBillToAddress2, this.dataHeaderBillToAddress3, this.dataHeaderBillToAddress4, this.dataHeaderBillToContactPerson, this.lblHeaderBillToPhone, this.dataHeaderBillToContactPersonPhone, this.lblHeaderBillToFax, this.dataHeaderBillToContactPersonFax, this.lblHeaderShipTo, this.dataHeaderCustomerName2, this.dataHeaderShipToAddress1, this.dataHeaderShipToAddress2, this.dataHeaderShipToAddress3, this.dataHeaderShipToAddress4, this.dataHeaderShipToContactPerson, this.lblHeaderShipToPhone, this.dataHeaderShipToContactPersonPhone, this.lblHeaderShipToFax, this.dataHeaderShipToContactPersonFax, this.xrLine3, this.lblSummaryDiscount, this.dataSummaryDiscount, this.xrLine4, this.lblDateFormat, this.xrLine2, this.xrLine1, this.xrLabel2, this.xrLine6, this.xrLabel3, this.xrLabel4, this.xrLabel9, this.xrLabel6, this.xrLabel5, this.xrLabel1 });
             this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblDetailNo, this.lblDetailDescription, this.lblDetailQuantity, this.lblDetailUnitPrice, this.lblDetailDiscount, this.lblDetailAmount });
-            this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrRowNumber, this.dataDetailDescription, this.dataDetailQuantity, this.dataDetailUOM, this.dataDetailUnitPrice, this.dataDetailAmount });
+            this.Detail1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrRowNumber, this.dataDetailDescription, this.dataDetailQuantity, this.dataDetailUOM, this.dataDetailUnitPrice, this.dataDetailDiscount, this.dataDetailAmount });
             this.GroupFooter1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblNoteTitle, this.dataSummaryNote, this.lblSummarySubTotal, this.dataSummarySubTotal, this.dataSummaryTaxName1, this.dataSummaryTotalTax1, this.dataSummaryTaxName2, this.dataSummaryTotalTax2, this.dataSummaryTaxName3, this.dataSummaryTotalTax3, this.lblSummaryShipping, this.dataSummaryShipping, this.lblSummaryTotal, this.dataSummaryTotal, this.lblSummaryDeposit, this.dataSummaryDeposit, this.lblSummaryAmountDue, this.dataSummaryAmountDue });
             this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.pnSignature });
             this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrPageInfo1 });

@@ -896,7 +896,7 @@ SELECT i.InvoiceID, i.InvoiceCode, i.DOCode, i.Date, pt.Description AS Terms, i.
        i.Note, i.ShippingTerms, i.ShippingDate, i.CurrencyCode,
        d.invoiceitemid AS InvoiceDetailID, d.itemcode AS Code, d.itemdescription AS Description,
        d.quantity AS Qty, d.unit AS Uom, d.unitprice AS Price, d.discountamount AS Discount,
-       d.finalamount AS Amount, d.seq AS SortDetail, d.taxcode AS TaxCode,
+       d.finalamount AS Amount, d.seq AS SortDetail, d.taxcode AS TaxCode, d.discountpercent AS DiscountPercent,
        co.CompanyName AS Company, co.RegistrationNo, co.TaxNumberLabel, co.TaxNumber,
        co.Phone AS CompanyPhone, co.Fax AS CompanyFax, co.Email AS CompanyEmail,
        co.Website AS CompanyWebsite, co.Address1 AS CompanyAddr1, co.Address2 AS CompanyAddr2,

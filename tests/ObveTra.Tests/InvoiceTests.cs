@@ -75,7 +75,7 @@ namespace ObveTra.Tests
 
         static string Text(Form f, string name) => Field<Control>(f, name).Text;
 
-        static string Line(string text) => text.Split('\n').First(l => l.Contains("Blue widget"));
+        static string Line(string text, string item = "Blue widget") => text.Split('\n').First(l => l.Contains(item));
 
         static string PreviewText(Form preview, string control)
         {
@@ -218,11 +218,13 @@ namespace ObveTra.Tests
         }
 
         // J30/J37: Print on the invoice list previews the focused invoice; each built-in invoice and delivery-note
-        // layout shows the customer and the line with its quantity.
+        // layout shows the customer and the lines with their quantity, an invoice the line discount, a delivery note
+        // its date.
         [Fact]
         public void J30_J37_PreviewInvoiceAndDeliveryNote()
         {
             int id = Saved("INV-1");
+            new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Red gadget", Unit = "pc", UnitPrice = 20m, Quantity = 2, Amount = 40m, DiscountPercent = 20m, DiscountAmount = 8m, FinalAmount = 32m, Seq = 2 });
             Click(Item("barButtonItem5"));
             Click(Item("biPrintInvoice"));
             Assert.Single(main.MdiChildren.OfType<InvoiceForm>());
@@ -233,6 +235,8 @@ namespace ObveTra.Tests
                 invoice.Show();
                 string text = PreviewText(invoice, "printControl1");
                 Assert.Matches(@"\b3(\.00)?\b.*37\.50", Line(text));
+                // The second line's discount: layout 1's column is the percentage, the others' the amount.
+                Assert.Contains(t == -1 ? " 20.00 " : " 8.00 ", Line(text, "Red gadget"));
                 // Layouts 1 and 4 take the customer through hidden strings.
                 if (t != -1 && t != -4) Assert.Contains("Acme Ltd", text);
                 var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
@@ -240,6 +244,10 @@ namespace ObveTra.Tests
                 text = PreviewText(note, "printControl2");
                 Assert.Contains("Acme Ltd", text);
                 Assert.Matches(@"\b3(\.00)?\b", Line(text));
+                // The date in the program's format (layout 7's other date field carries the time), and the lines
+                // numbered where the layout has a number column.
+                Assert.Matches(System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString(GlobalVariableInfo.DateFormat)) + "(?! 00)", text);
+                if (t != -5 && t != -6) Assert.Matches(@"^\s*2\s", Line(text, "Red gadget"));
                 invoice.Close();
                 note.Close();
             }
