@@ -422,7 +422,7 @@ namespace ObveTra
 			this.lblDateFormat.CanGrow = false;
 			this.lblDateFormat.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3F);
-			this.lblDateFormat.Name = "lblDateFormat";
+			this.lblDateFormat.Name = "lblDealDate";
 			this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.lblDateFormat.SizeF = new System.Drawing.SizeF(181.2504F, 17.79F);
 			this.lblDateFormat.StylePriority.UseBorders = false;
@@ -452,7 +452,7 @@ namespace ObveTra
 			// xrTableCell26
 			// 
 			this.xrTableCell26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																								   new DevExpress.XtraReports.UI.XRBinding("Text", null, "")});
+																								   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Date", "{0:d}")});
 			this.xrTableCell26.Name = "xrTableCell26";
 			this.xrTableCell26.StylePriority.UseTextAlignment = false;
 			this.xrTableCell26.Text = "xrTableCell26";
@@ -493,7 +493,7 @@ namespace ObveTra
 			this.lblShippingDateFormat.CanGrow = false;
 			this.lblShippingDateFormat.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblShippingDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3F);
-			this.lblShippingDateFormat.Name = "lblShippingDateFormat";
+			this.lblShippingDateFormat.Name = "lblShippingDate";
 			this.lblShippingDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.lblShippingDateFormat.SizeF = new System.Drawing.SizeF(180.59F, 17.78999F);
 			this.lblShippingDateFormat.StylePriority.UseBorders = false;

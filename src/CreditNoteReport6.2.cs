@@ -730,7 +730,7 @@ namespace ObveTra
             this.lblDateFormat.CanGrow = false;
             this.lblDateFormat.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(544.3768F, 17.79003F);
-            this.lblDateFormat.Name = "lblDateFormat";
+            this.lblDateFormat.Name = "lblDealDate";
             this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDateFormat.SizeF = new System.Drawing.SizeF(198.9432F, 17.79F);
             this.lblDateFormat.StylePriority.UseBorders = false;

@@ -992,14 +992,16 @@ CREATE VIEW VW_CreditNote AS
 SELECT n.*, li.COL_SEQ AS RowIndex, li.COL_ITEM_CODE AS ItemCode, li.COL_ITEM_DESCRIPTION AS Description,
        li.COL_UNIT AS Unit, li.COL_UNIT_PRICE AS UnitPrice, li.COL_QUANTITY AS Quantity,
        li.COL_FINAL_AMOUNT AS Amount, '' AS SerialNo, '' AS Batch, li.COL_DISCOUNT_PERCENT AS DiscountPercent,
-       -- the same line columns under the names the built-in layouts bind to
+       -- the same columns under the names the built-in layouts bind to
        li.COL_ITEM_DESCRIPTION AS ItemDescription, li.COL_UNIT_PRICE AS Price, li.COL_FINAL_AMOUNT AS LineTotal,
-       li.COL_FINAL_AMOUNT AS TotalPrice, li.COL_UNIT AS Uom,
+       li.COL_FINAL_AMOUNT AS TotalPrice, li.COL_UNIT AS Uom, pt.Description AS PaymentTerms,
+       n.TotalTax1 + n.TotalTax2 + n.TotalTax3 AS TaxTotal, n.Balance AS AmountDue,
        n.Note AS SalesNote, co.CompanyName, co.RegistrationNo, co.TaxNumberLabel, co.TaxNumber,
        co.Phone, co.Fax, co.Email, co.Website, co.Address1, co.Address2, co.Address3, co.Address4
 FROM CreditNote n
 LEFT JOIN CREDIT_NOTE_ITEM li ON li.COL_CREDIT_NOTE_ID = n.CreditNoteID
-LEFT JOIN company co ON co.Active = 1;
+LEFT JOIN company co ON co.Active = 1
+LEFT JOIN PaymentTerms pt ON pt.PaymentTermsID = n.PaymentTermsID;
 
 -- Report views used by ReportClass.cs. None of their names or columns appear anywhere else.
 -- Active is compared with clsBO.true_ (not in the repo; 1 is assumed).
