@@ -746,7 +746,7 @@ namespace ObveTra
             this.xrLabel4.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel4.CanGrow = false;
             this.xrLabel4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail.NetPrice", "{0:n}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail.TotalAmount", "{0:n}")});
             this.xrLabel4.Font = new System.Drawing.Font("Arial", 9.75F);
             this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(368.06F, 5.209986F);
             this.xrLabel4.Name = "xrLabel4";
@@ -762,7 +762,7 @@ namespace ObveTra
             this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail.TaxPrice", "{0:n}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail.ReceiptAmount", "{0:n}")});
             this.dataDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F);
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(503.2784F, 5.210001F);
             this.dataDetailQuantity.Name = "dataDetailQuantity";
@@ -778,7 +778,7 @@ namespace ObveTra
             this.lblBalance.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblBalance.CanGrow = false;
             this.lblBalance.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail.TotalPrice", "{0:n}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Detail.RunningBalance", "{0:n}")});
             this.lblBalance.Font = new System.Drawing.Font("Arial", 9.75F);
             this.lblBalance.LocationFloat = new DevExpress.Utils.PointFloat(633.07F, 5.209986F);
             this.lblBalance.Name = "lblBalance";
@@ -1011,7 +1011,7 @@ namespace ObveTra
             // 
             this.lblSummaryCurrent.BackColor = System.Drawing.Color.Transparent;
             this.lblSummaryCurrent.CanGrow = false;
-            this.lblSummaryCurrent.Name = "lblSummaryCurrent";
+            this.lblSummaryCurrent.Name = "xrtblCellCurrentMonth"; // the ageing cells take the names StatementForm fills
             this.lblSummaryCurrent.StylePriority.UseBackColor = false;
             this.lblSummaryCurrent.StylePriority.UseTextAlignment = false;
             this.lblSummaryCurrent.Text = "lblSummaryCurrent";
@@ -1021,7 +1021,7 @@ namespace ObveTra
             // lblSummary30
             // 
             this.lblSummary30.CanGrow = false;
-            this.lblSummary30.Name = "lblSummary30";
+            this.lblSummary30.Name = "xrtblCell30Days";
             this.lblSummary30.StylePriority.UseTextAlignment = false;
             this.lblSummary30.Text = "lblSummary30";
             this.lblSummary30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1031,7 +1031,7 @@ namespace ObveTra
             // 
             this.lblSummary60.BackColor = System.Drawing.Color.Transparent;
             this.lblSummary60.CanGrow = false;
-            this.lblSummary60.Name = "lblSummary60";
+            this.lblSummary60.Name = "xrtblCell60Days";
             this.lblSummary60.StylePriority.UseBackColor = false;
             this.lblSummary60.StylePriority.UseTextAlignment = false;
             this.lblSummary60.Text = "lblSummary60";
@@ -1041,7 +1041,7 @@ namespace ObveTra
             // lblSummary90
             // 
             this.lblSummary90.CanGrow = false;
-            this.lblSummary90.Name = "lblSummary90";
+            this.lblSummary90.Name = "xrtblCell90Days";
             this.lblSummary90.StylePriority.UseTextAlignment = false;
             this.lblSummary90.Text = "lblSummary90";
             this.lblSummary90.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1049,7 +1049,7 @@ namespace ObveTra
             // 
             // lblSummary91
             // 
-            this.lblSummary91.Name = "lblSummary91";
+            this.lblSummary91.Name = "xrtblCell120Days";
             this.lblSummary91.StylePriority.UseTextAlignment = false;
             this.lblSummary91.Text = "lblSummary91";
             this.lblSummary91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1057,7 +1057,7 @@ namespace ObveTra
             // 
             // lblSummaryAmountDue
             // 
-            this.lblSummaryAmountDue.Name = "lblSummaryAmountDue";
+            this.lblSummaryAmountDue.Name = "xrtblCellTotalAmount";
             this.lblSummaryAmountDue.StylePriority.UseTextAlignment = false;
             this.lblSummaryAmountDue.Text = "lblSummaryAmountDue";
             this.lblSummaryAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1475,7 +1475,7 @@ namespace ObveTra
         private DevExpress.XtraReports.UI.XRLabel lblHeaderBillToPhone;
         private DevExpress.XtraReports.UI.XRLabel lblDateFormat;
         /// <summary>
-        /// Labels bind to it by paths such as "Header.BillToName", "Detail.NetPrice" and
+        /// Labels bind to it by paths such as "Header.BillToName", "Detail.TotalAmount" and
         /// "Company.Name". Table and column names in StatementDataSet must keep matching these
         /// strings.
         /// </summary>
@@ -1489,11 +1489,11 @@ namespace ObveTra
         private DevExpress.XtraReports.UI.XRCrossBandLine xrCrossBandLine4;
         private DevExpress.XtraReports.UI.XRCrossBandLine xrCrossBandLine5;
         /// <summary>
-        /// Despite its name, it shows Detail.TaxPrice under the "Gross Price" heading.
+        /// Despite its name, it shows Detail.ReceiptAmount under the "Gross Price" heading.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel dataDetailQuantity;
         /// <summary>
-        /// It shows Detail.TotalPrice, formatted with "{0:n}", under the "Balance" heading.
+        /// It shows Detail.RunningBalance, formatted with "{0:n}", under the "Balance" heading.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel lblBalance;
         private DevExpress.XtraReports.UI.XRLabel dataDetailItemCode;

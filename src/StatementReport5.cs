@@ -870,7 +870,7 @@ namespace ObveTra
 			this.xrLabel4.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
 			this.xrLabel4.CanGrow = false;
 			this.xrLabel4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																																							 new DevExpress.XtraReports.UI.XRBinding("Text", null, "Payment.CreditAmount", "{0:#,##0.00}")});
+																																							 new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.TotalAmount", "{0:#,##0.00}")});
 			this.xrLabel4.Font = new System.Drawing.Font("Arial", 9.75F);
 			this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(369.7917F, 5.209986F);
 			this.xrLabel4.Name = "xrLabel4";
@@ -886,7 +886,7 @@ namespace ObveTra
 			this.dataDetailQuantity.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
 			this.dataDetailQuantity.CanGrow = false;
 			this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																																								new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.InvoiceAmount", "{0:#,##0.00}")});
+																																								new DevExpress.XtraReports.UI.XRBinding("Text", null, "Payment.ReceiptAmount", "{0:#,##0.00}")});
 			this.dataDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F);
 			this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(503.1336F, 5.209986F);
 			this.dataDetailQuantity.Name = "dataDetailQuantity";
@@ -902,7 +902,7 @@ namespace ObveTra
 			this.lblBalance.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
 			this.lblBalance.CanGrow = false;
 			this.lblBalance.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																																								new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.InvoiceAmount", "{0:#,##0.00}")});
+																																								new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.RunningBalance", "{0:#,##0.00}")});
 			this.lblBalance.Font = new System.Drawing.Font("Arial", 9.75F);
 			this.lblBalance.LocationFloat = new DevExpress.Utils.PointFloat(625F, 5.209986F);
 			this.lblBalance.Name = "lblBalance";
@@ -918,7 +918,7 @@ namespace ObveTra
 			// 
 			this.dataDetailItemCode.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
 			this.dataDetailItemCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																																							 new DevExpress.XtraReports.UI.XRBinding("Text", null, "Payment.PaymentCode")});
+																																							 new DevExpress.XtraReports.UI.XRBinding("Text", null, "Payment.TransactionType")});
 			this.dataDetailItemCode.Font = new System.Drawing.Font("Arial", 9.75F);
 			this.dataDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 5.21F);
 			this.dataDetailItemCode.Name = "dataDetailItemCode";
@@ -1135,7 +1135,7 @@ namespace ObveTra
 			// 
 			this.lblSummaryCurrent.BackColor = System.Drawing.Color.Transparent;
 			this.lblSummaryCurrent.CanGrow = false;
-			this.lblSummaryCurrent.Name = "lblSummaryCurrent";
+			this.lblSummaryCurrent.Name = "xrtblCellTotalAmount"; // each ageing cell takes the name StatementForm fills for the caption above it
 			this.lblSummaryCurrent.StylePriority.UseBackColor = false;
 			this.lblSummaryCurrent.StylePriority.UseTextAlignment = false;
 			this.lblSummaryCurrent.Text = "lblSummaryCurrent";
@@ -1145,7 +1145,7 @@ namespace ObveTra
 			// lblSummary30
 			// 
 			this.lblSummary30.CanGrow = false;
-			this.lblSummary30.Name = "lblSummary30";
+			this.lblSummary30.Name = "xrtblCellCurrentMonth";
 			this.lblSummary30.StylePriority.UseTextAlignment = false;
 			this.lblSummary30.Text = "lblSummary30";
 			this.lblSummary30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1155,7 +1155,7 @@ namespace ObveTra
 			// 
 			this.lblSummary60.BackColor = System.Drawing.Color.Transparent;
 			this.lblSummary60.CanGrow = false;
-			this.lblSummary60.Name = "lblSummary60";
+			this.lblSummary60.Name = "xrtblCell30Days";
 			this.lblSummary60.StylePriority.UseBackColor = false;
 			this.lblSummary60.StylePriority.UseTextAlignment = false;
 			this.lblSummary60.Text = "lblSummary60";
@@ -1165,7 +1165,7 @@ namespace ObveTra
 			// lblSummary90
 			// 
 			this.lblSummary90.CanGrow = false;
-			this.lblSummary90.Name = "lblSummary90";
+			this.lblSummary90.Name = "xrtblCell60Days";
 			this.lblSummary90.StylePriority.UseTextAlignment = false;
 			this.lblSummary90.Text = "lblSummary90";
 			this.lblSummary90.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1173,7 +1173,7 @@ namespace ObveTra
 			// 
 			// lblSummary91
 			// 
-			this.lblSummary91.Name = "lblSummary91";
+			this.lblSummary91.Name = "xrtblCell90Days";
 			this.lblSummary91.StylePriority.UseTextAlignment = false;
 			this.lblSummary91.Text = "lblSummary91";
 			this.lblSummary91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -1181,7 +1181,7 @@ namespace ObveTra
 			// 
 			// lblSummaryAmountDue
 			// 
-			this.lblSummaryAmountDue.Name = "lblSummaryAmountDue";
+			this.lblSummaryAmountDue.Name = "xrtblCell120Days";
 			this.lblSummaryAmountDue.StylePriority.UseTextAlignment = false;
 			this.lblSummaryAmountDue.Text = "lblSummaryAmountDue";
 			this.lblSummaryAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;

@@ -16,12 +16,16 @@ namespace ObveTra.Tests
         public StatementTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
 
         // J52: two invoices and a payment, previewed on the customer's statement layout (none: layout 1; layout 2, the
-        // default a new customer gets) the way fCustomer.Print opens StatementForm, saved as the PDF picked in the
-        // preview bar: both invoices, the payment, the running balance, the ageing, the date and the amount due.
+        // default a new customer gets; 3-5) the way fCustomer.Print opens StatementForm, saved as the PDF picked in the
+        // preview bar: the customer, both invoices, the payment, the running balance, the ageing under its captions
+        // (layouts 4 and 5 put the total first), the date and the amount due.
         [Theory]
-        [InlineData(0)]
-        [InlineData(-2)]
-        public void Statement_ListsInvoicesPaymentAndBalance(int layout)
+        [InlineData(0, "AR Invoice ", "AR Receipt ", "120.00 0.00 0.00 0.00 0.00 120.00")]
+        [InlineData(-2, "AR Invoice ", "AR Receipt ", "120.00 0.00 0.00 0.00 0.00 120.00")]
+        [InlineData(-3, "", "", "120.00 0.00 0.00 0.00 0.00 120.00")]
+        [InlineData(-4, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
+        [InlineData(-5, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
+        public void Statement_ListsInvoicesPaymentAndBalance(int layout, string invoice, string receipt, string ageing)
         {
             DateTime d = DateTime.Today;
             int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme", PaymentTermsID = 2, StatementTemplateID = layout });
@@ -50,11 +54,12 @@ namespace ObveTra.Tests
             File.Delete(txt);
             Assert.Contains("INV-2", text);
             Assert.Contains("120.00", text);
-            Assert.Contains(lines, l => l.StartsWith("AR Invoice INV-1") && l.EndsWith("100.00 0.00 100.00"));
-            Assert.Contains(lines, l => l.StartsWith("AR Invoice INV-2") && l.EndsWith("50.00 0.00 150.00"));
-            Assert.Contains(lines, l => l.StartsWith("AR Receipt INV-1") && l.EndsWith("0.00 30.00 120.00"));
-            Assert.Contains("120.00 0.00 0.00 0.00 0.00 120.00", lines);
-            Assert.Contains("Total Due : 120.00", lines);
+            Assert.Contains("Acme", text);
+            Assert.Contains(lines, l => l.StartsWith(invoice + "INV-1") && l.EndsWith("100.00 0.00 100.00"));
+            Assert.Contains(lines, l => l.StartsWith(invoice + "INV-2") && l.EndsWith("50.00 0.00 150.00"));
+            Assert.Contains(lines, l => l.StartsWith(receipt + "INV-1") && l.EndsWith("0.00 30.00 120.00"));
+            Assert.Contains(ageing, lines);
+            Assert.Contains(lines, l => Regex.IsMatch(l, @"^Total Due ?:? 120\.00$"));
             Assert.Contains(lines, l => l.EndsWith(d.AddDays(-60).ToString(GlobalVariableInfo.DateFormat)) && l.StartsWith("Date"));
         }
 
