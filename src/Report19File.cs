@@ -193,7 +193,7 @@ namespace ObveTra {
 			xrLabel49.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel49.SizeF = new System.Drawing.SizeF(92.70831F, 23F);
 			xrLabel49.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-			xrLabel49.Text = "DISCNT";
+			xrLabel49.Text = "GST";
 			xrLabel49.LocationFloat = new DevExpress.Utils.PointFloat(904.625F, 0F);
 			xrLabel49.StylePriority.UseFont = false;
 			xrLabel49.StylePriority.UseTextAlignment = false;
@@ -202,7 +202,7 @@ namespace ObveTra {
 			xrLabel46.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel46.SizeF = new System.Drawing.SizeF(92.70831F, 23F);
 			xrLabel46.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-			xrLabel46.Text = "AMOUNT";
+			xrLabel46.Text = "PAID";
 			xrLabel46.LocationFloat = new DevExpress.Utils.PointFloat(803.1382F, 0F);
 			xrLabel46.StylePriority.UseFont = false;
 			xrLabel46.StylePriority.UseTextAlignment = false;
@@ -211,7 +211,7 @@ namespace ObveTra {
 			xrLabel42.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel42.SizeF = new System.Drawing.SizeF(92.70831F, 23F);
 			xrLabel42.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-			xrLabel42.Text = "EXTENDED";
+			xrLabel42.Text = "AMOUNT";
 			xrLabel42.LocationFloat = new DevExpress.Utils.PointFloat(697.9266F, 0F);
 			xrLabel42.StylePriority.UseFont = false;
 			xrLabel42.StylePriority.UseTextAlignment = false;
@@ -229,7 +229,7 @@ namespace ObveTra {
 			xrLabel31.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel31.SizeF = new System.Drawing.SizeF(92.7117F, 23F);
 			xrLabel31.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-			xrLabel31.Text = "PREV";
+			xrLabel31.Text = "STATUS";
 			xrLabel31.LocationFloat = new DevExpress.Utils.PointFloat(349.9983F, 0F);
 			xrLabel31.StylePriority.UseFont = false;
 			xrLabel31.StylePriority.UseTextAlignment = false;
@@ -238,7 +238,7 @@ namespace ObveTra {
 			xrLabel28.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel28.SizeF = new System.Drawing.SizeF(92.7117F, 23F);
 			xrLabel28.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-			xrLabel28.Text = "ODRED";
+			xrLabel28.Text = "CUSTOMER";
 			xrLabel28.LocationFloat = new DevExpress.Utils.PointFloat(245.8365F, 0F);
 			xrLabel28.StylePriority.UseFont = false;
 			xrLabel28.StylePriority.UseTextAlignment = false;
@@ -256,7 +256,7 @@ namespace ObveTra {
 			xrLabel19.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel19.SizeF = new System.Drawing.SizeF(92.7117F, 23F);
 			xrLabel19.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-			xrLabel19.Text = "QUANT";
+			xrLabel19.Text = "DATE";
 			xrLabel19.LocationFloat = new DevExpress.Utils.PointFloat(153.1249F, 0F);
 			xrLabel19.StylePriority.UseFont = false;
 			xrLabel19.StylePriority.UseTextAlignment = false;
@@ -265,7 +265,7 @@ namespace ObveTra {
 			xrLabel10.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel10.SizeF = new System.Drawing.SizeF(120.8367F, 23F);
 			xrLabel10.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-			xrLabel10.Text = "PART NO.";
+			xrLabel10.Text = "INVOICE NO.";
 			xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(20.83322F, 0F);
 			xrLabel10.StylePriority.UseFont = false;
 			xrLabel10.StylePriority.UseTextAlignment = false;
