@@ -17,7 +17,7 @@ namespace ObveTra
             this.PageHeight = 946;
         }
 
-        static void Narrow(IEnumerable controls, float scale)
+        internal static void Narrow(IEnumerable controls, float scale)
         {
             foreach (XRControl c in controls)
             {

@@ -25,6 +25,7 @@ namespace ObveTra.Tests
         [InlineData(-3, "", "", "120.00 0.00 0.00 0.00 0.00 120.00")]
         [InlineData(-4, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
         [InlineData(-5, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
+        [InlineData(-6, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
         public void Statement_ListsInvoicesPaymentAndBalance(int layout, string invoice, string receipt, string ageing)
         {
             DateTime d = DateTime.Today;
