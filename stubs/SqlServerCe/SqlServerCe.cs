@@ -236,7 +236,7 @@ namespace System.Data.SqlServerCe
     internal static class Tsql
     {
         internal static long LastIdentity;
-        private static HashSet<string> bitColumns, textColumns;
+        private static HashSet<string> bitColumns, textColumns, dateColumns;
         private const string Now = "strftime('%Y-%m-%d %H:%M:%S','now','localtime')";
         private const string InformationSchemaColumns = "(SELECT m.name COLLATE NOCASE AS TABLE_NAME, p.name COLLATE NOCASE AS COLUMN_NAME, p.type AS DATA_TYPE, "
             + "CASE WHEN instr(p.type,'(') > 0 THEN CAST(substr(p.type, instr(p.type,'(') + 1) AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH "
@@ -245,13 +245,13 @@ namespace System.Data.SqlServerCe
             @"N?'(?:[^']|'')*'|\[(?:[^\]]|\]\])*\]|""(?:[^""]|"""")*""|@@\w+|[A-Za-z_][\w$]*|\d+(?:\.\d+)?|\s+|<>|!=|<=|>=|\|\||.",
             RegexOptions.Singleline);
 
-        // Column names declared BIT, and names declared only as text, in any table or view.
+        // Column names declared BIT, DATETIME, and names declared only as text, in any table or view.
         internal static void LoadSchema(SqliteConnection c, bool reload)
         {
             lock (Token)
             {
                 if (bitColumns != null && !reload) return;
-                HashSet<string> bits = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                HashSet<string> bits = new HashSet<string>(StringComparer.OrdinalIgnoreCase), dates = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
                 HashSet<string> texts = new HashSet<string>(StringComparer.OrdinalIgnoreCase), other = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
                 using (SqliteCommand cmd = c.CreateCommand())
                 {
@@ -261,12 +261,14 @@ namespace System.Data.SqlServerCe
                         {
                             string name = r.GetString(0), type = r.GetString(1);
                             if (type.StartsWith("BIT")) bits.Add(name);
+                            if (type.StartsWith("DATE")) dates.Add(name);
                             if (type.StartsWith("TEXT") || type.StartsWith("NTEXT") || type.Contains("CHAR")) texts.Add(name);
                             else if (type.Length > 0) other.Add(name);
                         }
                 }
                 texts.ExceptWith(other);
                 bitColumns = bits;
+                dateColumns = dates;
                 textColumns = texts;
             }
         }
@@ -327,11 +329,28 @@ namespace System.Data.SqlServerCe
             return textColumns != null && Regex.IsMatch(v, @"^(\[.*\]|[A-Za-z_]\w*)$") && textColumns.Contains(name);
         }
 
+        private static readonly Regex DateLiteral = new Regex(@"^N?'\d{4}-\d{2}-\d{2}( \d{2}:\d{2}(:\d{2})?)?'$");
+
+        // A DATETIME column compared with a date literal (<, <=, >, >=, BETWEEN): the indexes of the literals.
+        private static List<int> DateOperands(List<string> t, int i)
+        {
+            List<int> lits = new List<int>();
+            if (dateColumns == null || !dateColumns.Contains(t[i].Trim('[', ']', '"'))) return lits;
+            int op = Next(t, i), a = Next(t, op);
+            string lop = op < t.Count ? t[op].ToLowerInvariant() : "";
+            if (a >= t.Count || !DateLiteral.IsMatch(t[a]) || !(lop == "<" || lop == "<=" || lop == ">" || lop == ">=" || lop == "between")) return lits;
+            lits.Add(a);
+            int and = Next(t, a), b = Next(t, and);
+            if (lop == "between" && b < t.Count && t[and].ToLowerInvariant() == "and" && DateLiteral.IsMatch(t[b])) lits.Add(b);
+            return lits;
+        }
+
         private static string Rewrite(List<string> t)
         {
             StringBuilder o = new StringBuilder();
             List<string> prev = new List<string>(); // tokens written, without white space
-            HashSet<int> dropParen = new HashSet<int>();
+            List<int> at = new List<int>(); // where each of them starts in o
+            HashSet<int> dropParen = new HashSet<int>(), dateLiterals = new HashSet<int>();
             for (int i = 0; i < t.Count; i++)
             {
                 string v = t[i], lv = v.ToLowerInvariant(), r = v;
@@ -397,6 +416,17 @@ namespace System.Data.SqlServerCe
                     r = lv == "'true'" ? "1" : "0"; // bit columns hold 1/0
                 else if (v == "+" && ((prev.Count > 0 && IsText(prev[prev.Count - 1])) || IsText(next)))
                     r = "||"; // + on strings
+                else if (dateLiterals.Contains(i)) r = "datetime(" + v + ")";
+                else if (DateOperands(t, i) is List<int> lits && lits.Count > 0)
+                {
+                    // SQL Server Compact compares a datetime with a date literal as dates (the literal is midnight):
+                    // both sides are brought to one form, the column with its table name if it has one.
+                    dateLiterals.UnionWith(lits);
+                    int from = prev.Count >= 2 && prev[prev.Count - 1] == "." ? at[prev.Count - 2] : o.Length;
+                    o.Insert(from, "datetime(");
+                    r = v + ")";
+                }
+                at.Add(o.Length);
                 o.Append(r);
                 prev.Add(r);
             }
