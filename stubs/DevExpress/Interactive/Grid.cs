@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -37,6 +38,14 @@ namespace DevExpress.XtraGrid
             if (DataSource is BindingSource bs) { bs.DataSourceChanged -= Rebind; bs.DataSourceChanged += Rebind; }
         }
         void Rebind(object sender, EventArgs e) { if (DataSource == sender) { DataSource = null; DataSource = sender; } }
+        // A list bound again to fewer rows keeps its focused row within them: Mono's grid clears its rows for the new
+        // list while the list's position still names the old row, past the new last one, and throws on it.
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            if (DataSource != null && BindingContext?[DataSource, DataMember] is CurrencyManager cm && cm.Position >= cm.Count)
+                typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(cm, cm.Count - 1);
+            base.OnRowsRemoved(e);
+        }
         public BaseView MainView
         {
             get => mainView;
