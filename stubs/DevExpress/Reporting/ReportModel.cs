@@ -288,8 +288,19 @@ namespace DevExpress.XtraReports.UI
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
         public PaperKind PaperKind { get; set; } = PaperKind.Letter;
         public bool Landscape { get; set; }
-        public int PageWidth { get; set; } = 850;
-        public int PageHeight { get; set; } = 1100;
+        // The page is the paper kind's; PageWidth and PageHeight apply only when PaperKind is Custom.
+        int pageWidth = 850, pageHeight = 1100;
+        public int PageWidth { get { return Paper.IsEmpty ? pageWidth : Paper.Width; } set { pageWidth = value; } }
+        public int PageHeight { get { return Paper.IsEmpty ? pageHeight : Paper.Height; } set { pageHeight = value; } }
+        Size Paper { get { Size s; return PaperKind != PaperKind.Custom && PaperSizes.TryGetValue(PaperKind, out s) ? s : Size.Empty; } }
+        // Hundredths of an inch, for the paper kinds the program names.
+        static readonly Dictionary<PaperKind, Size> PaperSizes = new Dictionary<PaperKind, Size>
+        {
+            [PaperKind.Letter] = new Size(850, 1100), [PaperKind.Legal] = new Size(850, 1400), [PaperKind.Executive] = new Size(725, 1050),
+            [PaperKind.A3] = new Size(1169, 1654), [PaperKind.A4] = new Size(827, 1169), [PaperKind.A5] = new Size(583, 827), [PaperKind.A6] = new Size(413, 583),
+            [PaperKind.Number10Envelope] = new Size(413, 950), [PaperKind.C5Envelope] = new Size(638, 902), [PaperKind.DLEnvelope] = new Size(433, 866),
+            [PaperKind.MonarchEnvelope] = new Size(388, 750), [PaperKind.JapanesePostcard] = new Size(394, 583), [PaperKind.JapaneseDoublePostcard] = new Size(787, 583),
+        };
         public string Version { get; set; }
         public CalculatedFieldCollection CalculatedFields { get; } = new CalculatedFieldCollection();
         internal Func<string, object> CurrentValue;
