@@ -318,6 +318,9 @@ namespace DevExpress.XtraBars
                 Control host = DockControls.Find(d => d.Dock == side) ?? Form;
                 host.Controls.Add(strip);
             }
+            // Mono stacks a bar that follows an empty dock control (a window of no size) above every control
+            // the form put in front of it: the empty ones go behind the bars.
+            foreach (var d in DockControls) if (d.Controls.Count == 0 && d.Parent == Form) d.SendToBack();
         }
     }
 }
