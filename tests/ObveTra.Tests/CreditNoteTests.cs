@@ -192,5 +192,35 @@ namespace ObveTra.Tests
             Assert.Equal(total, Field<TextEdit>(form, "txtTotal").Text);
             main.Dispose();
         }
+
+        // J43: after the last, focused note is deleted, the list bound again keeps its focus within its rows and stays usable.
+        [Fact]
+        public void List_BoundAgainAfterLastFocusedDeleted()
+        {
+            Note("CN-1");
+            Note("CN-2");
+            var main = MainWithList(out var list);
+            var grid = Field<DevExpress.XtraGrid.GridControl>(list, "gridControlList");
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            ((CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember]).Position = 1; // as a click on the row leaves it
+            WhenShown<Form>(box => box.DialogResult = DialogResult.Yes, IsBox);
+            Call(main, "bbiDelete_ItemClick", null, null);
+            Call(list, "Search", null, EventArgs.Empty);
+            Application.DoEvents();
+            Assert.Equal(1, list.RecordCount);
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Assert.Equal("CN-1", list.Code);
+            main.Dispose();
+        }
+
+        // J38: the list's date range takes in a note dated on its last day and leaves out one dated the day after.
+        [Fact]
+        public void List_DateRangeTakesInItsLastDay()
+        {
+            Note("CN-1");
+            new CreditNote().Add(new CreditNoteInfo { Code = "CN-2", Date = DateTime.Today.AddDays(1), DueBy = DateTime.Today, ShippingDate = DateTime.Today });
+            var rows = new CreditNote().List("", "All", true, DateTime.Today.AddDays(-7), DateTime.Today).Tables[0].Rows;
+            Assert.Equal(new[] { "CN-1" }, rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
+        }
     }
 }
