@@ -1420,7 +1420,7 @@ namespace ObveTra
             oDataTable.Rows.Add(oDataRow);
 
             oDataRow = oDataTable.NewRow();
-            oDataRow["PageSize"] = "Custom size";
+            oDataRow["PageSize"] = "Custom";
             oDataTable.Rows.Add(oDataRow);
 
             oDataRow = oDataTable.NewRow();
@@ -1581,8 +1581,8 @@ namespace ObveTra
                 // without a case leaves the boxes' text and enabled state as they were.
                 switch (cboPageSize.EditValue.ToString())
                 {
-                    // Dimensions are in points. Fixed sizes lock both boxes so that only "Custom
-                    // size" accepts typed values.
+                    // Dimensions are in points. Fixed sizes lock both boxes so that only "Custom"
+                    // accepts typed values.
                     case "Letter":
                         txtCustomWidth.Text = "612";
                         txtCustomHeight.Text = "792";
@@ -1614,7 +1614,7 @@ namespace ObveTra
 
                     // Keeps whatever values the boxes already hold, so a custom size starts from
                     // the last selected paper's dimensions.
-                    case "Custom size":
+                    case "Custom":
                         txtCustomWidth.Enabled = true;
                         txtCustomHeight.Enabled = true;
                         break;
@@ -1683,8 +1683,8 @@ namespace ObveTra
                         break;
                 }
                 // This runs after the text boxes are filled. Setting their Text already triggered
-                // ApplyPageSize through their change handlers, so this call also covers "Custom
-                // size", where no text changes.
+                // ApplyPageSize through their change handlers, so this call also covers "Custom",
+                // where no text changes.
                 ApplyPageSize();
             }
             catch (Exception E)
@@ -1711,9 +1711,9 @@ namespace ObveTra
 
                 xrDesignPanel.Report.PaperKind = oCommon.GetPaperKind(cboPageSize.EditValue.ToString());
 
-                // The typed width and height reach the report only for "Custom size". For the
+                // The typed width and height reach the report only for "Custom". For the
                 // standard sizes the paper kind alone sets the page dimensions.
-                if (cboPageSize.EditValue.ToString() == "Custom size")
+                if (cboPageSize.EditValue.ToString() == "Custom")
                 {
                     decimal puncheInch = decimal.Parse("72");
 
