@@ -63,6 +63,7 @@ namespace ObveTra
                                 biCopy.Enabled = true;
                                 biPrintQuotation.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             // Called with null arguments so the list form re-runs its focused-row
                             // logic against the buttons that were just reset.
@@ -110,6 +111,7 @@ namespace ObveTra
                                 biUnVoidInvoice.Enabled = true;
                                 biRecurring.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             // Gives the invoice list a chance to adjust the generic enables above
                             // for the focused row.
@@ -184,6 +186,7 @@ namespace ObveTra
                                 biCopy.Enabled = true;
                                 biVoidCreditNote.Enabled = true;
                                 biPrint.Enabled = true;
+                                biExport.Enabled = true;
                             }
                             fCreditNote.gridView1_FocusedRowChanged(null, null);
                             break;

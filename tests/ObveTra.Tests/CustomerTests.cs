@@ -62,17 +62,23 @@ namespace ObveTra.Tests
             Assert.Equal(new[] { 3, -4, -2, -2 }, new[] { saved.PaymentTermsID, saved.QuotationTemplateID, saved.InvoiceTemplateID, saved.StatementTemplateID });
         }
 
-        // J53: the ribbon enables Export on the customer, salesperson and inventory lists, and Export writes the list's
-        // rows to the file named in the save dialog.
+        // J53: the ribbon enables Export on the customer, salesperson, inventory, quotation, invoice and credit-note
+        // lists, and Export writes the list's rows to the file named in the save dialog.
         [Theory]
         [InlineData("barButtonItem13", "Acme Ltd")]
         [InlineData("barButtonItem17", "Sam Seller")]
         [InlineData("barButtonItem52", "Blue Widget")]
+        [InlineData("barButtonItem1", "Q-1")]
+        [InlineData("barButtonItem5", "INV-1")]
+        [InlineData("barButtonItem12", "CN-1")]
         public void ListExport_WritesRows(string listItem, string name)
         {
-            new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            int customerID = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
             new Sales().Add(new SalesInfo { SalesName = "Sam Seller" });
             new Inventory().Add(new InventoryInfo { Code = "WID-1", InventoryName = "Blue Widget" });
+            new Quotation().Add(new QuotationInfo { Code = "Q-1", CustomerID = customerID, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today });
+            new Invoice().Add(new InvoiceInfo { Code = "INV-1", CustomerID = customerID, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = 1 });
+            new CreditNote().Add(new CreditNoteInfo { Code = "CN-1", CustomerID = customerID, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today });
             string path = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid() + ".xls");
             var main = new RibbonForm();
             main.Show();
