@@ -547,8 +547,28 @@ namespace ObveTra
 
         private void DeleteCustomTemplate(int pCustomTemplateID, string pTemplateName, string pFilePath)
         {
-            DeleteRecord(pTemplateName, () => { new CustomTemplate().Delete(pCustomTemplateID); if (System.IO.File.Exists(pFilePath)) System.IO.File.Delete(pFilePath); },
+            DeleteRecord(pTemplateName, () => { new CustomTemplate().Delete(pCustomTemplateID); if (System.IO.File.Exists(pFilePath)) System.IO.File.Delete(pFilePath); RefreshTemplateLists(); },
                 ScreenName.CustomTemplate, f => ((fTemplateManage)f).BindData(), null, null);
+        }
+
+        // The print menus and the Templates window's lists, as adding a template refreshes them (fTemplate).
+        private void RefreshTemplateLists()
+        {
+            LoadQuotationTemplatePopup();
+            LoadInvoiceTemplatePopup();
+            LoadDeliveryNoteTemplatePopup();
+            LoadCreditNoteTemplatePopup();
+            LoadStatementTemplatePopup();
+            foreach (Form vForm in this.MdiChildren)
+            {
+                fTemplate template = vForm as fTemplate;
+                if (template == null) continue;
+                template.BindQuotationTemplate();
+                template.BindInvoiceTemplate();
+                template.BindDeliveryNoteTemplate();
+                template.BindCreditNoteTemplate();
+                template.BindStatementTemplate();
+            }
         }
 
         // Asks, deletes, closes the record's own detail tab, reloads the open lists and the recent documents.

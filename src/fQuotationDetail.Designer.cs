@@ -142,7 +142,6 @@ namespace ObveTra
             this.cboDateTime = new DevExpress.XtraEditors.LookUpEdit();
             this.lblExpiryDate = new System.Windows.Forms.Label();
             this.PanelControl57 = new DevExpress.XtraEditors.PanelControl();
-            this.dteDueDate = new DevExpress.XtraEditors.DateEdit();
             this.lblCurrency = new System.Windows.Forms.Label();
             this.cmbCurrencyCode = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblTitle = new System.Windows.Forms.Label();
@@ -180,7 +179,6 @@ namespace ObveTra
             this.panelControl34 = new DevExpress.XtraEditors.PanelControl();
             this.lblSalesPerson_QuoNO = new System.Windows.Forms.Label();
             this.txtSalesOrderNo = new DevExpress.XtraEditors.TextEdit();
-            this.label1 = new System.Windows.Forms.Label();
             this.dteShippingDate = new DevExpress.XtraEditors.DateEdit();
             this.cboShippingDateTime = new DevExpress.XtraEditors.LookUpEdit();
             this.label2 = new System.Windows.Forms.Label();
@@ -299,7 +297,6 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.ee1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dteDocDate.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboDateTime.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDueDate.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbCurrencyCode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboOurReference.Properties)).BeginInit();
@@ -445,11 +442,17 @@ namespace ObveTra
             this.PanelControl57.Size = new System.Drawing.Size(180,22);
             this.PanelControl57.Name = "PanelControl57";
             // 
-            // dteDueDate
+            // dteShippingDate (the expiry date Save and BindData keep as the quotation's ShippingDate)
             // 
-            this.dteDueDate.Location = new System.Drawing.Point(0,0);
-            this.dteDueDate.Size = new System.Drawing.Size(95,20);
-            this.dteDueDate.Name = "dteDueDate";
+            this.dteShippingDate.Location = new System.Drawing.Point(0,0);
+            this.dteShippingDate.Size = new System.Drawing.Size(95,20);
+            this.dteShippingDate.Name = "dteShippingDate";
+            // 
+            // cboShippingDateTime
+            // 
+            this.cboShippingDateTime.Location = new System.Drawing.Point(98,0);
+            this.cboShippingDateTime.Size = new System.Drawing.Size(80,20);
+            this.cboShippingDateTime.Name = "cboShippingDateTime";
             // 
             // lblCurrency
             // 
@@ -690,25 +693,6 @@ namespace ObveTra
             this.txtSalesOrderNo.Location = new System.Drawing.Point(135,20);
             this.txtSalesOrderNo.Size = new System.Drawing.Size(180,20);
             this.txtSalesOrderNo.Name = "txtSalesOrderNo";
-            // 
-            // label1
-            // 
-            this.label1.Location = new System.Drawing.Point(10,46);
-            this.label1.Size = new System.Drawing.Size(120,20);
-            this.label1.Name = "label1";
-            this.label1.Text = "Shipping date:";
-            // 
-            // dteShippingDate
-            // 
-            this.dteShippingDate.Location = new System.Drawing.Point(135,46);
-            this.dteShippingDate.Size = new System.Drawing.Size(95,20);
-            this.dteShippingDate.Name = "dteShippingDate";
-            // 
-            // cboShippingDateTime
-            // 
-            this.cboShippingDateTime.Location = new System.Drawing.Point(235,46);
-            this.cboShippingDateTime.Size = new System.Drawing.Size(80,20);
-            this.cboShippingDateTime.Name = "cboShippingDateTime";
             // 
             // label2
             // 
@@ -1470,7 +1454,8 @@ namespace ObveTra
             this.panelControl3.Controls.Add(this.cboQuotationCode);
             this.panelControl13.Controls.Add(this.dteDocDate);
             this.panelControl13.Controls.Add(this.cboDateTime);
-            this.PanelControl57.Controls.Add(this.dteDueDate);
+            this.PanelControl57.Controls.Add(this.dteShippingDate);
+            this.PanelControl57.Controls.Add(this.cboShippingDateTime);
             this.panelControl10.Controls.Add(this.lblCustomer);
             this.panelControl10.Controls.Add(this.cboCustomer);
             this.panelControl10.Controls.Add(this.lblContact);
@@ -1498,9 +1483,6 @@ namespace ObveTra
             this.PanelControl67.Controls.Add(this.e3);
             this.panelControl34.Controls.Add(this.lblSalesPerson_QuoNO);
             this.panelControl34.Controls.Add(this.txtSalesOrderNo);
-            this.panelControl34.Controls.Add(this.label1);
-            this.panelControl34.Controls.Add(this.dteShippingDate);
-            this.panelControl34.Controls.Add(this.cboShippingDateTime);
             this.panelControl34.Controls.Add(this.label2);
             this.panelControl34.Controls.Add(this.cmbUM);
             this.panelControl34.Controls.Add(this.label3);
@@ -1589,7 +1571,6 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.ee1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dteDocDate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboDateTime.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDueDate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbCurrencyCode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboOurReference.Properties)).EndInit();

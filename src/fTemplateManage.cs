@@ -31,6 +31,8 @@ namespace ObveTra
         {
             this.InitializeComponent();
             this.Load += new EventHandler(this.fTemplateManage_Load);
+            // Brought forward, it lists again: a template added in the Templates window rebinds only the manager of its type.
+            this.Activated += (sender, e) => this.BindData();
             this.gridView1.DoubleClick += new EventHandler(this.gridView1_DoubleClick);
         }
 
@@ -180,6 +182,7 @@ namespace ObveTra
             this.gridView1.Columns.AddRange(new GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3 });
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.ReadOnly = true;
             this.gridColumn1.Caption = "CustomTemplateID";
             this.gridColumn1.FieldName = "CustomTemplateID";
             this.gridColumn1.Name = "gridColumn1";

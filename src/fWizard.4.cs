@@ -50,6 +50,8 @@ namespace ObveTra
                     companyId = GlobalVariables.CompanyID;
                     companyInfo.CompanyID = companyId;
                     company.Update(companyInfo);
+                    // The company in use: the main window's title (SetCompanyName) reads its name from here.
+                    GlobalVariableInfo.CompanyName = companyInfo.CompanyName;
                 }
 
                 string logoFolder = System.Windows.Forms.Application.StartupPath + StringResources.Get(94090);

@@ -612,7 +612,7 @@ namespace ObveTra
             this.chkHasTax0.Location = new System.Drawing.Point(10,20);
             this.chkHasTax0.Size = new System.Drawing.Size(300,20);
             this.chkHasTax0.Name = "chkHasTax0";
-            this.chkHasTax0.Text = "No tax";
+            this.chkHasTax0.Text = "No Tax 0%";
             // 
             // chkHasTax1
             // 
@@ -1242,7 +1242,7 @@ namespace ObveTra
             this.cc78a811509d6f909364c9261fd8960c0.Location = new System.Drawing.Point(10,126);
             this.cc78a811509d6f909364c9261fd8960c0.Size = new System.Drawing.Size(110,20);
             this.cc78a811509d6f909364c9261fd8960c0.Name = "cc78a811509d6f909364c9261fd8960c0";
-            this.cc78a811509d6f909364c9261fd8960c0.Text = "Invoice";
+            this.cc78a811509d6f909364c9261fd8960c0.Text = "Credit Note";
             // 
             // c40c6f3c78b639fd9423c521dc4bd5c84
             // 
