@@ -84,7 +84,8 @@ namespace ObveTra.Tests
         }
 
         // J68 and J69: the Template Manager the ribbon opens lists templates of every type; Edit opens the saved
-        // layout in the designer and stores the change; Delete removes the row and its file.
+        // layout in the designer and stores the change; Delete removes the row and its file, and the template leaves
+        // the Print Quotation menu and the Templates window's list.
         [Fact]
         public void TemplateManager_EditsAndDeletesTemplate()
         {
@@ -107,10 +108,19 @@ namespace ObveTra.Tests
                 manager.Edit();
                 Assert.Equal("SECOND", XtraReport.FromFile(path, true).FindControl("lblHeaderDate", false).Text);
 
-                WhenShown<Form>(box => { box.DialogResult = DialogResult.Yes; box.Close();
-                    WhenShown<Form>(done => done.Close(), done => done.GetType().Name == "MessageBoxForm"); }, box => box.GetType().Name == "MessageBoxForm");
                 using (var main = new RibbonForm())
+                {
+                    main.Show();
+                    var templates = new fTemplate { MdiParent = main };
+                    templates.Show();
+                    Func<bool> inMenu = () => Field<PopupMenu>(main, "btnPrintQuotationPopup").ItemLinks.Any(l => l.Item.Name == id.ToString());
+                    Func<bool> inList = () => ((DataTable)templates.cboQuotationTemplate.Properties.DataSource).Rows.Cast<DataRow>().Any(r => r["Value"].ToString() == id.ToString());
+                    Assert.True(inMenu() && inList());
+                    WhenShown<Form>(box => { box.DialogResult = DialogResult.Yes; box.Close();
+                        WhenShown<Form>(done => done.Close(), done => done.GetType().Name == "MessageBoxForm"); }, box => box.GetType().Name == "MessageBoxForm");
                     Call(main, "DeleteCustomTemplate", id, manager.TemplateName, path);
+                    Assert.False(inMenu() || inList());
+                }
                 Assert.False(File.Exists(path));
                 Assert.Equal(0, new DbAdapter().GetDataSet("SELECT * FROM CustomTemplate").Tables[0].Rows.Count);
             }
