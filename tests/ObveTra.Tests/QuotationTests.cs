@@ -182,5 +182,25 @@ namespace ObveTra.Tests
             Assert.Equal(total, Field<DevExpress.XtraEditors.TextEdit>(form, "txtBalance").Text);
             main.Dispose();
         }
+
+        // J18: a date typed in the box beside the "Expiry date" caption is saved and shown there again on reopen.
+        [Fact]
+        public void ExpiryDate_TypedUnderItsCaption_SavedAndShownOnReopen()
+        {
+            var main = MainWithList();
+            Func<fQuotationDetail, DevExpress.XtraEditors.DateEdit> expiry = f =>
+                Field<DevExpress.XtraEditors.PanelControl>(f, "PanelControl57").Controls.OfType<DevExpress.XtraEditors.DateEdit>().Single();
+            var form = new fQuotationDetail { IsNew = true, MdiParent = main };
+            form.Show();
+            Application.DoEvents();
+            expiry(form).DateTime = new DateTime(2027, 1, 31);
+            form.Save(true, false);
+            int id = Convert.ToInt32(new Quotation().List("", "", false, DateTime.Today, DateTime.Today).Tables[0].Rows[0]["QuotationID"]);
+            var reopened = new fQuotationDetail { QuotationID = id, MdiParent = main };
+            reopened.Show();
+            Application.DoEvents();
+            Assert.Equal(new DateTime(2027, 1, 31), expiry(reopened).DateTime.Date);
+            main.Dispose();
+        }
     }
 }
