@@ -219,15 +219,17 @@ namespace ObveTra.Tests
             Assert.NotEqual(8, new Company().Get(1).PackageID);
         }
 
-        // J6: About shows its registration captions from the x_MessageString resource, and its two links
+        // J6: About shows its registration captions from the x_MessageString resource, its title and OK from
+        // x_ButtonAndFieldString, and its two links
         // open their pages through the launcher stand-in.
         [Fact]
         public void J6_AboutShowsRegistrationCaptionsAndOpensItsLinks()
         {
-            string log = LaunchLog("obvetra-about-"), status = null, serial = null;
+            string log = LaunchLog("obvetra-about-"), status = null, serial = null, title = null;
             WhenShown<About>(a =>
             {
                 status = Field<Label>(a, "label1").Text; serial = Field<Label>(a, "lblRegisteredMachineIP").Text;
+                title = a.Text + "|" + Field<Control>(a, "btnOK").Text;
                 foreach (var link in new[] { Field<LinkLabel>(a, "lnkMachineIP"), Field<LinkLabel>(a, "lnkMachineName") })
                     Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                 a.Close();
@@ -236,6 +238,8 @@ namespace ObveTra.Tests
 
             Assert.Equal("Key Status", status);
             Assert.Equal("Serial Number", serial);
+            Assert.StartsWith("About  ", title);
+            Assert.EndsWith("|OK", title);
             for (int i = 0; i < 100 && (!System.IO.File.Exists(log) || System.IO.File.ReadAllLines(log).Length < 2); i++) System.Threading.Thread.Sleep(100);
             Assert.Equal(new[] { "http://go.vendor.example/ec200rn.html", "http://go.vendor.example/reg/reg.php?machine=Support%20for%20registration" },
                 System.IO.File.ReadAllLines(log).Select(line => line.Split(' ')[2]).OrderBy(url => url));
