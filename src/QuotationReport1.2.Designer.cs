@@ -271,7 +271,7 @@ namespace ObveTra
             this.dataSummaryNote.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ReportNote")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Note")});
             this.dataSummaryNote.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 23.79003F);
             this.dataSummaryNote.Multiline = true;
@@ -327,7 +327,7 @@ namespace ObveTra
             this.xrLabel7.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.xrLabel7.CanGrow = false;
             this.xrLabel7.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetailSQLite.SQTY", "{0:d2}.00")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetailSQLite.DiscountAmount", "{0:d2}.00")});
             this.xrLabel7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(581.6667F, 5.210018F);
             this.xrLabel7.Name = "xrLabel7";
@@ -358,7 +358,7 @@ namespace ObveTra
             this.dataDetailUOM.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailUOM.CanGrow = false;
             this.dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetailSQLite.UOM")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetailSQLite.Unit")});
             this.dataDetailUOM.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(525F, 5.210018F);
             this.dataDetailUOM.Name = "dataDetailUOM";
@@ -422,7 +422,7 @@ namespace ObveTra
             // 
             this.dataDetailDescription.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetailSQLite.Description")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetailSQLite.ItemDescription")});
             this.dataDetailDescription.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(133.53F, 5.209986F);
             this.dataDetailDescription.Multiline = true;

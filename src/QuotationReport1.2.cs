@@ -168,7 +168,7 @@ namespace ObveTra
 			// 
 			dataCompanyName.CanGrow = false;
 			dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																								 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBCompany.CompanyName")});
+																								 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBCompany.CompanyName")});
 			dataCompanyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
 			dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(143.7843F, 0F);
 			dataCompanyName.Name = "dataCompanyName";
@@ -250,7 +250,7 @@ namespace ObveTra
 			// 
 			xrLabel6.CanGrow = false;
 			xrLabel6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																						 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.Salesperson")});
+																						 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.Salesperson")});
 			xrLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(62.49498F, 314.6801F);
 			xrLabel6.Name = "xrLabel6";
@@ -265,7 +265,7 @@ namespace ObveTra
 			// 
 			xrLabel5.CanGrow = false;
 			xrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																						 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.ShipContactPersonEmail")});
+																						 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.CustomerEmail")});
 			xrLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 314.6801F);
 			xrLabel5.Name = "xrLabel5";
@@ -280,7 +280,7 @@ namespace ObveTra
 			// 
 			xrLabel4.CanGrow = false;
 			xrLabel4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																						 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.CreditTermCode")});
+																						 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.PaymentTermsName")});
 			xrLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
 			xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(611.8704F, 17.79F);
 			xrLabel4.Name = "xrLabel4";
@@ -295,7 +295,7 @@ namespace ObveTra
 			// 
 			xrLabel3.CanGrow = false;
 			xrLabel3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																						 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.OrderDate")});
+																						 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.Date")});
 			xrLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(520.2089F, 17.79F);
 			xrLabel3.Name = "xrLabel3";
@@ -310,7 +310,7 @@ namespace ObveTra
 			// 
 			xrLabel2.CanGrow = false;
 			xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																						 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.OrderNo")});
+																						 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.OrderNo")});
 			xrLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
 			xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(611.8704F, 0F);
 			xrLabel2.Name = "xrLabel2";
@@ -339,7 +339,7 @@ namespace ObveTra
 			// 
 			dataHeaderCurrencyCode.CanGrow = false;
 			dataHeaderCurrencyCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																									   new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.CurrencyCode")});
+																									   new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.CurrencyCode")});
 			dataHeaderCurrencyCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
 			dataHeaderCurrencyCode.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 124.5317F);
 			dataHeaderCurrencyCode.Name = "dataHeaderCurrencyCode";
@@ -368,7 +368,7 @@ namespace ObveTra
 			// 
 			dataHeaderShipToContactPersonFax.CanGrow = false;
 			dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.ShipContactPersonFax")});
+																												 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.CustomerFax")});
 			dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(589.5016F, 296.8901F);
 			dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
@@ -397,7 +397,7 @@ namespace ObveTra
 			// 
 			dataHeaderShipToContactPersonPhone.CanGrow = false;
 			dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																													 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.ShipContactPersonPhone")});
+																													 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.CustomerPhone")});
 			dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(429.1617F, 296.8901F);
 			dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
@@ -426,7 +426,7 @@ namespace ObveTra
 			// 
 			dataHeaderBillToContactPersonFax.CanGrow = false;
 			dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.ContactFax")});
+																												 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.ContactFax")});
 			dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(222.8382F, 296.8901F);
 			dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
@@ -469,7 +469,7 @@ namespace ObveTra
 			// 
 			dataHeaderBillToContactPersonPhone.CanGrow = false;
 			dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																													 new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.ContactPhone")});
+																													 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.ContactPhone")});
 			dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(62.49498F, 296.8901F);
 			dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
@@ -533,7 +533,7 @@ namespace ObveTra
 			lblDateFormat.CanGrow = false;
 			lblDateFormat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(3.112892F, 4.21F);
-			lblDateFormat.Name = "lblDateFormat";
+			lblDateFormat.Name = "lblCreatedDate";
 			lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			lblDateFormat.SizeF = new System.Drawing.SizeF(127.34F, 17.79001F);
 			lblDateFormat.StylePriority.UseBorders = false;
@@ -557,7 +557,7 @@ namespace ObveTra
 			// 
 			cellOrderNo.CanGrow = false;
 			cellOrderNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																							new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.OrderNo")});
+																							new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.OrderNo")});
 			cellOrderNo.Name = "cellOrderNo";
 			cellOrderNo.StylePriority.UseTextAlignment = false;
 			cellOrderNo.Text = "cellOrderNo";
@@ -579,7 +579,7 @@ namespace ObveTra
 			// 
 			cellSalesPerson.CanGrow = false;
 			cellSalesPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																								new DevExpress.XtraReports.UI.XRBinding("Report", null, "quotationDataSet1Dataset.TBQuotation.Salesperson")});
+																								new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotationDataSet1Dataset.TBQuotation.Salesperson")});
 			cellSalesPerson.Name = "cellSalesPerson";
 			cellSalesPerson.StylePriority.UseTextAlignment = false;
 			cellSalesPerson.Text = "cellSalesPerson";

@@ -161,7 +161,7 @@ public partial class QuotationReport1 : XtraReport
 		this.dataSummaryTotalTax1.CanGrow = false;
 		this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
 		{
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationTax.TaxAmount", "{0:n0}")
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationTax.TotalTax1", "{0:n0}")
 		});
 		this.dataSummaryTotalTax1.Font = new System.Drawing.Font("Segoe UI", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084f, 41.58006f);
@@ -175,7 +175,7 @@ public partial class QuotationReport1 : XtraReport
 		this.dataSummaryTotalTax2.CanGrow = false;
 		this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
 		{
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationTax.TaxAmount", "{0:n0}")
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationTax.TotalTax2", "{0:n0}")
 		});
 		this.dataSummaryTotalTax2.Font = new System.Drawing.Font("Segoe UI", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(605.2085f, 59.37009f);
@@ -189,7 +189,7 @@ public partial class QuotationReport1 : XtraReport
 		this.dataSummaryTotalTax3.CanGrow = false;
 		this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
 		{
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationTax.TaxAmount", "{0:n0}")
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationTax.TotalTax3", "{0:n0}")
 		});
 		this.dataSummaryTotalTax3.Font = new System.Drawing.Font("Segoe UI", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(605.2085f, 77.16013f);
@@ -236,7 +236,7 @@ public partial class QuotationReport1 : XtraReport
 		this.dataSummaryTotal.CanGrow = false;
 		this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
 		{
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "PrivatePayBill.TotalPayable", "{0:n0}")
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "PrivatePayBill.Total", "{0:n0}")
 		});
 		this.dataSummaryTotal.Font = new System.Drawing.Font("Segoe UI", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		this.dataSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085f, 118.022f);
@@ -264,7 +264,7 @@ public partial class QuotationReport1 : XtraReport
 		this.dataSummaryAmountDue.CanGrow = false;
 		this.dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[1]
 		{
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "PrivatePayBill.Total", "{0:n0}")
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "PrivatePayBill.Balance", "{0:n0}")
 		});
 		this.dataSummaryAmountDue.Font = new System.Drawing.Font("Segoe UI", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		this.dataSummaryAmountDue.LocationFloat = new DevExpress.Utils.PointFloat(605.2084f, 153.6021f);

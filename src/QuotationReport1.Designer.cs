@@ -39,7 +39,7 @@ namespace ObveTra {
             this.lblShippingDateFormat.CanGrow = false;
             this.lblShippingDateFormat.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblShippingDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(3.11F, 4.21F);
-            this.lblShippingDateFormat.Name = "lblShippingDateFormat";
+            this.lblShippingDateFormat.Name = "lblDeliveryDate";
             this.lblShippingDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblShippingDateFormat.SizeF = new System.Drawing.SizeF(127.34F, 17.79001F);
             this.lblShippingDateFormat.StylePriority.UseBorders = false;
@@ -63,7 +63,7 @@ namespace ObveTra {
             // 
             this.cellShippingTerms.CanGrow = false;
             this.cellShippingTerms.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Ship_via")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShippingTerms")});
             this.cellShippingTerms.Name = "cellShippingTerms";
             this.cellShippingTerms.StylePriority.UseTextAlignment = false;
             this.cellShippingTerms.Text = "cellShippingTerms";
@@ -85,7 +85,7 @@ namespace ObveTra {
             // 
             this.cellTerms.CanGrow = false;
             this.cellTerms.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Term.TermCode")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Term.PaymentTermsName")});
             this.cellTerms.Name = "cellTerms";
             this.cellTerms.StylePriority.UseTextAlignment = false;
             this.cellTerms.Text = "cellTerms";
@@ -96,7 +96,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress4.CanGrow = false;
             this.dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPoint.Line4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPoint.CustomerShippingAddress4")});
             this.dataHeaderShipToAddress4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 279.1F);
             this.dataHeaderShipToAddress4.Name = "dataHeaderShipToAddress4";
@@ -111,7 +111,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress3.CanGrow = false;
             this.dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPointLocation.Line3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPointLocation.CustomerShippingAddress3")});
             this.dataHeaderShipToAddress3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(378.125F, 261.31F);
             this.dataHeaderShipToAddress3.Name = "dataHeaderShipToAddress3";
@@ -126,7 +126,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress2.CanGrow = false;
             this.dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPointLocation.Line2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPointLocation.CustomerShippingAddress2")});
             this.dataHeaderShipToAddress2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 243.52F);
             this.dataHeaderShipToAddress2.Name = "dataHeaderShipToAddress2";
@@ -141,7 +141,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress1.CanGrow = false;
             this.dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPointLocation.Line1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.DeliveryPointLocation.CustomerShippingAddress1")});
             this.dataHeaderShipToAddress1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 225.73F);
             this.dataHeaderShipToAddress1.Name = "dataHeaderShipToAddress1";
@@ -156,7 +156,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress4.CanGrow = false;
             this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.BillCity")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.CustomerBillingAddress4")});
             this.dataHeaderBillToAddress4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 279.1F);
             this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
@@ -171,7 +171,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress3.CanGrow = false;
             this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.Billaddr3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.CustomerBillingAddress3")});
             this.dataHeaderBillToAddress3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(0.006715456F, 261.31F);
             this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
@@ -186,7 +186,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress2.CanGrow = false;
             this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.Billaddr2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.CustomerBillingAddress2")});
             this.dataHeaderBillToAddress2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 243.52F);
             this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
@@ -201,7 +201,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress1.CanGrow = false;
             this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.Billaddr1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.CustomerBillingAddress1")});
             this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 225.73F);
             this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -216,7 +216,7 @@ namespace ObveTra {
             // 
             this.dataHeaderCustomerName2.CanGrow = false;
             this.dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.Name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.CustomerName")});
             this.dataHeaderCustomerName2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 207.94F);
             this.dataHeaderCustomerName2.Name = "dataHeaderCustomerName2";
@@ -231,7 +231,7 @@ namespace ObveTra {
             // 
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.Name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Customer.CustomerName")});
             this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 207.94F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
@@ -246,7 +246,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToContactPerson.CanGrow = false;
             this.dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.Contact")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.ShipTo.ContactPerson")});
             this.dataHeaderShipToContactPerson.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 190.1501F);
             this.dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
@@ -325,7 +325,7 @@ namespace ObveTra {
             // 
             this.dataHeaderQuotationNo.CanGrow = false;
             this.dataHeaderQuotationNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.SQno")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SalesQuote.Code")});
             this.dataHeaderQuotationNo.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderQuotationNo.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 106.7417F);
             this.dataHeaderQuotationNo.Name = "dataHeaderQuotationNo";
@@ -354,7 +354,7 @@ namespace ObveTra {
             // 
             this.dataCompanyWebsite.CanGrow = false;
             this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.WebSite")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyWebSite")});
             this.dataCompanyWebsite.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(200.7893F, 124.5317F);
             this.dataCompanyWebsite.Name = "dataCompanyWebsite";
@@ -383,7 +383,7 @@ namespace ObveTra {
             // 
             this.dataCompanyEmail.CanGrow = false;
             this.dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Email")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyEmail")});
             this.dataCompanyEmail.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(200.7893F, 106.7418F);
             this.dataCompanyEmail.Name = "dataCompanyEmail";
@@ -412,7 +412,7 @@ namespace ObveTra {
             // 
             this.dataCompanyFax.CanGrow = false;
             this.dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Fax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyFax")});
             this.dataCompanyFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(337.8707F, 88.95168F);
             this.dataCompanyFax.Name = "dataCompanyFax";
@@ -441,7 +441,7 @@ namespace ObveTra {
             // 
             this.dataCompanyPhone.CanGrow = false;
             this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Phone1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyPhone")});
             this.dataCompanyPhone.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(200.7893F, 88.95168F);
             this.dataCompanyPhone.Name = "dataCompanyPhone";
@@ -470,7 +470,7 @@ namespace ObveTra {
             // 
             this.dataCompanyAddress4.CanGrow = false;
             this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.Addr4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyAddress4")});
         }
     }
 }

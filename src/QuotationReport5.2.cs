@@ -33,7 +33,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderShipToContactPersonPhone.CanGrow = false;
 			this.dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																														new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_contact_phone")});
+																														new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerPhone")});
 			this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(426.0367F, 356.1083F);
 			this.dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
@@ -120,7 +120,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderShipToAddress4.CanGrow = false;
 			this.dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_address_line_5")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerShippingAddress4")});
 			this.dataHeaderShipToAddress4.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderShipToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(374.9999F, 338.3184F);
 			this.dataHeaderShipToAddress4.Name = "dataHeaderShipToAddress4";
@@ -135,7 +135,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderShipToAddress3.CanGrow = false;
 			this.dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_address_line_4")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerShippingAddress3")});
 			this.dataHeaderShipToAddress3.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderShipToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(375F, 320.5284F);
 			this.dataHeaderShipToAddress3.Name = "dataHeaderShipToAddress3";
@@ -150,7 +150,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderShipToAddress2.CanGrow = false;
 			this.dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_address_line_3")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerShippingAddress2")});
 			this.dataHeaderShipToAddress2.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderShipToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(374.9999F, 302.7383F);
 			this.dataHeaderShipToAddress2.Name = "dataHeaderShipToAddress2";
@@ -165,7 +165,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderShipToAddress1.CanGrow = false;
 			this.dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_address_line_2")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerShippingAddress1")});
 			this.dataHeaderShipToAddress1.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(374.9999F, 284.9484F);
 			this.dataHeaderShipToAddress1.Name = "dataHeaderShipToAddress1";
@@ -180,7 +180,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderBillToAddress4.CanGrow = false;
 			this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.bill_to_address_line_5")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerBillingAddress4")});
 			this.dataHeaderBillToAddress4.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 338.3184F);
 			this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
@@ -195,7 +195,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderBillToAddress3.CanGrow = false;
 			this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.bill_to_address_line_4")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerBillingAddress3")});
 			this.dataHeaderBillToAddress3.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 320.5284F);
 			this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
@@ -210,7 +210,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderBillToAddress2.CanGrow = false;
 			this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.bill_to_address_line_3")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerBillingAddress2")});
 			this.dataHeaderBillToAddress2.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 302.7383F);
 			this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
@@ -225,7 +225,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderBillToAddress1.CanGrow = false;
 			this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.bill_to_address_line_2")});
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerBillingAddress1")});
 			this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 284.9484F);
 			this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -240,7 +240,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderCustomerName2.CanGrow = false;
 			this.dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																											 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_company_name")});
+																											 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerName")});
 			this.dataHeaderCustomerName2.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(374.9999F, 267.1584F);
 			this.dataHeaderCustomerName2.Name = "dataHeaderCustomerName2";
@@ -255,7 +255,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderCustomerName1.CanGrow = false;
 			this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																											 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_company_name")});
+																											 new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CustomerName")});
 			this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 267.1584F);
 			this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
@@ -270,7 +270,7 @@ namespace ObveTra
 			// 
 			this.dataHeaderShipToContactPerson.CanGrow = false;
 			this.dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												   new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ship_to_contact_person")});
+																												   new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.ContactPerson")});
 			this.dataHeaderShipToContactPerson.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(374.9999F, 249.3683F);
 			this.dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
@@ -335,7 +335,7 @@ namespace ObveTra
 			// 
 			this.dataCompanyWebsite.CanGrow = false;
 			this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																										new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.company_www")});
+																										new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CompanyWebSite")});
 			this.dataCompanyWebsite.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(195.5617F, 164.1983F);
 			this.dataCompanyWebsite.Name = "dataCompanyWebsite";
@@ -364,7 +364,7 @@ namespace ObveTra
 			// 
 			this.dataCompanyEmail.CanGrow = false;
 			this.dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																									   new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.company_email")});
+																									   new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CompanyEmail")});
 			this.dataCompanyEmail.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(195.5617F, 146.4084F);
 			this.dataCompanyEmail.Name = "dataCompanyEmail";
@@ -393,7 +393,7 @@ namespace ObveTra
 			// 
 			this.dataCompanyFax.CanGrow = false;
 			this.dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																									  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.company_fax")});
+																									  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CompanyFax")});
 			this.dataCompanyFax.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(336.9651F, 128.6183F);
 			this.dataCompanyFax.Name = "dataCompanyFax";
@@ -422,7 +422,7 @@ namespace ObveTra
 			// 
 			this.dataCompanyPhone.CanGrow = false;
 			this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																									   new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.company_telephone")});
+																									   new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CompanyPhone")});
 			this.dataCompanyPhone.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(195.5617F, 128.6183F);
 			this.dataCompanyPhone.Name = "dataCompanyPhone";
@@ -451,7 +451,7 @@ namespace ObveTra
 			// 
 			this.dataCompanyAddress4.CanGrow = false;
 			this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																										  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.company_address_line_4")});
+																										  new DevExpress.XtraReports.UI.XRBinding("Text", null, "quotation.CompanyAddress4")});
 			this.dataCompanyAddress4.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		}
 		#endregion

@@ -201,7 +201,7 @@ namespace ObveTra {
             this.dataSummaryTaxName3.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName3.CanGrow = false;
             this.dataSummaryTaxName3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.TaxName")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.TaxName3")});
             this.dataSummaryTaxName3.Font = new System.Drawing.Font("Times New Roman", 9.75F);
             this.dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(448.9583F, 80.58001F);
             this.dataSummaryTaxName3.Name = "dataSummaryTaxName3";
@@ -217,7 +217,7 @@ namespace ObveTra {
             this.dataSummaryTaxName2.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName2.CanGrow = false;
             this.dataSummaryTaxName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.SecondTaxName")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.TaxName2")});
             this.dataSummaryTaxName2.Font = new System.Drawing.Font("Times New Roman", 9.75F);
             this.dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 62.78998F);
             this.dataSummaryTaxName2.Name = "dataSummaryTaxName2";
@@ -233,7 +233,7 @@ namespace ObveTra {
             this.dataSummaryTaxName1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName1.CanGrow = false;
             this.dataSummaryTaxName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.TaxType")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.TaxName1")});
             this.dataSummaryTaxName1.Font = new System.Drawing.Font("Times New Roman", 9.75F);
             this.dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(449.3335F, 44.99995F);
             this.dataSummaryTaxName1.Name = "dataSummaryTaxName1";
@@ -277,7 +277,7 @@ namespace ObveTra {
             this.dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.InvoiceNote")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "SolroTor.Note")});
             this.dataSummaryNote.Font = new System.Drawing.Font("Times New Roman", 9.75F);
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 27.20992F);
             this.dataSummaryNote.Multiline = true;
@@ -332,7 +332,7 @@ namespace ObveTra {
             this.xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel1.CanGrow = false;
             this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.Discount", "{0:#,###,##0.00}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.DiscountAmount", "{0:#,###,##0.00}")});
             this.xrLabel1.Font = new System.Drawing.Font("Times New Roman", 9.75F);
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(576.7891F, 5.209955F);
             this.xrLabel1.Name = "xrLabel1";
@@ -348,7 +348,7 @@ namespace ObveTra {
             this.dataDetailUOM.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailUOM.CanGrow = false;
             this.dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.UOM")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.Unit")});
             this.dataDetailUOM.Font = new System.Drawing.Font("Times New Roman", 9.75F);
             this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(524.145F, 5.210018F);
             this.dataDetailUOM.Name = "dataDetailUOM";
@@ -365,7 +365,7 @@ namespace ObveTra {
             this.dataDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailAmount.CanGrow = false;
             this.dataDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.TotalIncludeTaxAmount", "{0:#,###,##0.00}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice_Item1.FinalAmount", "{0:#,###,##0.00}")});
             this.dataDetailAmount.Font = new System.Drawing.Font("Times New Roman", 9.75F);
             this.dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(667.2501F, 5.209955F);
             this.dataDetailAmount.Name = "dataDetailAmount";

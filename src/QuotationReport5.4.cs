@@ -126,7 +126,7 @@ namespace ObveTra {
             // 
             this.dataSummaryShipping.CanGrow = false;
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationShipping", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.Shipping", "{0:c}")});
             this.dataSummaryShipping.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 98.37004F);
             this.dataSummaryShipping.Name = "dataSummaryShipping";
@@ -141,7 +141,7 @@ namespace ObveTra {
             // 
             this.dataSummarySubTotal.CanGrow = false;
             this.dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationSubTotal", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.SubTotal", "{0:c}")});
             this.dataSummarySubTotal.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 8.406766F);
             this.dataSummarySubTotal.Name = "dataSummarySubTotal";
@@ -156,7 +156,7 @@ namespace ObveTra {
             // 
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationDiscount", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.Discount", "{0:c}")});
             this.dataSummaryDiscount.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 27.20992F);
             this.dataSummaryDiscount.Name = "dataSummaryDiscount";
@@ -171,7 +171,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalTax1.CanGrow = false;
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationVAT1", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.TotalTax1", "{0:c}")});
             this.dataSummaryTotalTax1.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 44.99995F);
             this.dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
@@ -186,7 +186,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalTax2.CanGrow = false;
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationVAT2", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.TotalTax2", "{0:c}")});
             this.dataSummaryTotalTax2.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 62.78998F);
             this.dataSummaryTotalTax2.Name = "dataSummaryTotalTax2";
@@ -201,7 +201,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalTax3.CanGrow = false;
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationVAT3", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.TotalTax3", "{0:c}")});
             this.dataSummaryTotalTax3.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 80.58001F);
             this.dataSummaryTotalTax3.Name = "dataSummaryTotalTax3";
@@ -258,7 +258,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotal.CanGrow = false;
             this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationTotal", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.Total", "{0:c}")});
             this.dataSummaryTotal.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 121.4419F);
             this.dataSummaryTotal.Name = "dataSummaryTotal";
@@ -273,7 +273,7 @@ namespace ObveTra {
             // 
             this.dataSummaryDeposit.CanGrow = false;
             this.dataSummaryDeposit.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationDeposit", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.Deposit", "{0:c}")});
             this.dataSummaryDeposit.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryDeposit.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 139.2319F);
             this.dataSummaryDeposit.Name = "dataSummaryDeposit";
@@ -288,7 +288,7 @@ namespace ObveTra {
             // 
             this.dataSummaryAmountDue.CanGrow = false;
             this.dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.QuotationBalance", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetails.Balance", "{0:c}")});
             this.dataSummaryAmountDue.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryAmountDue.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 157.022F);
             this.dataSummaryAmountDue.Name = "dataSummaryAmountDue";

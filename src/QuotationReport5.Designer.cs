@@ -301,7 +301,7 @@ namespace ObveTra
             // 
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "MSTODO.CompanyRegistrationNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "MSTODO.CompanyADNumber")});
             this.xrLabel2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(208.5566F, 191.6683F);
             this.xrLabel2.Name = "xrLabel2";
@@ -415,7 +415,7 @@ namespace ObveTra
             this.lblDateFormat.CanGrow = false;
             this.lblDateFormat.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3.5F);
-            this.lblDateFormat.Name = "lblDateFormat";
+            this.lblDateFormat.Name = "lblCreatedDate";
             this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDateFormat.SizeF = new System.Drawing.SizeF(180.59F, 17.79F);
             this.lblDateFormat.StylePriority.UseBorders = false;
@@ -611,7 +611,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToContactPersonFax.CanGrow = false;
             this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "MSTODO.ShipToContactPersonFax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "MSTODO.CustomerFax")});
             this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(589.3766F, 356.1083F);
             this.dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";

@@ -137,7 +137,7 @@ namespace ObveTra {
             // dataCompanyName
             //
             dataCompanyName.CanGrow = false;
-            dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.nm_comp") });
+            dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyName") });
             dataCompanyName.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(20.16174F, 0F);
             dataCompanyName.Name = "dataCompanyName";
@@ -168,7 +168,7 @@ namespace ObveTra {
             // xrLabel13
             //
             xrLabel13.CanGrow = false;
-            xrLabel13.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.no_quote") });
+            xrLabel13.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Code") });
             xrLabel13.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel13.LocationFloat = new DevExpress.Utils.PointFloat(36.43495F, 216.1067F);
             xrLabel13.Name = "xrLabel13";
@@ -182,7 +182,7 @@ namespace ObveTra {
             // xrLabel12
             //
             xrLabel12.CanGrow = false;
-            xrLabel12.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.no_po") });
+            xrLabel12.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.OrderNo") });
             xrLabel12.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel12.LocationFloat = new DevExpress.Utils.PointFloat(98.93497F, 216.1067F);
             xrLabel12.Name = "xrLabel12";
@@ -196,7 +196,7 @@ namespace ObveTra {
             // xrLabel11
             //
             xrLabel11.CanGrow = false;
-            xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.no_customer") });
+            xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.CustomerCode") });
             xrLabel11.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel11.LocationFloat = new DevExpress.Utils.PointFloat(90.16174F, 35.58165F);
             xrLabel11.Name = "xrLabel11";
@@ -224,7 +224,7 @@ namespace ObveTra {
             // xrLabel9
             //
             xrLabel9.CanGrow = false;
-            xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.no_reg") });
+            xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyADNumber") });
             xrLabel9.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(90.16174F, 17.79167F);
             xrLabel9.Name = "xrLabel9";
@@ -278,7 +278,7 @@ namespace ObveTra {
             // xrLabel5
             //
             xrLabel5.CanGrow = false;
-            xrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.dt_expired") });
+            xrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.ShippingDate") });
             xrLabel5.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(544.7521F, 35.58006F);
             xrLabel5.Name = "xrLabel5";
@@ -320,7 +320,7 @@ namespace ObveTra {
             // xrLabel2
             //
             xrLabel2.CanGrow = false;
-            xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.dt_quote") });
+            xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Date") });
             xrLabel2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(544.3767F, 1.589457E-05F);
             xrLabel2.Name = "xrLabel2";
@@ -348,7 +348,7 @@ namespace ObveTra {
             // dataHeaderShipToContactPersonFax
             //
             dataHeaderShipToContactPersonFax.CanGrow = false;
-            dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.tx_fax") });
+            dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerFax") });
             dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(615.4182F, 198.3201F);
             dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
@@ -376,7 +376,7 @@ namespace ObveTra {
             // dataHeaderShipToContactPersonPhone
             //
             dataHeaderShipToContactPersonPhone.CanGrow = false;
-            dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.tx_phone") });
+            dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerPhone") });
             dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(452.0784F, 198.3201F);
             dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
@@ -460,7 +460,7 @@ namespace ObveTra {
             // dataHeaderShipToAddress4
             //
             dataHeaderShipToAddress4.CanGrow = false;
-            dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr2") });
+            dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerShippingAddress4") });
             dataHeaderShipToAddress4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderShipToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 180.5301F);
             dataHeaderShipToAddress4.Name = "dataHeaderShipToAddress4";
@@ -474,7 +474,7 @@ namespace ObveTra {
             // dataHeaderShipToAddress3
             //
             dataHeaderShipToAddress3.CanGrow = false;
-            dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr1") });
+            dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerShippingAddress3") });
             dataHeaderShipToAddress3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderShipToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(401.0417F, 162.7401F);
             dataHeaderShipToAddress3.Name = "dataHeaderShipToAddress3";
@@ -488,7 +488,7 @@ namespace ObveTra {
             // dataHeaderShipToAddress2
             //
             dataHeaderShipToAddress2.CanGrow = false;
-            dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr4") });
+            dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerShippingAddress2") });
             dataHeaderShipToAddress2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderShipToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 144.95F);
             dataHeaderShipToAddress2.Name = "dataHeaderShipToAddress2";
@@ -502,7 +502,7 @@ namespace ObveTra {
             // dataHeaderShipToAddress1
             //
             dataHeaderShipToAddress1.CanGrow = false;
-            dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr3") });
+            dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerShippingAddress1") });
             dataHeaderShipToAddress1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 127.1601F);
             dataHeaderShipToAddress1.Name = "dataHeaderShipToAddress1";
@@ -516,7 +516,7 @@ namespace ObveTra {
             // dataHeaderBillToAddress4
             //
             dataHeaderBillToAddress4.CanGrow = false;
-            dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr2") });
+            dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerBillingAddress4") });
             dataHeaderBillToAddress4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(36.45344F, 180.5267F);
             dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
@@ -530,7 +530,7 @@ namespace ObveTra {
             // dataHeaderBillToAddress3
             //
             dataHeaderBillToAddress3.CanGrow = false;
-            dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr1") });
+            dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerBillingAddress3") });
             dataHeaderBillToAddress3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(36.45344F, 162.7367F);
             dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
@@ -544,7 +544,7 @@ namespace ObveTra {
             // dataHeaderBillToAddress2
             //
             dataHeaderBillToAddress2.CanGrow = false;
-            dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr4") });
+            dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerBillingAddress2") });
             dataHeaderBillToAddress2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(36.45344F, 144.9467F);
             dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
@@ -558,7 +558,7 @@ namespace ObveTra {
             // dataHeaderBillToAddress1
             //
             dataHeaderBillToAddress1.CanGrow = false;
-            dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ad_addr3") });
+            dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerBillingAddress1") });
             dataHeaderBillToAddress1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(36.45344F, 127.1567F);
             dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -572,7 +572,7 @@ namespace ObveTra {
             // dataHeaderCustomerName2
             //
             dataHeaderCustomerName2.CanGrow = false;
-            dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.nm_cust1") });
+            dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerName") });
             dataHeaderCustomerName2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 109.3701F);
             dataHeaderCustomerName2.Name = "dataHeaderCustomerName2";
@@ -586,7 +586,7 @@ namespace ObveTra {
             // dataHeaderCustomerName1
             //
             dataHeaderCustomerName1.CanGrow = false;
-            dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.nm_cust1") });
+            dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.CustomerName") });
             dataHeaderCustomerName1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(36.45344F, 109.3667F);
             dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
@@ -600,7 +600,7 @@ namespace ObveTra {
             // dataHeaderShipToContactPerson
             //
             dataHeaderShipToContactPerson.CanGrow = false;
-            dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.nm_cttc") });
+            dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.ContactPerson") });
             dataHeaderShipToContactPerson.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 91.57998F);
             dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
@@ -660,7 +660,7 @@ namespace ObveTra {
             lblDateFormat.CanGrow = false;
             lblDateFormat.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(544.3768F, 17.79003F);
-            lblDateFormat.Name = "lblDateFormat";
+            lblDateFormat.Name = "lblCreatedDate";
             lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             lblDateFormat.SizeF = new System.Drawing.SizeF(198.9432F, 17.79F);
             lblDateFormat.StylePriority.UseBorders = false;
@@ -672,7 +672,7 @@ namespace ObveTra {
             // dataCompanyWebsite
             //
             dataCompanyWebsite.CanGrow = false;
-            dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.ad_mail2") });
+            dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyWebSite") });
             dataCompanyWebsite.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(462.042F, 421.5017F);
             dataCompanyWebsite.Name = "dataCompanyWebsite";
@@ -699,7 +699,7 @@ namespace ObveTra {
             // dataCompanyEmail
             //
             dataCompanyEmail.CanGrow = false;
-            dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.ad_mail1") });
+            dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyEmail") });
             dataCompanyEmail.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(462.042F, 403.7118F);
             dataCompanyEmail.Name = "dataCompanyEmail";
@@ -726,7 +726,7 @@ namespace ObveTra {
             // dataCompanyFax
             //
             dataCompanyFax.CanGrow = false;
-            dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerInfo.tx_fax") });
+            dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyFax") });
             dataCompanyFax.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(627.4183F, 385.9219F);
             dataCompanyFax.Name = "dataCompanyFax";
@@ -753,7 +753,7 @@ namespace ObveTra {
             // dataCompanyPhone
             //
             dataCompanyPhone.CanGrow = false;
-            dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.tx_phone") });
+            dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyPhone") });
             dataCompanyPhone.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(463.1602F, 385.9216F);
             dataCompanyPhone.Name = "dataCompanyPhone";
@@ -780,7 +780,7 @@ namespace ObveTra {
             // dataCompanyAddress4
             //
             dataCompanyAddress4.CanGrow = false;
-            dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.ad_addr2") });
+            dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress4") });
             dataCompanyAddress4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyAddress4.LocationFloat = new DevExpress.Utils.PointFloat(8.131742F, 439.2917F);
             dataCompanyAddress4.Name = "dataCompanyAddress4";
@@ -794,7 +794,7 @@ namespace ObveTra {
             // dataCompanyAddress3
             //
             dataCompanyAddress3.CanGrow = false;
-            dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.ad_addr1") });
+            dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress3") });
             dataCompanyAddress3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(8.131742F, 421.5018F);
             dataCompanyAddress3.Name = "dataCompanyAddress3";
@@ -808,7 +808,7 @@ namespace ObveTra {
             // dataCompanyAddress2
             //
             dataCompanyAddress2.CanGrow = false;
-            dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.ad_addr4") });
+            dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress2") });
             dataCompanyAddress2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(8.131742F, 403.7117F);
             dataCompanyAddress2.Name = "dataCompanyAddress2";
@@ -822,7 +822,7 @@ namespace ObveTra {
             // dataCompanyAddress1
             //
             dataCompanyAddress1.CanGrow = false;
-            dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.ad_addr3") });
+            dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyAddress1") });
             dataCompanyAddress1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(8.126616F, 385.9217F);
             dataCompanyAddress1.Name = "dataCompanyAddress1";
@@ -929,7 +929,7 @@ namespace ObveTra {
             //
             dataSummaryTaxName3.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataSummaryTaxName3.CanGrow = false;
-            dataSummaryTaxName3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.nm_tax3") });
+            dataSummaryTaxName3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.TaxName3") });
             dataSummaryTaxName3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(448.9583F, 80.58001F);
             dataSummaryTaxName3.Name = "dataSummaryTaxName3";
@@ -944,7 +944,7 @@ namespace ObveTra {
             //
             dataSummaryTaxName2.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataSummaryTaxName2.CanGrow = false;
-            dataSummaryTaxName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.nm_tax2") });
+            dataSummaryTaxName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.TaxName2") });
             dataSummaryTaxName2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 62.78998F);
             dataSummaryTaxName2.Name = "dataSummaryTaxName2";
@@ -959,7 +959,7 @@ namespace ObveTra {
             //
             dataSummaryTaxName1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataSummaryTaxName1.CanGrow = false;
-            dataSummaryTaxName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.nm_tax1") });
+            dataSummaryTaxName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.TaxName1") });
             dataSummaryTaxName1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(449.3335F, 44.99995F);
             dataSummaryTaxName1.Name = "dataSummaryTaxName1";
@@ -1002,7 +1002,7 @@ namespace ObveTra {
             //
             dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataSummaryNote.CanShrink = true;
-            dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.tx_note") });
+            dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Note") });
             dataSummaryNote.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 27.20992F);
             dataSummaryNote.Multiline = true;
@@ -1046,7 +1046,7 @@ namespace ObveTra {
             //
             xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             xrLabel1.CanGrow = false;
-            xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.pc_disc", "{0:n2}") });
+            xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.DiscountPercent", "{0:n2}") });
             xrLabel1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(585.5687F, 5.209923F);
             xrLabel1.Name = "xrLabel1";
@@ -1061,7 +1061,7 @@ namespace ObveTra {
             //
             dataDetailUOM.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataDetailUOM.CanGrow = false;
-            dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.cd_uom") });
+            dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Unit") });
             dataDetailUOM.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(460.5687F, 5.209986F);
             dataDetailUOM.Name = "dataDetailUOM";
@@ -1077,7 +1077,7 @@ namespace ObveTra {
             //
             dataDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataDetailAmount.CanGrow = false;
-            dataDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.mt_subtotal", "{0:n2}") });
+            dataDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Amount", "{0:n2}") });
             dataDetailAmount.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(665.5687F, 5.209955F);
             dataDetailAmount.Name = "dataDetailAmount";
@@ -1092,7 +1092,7 @@ namespace ObveTra {
             //
             dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataDetailQuantity.CanGrow = false;
-            dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.qt_quote", "{0:n2}") });
+            dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Quantity", "{0:n2}") });
             dataDetailQuantity.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(420.5687F, 5.209955F);
             dataDetailQuantity.Name = "dataDetailQuantity";
@@ -1107,7 +1107,7 @@ namespace ObveTra {
             //
             dataDetailUnitPrice.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             dataDetailUnitPrice.CanGrow = false;
-            dataDetailUnitPrice.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.mt_price", "{0:n2}") });
+            dataDetailUnitPrice.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.UnitPrice", "{0:n2}") });
             dataDetailUnitPrice.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(505.5687F, 5.209955F);
             dataDetailUnitPrice.Name = "dataDetailUnitPrice";
@@ -1121,7 +1121,7 @@ namespace ObveTra {
             // dataDetailDescription
             //
             dataDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.tx_desc1") });
+            dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.ItemDescription") });
             dataDetailDescription.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(9.999998F, 5.209986F);
             dataDetailDescription.Multiline = true;
@@ -1271,7 +1271,7 @@ namespace ObveTra {
             // xrLabel7
             //
             xrLabel7.CanGrow = false;
-            xrLabel7.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.nm_comp") });
+            xrLabel7.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyInfo.CompanyName") });
             xrLabel7.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(8.126609F, 359.5034F);
             xrLabel7.Name = "xrLabel7";
@@ -1297,7 +1297,7 @@ namespace ObveTra {
             // dataSummaryShipping
             //
             dataSummaryShipping.CanGrow = false;
-            dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_ship", "{0:n2}") });
+            dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Shipping", "{0:n2}") });
             dataSummaryShipping.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 98.37004F);
             dataSummaryShipping.Name = "dataSummaryShipping";
@@ -1311,7 +1311,7 @@ namespace ObveTra {
             // dataSummarySubTotal
             //
             dataSummarySubTotal.CanGrow = false;
-            dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_subto", "{0:n2}") });
+            dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.SubTotal", "{0:n2}") });
             dataSummarySubTotal.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 8.406766F);
             dataSummarySubTotal.Name = "dataSummarySubTotal";
@@ -1325,7 +1325,7 @@ namespace ObveTra {
             // dataSummaryDiscount
             //
             dataSummaryDiscount.CanGrow = false;
-            dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_discount", "{0:n2}") });
+            dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Discount", "{0:n2}") });
             dataSummaryDiscount.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 27.20992F);
             dataSummaryDiscount.Name = "dataSummaryDiscount";
@@ -1339,7 +1339,7 @@ namespace ObveTra {
             // dataSummaryTotalTax1
             //
             dataSummaryTotalTax1.CanGrow = false;
-            dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_tax1", "{0:n2}") });
+            dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.TotalTax1", "{0:n2}") });
             dataSummaryTotalTax1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 44.99995F);
             dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
@@ -1353,7 +1353,7 @@ namespace ObveTra {
             // dataSummaryTotalTax2
             //
             dataSummaryTotalTax2.CanGrow = false;
-            dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_tax2", "{0:n2}") });
+            dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.TotalTax2", "{0:n2}") });
             dataSummaryTotalTax2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 62.78998F);
             dataSummaryTotalTax2.Name = "dataSummaryTotalTax2";
@@ -1367,7 +1367,7 @@ namespace ObveTra {
             // dataSummaryTotalTax3
             //
             dataSummaryTotalTax3.CanGrow = false;
-            dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_tax3", "{0:n2}") });
+            dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.TotalTax3", "{0:n2}") });
             dataSummaryTotalTax3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 80.58001F);
             dataSummaryTotalTax3.Name = "dataSummaryTotalTax3";
@@ -1423,7 +1423,7 @@ namespace ObveTra {
             // dataSummaryTotal
             //
             dataSummaryTotal.CanGrow = false;
-            dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_quote", "{0:n2}") });
+            dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Total", "{0:n2}") });
             dataSummaryTotal.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 121.4419F);
             dataSummaryTotal.Name = "dataSummaryTotal";
@@ -1437,7 +1437,7 @@ namespace ObveTra {
             // dataSummaryDeposit
             //
             dataSummaryDeposit.CanGrow = false;
-            dataSummaryDeposit.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_deposit", "{0:n2}") });
+            dataSummaryDeposit.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Deposit", "{0:n2}") });
             dataSummaryDeposit.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryDeposit.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 139.2319F);
             dataSummaryDeposit.Name = "dataSummaryDeposit";
@@ -1451,7 +1451,7 @@ namespace ObveTra {
             // dataSummaryAmountDue
             //
             dataSummaryAmountDue.CanGrow = false;
-            dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.mt_due", "{0:n2}") });
+            dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationInfo.Balance", "{0:n2}") });
             dataSummaryAmountDue.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataSummaryAmountDue.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 157.022F);
             dataSummaryAmountDue.Name = "dataSummaryAmountDue";

@@ -152,7 +152,7 @@ namespace ObveTra
             // 
             this.dataCompanyName.CanGrow = false;
             this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyName")});
             this.dataCompanyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(1.681677F, 0F);
             this.dataCompanyName.Name = "dataCompanyName";
@@ -217,7 +217,7 @@ namespace ObveTra
             // 
             this.xrLabel6.CanGrow = false;
             this.xrLabel6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Address4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyAddress4")});
             this.xrLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(85.04314F, 268.69F);
             this.xrLabel6.Name = "xrLabel6";
@@ -277,7 +277,7 @@ namespace ObveTra
             // 
             this.xrLabel9.CanGrow = false;
             this.xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CompanyRegNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CompanyADNumber")});
             this.xrLabel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(572.6249F, 38.63001F);
             this.xrLabel9.Name = "xrLabel9";
@@ -365,7 +365,7 @@ namespace ObveTra
             // 
             this.lblHeaderShippingDate.CanGrow = false;
             this.lblHeaderShippingDate.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyFormat.ShippingDateLabel")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Code")});
             this.lblHeaderShippingDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.lblHeaderShippingDate.Name = "lblHeaderShippingDate";
             this.lblHeaderShippingDate.StylePriority.UseFont = false;
@@ -411,7 +411,7 @@ namespace ObveTra
             this.lblDateFormat.CanGrow = false;
             this.lblDateFormat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3F);
-            this.lblDateFormat.Name = "lblDateFormat";
+            this.lblDateFormat.Name = "lblCreatedDate";
             this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDateFormat.SizeF = new System.Drawing.SizeF(181.2504F, 17.79F);
             this.lblDateFormat.StylePriority.UseBorders = false;
@@ -441,7 +441,7 @@ namespace ObveTra
             // xrTableCell26
             // 
             this.xrTableCell26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Terms")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.PaymentTermsName")});
             this.xrTableCell26.Name = "xrTableCell26";
             this.xrTableCell26.StylePriority.UseTextAlignment = false;
             this.xrTableCell26.Text = "xrTableCell26";
@@ -452,7 +452,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToContactPersonFax.CanGrow = false;
             this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ShipToContactPersonFax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerFax")});
             this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(612.4067F, 247.0268F);
             this.dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
@@ -481,7 +481,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToContactPersonPhone.CanGrow = false;
             this.dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ShipToContactPersonPhone")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerPhone")});
             this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(452.0668F, 247.0268F);
             this.dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
@@ -568,7 +568,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress4.CanGrow = false;
             this.dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ShipToAddress4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerShippingAddress4")});
             this.dataHeaderShipToAddress4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderShipToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 229.2369F);
             this.dataHeaderShipToAddress4.Name = "dataHeaderShipToAddress4";
@@ -583,7 +583,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress3.CanGrow = false;
             this.dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ShipToAddress3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerShippingAddress3")});
             this.dataHeaderShipToAddress3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderShipToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(401.0301F, 211.4469F);
             this.dataHeaderShipToAddress3.Name = "dataHeaderShipToAddress3";
@@ -598,7 +598,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress2.CanGrow = false;
             this.dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ShipToAddress2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerShippingAddress2")});
             this.dataHeaderShipToAddress2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderShipToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 193.6568F);
             this.dataHeaderShipToAddress2.Name = "dataHeaderShipToAddress2";
@@ -613,7 +613,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToAddress1.CanGrow = false;
             this.dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ShipToAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerShippingAddress1")});
             this.dataHeaderShipToAddress1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 175.8669F);
             this.dataHeaderShipToAddress1.Name = "dataHeaderShipToAddress1";
@@ -628,7 +628,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress4.CanGrow = false;
             this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.BillToAddress4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerBillingAddress4")});
             this.dataHeaderBillToAddress4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 233.11F);
             this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
@@ -643,7 +643,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress3.CanGrow = false;
             this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.BillToAddress3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerBillingAddress3")});
             this.dataHeaderBillToAddress3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 215.3201F);
             this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
@@ -658,7 +658,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress2.CanGrow = false;
             this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.BillToAddress2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerBillingAddress2")});
             this.dataHeaderBillToAddress2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 197.53F);
             this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
@@ -673,7 +673,7 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress1.CanGrow = false;
             this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.BillToAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerBillingAddress1")});
             this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 179.7401F);
             this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -688,7 +688,7 @@ namespace ObveTra
             // 
             this.dataHeaderCustomerName2.CanGrow = false;
             this.dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Company")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerName")});
             this.dataHeaderCustomerName2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 158.0769F);
             this.dataHeaderCustomerName2.Name = "dataHeaderCustomerName2";
@@ -703,7 +703,7 @@ namespace ObveTra
             // 
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Company")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.CustomerName")});
             this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 161.95F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
@@ -718,7 +718,7 @@ namespace ObveTra
             // 
             this.dataHeaderShipToContactPerson.CanGrow = false;
             this.dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ShipToContactPerson")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.ContactPerson")});
             this.dataHeaderShipToContactPerson.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 140.2868F);
             this.dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
@@ -776,7 +776,7 @@ namespace ObveTra
             // 
             this.dataCompanyWebsite.CanGrow = false;
             this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Website")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyWebSite")});
             this.dataCompanyWebsite.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(461.6896F, 419.5803F);
             this.dataCompanyWebsite.Name = "dataCompanyWebsite";
@@ -804,7 +804,7 @@ namespace ObveTra
             // 
             this.dataCompanyEmail.CanGrow = false;
             this.dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Email")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyEmail")});
             this.dataCompanyEmail.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(461.6851F, 401.6666F);
             this.dataCompanyEmail.Name = "dataCompanyEmail";
@@ -832,7 +832,7 @@ namespace ObveTra
             // 
             this.dataCompanyFax.CanGrow = false;
             this.dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Fax")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyFax")});
             this.dataCompanyFax.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(614.2938F, 383.8767F);
             this.dataCompanyFax.Name = "dataCompanyFax";
@@ -860,7 +860,7 @@ namespace ObveTra
             // 
             this.dataCompanyPhone.CanGrow = false;
             this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Phone")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyPhone")});
             this.dataCompanyPhone.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(461.6851F, 383.8766F);
             this.dataCompanyPhone.Name = "dataCompanyPhone";
@@ -888,7 +888,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress4.CanGrow = false;
             this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Address4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyAddress4")});
             this.dataCompanyAddress4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyAddress4.LocationFloat = new DevExpress.Utils.PointFloat(2.07382F, 437.3703F);
             this.dataCompanyAddress4.Name = "dataCompanyAddress4";
@@ -903,7 +903,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress3.CanGrow = false;
             this.dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Address3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyAddress3")});
             this.dataCompanyAddress3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(2.07382F, 419.5803F);
             this.dataCompanyAddress3.Name = "dataCompanyAddress3";
@@ -918,7 +918,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress2.CanGrow = false;
             this.dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Address2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyAddress2")});
             this.dataCompanyAddress2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(2.07382F, 401.7903F);
             this.dataCompanyAddress2.Name = "dataCompanyAddress2";
@@ -933,7 +933,7 @@ namespace ObveTra
             // 
             this.dataCompanyAddress1.CanGrow = false;
             this.dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Address1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyAddress1")});
             this.dataCompanyAddress1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(2.068583F, 383.8767F);
             this.dataCompanyAddress1.Name = "dataCompanyAddress1";
@@ -1124,7 +1124,7 @@ namespace ObveTra
             this.dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Message")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Note")});
             this.dataSummaryNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 27.20992F);
             this.dataSummaryNote.Multiline = true;
@@ -1179,7 +1179,7 @@ namespace ObveTra
             this.xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel1.CanGrow = false;
             this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Amount", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.DiscountPercent", "{0:n2}")});
             this.xrLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(580.0001F, 5.210018F);
             this.xrLabel1.Name = "xrLabel1";
@@ -1210,7 +1210,7 @@ namespace ObveTra
             this.dataDetailUOM.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailUOM.CanGrow = false;
             this.dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.UOM")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Unit")});
             this.dataDetailUOM.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(438.9719F, 5.210018F);
             this.dataDetailUOM.Name = "dataDetailUOM";
@@ -1243,7 +1243,7 @@ namespace ObveTra
             this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Qty", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Quantity", "{0:n2}")});
             this.dataDetailQuantity.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(398.9719F, 5.209986F);
             this.dataDetailQuantity.Name = "dataDetailQuantity";
@@ -1274,7 +1274,7 @@ namespace ObveTra
             // 
             this.dataDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.Description")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationDetail.ItemDescription")});
             this.dataDetailDescription.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(52.9F, 5.209986F);
             this.dataDetailDescription.Multiline = true;
@@ -1483,7 +1483,7 @@ namespace ObveTra
             // 
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.Name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaCompany.CompanyName")});
             this.xrLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 357.4584F);
             this.xrLabel2.Name = "xrLabel2";
@@ -1672,7 +1672,7 @@ namespace ObveTra
             // 
             this.dataSummaryAmountDue.CanGrow = false;
             this.dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.AmountDue", "{0:n2}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "QuotationQuery.Balance", "{0:n2}")});
             this.dataSummaryAmountDue.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.dataSummaryAmountDue.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 157.022F);
             this.dataSummaryAmountDue.Name = "dataSummaryAmountDue";

@@ -122,17 +122,22 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J22: each built-in layout written here, previewed the way QuotationForm joins it, shows the
-        // quotation's title, number, customer and both lines.
+        // J22: each built-in layout, previewed the way QuotationForm joins it, shows the quotation's title,
+        // number, date (layouts 1 and 5-7 through the date label QuotationForm fills), customer and both
+        // lines, and no design name in place of a value.
         [Theory]
-        [InlineData(-2)]
-        [InlineData(-3)]
-        [InlineData(-4)]
-        public void Preview_LayoutShowsCustomerAndLines(int template)
+        [InlineData(-2, "dd-MM-yyyy")]
+        [InlineData(-3, "dd-MM-yyyy")]
+        [InlineData(-4, "dd-MM-yyyy")]
+        [InlineData(-1, null)]
+        [InlineData(-5, null)]
+        [InlineData(-6, null)]
+        [InlineData(-7, null)]
+        public void Preview_LayoutShowsCustomerAndLines(int template, string dateFormat)
         {
             int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
             int id = Draft("Q-7");
-            new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Red gadget", Quantity = 1, UnitPrice = 40, Amount = 40, Seq = 2 });
+            new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Red gadget", Quantity = 1, UnitPrice = 40, Amount = 40, FinalAmount = 40, Seq = 2 });
             var info = new Quotation().Get(id);
             info.CustomerID = customer;
             new Quotation().Update(info);
@@ -146,9 +151,11 @@ namespace ObveTra.Tests
             using (var doc = UglyToad.PdfPig.PdfDocument.Open(pdf))
                 text = string.Join(" ", doc.GetPages().SelectMany(pg => pg.GetWords()).Select(w => w.Text));
             System.IO.File.Delete(pdf);
-            foreach (string expected in new[] { "QUOTATION", "Q-7", "Acme", "Blue widget", "100.00", "Red gadget", "40.00" })
+            string date = DateTime.Today.ToString(dateFormat ?? GlobalVariableInfo.DateFormat);
+            foreach (string expected in new[] { "QUOTATION", "Q-7", date, "Acme", "Blue widget", "100", "Red gadget", "40" })
                 Assert.Contains(expected, text);
             Assert.DoesNotContain("INVOICE", text);
+            Assert.DoesNotContain("xrLabel", text);
             main.Dispose();
         }
 
