@@ -179,6 +179,8 @@ namespace ObveTra
                 {
                     RibbonForm frmRibbon = (RibbonForm)this.MdiParent;
                     frmRibbon.SelectDefaultQuotationTemplate(QuotationID);
+                    // Generate Number is offered for a draft, as on the credit-note list.
+                    frmRibbon.biGenerateQuotation.Enabled = gridViewList.GetFocusedRowCellValue("Status").ToString() == "Draft";
                 }
             }
             catch (Exception)

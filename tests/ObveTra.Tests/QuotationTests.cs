@@ -48,12 +48,13 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J20: generating the number of the draft focused in the list gives it the next quotation code.
+        // J20: the ribbon offers Generate Number for the draft focused in the list, and it gives it the next quotation code.
         [Fact]
         public void GenerateNumber_ReplacesDraftCode()
         {
             int id = Draft("DRAFT");
             var main = MainWithList();
+            Assert.True(main.biGenerateQuotation.Enabled);
             string expected = new RefCode().Generate(1, true);
             WhenShown<Form>(box => { box.DialogResult = DialogResult.Yes; WhenShown<Form>(ok => ok.DialogResult = DialogResult.OK, IsBox); }, IsBox);
             Call(main, "btnSaveAsDraft_ItemClick", null, null);
