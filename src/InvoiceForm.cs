@@ -1048,18 +1048,18 @@ namespace ObveTra
                     xrPictureBox2.ImageUrl = TempSetting.AuthorizedSignatureURL;
                 }
 
-                DevExpress.XtraReports.UI.XRLabel xrLblInvoiceDate = (DevExpress.XtraReports.UI.XRLabel)invoice.FindControl("InvoiceDate", false);
+                DevExpress.XtraReports.UI.XRLabel xrLblInvoiceDate = (DevExpress.XtraReports.UI.XRLabel)invoice.FindControl("lblDateFormat", false);
 
                 if (xrLblInvoiceDate != null)
                 {
                     xrLblInvoiceDate.Text = sai.Date.ToString(GlobalVariableInfo.DateFormat);
                 }
 
-                DevExpress.XtraReports.UI.XRLabel xrLblInvoiceDueBy = (DevExpress.XtraReports.UI.XRLabel)invoice.FindControl("InvoiceDueBy", false);
+                DevExpress.XtraReports.UI.XRLabel xrLblInvoiceDueBy = (DevExpress.XtraReports.UI.XRLabel)invoice.FindControl("lblShippingDateFormat", false);
 
                 if (xrLblInvoiceDueBy != null)
                 {
-                    // The "InvoiceDueBy" label is filled from ShippingDate, not DueBy.
+                    // The shipping-date label, under the delivery-date caption, shows ShippingDate.
                     xrLblInvoiceDueBy.Text = sai.ShippingDate.ToString(GlobalVariableInfo.DateFormat);
                 }
 

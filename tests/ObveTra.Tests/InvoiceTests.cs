@@ -239,6 +239,8 @@ namespace ObveTra.Tests
                 Assert.Contains(t == -1 ? " 20.00 " : " 8.00 ", Line(text, "Red gadget"));
                 // Layouts 1 and 4 take the customer through hidden strings.
                 if (t != -1 && t != -4) Assert.Contains("Acme Ltd", text);
+                // Layouts 1 and 2 print the invoice date in the program's format through their date label.
+                if (t >= -2) Assert.Matches(System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString(GlobalVariableInfo.DateFormat)) + "(?! 00)", text);
                 var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
                 note.Show();
                 text = PreviewText(note, "printControl2");
