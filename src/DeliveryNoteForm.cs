@@ -727,7 +727,7 @@ namespace ObveTra
 				this.printControl2.PrintingSystem.ExportToPdf(File);
 
                 fSendFax frmSendFax = new fSendFax();
-                frmSendFax.Type = "Delivery";
+                frmSendFax.Type = "DeliveryOrder";
                 frmSendFax.DocumentID = InvoiceID;
                 frmSendFax.FilePath = File;
                 frmSendFax.ShowDialog();

@@ -1588,7 +1588,7 @@ namespace ObveTra
                 printControl1.PrintingSystem.ExportToPdf(FileName);
 
                 fSendFax f = new fSendFax();
-                f.Type = "S";
+                f.Type = "Invoice";
                 f.DocumentID = this.InvoiceID;
                 f.FilePath = FileName;
 

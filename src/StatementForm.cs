@@ -1569,7 +1569,7 @@ namespace ObveTra
                 printControl1.PrintingSystem.ExportToPdf(Filename);
 
                 fSendFax ofSendFax = new fSendFax();
-                ofSendFax.Type = "Statement";
+                ofSendFax.Type = "Customer";
                 ofSendFax.DocumentID = CustomerID;
                 ofSendFax.FilePath = Filename;
                 System.Windows.Forms.DialogResult result = ofSendFax.ShowDialog();

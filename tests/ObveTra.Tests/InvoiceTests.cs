@@ -255,6 +255,26 @@ namespace ObveTra.Tests
             }
         }
 
+        // J46: the fax window opened from the invoice and delivery-note previews names the document it sends.
+        [Fact]
+        public void J46_FaxFromPreviewNamesTheDocument()
+        {
+            int id = Saved("INV-1");
+            string from = null;
+            var invoice = new InvoiceForm { MdiParent = main, InvoiceID = id, TemplateID = -2 };
+            invoice.Show();
+            WhenShown<fSendFax>(f => { from = Text(f, "txtFromCompany"); f.Close(); });
+            Click(Field<BarItem>(invoice, "exportToolItem"));
+            Assert.Equal("INV-1", from);
+            var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = -2 };
+            note.Show();
+            WhenShown<fSendFax>(f => { from = Text(f, "txtFromCompany"); f.Close(); });
+            Click(Field<BarItem>(note, "exportContentBarButtonItem"));
+            Assert.Equal("DO-INV-1", from);
+            invoice.Close();
+            note.Close();
+        }
+
         // J34: the payment tab the ribbon opens for the focused invoice can be saved from the ribbon.
         [Fact]
         public void J34_PaymentTabEnablesSave()
