@@ -40,5 +40,28 @@ namespace ObveTra.Tests
             Assert.Contains("Red gadget", text);
             Assert.Contains("80.00", text);
         }
+
+        // J37/J47: delivery-note layout 2 fits its A5 page, so the exported PDF shows the number and the quantity column on it.
+        [Fact]
+        public void DeliveryNoteLayout2_PdfKeepsNumberAndQuantity()
+        {
+            GlobalVariableInfo.CompanyID = 1;
+            int id = new Invoice().Add(new InvoiceInfo { Code = "INV-1", DOCode = "DO-1", Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = 1 });
+            new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Blue widget", Unit = "pc", UnitPrice = 12.5m, Quantity = 3, FinalAmount = 37.5m, Seq = 1 });
+            var note = new DeliveryNoteForm { InvoiceID = id, TemplateID = -2 };
+            note.Show();
+            string pdf = Path.Combine(Path.GetTempPath(), "note-" + Guid.NewGuid() + ".pdf");
+            Field<PrintControl>(note, "printControl2").PrintingSystem.ExportToPdf(pdf);
+            note.Close();
+
+            using (var doc = PdfDocument.Open(pdf))
+            {
+                var page = doc.GetPage(1);
+                var shown = page.GetWords().Where(w => w.BoundingBox.Right <= page.Width).Select(w => w.Text).ToList();
+                Assert.Contains("DO-1", shown);
+                Assert.Contains("3.00", shown);
+            }
+            File.Delete(pdf);
+        }
     }
 }
