@@ -156,6 +156,8 @@ namespace DevExpress.XtraEditors
             ShowFormat();
             EditValueChanged?.Invoke(this, e);
         }
+        // Mono's picker marks the clicked part but leaves the keyboard where it was, so typed digits went elsewhere.
+        protected override void OnMouseDown(MouseEventArgs e) { Focus(); base.OnMouseDown(e); }
         public string ToolTip { get => tip; set { tip = value; Tips.Set(this, tipTitle, tip); } }
         public string ToolTipTitle { get => tipTitle; set { tipTitle = value; Tips.Set(this, tipTitle, tip); } }
     }
