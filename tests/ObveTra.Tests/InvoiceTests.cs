@@ -239,6 +239,8 @@ namespace ObveTra.Tests
                 Assert.Contains(t == -1 ? " 20.00 " : " 8.00 ", Line(text, "Red gadget"));
                 // Layouts 1 and 4 take the customer through hidden strings.
                 if (t != -1 && t != -4) Assert.Contains("Acme Ltd", text);
+                // Layouts 1 and 2 print the invoice date in the program's format through their date label.
+                if (t >= -2) Assert.Matches(System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString(GlobalVariableInfo.DateFormat)) + "(?! 00)", text);
                 var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
                 note.Show();
                 text = PreviewText(note, "printControl2");
@@ -251,6 +253,26 @@ namespace ObveTra.Tests
                 invoice.Close();
                 note.Close();
             }
+        }
+
+        // J46: the fax window opened from the invoice and delivery-note previews names the document it sends.
+        [Fact]
+        public void J46_FaxFromPreviewNamesTheDocument()
+        {
+            int id = Saved("INV-1");
+            string from = null;
+            var invoice = new InvoiceForm { MdiParent = main, InvoiceID = id, TemplateID = -2 };
+            invoice.Show();
+            WhenShown<fSendFax>(f => { from = Text(f, "txtFromCompany"); f.Close(); });
+            Click(Field<BarItem>(invoice, "exportToolItem"));
+            Assert.Equal("INV-1", from);
+            var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = -2 };
+            note.Show();
+            WhenShown<fSendFax>(f => { from = Text(f, "txtFromCompany"); f.Close(); });
+            Click(Field<BarItem>(note, "exportContentBarButtonItem"));
+            Assert.Equal("DO-INV-1", from);
+            invoice.Close();
+            note.Close();
         }
 
         // J34: the payment tab the ribbon opens for the focused invoice can be saved from the ribbon.
