@@ -620,7 +620,7 @@ namespace ObveTra
                             template.Loading = false;
 
                             //bind ShowExample row to update language
-                            template.ShowExample(int.Parse(template.cboQuotationTemplate.EditValue.ToString()), "quotation");
+                            template.ShowExample(int.Parse(template.cboQuotationTemplate.EditValue.ToString()), "Quotation");
                             break;
                         case "fRefCode":
                             fRefCode refCode = (fRefCode)form;
