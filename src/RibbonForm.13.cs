@@ -206,6 +206,8 @@ namespace ObveTra
             else if (name == ScreenName.Sales || name == ScreenName.SalesDetail) biNewSales_ItemClick(sender, e);
             else if (name == ScreenName.Inventory || name == ScreenName.InventoryDetail) biNewInventory_ItemClick(sender, e);
             else if (name == ScreenName.Company || name == ScreenName.CompanyDetail) biNewCompany_ItemClick(sender, e);
+            else if (name == ScreenName.CustomTemplate) biTemplate_ItemClick(sender, e);
+            else if (name == ScreenName.Attachment && new fAttachmentAdd().ShowDialog() == DialogResult.OK) fAttachment.BindData();
         }
 
         private void biNewCreditNoteItem_ItemClick(object sender, ItemClickEventArgs e) { ShowNew(new fCreditNoteDetail() { IsNew = true }); }
@@ -537,7 +539,7 @@ namespace ObveTra
 
         private void DeleteAttachment(int pAttachmentID, string pFileName)
         {
-            DeleteRecord(pFileName, () => new Attachment().Delete(pAttachmentID), ScreenName.Attachment, f => ((fAttachment)f).BindData(), null, null);
+            DeleteRecord(pFileName, () => { string file = new Attachment().Get(pAttachmentID).FileURL; new Attachment().Delete(pAttachmentID); if (System.IO.File.Exists(file)) System.IO.File.Delete(file); }, ScreenName.Attachment, f => ((fAttachment)f).BindData(), null, null);
         }
 
         private void DeleteCompany(int pCompanyID, string pCompanyName)
