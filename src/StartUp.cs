@@ -559,6 +559,7 @@ namespace ObveTra
 
 
                     GlobalVariableInfo.CurrentTime = infoSetting.DefaultCurrentTime;
+                    GlobalVariableInfo.DateFormat = infoSetting.DateFormat;
 
                     string strDirName = Application.StartupPath + @"\xin.temp";
                     if (System.IO.Directory.Exists(strDirName))

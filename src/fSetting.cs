@@ -73,6 +73,7 @@ namespace ObveTra
                 info.DefaultCurrentTime = chkCurrentTime.Checked;
                 setting.Update(info, GlobalVariableInfo.CompanyID);
                 GlobalVariableInfo.CurrentTime = info.DefaultCurrentTime;
+                GlobalVariableInfo.DateFormat = info.DateFormat;
             }
             catch (Exception ex)
             {

@@ -81,7 +81,7 @@ CREATE TABLE tblSetting (
     DefaultNoteQuotation          TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
     DefaultNoteInvoice            TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
     DefaultNoteCreditNote         TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
-    DateFormat                    TEXT COLLATE NOCASE NOT NULL DEFAULT '',  -- a format string (Update writes it quoted)
+    DateFormat                    TEXT COLLATE NOCASE NOT NULL DEFAULT 'MM/dd/yyyy',  -- a format string (Update writes it quoted)
     DefaultCurrentTime            BIT     NOT NULL DEFAULT 0,
     AuthorizedSignatureURL        TEXT COLLATE NOCASE    NOT NULL DEFAULT '',
     BackupReminder                NUMERIC(19,4) NOT NULL DEFAULT 0,

@@ -117,7 +117,7 @@ namespace ObveTra.Tests
             Assert.Equal("Second Branch", GlobalVariableInfo.CompanyName);
         }
 
-        // J77: general settings saved from the settings window are read back.
+        // J77: general settings saved from the settings window are read back and applied.
         [Fact]
         public void J77_GeneralSettingsAreSaved()
         {
@@ -137,6 +137,9 @@ namespace ObveTra.Tests
             Assert.True(s.PrintWaterMark);
             Assert.Equal("yyyy-MM-dd", s.DateFormat);
             Assert.False(s.DefaultCurrentTime);
+            // The chosen date format is the one the screens and prints use from then on.
+            Assert.Equal("yyyy-MM-dd", GlobalVariableInfo.DateFormat);
+            GlobalVariableInfo.DateFormat = "d";
         }
 
         // J78: a password set in the security window is saved by the ribbon's Save.
