@@ -1005,10 +1005,15 @@ SELECT n.*, li.COL_SEQ AS RowIndex, li.COL_ITEM_CODE AS ItemCode, li.COL_ITEM_DE
        li.COL_FINAL_AMOUNT AS TotalPrice, li.COL_UNIT AS Uom, pt.Description AS PaymentTerms,
        n.TotalTax1 + n.TotalTax2 + n.TotalTax3 AS TaxTotal, n.Balance AS AmountDue,
        n.Note AS SalesNote, co.CompanyName, co.RegistrationNo, co.TaxNumberLabel, co.TaxNumber,
-       co.Phone, co.Fax, co.Email, co.Website, co.Address1, co.Address2, co.Address3, co.Address4
+       co.Phone, co.Fax, co.Email, co.Website, co.Address1, co.Address2, co.Address3, co.Address4,
+       bc.Name AS BillToContactPersonName, bc.Phone AS BillToContactPersonTelephoneNumber,
+       bc.Fax AS BillToContactPersonFaxNumber, sc.Name AS ShipToContactPersonName,
+       sc.Phone AS ShipToContactPersonTelephoneNumber, sc.Fax AS ShipToContactPersonFaxNumber
 FROM CreditNote n
 LEFT JOIN CREDIT_NOTE_ITEM li ON li.COL_CREDIT_NOTE_ID = n.CreditNoteID
 LEFT JOIN company co ON co.Active = 1
+LEFT JOIN tblCustomerContact bc ON bc.CustomerContactID = n.BillingCustomerContactID
+LEFT JOIN tblCustomerContact sc ON sc.CustomerContactID = n.ShippingCustomerContactID
 LEFT JOIN PaymentTerms pt ON pt.PaymentTermsID = n.PaymentTermsID;
 
 -- Report views used by ReportClass.cs. None of their names or columns appear anywhere else.

@@ -141,15 +141,19 @@ namespace ObveTra.Tests
         }
 
         // J44: each built-in layout chosen from the ribbon previews the focused credit note as a credit note, with its
-        // customer, its date, both lines (with the line discount) and the total, and the choice is kept.
+        // customer, its date, both lines (with the line discount) and the total, and the choice is kept; layout 6 (and 13)
+        // shows the bill-to and ship-to contacts' name, phone and fax.
         [Theory]
         [InlineData(1)] [InlineData(2)] [InlineData(3)] [InlineData(4)] [InlineData(5)] [InlineData(6)] [InlineData(7)]
         [InlineData(8)] [InlineData(9)] [InlineData(10)] [InlineData(11)] [InlineData(12)] [InlineData(13)] [InlineData(14)]
         public void Print_EveryBuiltInLayoutShowsTheNote(int layout)
         {
-            int id = Note("CN-1", new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" }));
+            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            int id = Note("CN-1", customer);
             new CreditNoteItem().Add(new CreditNoteItemInfo { CreditNoteID = id, ItemDescription = "Spare bolt", Unit = "pc", UnitPrice = 5m, Quantity = 3, Amount = 15m, DiscountPercent = 20m, DiscountAmount = 3m, FinalAmount = 12m, Seq = 2 });
-            new DbAdapter().ExecuteNonQuery("UPDATE CreditNote SET SubTotal = 102, Total = 102, Balance = 102 WHERE CreditNoteID = " + id);
+            int bill = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bea Bill", Phone = "555-0101", Fax = "555-0102" });
+            int ship = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Sam Ship", Phone = "555-0201", Fax = "555-0202" });
+            new DbAdapter().ExecuteNonQuery("UPDATE CreditNote SET SubTotal = 102, Total = 102, Balance = 102, BillingCustomerContactID = " + bill + ", ShippingCustomerContactID = " + ship + " WHERE CreditNoteID = " + id);
             var main = MainWithList(out _);
             Call(main, "BarButtonItem_OnClickCreditNoteTemplate", null, new ItemClickEventArgs(new BarButtonItem { Name = "-" + layout }));
             Application.DoEvents();
@@ -172,6 +176,7 @@ namespace ObveTra.Tests
             // Layout 1 has no discount column.
             if (layout % 7 != 1) Assert.Contains(" 20.00 ", text.Split('\n').First(l => l.Contains("Spare bolt")));
             if (layout % 7 == 6) Assert.Matches(@"NET AMOUNT :\s*\S*102\.00", text);
+            if (layout % 7 == 6) foreach (string s in new[] { "Bea Bill", "555-0101", "555-0102", "Sam Ship", "555-0201", "555-0202" }) Assert.Contains(s, text);
             Assert.Equal(-layout, new CreditNote().Get(id).CreditNoteTemplateID);
             // Another layout picked while the preview is in front finds no note to print and leaves the choice as it was.
             Call(main, "BarButtonItem_OnClickCreditNoteTemplate", null, new ItemClickEventArgs(new BarButtonItem { Name = "-3" }));
