@@ -75,6 +75,12 @@ namespace ObveTra {
 		public Report19File() {
 			InitializeComponent();
 		}
+
+		// The row prints the name of the customer it holds (blank where Report19 blanks a repeated customer).
+		private void xrLabel15_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("Customer")));
+			xrLabel15.Text = new Customer().Get(id).CustomerName;
+		}
 		#region DevExpress Component Creator | Don't modify the code located in this comment block
 
 		/// <summary>
@@ -344,8 +350,7 @@ namespace ObveTra {
 			xrLabel21.StylePriority.UseTextAlignment = false;
 			xrLabel21.Text = "xrLabel21";
 			xrLabel21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-			xrLabel15.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																				   new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer", "{0}")});
+			xrLabel15.BeforePrint += new System.Drawing.Printing.PrintEventHandler(xrLabel15_BeforePrint);
 			xrLabel15.Name = "xrLabel15";
 			xrLabel15.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			xrLabel15.SizeF = new System.Drawing.SizeF(92.71165F, 23F);

@@ -71,7 +71,7 @@ namespace ObveTra.Tests
         [InlineData("Report15", "60.00", "660.00")]
         [InlineData("Report17", "-55.00", "605.00")]
         [InlineData("Report18", "Ann Seller", "55.00", "Bob Seller", "550.00", "605.00")]
-        [InlineData("Report19", "60 Paid Invoice", "INV-1", "INVOICE NO. DATE CUSTOMER STATUS D E S C R I P T I O N BALANCE AMOUNT PAID GST")]
+        [InlineData("Report19", "60 Paid Invoice", "INV-1", "Acme Ltd UnPaid", "INVOICE NO. DATE CUSTOMER STATUS D E S C R I P T I O N BALANCE AMOUNT PAID GST")]
         public void ManagementReport_PreviewsTheDataAndExportsPdf(string form, params string[] expected)
         {
             string text;
