@@ -81,6 +81,24 @@ namespace ObveTra.Tests
                 Assert.Contains(e, text);
         }
 
+        // J75: a company added in the program has the report windows' filter rows, so a report window builds its page on it.
+        [Fact]
+        public void AddedCompany_ReportWindowBuildsItsPage()
+        {
+            int company = new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
+            new CommonFunction().NewCompanyDefaultData(company);
+            GlobalVariableInfo.CompanyID = company;
+            try
+            {
+                Invoice(7, new Customer().Add(new CustomerInfo { CustomerName = "Zed Client" }), new Sales().Add(new SalesInfo { SalesName = "Zoe Seller" }), 0, 70m);
+                string text;
+                using (var f = new Report1())
+                    text = PreviewPdfText(f);
+                Assert.Contains("Zed Client", text);
+            }
+            finally { GlobalVariableInfo.CompanyID = 1; }
+        }
+
         // Ageing (J96, J89): an unpaid invoice falls in the bucket of its age past the overdue days; a paid one in none.
         [Fact]
         public void Ageing_BucketsByDaysPastDue()
