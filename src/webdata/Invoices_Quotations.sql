@@ -1017,6 +1017,7 @@ LEFT JOIN tblCustomerContact sc ON sc.CustomerContactID = n.ShippingCustomerCont
 LEFT JOIN PaymentTerms pt ON pt.PaymentTermsID = n.PaymentTermsID;
 
 -- Report views used by ReportClass.cs. None of their names or columns appear anywhere else.
+-- Those over invoices and quotations hold the active company's only, as their lists do (credit notes carry no company).
 -- Active is compared with clsBO.true_ (not in the repo; 1 is assumed).
 -- vw_Invoices / vw_CreditNotes  [guess]: Report8List does "SELECT *, 'Y' ... UNION SELECT *, 'N' ...",
 -- so the two views must have the same number of columns in the same order.
@@ -1032,7 +1033,8 @@ SELECT CASE WHEN i.Status IN (1,2,3) THEN 1 ELSE 0 END AS Active,
        c.ContactPerson AS CustomerContactPerson, c.Phone AS CustomerContactNo
 FROM Invoice i
 LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID
-LEFT JOIN sales s ON s.sales_id = i.SalesID;
+LEFT JOIN sales s ON s.sales_id = i.SalesID
+WHERE i.CompanyID = (SELECT CompanyID FROM company WHERE Active = 1);
 
 CREATE VIEW vw_CreditNotes AS
 SELECT 1 AS Active,
@@ -1053,7 +1055,7 @@ SELECT 1 AS Active, q.Code AS QuotationNo, q.Date AS QuotationDate, q.CustomerID
        q.SubTotal - q.Discount AS QuotationTotal,
        q.TotalTax1 + q.TotalTax2 + q.TotalTax3 AS QuotationGST,
        q.Total AS QuotationNetTotal
-FROM Quotation q;
+FROM Quotation q WHERE q.CompanyID = (SELECT CompanyID FROM company WHERE Active = 1);
 
 -- The next three carry the column names ReportClass.cs and its readers (Report4, Report6, Report7) use.
 -- vw_Receive: the payments received ('Receipt' is the receipt text ReportClass compares DocType with).
@@ -1061,7 +1063,7 @@ CREATE VIEW vw_Receive AS
 SELECT i.InvoiceCode AS DocNo, r.date AS DocDate, r.date AS DocDateGrouping, i.Note AS Remarks, r.remark AS Description,
        i.CustomerID, i.SalesID, 'Receipt' AS DocType, 0 AS NetTotal, r.amount AS PaidNetTotal,
        0 AS TempNetTotal, r.amount AS Total, 0 AS GST, r.active AS Active
-FROM receive r JOIN Invoice i ON i.InvoiceID = r.invoice_id;
+FROM receive r JOIN Invoice i ON i.InvoiceID = r.invoice_id WHERE i.CompanyID = (SELECT CompanyID FROM company WHERE Active = 1);
 CREATE VIEW vw_InvoiceSales AS
 SELECT i.Active, i.InvoiceNo, i.InvoiceDate, i.CustomerID, i.CustomerOrderNo, i.InvoiceNetTotal,
        i.SalesTitle, s.name AS SalesName, s.phone AS SalesMobile, s.phone AS SalesHomeNo,
@@ -1081,7 +1083,8 @@ SELECT r.active AS Active, r.receive_id AS ReceiveNo, c.CustomerName AS ReceiveF
        c.BillingAddress3 AS UserState, c.BillingAddress4 AS UserCountry
 FROM receive r
 JOIN Invoice i ON i.InvoiceID = r.invoice_id
-LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID;
+LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID
+WHERE i.CompanyID = (SELECT CompanyID FROM company WHERE Active = 1);
 
 -- =====================================================================
 -- Seed rows a new database needs before the program starts.

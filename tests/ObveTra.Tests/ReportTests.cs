@@ -81,12 +81,13 @@ namespace ObveTra.Tests
                 Assert.Contains(e, text);
         }
 
-        // J75: a company added in the program has the report windows' filter rows, so a report window builds its page on it.
+        // J75: a company added in the program and made active has the report windows' filter rows, so a report window builds its page on it, of its own invoices only.
         [Fact]
         public void AddedCompany_ReportWindowBuildsItsPage()
         {
             int company = new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
             new CommonFunction().NewCompanyDefaultData(company);
+            new Company().SetActive(company);
             GlobalVariableInfo.CompanyID = company;
             try
             {
@@ -95,8 +96,9 @@ namespace ObveTra.Tests
                 using (var f = new Report1())
                     text = PreviewPdfText(f);
                 Assert.Contains("Zed Client", text);
+                Assert.DoesNotContain("INV-1", text);
             }
-            finally { GlobalVariableInfo.CompanyID = 1; }
+            finally { new Company().SetActive(1); GlobalVariableInfo.CompanyID = 1; }
         }
 
         // Ageing (J96, J89): an unpaid invoice falls in the bucket of its age past the overdue days; a paid one in none.
