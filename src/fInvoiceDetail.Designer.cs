@@ -193,32 +193,46 @@ namespace ObveTra
             this.pnlDetail = new System.Windows.Forms.Panel();
             this.pnlTotal = new System.Windows.Forms.Panel();
             this.pnlCard = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
             this.txtCode = new DevExpress.XtraEditors.TextEdit();
             this.txtInvoiceCode = new DevExpress.XtraEditors.TextEdit();
+            this.label2 = new System.Windows.Forms.Label();
             this.txtDOCode = new DevExpress.XtraEditors.TextEdit();
             this.lkRefDONo = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.label3 = new System.Windows.Forms.Label();
             this.txtDate = new DevExpress.XtraEditors.DateEdit();
             this.cboDateTime = new DevExpress.XtraEditors.LookUpEdit();
+            this.label4 = new System.Windows.Forms.Label();
             this.cboShippingCustomerContact = new DevExpress.XtraEditors.LookUpEdit();
             this.lkShippingAddress = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.label5 = new System.Windows.Forms.Label();
             this.dtShippingDate = new DevExpress.XtraEditors.DateEdit();
             this.cboShippingDateTime = new DevExpress.XtraEditors.LookUpEdit();
+            this.label6 = new System.Windows.Forms.Label();
             this.txtShippingTerms = new DevExpress.XtraEditors.TextEdit();
+            this.label7 = new System.Windows.Forms.Label();
             this.txtOrderNo = new DevExpress.XtraEditors.TextEdit();
             this.btnDummyFocus = new DevExpress.XtraEditors.SimpleButton();
             this.lblVoid = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
             this.cboCustomer = new DevExpress.XtraEditors.LookUpEdit();
             this.cboCustomer1 = new DevExpress.XtraEditors.LookUpEdit();
             this.lkAddress = new DevExpress.XtraEditors.HyperLinkEdit();
             this.cboTerritory = new DevExpress.XtraEditors.LookUpEdit();
             this.lkTerritory = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.label9 = new System.Windows.Forms.Label();
             this.cboBillingCustomerContact = new DevExpress.XtraEditors.LookUpEdit();
+            this.label10 = new System.Windows.Forms.Label();
             this.cboSales = new DevExpress.XtraEditors.LookUpEdit();
+            this.label11 = new System.Windows.Forms.Label();
             this.cboPaymentTerms = new DevExpress.XtraEditors.LookUpEdit();
             this.lkPaymentTerms = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.label12 = new System.Windows.Forms.Label();
             this.dtDueBy = new DevExpress.XtraEditors.DateEdit();
             this.cboDueByTime = new DevExpress.XtraEditors.LookUpEdit();
+            this.label13 = new System.Windows.Forms.Label();
             this.cboCurrency = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.label14 = new System.Windows.Forms.Label();
             this.txtPaymentMethod = new DevExpress.XtraEditors.TextEdit();
             this.lblVoid2 = new System.Windows.Forms.Label();
             this.btnReferenceCode = new DevExpress.XtraEditors.SimpleButton();
@@ -302,11 +316,17 @@ namespace ObveTra
             this.lblLastSaveDateTime = new System.Windows.Forms.Label();
             this.txtNote = new DevExpress.XtraEditors.MemoEdit();
             this.lblVoid4 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
             this.txtSubTotal = new DevExpress.XtraEditors.TextEdit();
+            this.label16 = new System.Windows.Forms.Label();
             this.txtDiscount = new DevExpress.XtraEditors.TextEdit();
+            this.label17 = new System.Windows.Forms.Label();
             this.txtShipping = new DevExpress.XtraEditors.TextEdit();
+            this.label18 = new System.Windows.Forms.Label();
             this.txtTotal = new DevExpress.XtraEditors.TextEdit();
+            this.label19 = new System.Windows.Forms.Label();
             this.txtDeposit = new DevExpress.XtraEditors.TextEdit();
+            this.label20 = new System.Windows.Forms.Label();
             this.txtBalance = new DevExpress.XtraEditors.TextEdit();
             this.txtLVSummaryDiscount = new DevExpress.XtraEditors.TextEdit();
             this.txtIODocSummaryAmount = new DevExpress.XtraEditors.TextEdit();
@@ -390,17 +410,24 @@ namespace ObveTra
             this.pnlMaster1.Location = new System.Drawing.Point(0, 0);
             this.pnlMaster1.Name = "pnlMaster1";
             this.pnlMaster1.Size = new System.Drawing.Size(330, 212);
+            this.pnlMaster1.Controls.Add(this.label1);
             this.pnlMaster1.Controls.Add(this.txtCode);
             this.pnlMaster1.Controls.Add(this.txtInvoiceCode);
+            this.pnlMaster1.Controls.Add(this.label2);
             this.pnlMaster1.Controls.Add(this.txtDOCode);
             this.pnlMaster1.Controls.Add(this.lkRefDONo);
+            this.pnlMaster1.Controls.Add(this.label3);
             this.pnlMaster1.Controls.Add(this.txtDate);
             this.pnlMaster1.Controls.Add(this.cboDateTime);
+            this.pnlMaster1.Controls.Add(this.label4);
             this.pnlMaster1.Controls.Add(this.cboShippingCustomerContact);
             this.pnlMaster1.Controls.Add(this.lkShippingAddress);
+            this.pnlMaster1.Controls.Add(this.label5);
             this.pnlMaster1.Controls.Add(this.dtShippingDate);
             this.pnlMaster1.Controls.Add(this.cboShippingDateTime);
+            this.pnlMaster1.Controls.Add(this.label6);
             this.pnlMaster1.Controls.Add(this.txtShippingTerms);
+            this.pnlMaster1.Controls.Add(this.label7);
             this.pnlMaster1.Controls.Add(this.txtOrderNo);
             this.pnlMaster1.Controls.Add(this.btnDummyFocus);
             this.pnlMaster1.Controls.Add(this.lblVoid);
@@ -411,18 +438,25 @@ namespace ObveTra
             this.pnlMaster2.Name = "pnlMaster2";
             this.pnlMaster2.Size = new System.Drawing.Size(330, 212);
             this.pnlMaster2.AutoScroll = true;
+            this.pnlMaster2.Controls.Add(this.label8);
             this.pnlMaster2.Controls.Add(this.cboCustomer);
             this.pnlMaster2.Controls.Add(this.cboCustomer1);
             this.pnlMaster2.Controls.Add(this.lkAddress);
             this.pnlMaster2.Controls.Add(this.cboTerritory);
             this.pnlMaster2.Controls.Add(this.lkTerritory);
+            this.pnlMaster2.Controls.Add(this.label9);
             this.pnlMaster2.Controls.Add(this.cboBillingCustomerContact);
+            this.pnlMaster2.Controls.Add(this.label10);
             this.pnlMaster2.Controls.Add(this.cboSales);
+            this.pnlMaster2.Controls.Add(this.label11);
             this.pnlMaster2.Controls.Add(this.cboPaymentTerms);
             this.pnlMaster2.Controls.Add(this.lkPaymentTerms);
+            this.pnlMaster2.Controls.Add(this.label12);
             this.pnlMaster2.Controls.Add(this.dtDueBy);
             this.pnlMaster2.Controls.Add(this.cboDueByTime);
+            this.pnlMaster2.Controls.Add(this.label13);
             this.pnlMaster2.Controls.Add(this.cboCurrency);
+            this.pnlMaster2.Controls.Add(this.label14);
             this.pnlMaster2.Controls.Add(this.txtPaymentMethod);
             this.pnlMaster2.Controls.Add(this.lblVoid2);
             // 
@@ -520,11 +554,17 @@ namespace ObveTra
             this.pnlTotal.Location = new System.Drawing.Point(210, 542);
             this.pnlTotal.Name = "pnlTotal";
             this.pnlTotal.Size = new System.Drawing.Size(180, 182);
+            this.pnlTotal.Controls.Add(this.label15);
             this.pnlTotal.Controls.Add(this.txtSubTotal);
+            this.pnlTotal.Controls.Add(this.label16);
             this.pnlTotal.Controls.Add(this.txtDiscount);
+            this.pnlTotal.Controls.Add(this.label17);
             this.pnlTotal.Controls.Add(this.txtShipping);
+            this.pnlTotal.Controls.Add(this.label18);
             this.pnlTotal.Controls.Add(this.txtTotal);
+            this.pnlTotal.Controls.Add(this.label19);
             this.pnlTotal.Controls.Add(this.txtDeposit);
+            this.pnlTotal.Controls.Add(this.label20);
             this.pnlTotal.Controls.Add(this.txtBalance);
             this.pnlTotal.Controls.Add(this.txtLVSummaryDiscount);
             this.pnlTotal.Controls.Add(this.txtIODocSummaryAmount);
@@ -578,77 +618,127 @@ namespace ObveTra
             this.pnlCard.Controls.Add(this.ttPrintPrivate);
             this.pnlCard.Controls.Add(this.ttSTitle);
             // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(10, 8);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(95, 20);
+            this.label1.Text = "Invoice no.:";
+            // 
             // txtCode
             // 
-            this.txtCode.Location = new System.Drawing.Point(10, 8);
+            this.txtCode.Location = new System.Drawing.Point(110, 8);
             this.txtCode.Name = "txtCode";
             this.txtCode.Size = new System.Drawing.Size(160, 20);
             // 
             // txtInvoiceCode
             // 
-            this.txtInvoiceCode.Location = new System.Drawing.Point(10, 34);
+            this.txtInvoiceCode.Location = new System.Drawing.Point(110, 8);
             this.txtInvoiceCode.Name = "txtInvoiceCode";
             this.txtInvoiceCode.Size = new System.Drawing.Size(160, 20);
+            this.txtInvoiceCode.Visible = false;
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(10, 34);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(95, 20);
+            this.label2.Text = "Delivery note no.:";
             // 
             // txtDOCode
             // 
-            this.txtDOCode.Location = new System.Drawing.Point(10, 60);
+            this.txtDOCode.Location = new System.Drawing.Point(110, 34);
             this.txtDOCode.Name = "txtDOCode";
             this.txtDOCode.Size = new System.Drawing.Size(160, 20);
             // 
             // lkRefDONo
             // 
-            this.lkRefDONo.Location = new System.Drawing.Point(10, 86);
+            this.lkRefDONo.Location = new System.Drawing.Point(300, 34);
             this.lkRefDONo.Name = "lkRefDONo";
-            this.lkRefDONo.Size = new System.Drawing.Size(160, 20);
+            this.lkRefDONo.Size = new System.Drawing.Size(30, 20);
             this.lkRefDONo.Text = "";
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(10, 60);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(95, 20);
+            this.label3.Text = "Invoice date:";
             // 
             // txtDate
             // 
-            this.txtDate.Location = new System.Drawing.Point(10, 112);
+            this.txtDate.Location = new System.Drawing.Point(110, 60);
             this.txtDate.Name = "txtDate";
-            this.txtDate.Size = new System.Drawing.Size(160, 20);
+            this.txtDate.Size = new System.Drawing.Size(90, 20);
             // 
             // cboDateTime
             // 
-            this.cboDateTime.Location = new System.Drawing.Point(10, 138);
+            this.cboDateTime.Location = new System.Drawing.Point(203, 60);
             this.cboDateTime.Name = "cboDateTime";
-            this.cboDateTime.Size = new System.Drawing.Size(160, 20);
+            this.cboDateTime.Size = new System.Drawing.Size(65, 20);
+            // 
+            // label4
+            // 
+            this.label4.Location = new System.Drawing.Point(10, 86);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(95, 20);
+            this.label4.Text = "Shipping contact:";
             // 
             // cboShippingCustomerContact
             // 
-            this.cboShippingCustomerContact.Location = new System.Drawing.Point(10, 164);
+            this.cboShippingCustomerContact.Location = new System.Drawing.Point(110, 86);
             this.cboShippingCustomerContact.Name = "cboShippingCustomerContact";
             this.cboShippingCustomerContact.Size = new System.Drawing.Size(160, 20);
             // 
             // lkShippingAddress
             // 
-            this.lkShippingAddress.Location = new System.Drawing.Point(10, 190);
+            this.lkShippingAddress.Location = new System.Drawing.Point(110, 190);
             this.lkShippingAddress.Name = "lkShippingAddress";
             this.lkShippingAddress.Size = new System.Drawing.Size(160, 20);
             this.lkShippingAddress.Text = "";
             // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(10, 112);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(95, 20);
+            this.label5.Text = "Shipping date:";
+            // 
             // dtShippingDate
             // 
-            this.dtShippingDate.Location = new System.Drawing.Point(180, 8);
+            this.dtShippingDate.Location = new System.Drawing.Point(110, 112);
             this.dtShippingDate.Name = "dtShippingDate";
-            this.dtShippingDate.Size = new System.Drawing.Size(160, 20);
+            this.dtShippingDate.Size = new System.Drawing.Size(90, 20);
             // 
             // cboShippingDateTime
             // 
-            this.cboShippingDateTime.Location = new System.Drawing.Point(180, 34);
+            this.cboShippingDateTime.Location = new System.Drawing.Point(203, 112);
             this.cboShippingDateTime.Name = "cboShippingDateTime";
-            this.cboShippingDateTime.Size = new System.Drawing.Size(160, 20);
+            this.cboShippingDateTime.Size = new System.Drawing.Size(65, 20);
+            // 
+            // label6
+            // 
+            this.label6.Location = new System.Drawing.Point(10, 138);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(95, 20);
+            this.label6.Text = "Shipping terms:";
             // 
             // txtShippingTerms
             // 
-            this.txtShippingTerms.Location = new System.Drawing.Point(180, 60);
+            this.txtShippingTerms.Location = new System.Drawing.Point(110, 138);
             this.txtShippingTerms.Name = "txtShippingTerms";
             this.txtShippingTerms.Size = new System.Drawing.Size(160, 20);
             // 
+            // label7
+            // 
+            this.label7.Location = new System.Drawing.Point(10, 164);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(95, 20);
+            this.label7.Text = "Order no.:";
+            // 
             // txtOrderNo
             // 
-            this.txtOrderNo.Location = new System.Drawing.Point(180, 86);
+            this.txtOrderNo.Location = new System.Drawing.Point(110, 164);
             this.txtOrderNo.Name = "txtOrderNo";
             this.txtOrderNo.Size = new System.Drawing.Size(160, 20);
             // 
@@ -666,90 +756,140 @@ namespace ObveTra
             this.lblVoid.Size = new System.Drawing.Size(160, 20);
             this.lblVoid.Text = "";
             // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(10, 8);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(95, 20);
+            this.label8.Text = "Customer:";
+            // 
             // cboCustomer
             // 
-            this.cboCustomer.Location = new System.Drawing.Point(10, 8);
+            this.cboCustomer.Location = new System.Drawing.Point(110, 8);
             this.cboCustomer.Name = "cboCustomer";
             this.cboCustomer.Size = new System.Drawing.Size(160, 20);
             // 
             // cboCustomer1
             // 
-            this.cboCustomer1.Location = new System.Drawing.Point(10, 34);
+            this.cboCustomer1.Location = new System.Drawing.Point(110, 34);
             this.cboCustomer1.Name = "cboCustomer1";
             this.cboCustomer1.Size = new System.Drawing.Size(160, 20);
+            this.cboCustomer1.Visible = false;
             // 
             // lkAddress
             // 
-            this.lkAddress.Location = new System.Drawing.Point(10, 60);
+            this.lkAddress.Location = new System.Drawing.Point(110, 190);
             this.lkAddress.Name = "lkAddress";
             this.lkAddress.Size = new System.Drawing.Size(160, 20);
             this.lkAddress.Text = "";
             // 
             // cboTerritory
             // 
-            this.cboTerritory.Location = new System.Drawing.Point(10, 86);
+            this.cboTerritory.Location = new System.Drawing.Point(300, 8);
             this.cboTerritory.Name = "cboTerritory";
             this.cboTerritory.Size = new System.Drawing.Size(30, 20);
             // 
             // lkTerritory
             // 
-            this.lkTerritory.Location = new System.Drawing.Point(10, 112);
+            this.lkTerritory.Location = new System.Drawing.Point(300, 190);
             this.lkTerritory.Name = "lkTerritory";
             this.lkTerritory.Size = new System.Drawing.Size(30, 20);
             this.lkTerritory.Text = "";
             // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(10, 34);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(95, 20);
+            this.label9.Text = "Billing contact:";
+            // 
             // cboBillingCustomerContact
             // 
-            this.cboBillingCustomerContact.Location = new System.Drawing.Point(10, 138);
+            this.cboBillingCustomerContact.Location = new System.Drawing.Point(110, 34);
             this.cboBillingCustomerContact.Name = "cboBillingCustomerContact";
             this.cboBillingCustomerContact.Size = new System.Drawing.Size(160, 20);
             // 
+            // label10
+            // 
+            this.label10.Location = new System.Drawing.Point(10, 60);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(95, 20);
+            this.label10.Text = "Sales person:";
+            // 
             // cboSales
             // 
-            this.cboSales.Location = new System.Drawing.Point(10, 164);
+            this.cboSales.Location = new System.Drawing.Point(110, 60);
             this.cboSales.Name = "cboSales";
             this.cboSales.Size = new System.Drawing.Size(160, 20);
             // 
+            // label11
+            // 
+            this.label11.Location = new System.Drawing.Point(10, 86);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(95, 20);
+            this.label11.Text = "Payment terms:";
+            // 
             // cboPaymentTerms
             // 
-            this.cboPaymentTerms.Location = new System.Drawing.Point(10, 190);
+            this.cboPaymentTerms.Location = new System.Drawing.Point(110, 86);
             this.cboPaymentTerms.Name = "cboPaymentTerms";
             this.cboPaymentTerms.Size = new System.Drawing.Size(160, 20);
             // 
             // lkPaymentTerms
             // 
-            this.lkPaymentTerms.Location = new System.Drawing.Point(180, 8);
+            this.lkPaymentTerms.Location = new System.Drawing.Point(300, 86);
             this.lkPaymentTerms.Name = "lkPaymentTerms";
             this.lkPaymentTerms.Size = new System.Drawing.Size(30, 20);
             this.lkPaymentTerms.Text = "";
             // 
+            // label12
+            // 
+            this.label12.Location = new System.Drawing.Point(10, 112);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(95, 20);
+            this.label12.Text = "Due date:";
+            // 
             // dtDueBy
             // 
-            this.dtDueBy.Location = new System.Drawing.Point(180, 34);
+            this.dtDueBy.Location = new System.Drawing.Point(110, 112);
             this.dtDueBy.Name = "dtDueBy";
-            this.dtDueBy.Size = new System.Drawing.Size(160, 20);
+            this.dtDueBy.Size = new System.Drawing.Size(90, 20);
             // 
             // cboDueByTime
             // 
-            this.cboDueByTime.Location = new System.Drawing.Point(180, 60);
+            this.cboDueByTime.Location = new System.Drawing.Point(203, 112);
             this.cboDueByTime.Name = "cboDueByTime";
-            this.cboDueByTime.Size = new System.Drawing.Size(160, 20);
+            this.cboDueByTime.Size = new System.Drawing.Size(65, 20);
+            // 
+            // label13
+            // 
+            this.label13.Location = new System.Drawing.Point(10, 138);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(95, 20);
+            this.label13.Text = "Currency:";
             // 
             // cboCurrency
             // 
-            this.cboCurrency.Location = new System.Drawing.Point(180, 86);
+            this.cboCurrency.Location = new System.Drawing.Point(110, 138);
             this.cboCurrency.Name = "cboCurrency";
             this.cboCurrency.Size = new System.Drawing.Size(160, 20);
             // 
+            // label14
+            // 
+            this.label14.Location = new System.Drawing.Point(10, 164);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(95, 20);
+            this.label14.Text = "Payment method:";
+            // 
             // txtPaymentMethod
             // 
-            this.txtPaymentMethod.Location = new System.Drawing.Point(180, 112);
+            this.txtPaymentMethod.Location = new System.Drawing.Point(110, 164);
             this.txtPaymentMethod.Name = "txtPaymentMethod";
             this.txtPaymentMethod.Size = new System.Drawing.Size(160, 20);
             // 
             // lblVoid2
             // 
-            this.lblVoid2.Location = new System.Drawing.Point(180, 138);
+            this.lblVoid2.Location = new System.Drawing.Point(110, 138);
             this.lblVoid2.Name = "lblVoid2";
             this.lblVoid2.Size = new System.Drawing.Size(160, 20);
             this.lblVoid2.Text = "";
@@ -1324,41 +1464,83 @@ namespace ObveTra
             this.lblVoid4.Size = new System.Drawing.Size(160, 20);
             this.lblVoid4.Text = "";
             // 
+            // label15
+            // 
+            this.label15.Location = new System.Drawing.Point(5, 10);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(65, 20);
+            this.label15.Text = "Sub total";
+            // 
             // txtSubTotal
             // 
-            this.txtSubTotal.Location = new System.Drawing.Point(10, 8);
+            this.txtSubTotal.Location = new System.Drawing.Point(75, 8);
             this.txtSubTotal.Name = "txtSubTotal";
-            this.txtSubTotal.Size = new System.Drawing.Size(160, 20);
+            this.txtSubTotal.Size = new System.Drawing.Size(95, 20);
+            // 
+            // label16
+            // 
+            this.label16.Location = new System.Drawing.Point(5, 36);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(65, 20);
+            this.label16.Text = "Discount";
             // 
             // txtDiscount
             // 
-            this.txtDiscount.Location = new System.Drawing.Point(10, 34);
+            this.txtDiscount.Location = new System.Drawing.Point(75, 34);
             this.txtDiscount.Name = "txtDiscount";
-            this.txtDiscount.Size = new System.Drawing.Size(160, 20);
+            this.txtDiscount.Size = new System.Drawing.Size(95, 20);
+            // 
+            // label17
+            // 
+            this.label17.Location = new System.Drawing.Point(5, 62);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(65, 20);
+            this.label17.Text = "Shipping";
             // 
             // txtShipping
             // 
-            this.txtShipping.Location = new System.Drawing.Point(10, 60);
+            this.txtShipping.Location = new System.Drawing.Point(75, 60);
             this.txtShipping.Name = "txtShipping";
-            this.txtShipping.Size = new System.Drawing.Size(160, 20);
+            this.txtShipping.Size = new System.Drawing.Size(95, 20);
+            // 
+            // label18
+            // 
+            this.label18.Location = new System.Drawing.Point(5, 88);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(65, 20);
+            this.label18.Text = "Total";
             // 
             // txtTotal
             // 
-            this.txtTotal.Location = new System.Drawing.Point(10, 86);
+            this.txtTotal.Location = new System.Drawing.Point(75, 86);
             this.txtTotal.Name = "txtTotal";
-            this.txtTotal.Size = new System.Drawing.Size(160, 20);
+            this.txtTotal.Size = new System.Drawing.Size(95, 20);
+            // 
+            // label19
+            // 
+            this.label19.Location = new System.Drawing.Point(5, 114);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(65, 20);
+            this.label19.Text = "Deposit";
             // 
             // txtDeposit
             // 
-            this.txtDeposit.Location = new System.Drawing.Point(10, 112);
+            this.txtDeposit.Location = new System.Drawing.Point(75, 112);
             this.txtDeposit.Name = "txtDeposit";
-            this.txtDeposit.Size = new System.Drawing.Size(160, 20);
+            this.txtDeposit.Size = new System.Drawing.Size(95, 20);
+            // 
+            // label20
+            // 
+            this.label20.Location = new System.Drawing.Point(5, 140);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(65, 20);
+            this.label20.Text = "Balance";
             // 
             // txtBalance
             // 
-            this.txtBalance.Location = new System.Drawing.Point(10, 138);
+            this.txtBalance.Location = new System.Drawing.Point(75, 138);
             this.txtBalance.Name = "txtBalance";
-            this.txtBalance.Size = new System.Drawing.Size(160, 20);
+            this.txtBalance.Size = new System.Drawing.Size(95, 20);
             this.txtAmountOC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.interestPercentOC_KeyUp);
             this.txtInterestAmountOC.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
             this.txtInterestAmountOC2.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
