@@ -45,7 +45,7 @@ namespace ObveTra
                     return;
                 }
 
-                if (e.Column.Name == gridView1.Columns["InventoryID"].Name)
+                if (e.Column.Name == gridView1.Columns["ItemCode"].Name)
                 {
                     int id = myCommonFunction.GetInteger(this.gridView1.GetRowCellValue(e.RowHandle, "InventoryID").ToString());
                     // An InventoryID of 0 means the line names no known item. The prompt is

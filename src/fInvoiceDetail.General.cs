@@ -76,10 +76,10 @@ namespace ObveTra
                 if (settingInfo.SelectInventoryMethod == 1)
                 {
                     colInventory.ColumnEdit = riInventoryNumber;
-                    // Caption and FieldName are both set from the form title, which BindLanguage
-                    // has already replaced with the resource text.
+                    // The caption is the form title, which BindLanguage has already replaced with
+                    // the resource text; the typed number goes into the line's ItemCode.
                     colInventory.Caption = this.Text;
-                    colInventory.FieldName = this.Text;
+                    colInventory.FieldName = "ItemCode";
                     colInventory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 }
                 else

@@ -286,6 +286,28 @@ namespace ObveTra.Tests
             Assert.True(Item("biSave").Enabled);
         }
 
+        // J58: in number-entry mode (as the set-up wizard's Finish leaves it) a code typed on a line that no item has
+        // offers to add it; adding creates the item and fills the line.
+        [Fact]
+        public void J58_TypedNewCodeIsAddedToInventoryAndFillsTheLine()
+        {
+            var setting = new Setting();
+            SettingInfo info = setting.Get();
+            info.SelectInventoryMethod = 1;
+            setting.Update(info, 1);
+            var detail = NewInvoice();
+            var grid = Field<GridView>(detail, "gridView1");
+            WhenShown<fInventoryMessageBox>(f => { f.DialogResult = DialogResult.Yes; f.Close(); });
+            WhenShown<fInventoryAdd>(f => { f.txtInventoryName.Text = "Gizmo"; f.txtUnitPrice.Text = "9.5"; Call(f, "btnOK_Click", null, EventArgs.Empty); });
+            grid.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(detail, "colInventory"), "NEW1");
+
+            DataRow item = new DbAdapter().GetDataSet("SELECT * FROM Inventory WHERE Code = 'NEW1'").Tables[0].Rows[0];
+            Assert.Equal("Gizmo", item["InventoryName"]);
+            Assert.Equal(item["InventoryID"].ToString(), grid.GetRowCellValue(0, "InventoryID").ToString());
+            Assert.Equal("Gizmo", grid.GetRowCellValue(0, "ItemDescription"));
+            Assert.Equal("9.50", Text(detail, "txtTotal"));
+        }
+
         // Totals and tax: lines sum to the subtotal, tax code 1 (the code the line lookup gives "Normal") adds the first
         // tax rate when picked on a typed line, the deposit leaves the balance.
         [Theory]
