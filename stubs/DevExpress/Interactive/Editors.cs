@@ -124,7 +124,9 @@ namespace DevExpress.XtraEditors
     public class DateEdit : DateTimePicker, BaseControl
     {
         bool isNull = true, busy; string tip, tipTitle;
-        public DateEdit() { Format = DateTimePickerFormat.Custom; ShowFormat(); Properties.Changed += (s, e) => ShowFormat(); }
+        // Mono's drop-down calendar makes its day cells the font's Height tall, a pixel short of the line it draws
+        // at 8.25pt, and then draws no day names or numbers; at 8pt the line fits.
+        public DateEdit() { Format = DateTimePickerFormat.Custom; CalendarFont = new Font(Font.FontFamily, 8f); ShowFormat(); Properties.Changed += (s, e) => ShowFormat(); }
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
         public event EventHandler EditValueChanged;
         public DateTime DateTime { get => isNull ? DateTime.MinValue : Value; set => SetDate(value); }
