@@ -160,6 +160,12 @@ namespace DevExpress.XtraEditors
         }
         // Mono's picker marks the clicked part but leaves the keyboard where it was, so typed digits went elsewhere.
         protected override void OnMouseDown(MouseEventArgs e) { Focus(); base.OnMouseDown(e); }
+        // Mono's picker ignores a typed separator, so the rest of a typed date went into the same part; move on as Right does.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (!char.IsLetterOrDigit(e.KeyChar) && CustomFormat.IndexOf(e.KeyChar) >= 0) { OnKeyDown(new KeyEventArgs(Keys.Right)); e.Handled = true; }
+            base.OnKeyPress(e);
+        }
         public string ToolTip { get => tip; set { tip = value; Tips.Set(this, tipTitle, tip); } }
         public string ToolTipTitle { get => tipTitle; set { tipTitle = value; Tips.Set(this, tipTitle, tip); } }
     }
