@@ -1008,9 +1008,9 @@ namespace ObveTra
         {
             try
             {
-                // A value of "2" hides the second default lookup and any other value shows it. The
-                // value is compared as a string, so an int 2 also matches.
-                if (this.rgTaxMethod.EditValue.ToString() == "2")
+                // A value of "1" hides the second default lookup and any other value shows it, as
+                // LoadData does. The value is compared as a string, so an int 1 also matches.
+                if (this.rgTaxMethod.EditValue.ToString() == "1")
                 {
                     this.lb1.Visible = false;
                     this.cbDefault1.Visible = false;

@@ -256,6 +256,22 @@ namespace ObveTra.Tests
             Assert.Equal(7.5m, Convert.ToDecimal(setting[1]));
         }
 
+        // J61: picking taxation method 1 hides the second default tax, as reopening with method 1 does; method 2 shows it.
+        [Fact]
+        public void TaxMethod_OneHidesSecondDefault()
+        {
+            var form = new fTax();
+            form.Show();
+            var method = Field<DevExpress.XtraEditors.RadioGroup>(form, "rgTaxMethod");
+            method.EditValue = 1;
+            bool shownOnOne = Field<DevExpress.XtraEditors.LookUpEdit>(form, "cbDefault1").Visible;
+            method.EditValue = 2;
+            bool shownOnTwo = Field<DevExpress.XtraEditors.LookUpEdit>(form, "cbDefault1").Visible;
+            form.Dispose();
+            Assert.False(shownOnOne);
+            Assert.True(shownOnTwo);
+        }
+
         static fRecurringSet OpenRecurring(int invoiceId)
         {
             var form = new fRecurringSet { InvoiceID = invoiceId };
