@@ -48,6 +48,9 @@ namespace ObveTra
                 CompanyInfo info = company.GetActive();
                 GlobalVariableInfo.CompanyID = info.CompanyID;
                 GlobalVariableInfo.CompanyName = info.CompanyName;
+                SettingInfo setting = new Setting().Get();
+                GlobalVariableInfo.CurrentTime = setting.DefaultCurrentTime;
+                GlobalVariableInfo.DateFormat = setting.DateFormat;
                 ((RibbonForm)this.MdiParent).SetCompanyName();
             }
             catch (Exception ex)

@@ -100,11 +100,12 @@ namespace ObveTra.Tests
             detail.Dispose();
         }
 
-        // J76: the company chosen in the switch window becomes the active one.
+        // J76: the company chosen in the switch window becomes the active one, with its own date format.
         [Fact]
         public void J76_SwitchActiveCompany()
         {
-            new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
+            new CommonFunction().NewCompanyDefaultData(new Company().Add(new CompanyInfo { CompanyName = "Second Branch" }));
+            new DbAdapter().ExecuteNonQuery("UPDATE tblSetting SET DateFormat = 'dd.MM.yyyy' WHERE CompanyID = 2");
             var f = Open<fCompanySetActive>("barButtonItem58");
             var combo = Field<LookUpEdit>(f, "cboCompany");
             Assert.Equal(2, ((DataTable)combo.Properties.DataSource).Rows.Count);
@@ -115,6 +116,8 @@ namespace ObveTra.Tests
             Assert.Equal(2, new Company().GetActive().CompanyID);
             Assert.Equal(2, GlobalVariableInfo.CompanyID);
             Assert.Equal("Second Branch", GlobalVariableInfo.CompanyName);
+            Assert.Equal("dd.MM.yyyy", GlobalVariableInfo.DateFormat);
+            GlobalVariableInfo.DateFormat = "d";
         }
 
         // J77: general settings saved from the settings window are read back and applied.
