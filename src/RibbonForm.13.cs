@@ -510,9 +510,14 @@ namespace ObveTra
             if (fCustomer != null) return fCustomer.Print(pTemplateID);
             int customerID = fCustomer != null ? fCustomer.CustomerID : (fCustomerDetail != null ? fCustomerDetail.CustomerID : 0);
             if (customerID == 0) return 0;
+            // The statement's date and kind are asked for as the customer list asks (fCustomer.Print).
+            fCustomerStatementDate dialog = new fCustomerStatementDate();
+            if (dialog.ShowDialog() != DialogResult.OK) return customerID;
             StatementForm frm = new StatementForm();
             frm.MdiParent = this;
             frm.CustomerID = customerID;
+            frm.StatementDate = dialog.dtDate.DateTime;
+            frm.Option = dialog.rdbOption.EditValue.ToString();
             frm.TemplateID = pTemplateID;
             frm.Show();
             return customerID;

@@ -1192,5 +1192,6 @@ INSERT INTO "user" (user_id, user_name) VALUES (0, 'Shared'), (1, 'Admin'); -- S
 INSERT INTO EmailProviders (ProviderName, SMTPServerName, SMTPPortNumber, IsSMTPServerRequiredAuthentication)
 VALUES ('Own Outgoing Server - SMTP', '', 25, 0);  -- the real provider list is not in the repo
 -- Invoice.Get uses INNER JOIN Sales ON Invoice.SalesID = Sales.SalesID. Without a sales row
--- an invoice saved with no salesperson (SalesID 0) cannot be opened again.
-INSERT INTO sales (sales_id, name, user_id) VALUES (0, '', 0);
+-- an invoice saved with no salesperson (SalesID 0) cannot be opened again. Its user_id matches no
+-- user, so Sales.List (joined to [user]) leaves this placeholder out of the salesperson list.
+INSERT INTO sales (sales_id, name, user_id) VALUES (0, '', -1);
