@@ -50,8 +50,10 @@ namespace ObveTra
                     companyId = GlobalVariables.CompanyID;
                     companyInfo.CompanyID = companyId;
                     company.Update(companyInfo);
-                    // The company in use: the main window's title (SetCompanyName) reads its name from here.
+                    // The company in use: the main window's title (SetCompanyName) reads its name from here,
+                    // and the screens and prints the date format saved below.
                     GlobalVariableInfo.CompanyName = companyInfo.CompanyName;
+                    GlobalVariableInfo.DateFormat = cdbc9e976d09dee6fa41a68d3100ae3ea.Text;
                 }
 
                 string logoFolder = System.Windows.Forms.Application.StartupPath + StringResources.Get(94090);

@@ -194,6 +194,9 @@ namespace ObveTra.Tests
             Assert.True(System.IO.File.Exists(new Company().Get(2).LogoLocation));
             SettingInfo s = new Setting().Get();
             Assert.Equal("yyyy-MM-dd", s.DateFormat);
+            // The chosen date format is the one the screens and prints use from then on.
+            Assert.Equal("yyyy-MM-dd", GlobalVariableInfo.DateFormat);
+            GlobalVariableInfo.DateFormat = "d";
             Assert.True(s.HasTax1);
             Assert.Equal("VAT", s.TaxName1);
             Assert.Equal(7m, s.TaxPercent1);
