@@ -350,7 +350,7 @@ namespace ObveTra
                       "LEFT JOIN PaymentTerms ON Quotation.PaymentTermsID = PaymentTerms.ID " +
                       "LEFT JOIN CustomerContact AS CustomerContactBilling ON Quotation.BillingCustomerContactID = CustomerContactBilling.ID " +
                       "LEFT JOIN CustomerContact AS CustomerContactShipping ON Quotation.ShippingCustomerContactID = CustomerContactShipping.ID, Company " +
-                      "WHERE QuotationID = " + pQuotationID;
+                      "WHERE Company.CompanyID = Quotation.CompanyID AND QuotationID = " + pQuotationID;
 
             oDB = new DbAdapter();
             oSet = oDB.GetDataSet(vQuery);

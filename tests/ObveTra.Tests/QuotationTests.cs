@@ -160,6 +160,29 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // J22: with more than one company, a quotation previews with the details of the company it belongs to.
+        [Fact]
+        public void Preview_ShowsTheQuotationsOwnCompany()
+        {
+            new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
+            new CommonFunction().NewCompanyDefaultData(2);
+            GlobalVariableInfo.CompanyID = 2;
+            int id = Draft("Q-9");
+            var main = MainWithList();
+            var preview = new QuotationForm { QuotationID = id, TemplateID = -7, MdiParent = main };
+            preview.Show();
+            Application.DoEvents();
+            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quotation-" + Guid.NewGuid() + ".pdf");
+            Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl").PrintingSystem.ExportToPdf(pdf);
+            string text;
+            using (var doc = UglyToad.PdfPig.PdfDocument.Open(pdf))
+                text = string.Join(" ", doc.GetPages().SelectMany(pg => pg.GetWords()).Select(w => w.Text));
+            System.IO.File.Delete(pdf);
+            Assert.Contains("Second Branch", text);
+            Assert.DoesNotContain("My Company", text);
+            main.Dispose();
+        }
+
         // The totals rule: subtotal = sum of line amounts; each tax code (1..3) adds its rate of the line
         // amount; total = subtotal + taxes + shipping; balance = total - deposit.
         [Theory]
