@@ -189,6 +189,8 @@ namespace DevExpress.XtraBars
             var t = new ToolStripTextBox();
             if (Width > 0) t.Width = Width;
             t.TextChanged += (s, e) => { if (!busy) { editValue = t.Text; EditValueChanged?.Invoke(this, EventArgs.Empty); } };
+            // A link editor on a bar is clicked through its box (Mono raises no Click on the tool-strip host).
+            t.TextBox.MouseDown += (s, e) => (Edit as RepositoryItemHyperLinkEdit)?.RaiseClick(this);
             return t;
         }
         void Load(ToolStripComboBox c)

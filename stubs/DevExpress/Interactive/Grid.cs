@@ -402,6 +402,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (p != null) p.SetValue(row, value ?? DBNull.Value);
             else if (c?.Column != null) grid.Rows[rowHandle].Cells[c.Column.Index].Value = value;
             else return;
+            // An open editor on that cell would write its old text back when it closes.
+            if (grid.IsCurrentCellInEditMode && grid.CurrentCell.RowIndex == rowHandle && grid.CurrentCell.ColumnIndex == c?.Column?.Index) grid.RefreshEdit();
             grid.InvalidateRow(rowHandle);
             RaiseCellValueChanged(rowHandle, c);
         }
