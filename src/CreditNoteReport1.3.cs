@@ -393,7 +393,7 @@ namespace ObveTra {
 			((DevExpress.XtraReports.UI.XRControl)(this.dataDetailQuantity)).AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataDetailQuantity)).CanGrow = false;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataDetailQuantity)).DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "creditnotedetail.quantity", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "creditnotedetail.quantity", "{0:n}")});
 			((DevExpress.XtraReports.UI.XRControl)(this.dataDetailQuantity)).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataDetailQuantity)).LocationFloat = new DevExpress.Utils.PointFloat(486F, 5.209986F);
 			((DevExpress.XtraReports.UI.XRControl)(this.dataDetailQuantity)).Name = "dataDetailQuantity";

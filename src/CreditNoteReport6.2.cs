@@ -1188,7 +1188,7 @@ namespace ObveTra
             this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote__CreditNoteGrid.Quantity", "{0:c}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote__CreditNoteGrid.Quantity", "{0:n}")});
             this.dataDetailQuantity.Font = new System.Drawing.Font("Calibri", 9.75F);
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(408.9584F, 5.209955F);
             this.dataDetailQuantity.Name = "dataDetailQuantity";

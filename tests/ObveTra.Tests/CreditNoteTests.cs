@@ -170,6 +170,8 @@ namespace ObveTra.Tests
                 Assert.Contains("Acme Ltd", text);
             }
             Assert.Contains("Returned widget", text);
+            // The quantity prints as a number, not as an amount of money.
+            Assert.DoesNotMatch(@"\S2\.00", text.Split('\n').First(l => l.Contains("Returned widget")));
             Assert.Contains("Spare bolt", text);
             Assert.Matches(@"(?i)Total.*\b102(\.00)?\b", text);
             Assert.Matches(DateTime.Today.ToString("yyyy-MM-dd") + "|" + System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString(GlobalVariableInfo.DateFormat)), text);
