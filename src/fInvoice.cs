@@ -185,6 +185,8 @@ namespace ObveTra
                     RibbonForm frmRibbon = (RibbonForm)this.MdiParent;
                     frmRibbon.SelectDefaultInvoiceTemplate(InvoiceID);
                     frmRibbon.SelectDefaultDeliveryNoteTemplate(InvoiceID);
+                    // Generate Number numbers the focused invoice while it is a draft, as on the detail window.
+                    frmRibbon.biGenerateInvoice.Enabled = gridViewList.GetFocusedRowCellValue("Status").ToString() == "0";
                 }
             }
             catch (Exception)

@@ -191,6 +191,22 @@ namespace ObveTra.Tests
             Assert.NotEqual("AUTO-", row["DOCode"].ToString());
         }
 
+        // J27: a draft focused on the invoice list (Draft filter) enables Generate Number, which numbers it.
+        [Fact]
+        public void J27_GenerateNumberFromList()
+        {
+            int id = Saved("AUTO-", 0);
+            Click(Item("barButtonItem5"));
+            var list = main.MdiChildren.OfType<fInvoice>().Single();
+            Field<DevExpress.XtraEditors.CheckEdit>(list, "chkDraft").Checked = true;
+            Call(list, "Search", null, EventArgs.Empty);
+            Assert.True(Item("biGenerateInvoice").Enabled);
+            AnswerBox(DialogResult.Yes, DialogResult.OK);
+            Click(Item("biGenerateInvoice"));
+            Assert.Equal(1, Convert.ToInt32(Row(id)["Status"]));
+            Assert.NotEqual("AUTO-", Row(id)["InvoiceCode"].ToString());
+        }
+
         // J28: void takes the invoice out of the customer's invoiced total; un-void puts it back.
         [Fact]
         public void J28_VoidAndUnvoid()
