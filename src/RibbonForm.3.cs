@@ -92,8 +92,7 @@ namespace ObveTra
                         dtRecur.Rows.Add(drNew);
 
                         // Extra rows are added only for periods that have come due; a base date of
-                        // today or later adds nothing beyond the base row. An unknown period
-                        // string never advances the date, so this loop would not end.
+                        // today or later adds nothing beyond the base row, nor does an unknown period.
                         while (recConsiderDT < dtTodayOnly)
                         {
 
@@ -123,6 +122,9 @@ namespace ObveTra
                                     break;
                                 case "Yearly":
                                     recConsiderDT = recConsiderDT.AddYears(1);
+                                    break;
+                                default:
+                                    recConsiderDT = DateTime.MaxValue;
                                     break;
                             }
 
