@@ -199,6 +199,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         GridControl grid; bool initializing; int focused = int.MinValue;
         DataRowView newItem; DataTable hooked; // the blank bottom row of a bound table, added to it once edited
+        Point editAt = new Point(-1, -1); string editWas; // the cell whose edit is open and its text when the edit began
         public GridView()
         {
             Columns.Added = c => c.View = this;
@@ -229,11 +230,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (grid == null) return;
                 grid.MainView = this;
                 grid.DataSourceChanged += (s, e) => Sync();
-                grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) RaiseCellValueChanged(e.RowIndex, ColumnAt(e.ColumnIndex)); };
+                // An edit raises CellValueChanged only if it changed the cell (empty, DBNull and null alike), as the real grid does.
+                grid.CellBeginEdit += (s, e) => { editAt = new Point(e.ColumnIndex, e.RowIndex); editWas = Convert.ToString(grid[e.ColumnIndex, e.RowIndex].Value); };
+                grid.CellValueChanged += (s, e) =>
+                {
+                    if (e.RowIndex >= 0 && !(editAt == new Point(e.ColumnIndex, e.RowIndex) && Convert.ToString(grid[e.ColumnIndex, e.RowIndex].Value) == editWas))
+                        RaiseCellValueChanged(e.RowIndex, ColumnAt(e.ColumnIndex));
+                };
                 grid.CurrentCellChanged += (s, e) => CheckFocus();
                 grid.CellFormatting += OnCellFormatting;
                 grid.Leave += (s, e) => CommitNewItem();
-                grid.CellEndEdit += (s, e) => CommitNewItem();
+                grid.CellEndEdit += (s, e) => { editAt = new Point(-1, -1); CommitNewItem(); };
                 grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 grid.RowsAdded += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
                 grid.RowsRemoved += (s, e) => RowCountChanged?.Invoke(this, EventArgs.Empty);
