@@ -150,11 +150,11 @@ namespace ObveTra
                 if (CreditNoteID == 0)
                 {
                     //Currency
-                    lcbCurrency.Text = sInfo.DefaultCurrencyCode;
+                    cboCurrency.Text = sInfo.DefaultCurrencyCode;
                     //Payment method
-                    lcbPaymentMethod.Text = sInfo.DefaultPaymentMethod;
+                    cboPaymentMethod.Text = sInfo.DefaultPaymentMethod;
                     //default note
-                    lcbQuote.Text = sInfo.DefaultNoteCreditNote;
+                    txtNote.Text = sInfo.DefaultNoteCreditNote;
                 }
                 // The item column is switched between a free-text code editor and a lookup, and
                 // the field name changes with it ("COL_ITEM_CODE" versus "COL_INVENTORY_ID"), so the grid's data

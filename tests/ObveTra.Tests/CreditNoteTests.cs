@@ -186,6 +186,24 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // J77: a new credit note takes the settings' default currency, payment method and note.
+        [Fact]
+        public void New_TakesSettingDefaults()
+        {
+            var setting = new Setting();
+            SettingInfo info = setting.Get();
+            info.DefaultCurrencyCode = "EUR";
+            info.DefaultPaymentMethod = "Bank transfer";
+            info.DefaultNoteCreditNote = "Goods returned";
+            setting.Update(info, 1);
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            Assert.Equal("EUR", Field<Control>(form, "cboCurrency").Text);
+            Assert.Equal("Bank transfer", Field<Control>(form, "cboPaymentMethod").Text);
+            Assert.Equal("Goods returned", Field<Control>(form, "txtNote").Text);
+            main.Dispose();
+        }
+
         // Totals: a line's amount is quantity x unit price, its discount comes off, and the note's total sums the lines.
         [Theory]
         [InlineData(2, 50, 0, "100.00", "100.00")]
