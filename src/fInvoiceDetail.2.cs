@@ -156,7 +156,7 @@ namespace ObveTra
               {
                   string today = DateTime.Now.ToString("d/M/yy");
                   string min = DateTime.Now.ToString("mm");
-                  string time = int.Parse(min) >= 30 ? "00:00" : "00:30";
+                  string time = DateTime.Now.ToString("HH") + (int.Parse(min) >= 30 ? ":30" : ":00");
                   this.cboDateTime.EditValue = time;
                   this.cboDueByTime.EditValue = time;
               }

@@ -302,6 +302,18 @@ namespace ObveTra.Tests
             Assert.True(Item("biSave").Enabled);
         }
 
+        // J77: with the current-time setting on, a new invoice's date and due-by times take the current half hour.
+        [Fact]
+        public void NewInvoice_TakesCurrentTime()
+        {
+            GlobalVariableInfo.CurrentTime = true;
+            var detail = NewInvoice();
+            GlobalVariableInfo.CurrentTime = false;
+            string now = DateTime.Now.ToString("HH") + (DateTime.Now.Minute >= 30 ? ":30" : ":00");
+            Assert.Equal(now, Field<DevExpress.XtraEditors.LookUpEdit>(detail, "cboDateTime").EditValue);
+            Assert.Equal(now, Field<DevExpress.XtraEditors.LookUpEdit>(detail, "cboDueByTime").EditValue);
+        }
+
         // J58: in number-entry mode (as the set-up wizard's Finish leaves it) a code typed on a line that no item has
         // offers to add it; adding creates the item and fills the line.
         [Fact]
