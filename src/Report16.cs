@@ -1164,68 +1164,68 @@ namespace ObveTra
 				// Report16List would return the old months together with the new ones.
 				objReportClass.Report16Delete();
 
-				// Each block covers one month. Its total is invoices plus credit notes for that
+				// Each block covers one month. Its total is invoices less credit notes for that
 				// month and salesperson, and it adds one row. The twelve blocks differ only in the
 				// step passed to SetYearMonth.
 				SetYearMonth(intYear, intMonth, 1);
-				decimal decSales = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				// intYear is the year the user picked. Months that spill into the next year get a
 				// year suffix from TitleNameMonth.
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales);
 
 				SetYearMonth(intYear, intMonth, 2);
-				decimal decSales1 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales1 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales1);
 				
 				SetYearMonth(intYear, intMonth, 3);
-				decimal decSales2 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales2 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales2);
 				
 				SetYearMonth(intYear, intMonth, 4);
-				decimal decSales3 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales3 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales3);
 				
 				SetYearMonth(intYear, intMonth, 5);
-				decimal decSales4 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales4 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales4);
 				
 				SetYearMonth(intYear, intMonth, 6);
-				decimal decSales5 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales5 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales5);
 				
 				SetYearMonth(intYear, intMonth, 7);
-				decimal decSales6 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales6 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales6);
 				
 				SetYearMonth(intYear, intMonth, 8);
-				decimal decSales7 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales7 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales7);
 				
 				SetYearMonth(intYear, intMonth, 9);
-				decimal decSales8 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales8 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales8);
 				
 				SetYearMonth(intYear, intMonth, 10);
-				decimal decSales9 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales9 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales9);
 				
 				SetYearMonth(intYear, intMonth, 11);
-				decimal decSales10 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales10 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales10);
 				
 				SetYearMonth(intYear, intMonth, 12);
-				decimal decSales11 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) + objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
+				decimal decSales11 = objReportClass.Report16GetInvoice(intSaveYear, intSaveMonth, intSalesPerson) - objReportClass.Report16GetCreditNote(intSaveYear, intSaveMonth, intSalesPerson);
 				strOutPut_Month = TitleNameMonth(intSaveYear, intYear, objCommonFunction.GetMonthNameShort(intSaveMonth));
 				objReportClass.Report16Add(intSaveYear, intSaveMonth, strOutPut_Month, decSales11);
 				

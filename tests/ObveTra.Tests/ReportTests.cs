@@ -112,6 +112,22 @@ namespace ObveTra.Tests
             Assert.Equal("", rows["INV-3"]);
         }
 
+        // J93: Report16's month total takes the month's credit notes off its invoices, as the other sales reports do.
+        [Fact]
+        public void Report16_MonthTotalTakesCreditNotesOff()
+        {
+            DateTime d = DateTime.Today.AddDays(-3);
+            using (var f = new Report16())
+            {
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "lkpYear").EditValue = d.Year;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "lkpMonth").EditValue = d.Month;
+                f.cboSalesPerson.EditValue = 0;
+                f.btnOK_Click(null, EventArgs.Empty);
+            }
+            var row = new ReportClass().Report16List().Tables[0].Rows.Cast<System.Data.DataRow>().First(r => Convert.ToInt32(r["Year"]) == d.Year && Convert.ToInt32(r["Month"]) == d.Month);
+            Assert.Equal(new ReportClass().Report16GetInvoice(d.Year, d.Month, 0) - 55m, new CommonFunction().GetDecimal(row["Total"].ToString()));
+        }
+
         // J83: Report6's search column "None" (its first choice) searches every column, here the salesperson's name.
         [Fact]
         public void Report6_SearchNoneLooksInEveryColumn()
