@@ -20,12 +20,12 @@ namespace ObveTra.Tests
         // preview bar: the customer, both invoices, the payment, the running balance, the ageing under its captions
         // (layouts 4 and 5 put the total first), the date and the amount due.
         [Theory]
-        [InlineData(0, "AR Invoice ", "AR Receipt ", "120.00 0.00 0.00 0.00 0.00 120.00")]
-        [InlineData(-2, "AR Invoice ", "AR Receipt ", "120.00 0.00 0.00 0.00 0.00 120.00")]
-        [InlineData(-3, "", "", "120.00 0.00 0.00 0.00 0.00 120.00")]
-        [InlineData(-4, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
-        [InlineData(-5, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
-        [InlineData(-6, "AR Invoice ", "AR Receipt ", "120.00 120.00 0.00 0.00 0.00 0.00")]
+        [InlineData(0, "AR Invoice ", "AR Receipt ", "0.00 20.00 100.00 0.00 0.00 120.00")]
+        [InlineData(-2, "AR Invoice ", "AR Receipt ", "0.00 20.00 100.00 0.00 0.00 120.00")]
+        [InlineData(-3, "", "", "0.00 20.00 100.00 0.00 0.00 120.00")]
+        [InlineData(-4, "AR Invoice ", "AR Receipt ", "120.00 0.00 20.00 100.00 0.00 0.00")]
+        [InlineData(-5, "AR Invoice ", "AR Receipt ", "120.00 0.00 20.00 100.00 0.00 0.00")]
+        [InlineData(-6, "AR Invoice ", "AR Receipt ", "120.00 0.00 20.00 100.00 0.00 0.00")]
         public void Statement_ListsInvoicesPaymentAndBalance(int layout, string invoice, string receipt, string ageing)
         {
             DateTime d = DateTime.Today;
@@ -34,7 +34,7 @@ namespace ObveTra.Tests
             new Invoice().Add(new InvoiceInfo { Code = "INV-2", CustomerID = customer, Date = d.AddDays(-10), DueBy = d, ShippingDate = d, Total = 50m, Balance = 50m, Status = 1 });
             new Receive().Add(new ReceiveInfo { InvoiceID = first, Date = d.AddDays(-5), Amount = 30m, Remark = "cheque" });
 
-            var form = new StatementForm { CustomerID = customer, StatementDate = d.AddDays(-60), Option = "Statement" };
+            var form = new StatementForm { CustomerID = customer, StatementDate = d, Option = "Statement" };
             form.Show();
             string pdf = Path.Combine(Path.GetTempPath(), "statement-" + Guid.NewGuid() + ".pdf"), txt = pdf + ".txt";
             Field<DevExpress.XtraBars.BarEditItem>(form, "barEditItemExportFormat").EditValue = CaptionString.EXPORT_TO_PDF;
@@ -61,7 +61,7 @@ namespace ObveTra.Tests
             Assert.Contains(lines, l => l.StartsWith(receipt + "INV-1") && l.EndsWith("0.00 30.00 120.00"));
             Assert.Contains(ageing, lines);
             Assert.Contains(lines, l => Regex.IsMatch(l, @"^Total Due ?:? 120\.00$"));
-            Assert.Contains(lines, l => l.EndsWith(d.AddDays(-60).ToString(GlobalVariableInfo.DateFormat)) && l.StartsWith("Date"));
+            Assert.Contains(lines, l => l.EndsWith(d.ToString(GlobalVariableInfo.DateFormat)) && l.StartsWith("Date"));
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
