@@ -123,6 +123,21 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // The quotation previewed in QuotationForm with the given layout, exported to PDF and read back.
+        static string PreviewText(Form main, int id, int template)
+        {
+            var preview = new QuotationForm { QuotationID = id, TemplateID = template, MdiParent = main };
+            preview.Show();
+            Application.DoEvents();
+            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quotation-" + Guid.NewGuid() + ".pdf");
+            Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl").PrintingSystem.ExportToPdf(pdf);
+            string text;
+            using (var doc = UglyToad.PdfPig.PdfDocument.Open(pdf))
+                text = string.Join(" ", doc.GetPages().SelectMany(pg => pg.GetWords()).Select(w => w.Text));
+            System.IO.File.Delete(pdf);
+            return text;
+        }
+
         // J22: each built-in layout, previewed the way QuotationForm joins it, shows the quotation's title,
         // number, date (layouts 1 and 5-7 through the date label QuotationForm fills), customer and both
         // lines, and no design name in place of a value.
@@ -143,15 +158,7 @@ namespace ObveTra.Tests
             info.CustomerID = customer;
             new Quotation().Update(info);
             var main = MainWithList();
-            var preview = new QuotationForm { QuotationID = id, TemplateID = template, MdiParent = main };
-            preview.Show();
-            Application.DoEvents();
-            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quotation-" + Guid.NewGuid() + ".pdf");
-            Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl").PrintingSystem.ExportToPdf(pdf);
-            string text;
-            using (var doc = UglyToad.PdfPig.PdfDocument.Open(pdf))
-                text = string.Join(" ", doc.GetPages().SelectMany(pg => pg.GetWords()).Select(w => w.Text));
-            System.IO.File.Delete(pdf);
+            string text = PreviewText(main, id, template);
             string date = DateTime.Today.ToString(dateFormat ?? GlobalVariableInfo.DateFormat);
             foreach (string expected in new[] { "QUOTATION", "Q-7", date, "Acme", "Blue widget", "100", "Red gadget", "40" })
                 Assert.Contains(expected, text);
@@ -169,15 +176,7 @@ namespace ObveTra.Tests
             GlobalVariableInfo.CompanyID = 2;
             int id = Draft("Q-9");
             var main = MainWithList();
-            var preview = new QuotationForm { QuotationID = id, TemplateID = -7, MdiParent = main };
-            preview.Show();
-            Application.DoEvents();
-            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quotation-" + Guid.NewGuid() + ".pdf");
-            Field<DevExpress.XtraPrinting.Control.PrintControl>(preview, "printControl").PrintingSystem.ExportToPdf(pdf);
-            string text;
-            using (var doc = UglyToad.PdfPig.PdfDocument.Open(pdf))
-                text = string.Join(" ", doc.GetPages().SelectMany(pg => pg.GetWords()).Select(w => w.Text));
-            System.IO.File.Delete(pdf);
+            string text = PreviewText(main, id, -7);
             Assert.Contains("Second Branch", text);
             Assert.DoesNotContain("My Company", text);
             main.Dispose();
