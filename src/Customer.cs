@@ -204,7 +204,7 @@ namespace ObveTra
 			CommonFunction objCommon = new CommonFunction();
 
 			string strSQL = "SELECT *, '" + objCommon.FormatDate(pDate) + "' AS StatementDate FROM tCustomer AS tCustomer " +
-			" INNER JOIN (SELECT * FROM tPayment WHERE CompanyID = '" + GlobalVariableInfo.CompanyID + "' AND CustomerID = " + pCustomerID.ToString() + " AND PaymentDate <= '" + objCommon.FormatDate(pDate) + "' AND Total > 0) tPayment ON tCustomer.CustomerID = tPayment.CustomerID " +
+			" INNER JOIN (SELECT * FROM tPayment WHERE CompanyID = '" + GlobalVariableInfo.CompanyID + "' AND CustomerID = " + pCustomerID.ToString() + " AND PaymentDate < '" + objCommon.FormatDate(pDate.AddDays(1)) + "' AND Total > 0) tPayment ON tCustomer.CustomerID = tPayment.CustomerID " +
 			" LEFT OUTER JOIN (SELECT * FROM tCustomerAddress WHERE IsDeleted = 0 AND CompanyID = '" + GlobalVariableInfo.CompanyID + "' AND CustomerID = " + pCustomerID.ToString() + ") tCustomerAddress ON tCustomerAddress.CustomerID = tCustomer.CustomerID " +
 			"; ";
 

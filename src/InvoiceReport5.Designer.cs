@@ -257,7 +257,7 @@ namespace ObveTra {
             this.lblHeaderOrderNo.Name = "lblHeaderOrderNo";
             this.lblHeaderOrderNo.Text = "Order No";
             this.xrTableCell34.Name = "xrTableCell34";
-            this.xrTableCell34.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerReferenceNo", null));
+            this.xrTableCell34.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "OrderNo", null));
             this.xrTableRow14.Name = "xrTableRow14";
             this.xrTableRow14.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblHeaderCurrencyCode, this.xrTableCell36 });
             this.lblHeaderCurrencyCode.Name = "lblHeaderCurrencyCode";
@@ -353,7 +353,7 @@ namespace ObveTra {
             this.dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
             this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(380F, 248F);
             this.dataHeaderShipToContactPerson.SizeF = new System.Drawing.SizeF(370F, 18F);
-            this.dataHeaderShipToContactPerson.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "ContactPerson", null));
+            this.dataHeaderShipToContactPerson.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShippingContactPerson", null));
             // lblHeaderShipToPhone
             this.lblHeaderShipToPhone.Name = "lblHeaderShipToPhone";
             this.lblHeaderShipToPhone.LocationFloat = new DevExpress.Utils.PointFloat(380F, 266F);

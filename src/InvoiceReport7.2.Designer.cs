@@ -308,7 +308,7 @@ namespace ObveTra {
             this.dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
             this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(380F, 248F);
             this.dataHeaderShipToContactPerson.SizeF = new System.Drawing.SizeF(370F, 18F);
-            this.dataHeaderShipToContactPerson.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "ContactPerson", null));
+            this.dataHeaderShipToContactPerson.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShippingContactPerson", null));
             // lblHeaderShipToPhone
             this.lblHeaderShipToPhone.Name = "lblHeaderShipToPhone";
             this.lblHeaderShipToPhone.LocationFloat = new DevExpress.Utils.PointFloat(380F, 266F);

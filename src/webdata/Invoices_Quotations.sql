@@ -910,7 +910,7 @@ SELECT i.InvoiceID, i.InvoiceCode, i.DOCode, i.Date, pt.Description AS Terms, i.
        co.Website AS CompanyWebsite, co.Address1 AS CompanyAddr1, co.Address2 AS CompanyAddr2,
        co.Address3 AS CompanyAddr3, co.Address4 AS CompanyAddr4,
        i.CustomerID, c.CustomerName AS Customer, i.CustomerReferenceNo,
-       bc.Name AS ContactPerson, c.Phone AS PhoneNumber, c.Fax AS FaxNumber, s.name AS SalesPerson,
+       bc.Name AS ContactPerson, sc.Name AS ShippingContactPerson, c.Phone AS PhoneNumber, c.Fax AS FaxNumber, s.name AS SalesPerson,
        c.BillingAddress1 || ', ' || c.BillingAddress2 || ', ' || c.BillingAddress3 || ', ' || c.BillingAddress4 AS BillingAddress,
        c.ShippingAddress1 || ', ' || c.ShippingAddress2 || ', ' || c.ShippingAddress3 || ', ' || c.ShippingAddress4 AS ShippingAddress,
        i.SubTotal, i.TaxName1, i.TotalTax1, i.TaxName2, i.TotalTax2, i.TaxName3, i.TotalTax3,
@@ -946,19 +946,19 @@ SELECT i.InvoiceID, i.InvoiceCode, i.DOCode, i.Date, pt.Description AS Terms, i.
        c.BillingAddress2 AS BILL_TO_ADDRESS_LINE_2, c.BillingAddress3 AS BILL_TO_ADDRESS_LINE_3,
        c.BillingAddress4 AS BILL_TO_ADDRESS_LINE_4, bc.Name AS BILL_TO_CONTACT_PERSON,
        c.Fax AS BILL_TO_CONTACT_PERSON_FAX, c.Phone AS BILL_TO_CONTACT_PERSON_PHONE, c.CustomerName AS CUSTOMER_NAME,
-       i.CustomerReferenceNo AS CUSTOMER_PO_NO, i.DOCode AS DN_CODE, i.Note AS DN_NOTES, s.name AS SALESMAN_ID,
+       i.OrderNo AS CUSTOMER_PO_NO, i.DOCode AS DN_CODE, i.Note AS DN_NOTES, s.name AS SALESMAN_ID,
        c.ShippingAddress1 AS SHIP_TO_ADDRESS_LINE_1, c.ShippingAddress2 AS SHIP_TO_ADDRESS_LINE_2,
        c.ShippingAddress3 AS SHIP_TO_ADDRESS_LINE_3, c.ShippingAddress4 AS SHIP_TO_ADDRESS_LINE_4,
-       bc.Name AS SHIP_TO_CONTACT_PERSON, c.Fax AS SHIP_TO_CONTACT_PERSON_FAX, c.Phone AS SHIP_TO_CONTACT_PERSON_PHONE,
+       sc.Name AS SHIP_TO_CONTACT_PERSON, c.Fax AS SHIP_TO_CONTACT_PERSON_FAX, c.Phone AS SHIP_TO_CONTACT_PERSON_PHONE,
        i.ShippingTerms AS SHIP_VIA_CODE_DESCRIPTION, pt.Description AS TERMS_CODE_DESCRIPTION,
        co.Address1 AS CompanyAddress1, co.Address2 AS CompanyAddress2, co.Address3 AS CompanyAddress3,
        co.Address4 AS CompanyAddress4, co.Phone AS CompanyPhone1, d.unit AS UnitCode, c.BillingAddress1 AS BAddress1,
        c.BillingAddress2 AS BAddress2, c.BillingAddress3 AS BAddress3, c.BillingAddress4 AS BAddress4, c.Fax AS BCoFax,
-       c.CustomerName AS BCoName, c.Phone AS BCoPhone1, i.DOCode AS "InvoiceHeader.Code", pt.Description AS CreditTerm,
+       bc.Name AS BCoName, c.Phone AS BCoPhone1, i.DOCode AS "InvoiceHeader.Code", pt.Description AS CreditTerm,
        c.ShippingAddress1 AS HAddress1, c.ShippingAddress2 AS HAddress2, c.ShippingAddress3 AS HAddress3,
-       c.ShippingAddress4 AS HAddress4, c.Fax AS HCoFax, c.CustomerName AS HCoName, c.Phone AS HCoPhone1,
-       bc.Name AS HName, s.name AS Operator, i.CustomerReferenceNo AS PoNote, i.ShippingTerms AS ShippingTerm,
-       i.DOCode AS "DeliveryNoteView.code", i.CustomerReferenceNo AS code2, s.name AS description2,
+       c.ShippingAddress4 AS HAddress4, c.Fax AS HCoFax, sc.Name AS HCoName, c.Phone AS HCoPhone1,
+       c.CustomerName AS HName, s.name AS Operator, i.OrderNo AS PoNote, i.ShippingTerms AS ShippingTerm,
+       i.DOCode AS "DeliveryNoteView.code", i.OrderNo AS code2, s.name AS description2,
        i.ShippingTerms AS description4, pt.Description AS description9, d.itemdescription AS itemDescription,
        d.quantity AS quantityOrdered, c.BillingAddress1 AS billingAddress1, c.BillingAddress2 AS billingAddress2,
        c.BillingAddress3 AS billingAddress3, c.BillingAddress4 AS billingAddress4, bc.Name AS contactPerson1,
@@ -967,22 +967,22 @@ SELECT i.InvoiceID, i.InvoiceCode, i.DOCode, i.Date, pt.Description AS Terms, i.
        co.Fax AS phyFax1, co.CompanyName AS phyName, co.TaxNumber AS phyTaxNo, co.Phone AS phyTel1,
        co.Website AS phyWebsite, c.ShippingAddress1 AS shippingAddress1, c.ShippingAddress2 AS shippingAddress2,
        c.ShippingAddress3 AS shippingAddress3, c.ShippingAddress4 AS shippingAddress4,
-       bc.Name AS shippingContactPerson2, c.Fax AS shippingFax2, c.Phone AS shippingPhone2,
+       sc.Name AS shippingContactPerson2, c.Fax AS shippingFax2, c.Phone AS shippingPhone2,
        c.BillingAddress1 AS "InvoiceHeader.BillTo.Address.Line1",
-       c.BillingAddress2 AS "InvoiceHeader.BillTo.Address.StreetName",
-       c.BillingAddress3 AS "InvoiceHeader.BillTo.Address.BuildingNumber",
+       c.BillingAddress2 AS "InvoiceHeader.BillTo.Address.BuildingNumber",
+       c.BillingAddress3 AS "InvoiceHeader.BillTo.Address.StreetName",
        c.BillingAddress4 AS "InvoiceHeader.BillTo.Address.CityName",
        bc.Name AS "InvoiceHeader.BillTo.ContactPerson.Name", c.Fax AS "InvoiceHeader.BillTo.ContactPerson.TelFax",
        c.Phone AS "InvoiceHeader.BillTo.ContactPerson.TelNo", i.Date AS CreationDate,
        c.ShippingAddress1 AS "InvoiceHeader.DeliveryTo.Address.Line1",
-       c.ShippingAddress2 AS "InvoiceHeader.DeliveryTo.Address.StreetName",
-       c.ShippingAddress3 AS "InvoiceHeader.DeliveryTo.Address.BuildingNumber",
+       c.ShippingAddress2 AS "InvoiceHeader.DeliveryTo.Address.BuildingNumber",
+       c.ShippingAddress3 AS "InvoiceHeader.DeliveryTo.Address.StreetName",
        c.ShippingAddress4 AS "InvoiceHeader.DeliveryTo.Address.CityName",
-       bc.Name AS "InvoiceHeader.DeliveryTo.ContactPerson.Name",
+       sc.Name AS "InvoiceHeader.DeliveryTo.ContactPerson.Name",
        c.Fax AS "InvoiceHeader.DeliveryTo.ContactPerson.TelFax",
        c.Phone AS "InvoiceHeader.DeliveryTo.ContactPerson.TelNo", c.CustomerName AS "InvoiceHeader.DeliveryTo.Name",
        i.DOCode AS Number, d.quantity AS InvoicedQuantity, co.Address1 AS "SellerParty.Address.Line1",
-       co.Address2 AS "SellerParty.Address.StreetName", co.Address3 AS "SellerParty.Address.BuildingNumber",
+       co.Address2 AS "SellerParty.Address.BuildingNumber", co.Address3 AS "SellerParty.Address.StreetName",
        co.Address4 AS "SellerParty.Address.CityName", co.Email AS Email, co.Fax AS Fax,
        co.CompanyName AS "SellerParty.Name", co.Phone AS Phone, co.RegistrationNo AS Reg, co.Website AS Website,
        d.unit AS UOMCode
@@ -991,6 +991,7 @@ LEFT JOIN rw_invoiceitem d ON d.invoiceid = i.InvoiceID
 LEFT JOIN company co ON co.CompanyID = i.CompanyID
 LEFT JOIN tCustomer c ON c.CustomerID = i.CustomerID
 LEFT JOIN tblCustomerContact bc ON bc.CustomerContactID = i.BillingCustomerContactID
+LEFT JOIN tblCustomerContact sc ON sc.CustomerContactID = i.ShippingCustomerContactID
 LEFT JOIN sales s ON s.sales_id = i.SalesID
 LEFT JOIN PaymentTerms pt ON pt.PaymentTermsID = i.PaymentTermsID;
 
@@ -1017,7 +1018,7 @@ LEFT JOIN tblCustomerContact sc ON sc.CustomerContactID = n.ShippingCustomerCont
 LEFT JOIN PaymentTerms pt ON pt.PaymentTermsID = n.PaymentTermsID;
 
 -- Report views used by ReportClass.cs. None of their names or columns appear anywhere else.
--- Those over invoices and quotations hold the active company's only, as their lists do (credit notes carry no company).
+-- Each holds the active company's only, as the lists do (a credit note's is its customer's, tCustomer.AddBy).
 -- Active is compared with clsBO.true_ (not in the repo; 1 is assumed).
 -- vw_Invoices / vw_CreditNotes  [guess]: Report8List does "SELECT *, 'Y' ... UNION SELECT *, 'N' ...",
 -- so the two views must have the same number of columns in the same order.
@@ -1037,7 +1038,7 @@ LEFT JOIN sales s ON s.sales_id = i.SalesID
 WHERE i.CompanyID = (SELECT CompanyID FROM company WHERE Active = 1);
 
 CREATE VIEW vw_CreditNotes AS
-SELECT 1 AS Active,
+SELECT CASE WHEN n.IsDraft THEN 0 ELSE 1 END AS Active,
        n.Code AS CreditNoteNo, n.Date AS CreditNoteDate, n.CustomerID, n.SalesID, n.SalesID AS SalesTitleID,
        n.SubTotal - n.Discount AS CreditNoteTotal,
        n.TotalTax1 + n.TotalTax2 + n.TotalTax3 AS CreditNoteGST,
@@ -1048,7 +1049,8 @@ SELECT 1 AS Active,
        c.ContactPerson AS CustomerContactPerson, c.Phone AS CustomerContactNo
 FROM CreditNote n
 LEFT JOIN tCustomer c ON c.CustomerID = n.CustomerID
-LEFT JOIN sales s ON s.sales_id = n.SalesID;
+LEFT JOIN sales s ON s.sales_id = n.SalesID
+WHERE c.AddBy = (SELECT CompanyID FROM company WHERE Active = 1);
 
 CREATE VIEW vw_Quotation AS
 SELECT 1 AS Active, q.Code AS QuotationNo, q.Date AS QuotationDate, q.CustomerID,

@@ -235,11 +235,16 @@ namespace ObveTra.Tests
 
         // J30/J37: Print on the invoice list previews the focused invoice; each built-in invoice and delivery-note
         // layout shows the customer and the lines with their quantity, an invoice the line discount, a delivery note
-        // its date.
+        // its date; a layout with a ship-to contact prints the invoice's shipping contact there, one with an order
+        // no. the invoice's, and an address its lines in order.
         [Fact]
         public void J30_J37_PreviewInvoiceAndDeliveryNote()
         {
             int id = Saved("INV-1");
+            int bill = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bea Bill" });
+            int ship = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Sam Ship" });
+            new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET OrderNo = 'PO-K5', BillingCustomerContactID = " + bill + ", ShippingCustomerContactID = " + ship + " WHERE InvoiceID = " + id);
+            new DbAdapter().ExecuteNonQuery("UPDATE tCustomer SET BillingAddress1 = '1 Bill St', BillingAddress2 = 'Billtown', BillingAddress3 = 'BT1' WHERE CustomerID = " + customer);
             new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Red gadget", Unit = "pc", UnitPrice = 20m, Quantity = 2, Amount = 40m, DiscountPercent = 20m, DiscountAmount = 8m, FinalAmount = 32m, Seq = 2 });
             Click(Item("barButtonItem5"));
             Click(Item("biPrintInvoice"));
@@ -257,10 +262,15 @@ namespace ObveTra.Tests
                 if (t != -1 && t != -4) Assert.Contains("Acme Ltd", text);
                 // Layouts 1 and 2 print the invoice date in the program's format through their date label.
                 if (t >= -2) Assert.Matches(System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString(GlobalVariableInfo.DateFormat)) + "(?! 00)", text);
+                if (t <= -3 && t != -4) Assert.Contains("Sam Ship", text);
+                if (t >= -5) Assert.Contains("PO-K5", text);
                 var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
                 note.Show();
                 text = PreviewText(note, "printControl2");
                 Assert.Contains("Acme Ltd", text);
+                if (t != -2 && t != -6) Assert.Contains("Sam Ship", text);
+                if (t >= -5 && t != -2) Assert.Contains("PO-K5", text);
+                if (t == -7) Assert.Matches("1 Bill St[^\\n]*\\n[^\\n]*Billtown[^\\n]*\\n[^\\n]*BT1", text);
                 Assert.Matches(@"\b3(\.00)?\b", Line(text));
                 // The date in the program's format (layout 7's other date field carries the time), and the lines
                 // numbered where the layout has a number column.

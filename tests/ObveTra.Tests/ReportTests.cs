@@ -81,10 +81,14 @@ namespace ObveTra.Tests
                 Assert.Contains(e, text);
         }
 
-        // J75: a company added in the program and made active has the report windows' filter rows, so a report window builds its page on it, of its own invoices only.
+        // J75: a company added in the program and made active has the report windows' filter rows, so a report window builds its page on it, of its own documents only
+        // (company 1's credit note left out); a draft credit note is netted on no company.
         [Fact]
         public void AddedCompany_ReportWindowBuildsItsPage()
         {
+            new CreditNote().Add(new CreditNoteInfo { Code = "DRAFT", CustomerID = new Customer().Add(new CustomerInfo { CustomerName = "Dana Draft" }), Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, SubTotal = 50m, Total = 50m });
+            using (var f = new Report1())
+                Assert.DoesNotContain("Dana Draft", PreviewPdfText(f));
             int company = new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
             new CommonFunction().NewCompanyDefaultData(company);
             new Company().SetActive(company);
@@ -97,6 +101,7 @@ namespace ObveTra.Tests
                     text = PreviewPdfText(f);
                 Assert.Contains("Zed Client", text);
                 Assert.DoesNotContain("INV-1", text);
+                Assert.DoesNotContain("-55.00", text);
             }
             finally { new Company().SetActive(1); GlobalVariableInfo.CompanyID = 1; }
         }

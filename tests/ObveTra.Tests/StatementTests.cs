@@ -15,17 +15,17 @@ namespace ObveTra.Tests
     {
         public StatementTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
 
-        // J52: two invoices and a payment, previewed on the customer's statement layout (none: layout 1; layout 2, the
+        // J52: three invoices (the last of the statement's own day, at a time) and a payment, previewed on the customer's statement layout (none: layout 1; layout 2, the
         // default a new customer gets; 3-5) the way fCustomer.Print opens StatementForm, saved as the PDF picked in the
         // preview bar: the customer, both invoices, the payment, the running balance, the ageing under its captions
         // (layouts 4 and 5 put the total first), the date and the amount due.
         [Theory]
-        [InlineData(0, "AR Invoice ", "AR Receipt ", "0.00 20.00 100.00 0.00 0.00 120.00")]
-        [InlineData(-2, "AR Invoice ", "AR Receipt ", "0.00 20.00 100.00 0.00 0.00 120.00")]
-        [InlineData(-3, "", "", "0.00 20.00 100.00 0.00 0.00 120.00")]
-        [InlineData(-4, "AR Invoice ", "AR Receipt ", "120.00 0.00 20.00 100.00 0.00 0.00")]
-        [InlineData(-5, "AR Invoice ", "AR Receipt ", "120.00 0.00 20.00 100.00 0.00 0.00")]
-        [InlineData(-6, "AR Invoice ", "AR Receipt ", "120.00 0.00 20.00 100.00 0.00 0.00")]
+        [InlineData(0, "AR Invoice ", "AR Receipt ", "25.00 20.00 100.00 0.00 0.00 145.00")]
+        [InlineData(-2, "AR Invoice ", "AR Receipt ", "25.00 20.00 100.00 0.00 0.00 145.00")]
+        [InlineData(-3, "", "", "25.00 20.00 100.00 0.00 0.00 145.00")]
+        [InlineData(-4, "AR Invoice ", "AR Receipt ", "145.00 25.00 20.00 100.00 0.00 0.00")]
+        [InlineData(-5, "AR Invoice ", "AR Receipt ", "145.00 25.00 20.00 100.00 0.00 0.00")]
+        [InlineData(-6, "AR Invoice ", "AR Receipt ", "145.00 25.00 20.00 100.00 0.00 0.00")]
         public void Statement_ListsInvoicesPaymentAndBalance(int layout, string invoice, string receipt, string ageing)
         {
             DateTime d = DateTime.Today;
@@ -33,6 +33,7 @@ namespace ObveTra.Tests
             int first = new Invoice().Add(new InvoiceInfo { Code = "INV-1", CustomerID = customer, Date = d.AddDays(-40), DueBy = d, ShippingDate = d, Total = 100m, Balance = 100m, Status = 1 });
             new Invoice().Add(new InvoiceInfo { Code = "INV-2", CustomerID = customer, Date = d.AddDays(-10), DueBy = d, ShippingDate = d, Total = 50m, Balance = 50m, Status = 1 });
             new Receive().Add(new ReceiveInfo { InvoiceID = first, Date = d.AddDays(-5), Amount = 30m, Remark = "cheque" });
+            new Invoice().Add(new InvoiceInfo { Code = "INV-3", CustomerID = customer, Date = d.AddHours(13.5), DueBy = d, ShippingDate = d, Total = 25m, Balance = 25m, Status = 1 });
 
             var form = new StatementForm { CustomerID = customer, StatementDate = d, Option = "Statement" };
             form.Show();
@@ -54,13 +55,14 @@ namespace ObveTra.Tests
             File.Delete(pdf);
             File.Delete(txt);
             Assert.Contains("INV-2", text);
-            Assert.Contains("120.00", text);
+            Assert.Contains("145.00", text);
             Assert.Contains("Acme", text);
             Assert.Contains(lines, l => l.StartsWith(invoice + "INV-1") && l.EndsWith("100.00 0.00 100.00"));
             Assert.Contains(lines, l => l.StartsWith(invoice + "INV-2") && l.EndsWith("50.00 0.00 150.00"));
             Assert.Contains(lines, l => l.StartsWith(receipt + "INV-1") && l.EndsWith("0.00 30.00 120.00"));
+            Assert.Contains(lines, l => l.StartsWith(invoice + "INV-3") && l.EndsWith("25.00 0.00 145.00"));
             Assert.Contains(ageing, lines);
-            Assert.Contains(lines, l => Regex.IsMatch(l, @"^Total Due ?:? 120\.00$"));
+            Assert.Contains(lines, l => Regex.IsMatch(l, @"^Total Due ?:? 145\.00$"));
             Assert.Contains(lines, l => l.EndsWith(d.ToString(GlobalVariableInfo.DateFormat)) && l.StartsWith("Date"));
         }
 
