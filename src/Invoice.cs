@@ -189,7 +189,7 @@ namespace ObveTra
 					{
 						if (strBuilder == "")
 						{
-							strBuilder = "[Status]=3";
+							strBuilder = "[Status]=3 OR [Status]=2";
 						}
 						else
 						{

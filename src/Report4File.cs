@@ -46,6 +46,12 @@ namespace ObveTra {
 			base.Dispose(disposing);
 		}
 
+		// The row prints the name of the customer whose number the query hands as Customer.
+		private void xrDetailCustomer_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			int id = new CommonFunction().GetInteger(Convert.ToString(GetCurrentColumnValue("Customer")));
+			xrDetailCustomer.Text = new Customer().Get(id).CustomerName;
+		}
+
 		#region Designer generated code
 		void InitializeComponent() {
 			DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
@@ -237,8 +243,7 @@ namespace ObveTra {
 			// 
 			// xrDetailCustomer
 			// 
-			this.xrDetailCustomer.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "Customer")});
+			this.xrDetailCustomer.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrDetailCustomer_BeforePrint);
 			this.xrDetailCustomer.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
 			this.xrDetailCustomer.LocationFloat = new DevExpress.Utils.PointFloat(182F, 0F);
 			this.xrDetailCustomer.Name = "xrDetailCustomer";

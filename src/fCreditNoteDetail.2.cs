@@ -58,6 +58,8 @@ namespace ObveTra
                     // caption and the recent-document entry carry the stored code rather than a
                     // freshly generated one.
                     this.Text = cbTextEdit + List.GetInstance().CreditNoteLabel + ": " + txtCode.Text;
+                    // The loaded values are the baseline that closing compares with.
+                    SetBeforeSaveValue();
                     BaseClass.GetInstance().AddRecentDocument(CaptionString.MODULE_CREDIT_NOTE, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
                 }
                 else

@@ -227,6 +227,12 @@ namespace ObveTra
                 }
                 #endregion
 
+                // A changed tax code changes the line's tax, so the totals are worked out again.
+                if (e.Column.Name == "colTax" || e.Column.Name == "colTaxable")
+                {
+                    summaryAmount();
+                }
+
                 // Picking an entry from the lookup copies its item fields into the row. These
                 // writes are not guarded, so setting QTY and UNITPRICE runs the amount branch
                 // again through this same event.

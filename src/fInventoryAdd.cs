@@ -23,25 +23,25 @@ namespace ObveTra
         {
             try
             {
-                // The same choices and values as the default taxes in the tax settings (FTax), which
-                // are also the new item's defaults.
+                // The choices carry the document lines' tax codes (0 none, 1-3 the taxes), which the
+                // callers copy into the line; the item stores the tax settings' (FTax) code, one
+                // higher (1 No Tax, 2-4 the taxes), and takes the settings' defaults.
                 SettingInfo setting = new Setting().Get();
                 DataTable table = new DataTable();
                 table.Columns.Add("Value");
                 table.Columns.Add("Description");
-                table.Rows.Add("0", "");
-                table.Rows.Add("1", "No Tax");
-                if (setting.HasTax1) table.Rows.Add("2", setting.TaxName1);
-                if (setting.HasTax2) table.Rows.Add("3", setting.TaxName2);
-                if (setting.HasTax3) table.Rows.Add("4", setting.TaxName3);
+                table.Rows.Add("0", "No Tax");
+                if (setting.HasTax1) table.Rows.Add("1", setting.TaxName1);
+                if (setting.HasTax2) table.Rows.Add("2", setting.TaxName2);
+                if (setting.HasTax3) table.Rows.Add("3", setting.TaxName3);
                 foreach (LookUpEdit combo in new LookUpEdit[] { cboDefaultTax, cboDefaultTax2 })
                 {
                     combo.Properties.DataSource = table;
                     combo.Properties.DisplayMember = "Description";
                     combo.Properties.ValueMember = "Value";
                 }
-                commonFunction.SetComboBoxValue(cboDefaultTax, setting.DefaultTax.ToString());
-                commonFunction.SetComboBoxValue(cboDefaultTax2, setting.DefaultTax2.ToString());
+                commonFunction.SetComboBoxValue(cboDefaultTax, Math.Max(setting.DefaultTax - 1, 0).ToString());
+                commonFunction.SetComboBoxValue(cboDefaultTax2, Math.Max(setting.DefaultTax2 - 1, 0).ToString());
             }
             catch (Exception ex)
             {
@@ -58,8 +58,8 @@ namespace ObveTra
                 info.InventoryName = txtInventoryName.Text;
                 info.Unit = txtUnit.Text;
                 info.UnitPrice = commonFunction.GetDecimal(txtUnitPrice.Text);
-                info.DefaultTax = commonFunction.GetInteger(cboDefaultTax.EditValue.ToString());
-                info.DefaultTax2 = commonFunction.GetInteger(cboDefaultTax2.EditValue.ToString());
+                info.DefaultTax = commonFunction.GetInteger(cboDefaultTax.EditValue.ToString()) + 1;
+                info.DefaultTax2 = commonFunction.GetInteger(cboDefaultTax2.EditValue.ToString()) + 1;
                 InventoryID = new Inventory().Add(info);
                 this.DialogResult = DialogResult.Yes;
             }

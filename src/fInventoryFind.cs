@@ -47,9 +47,10 @@ namespace ObveTra
                 this.txtInventoryName.Text = info.InventoryName;
                 this.txtUnit.Text = info.Unit;
                 this.txtUnitPrice.Text = info.UnitPrice.ToString();
-                // No default tax (0) is left empty, so the caller keeps the line's own tax.
-                this.txtDefaultTax.Text = info.DefaultTax == 0 ? "" : info.DefaultTax.ToString();
-                this.txtDefaultTax2.Text = info.DefaultTax2 == 0 ? "" : info.DefaultTax2.ToString();
+                // The item holds the tax settings' code (1 No Tax, 2-4 the taxes), the line one lower
+                // (0 none, 1-3); no default tax (0) is left empty, so the caller keeps the line's own tax.
+                this.txtDefaultTax.Text = info.DefaultTax == 0 ? "" : (info.DefaultTax - 1).ToString();
+                this.txtDefaultTax2.Text = info.DefaultTax2 == 0 ? "" : (info.DefaultTax2 - 1).ToString();
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)

@@ -204,6 +204,34 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // J39/J58/J61: a line picked with the item finder takes the item's default tax (stored in the tax settings' code, as
+        // Excel import writes it: 2 is the first tax), and the totals take that tax at once.
+        [Fact]
+        public void FinderLine_TakesTheItemsDefaultTaxIntoTotals()
+        {
+            // The first tax, GST 10% (Setting keeps HasTax1 in DoShowTax2).
+            new DbAdapter().ExecuteNonQuery("UPDATE tblSetting SET DoShowTax2 = 1, DefaultTaxName = 'GST', DefaultTaxPercent = 10");
+            new Inventory().Add(new InventoryInfo { Code = "B1", InventoryName = "Bolt", Unit = "pc", UnitPrice = 100m, DefaultTax = 2 });
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            WhenShown<fInventoryFind>(find => Field<Button>(find, "btnOK").PerformClick());
+            Call(form, "gvListView_RowCellClick_1", null, EventArgs.Empty);
+            Assert.Equal("1", Field<GridView>(form, "gridView1").GetRowCellValue(0, "COL_TAX_CODE").ToString());
+            Assert.Equal("110.00", Field<TextEdit>(form, "txtTotal").Text);
+            main.Dispose();
+        }
+
+        // J39: a saved note opened and left unchanged closes without asking to save.
+        [Fact]
+        public void OpenedNote_UnchangedHasNothingToSave()
+        {
+            int id = Note("CN-1");
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { CreditNoteID = id });
+            Assert.False((bool)Call(form, "IsChanged"));
+            main.Dispose();
+        }
+
         // Totals: a line's amount is quantity x unit price, its discount comes off, and the note's total sums the lines.
         [Theory]
         [InlineData(2, 50, 0, "100.00", "100.00")]

@@ -222,6 +222,22 @@ namespace ObveTra.Tests
             Assert.Equal(37.5m, new Customer().Get(customer).TotalInvoiced);
         }
 
+        // J28/J34: on the invoice list, as on the detail window, a void invoice takes no payment and only un-void,
+        // a paid one a payment but no void.
+        [Fact]
+        public void J28_J34_ListOffersPaymentAndVoidByStatus()
+        {
+            Saved("INV-1", 4);
+            Click(Item("barButtonItem5"));
+            Assert.False(Item("biReceive").Enabled);
+            Assert.False(Item("biVoidInvoice").Enabled);
+            Assert.True(Item("biUnVoidInvoice").Enabled);
+            new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET Status = 3");
+            main.MdiChildren.OfType<fInvoice>().Single().BindData();
+            Assert.True(Item("biReceive").Enabled);
+            Assert.False(Item("biVoidInvoice").Enabled);
+        }
+
         // J29: Delete on the invoice list removes the focused invoice once confirmed.
         [Fact]
         public void J29_DeleteFromList()
@@ -385,18 +401,18 @@ namespace ObveTra.Tests
             Assert.Equal(status, Convert.ToInt32(Row(id)["Status"]));
         }
 
-        // Status filters of the list: draft, open, paid and void each show only their own invoices.
+        // Status filters of the list: draft, open, paid (in full or in part) and void each show only their own invoices.
         [Theory]
         [InlineData(false, false, false, true, "D")]
         [InlineData(false, false, true, false, "O")]
-        [InlineData(true, false, false, false, "P")]
+        [InlineData(true, false, false, false, "P,Q")]
         [InlineData(false, true, false, false, "V")]
         public void ListStatusFilters(bool paid, bool isVoid, bool unpaid, bool draft, string expected)
         {
-            foreach (var (code, status) in new[] { ("D", 0), ("O", 1), ("P", 3), ("V", 4) })
+            foreach (var (code, status) in new[] { ("D", 0), ("O", 1), ("Q", 2), ("P", 3), ("V", 4) })
                 new Invoice().Add(new InvoiceInfo { Code = code, CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Status = status });
             DataTable list = new Invoice().List("", "CustomerReferenceNo", false, DateTime.Today, DateTime.Today, paid, isVoid, false, unpaid, draft).Tables[0];
-            Assert.Equal(new[] { expected }, list.Rows.Cast<DataRow>().Select(r => r["Invoice No"].ToString()));
+            Assert.Equal(expected.Split(','), list.Rows.Cast<DataRow>().Select(r => r["Invoice No"].ToString()).OrderBy(c => c));
         }
     }
 }

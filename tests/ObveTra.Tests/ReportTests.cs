@@ -59,7 +59,7 @@ namespace ObveTra.Tests
         [Theory]
         [InlineData("Report1", "Acme Ltd", "-55.00", "275.00", "Bolt Co", "605.00")]
         [InlineData("Report2", "CN-1", "-55.00", "605.00")]
-        [InlineData("Report4", "cheque 12", "transfer 7", "380.00")]
+        [InlineData("Report4", "cheque 12", "transfer 7", "Bolt Co", "380.00")]
         [InlineData("Report5", "Acme Ltd", "30.00", "330.00", "60.00", "660.00")]
         [InlineData("Report6", "Bolt Co", "Bob Seller", "660.00")]
         [InlineData("Report7", "Bolt Co", "INV-3", "380.00")]
