@@ -185,10 +185,11 @@ namespace ObveTra
                     RibbonForm frmRibbon = (RibbonForm)this.MdiParent;
                     frmRibbon.SelectDefaultInvoiceTemplate(InvoiceID);
                     frmRibbon.SelectDefaultDeliveryNoteTemplate(InvoiceID);
-                    // As on the detail window: Generate Number numbers a draft, a draft or void invoice takes no
-                    // payment, only an open one is voided and only a void one un-voided.
+                    // As on the detail window: Generate Number numbers a draft, a draft takes no recurrence, a draft
+                    // or void invoice no payment, only an open one is voided and only a void one un-voided.
                     string status = gridViewList.GetFocusedRowCellValue("Status").ToString();
                     frmRibbon.biGenerateInvoice.Enabled = status == "0";
+                    frmRibbon.biRecurring.Enabled = status != "0";
                     frmRibbon.biReceive.Enabled = status != "0" && status != "4";
                     frmRibbon.biVoidInvoice.Enabled = status == "1";
                     frmRibbon.biUnVoidInvoice.Enabled = status == "4";
