@@ -319,14 +319,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // Mono's combo cell parses the picked text straight into the column's type and shows the raw
         // value; a lookup cell maps between the value member and the text of the row that holds it.
+        // Mono's editor opens on the list's current row (the last one picked), not on the cell's value:
+        // a lookup cell opens it on the row holding the value, and a text left unchanged keeps the value.
         class LookUpColumn : DataGridViewComboBoxColumn
         {
             public LookUpColumn() { CellTemplate = new LookUpCell(); }
         }
         class LookUpCell : DataGridViewComboBoxCell
         {
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                if (DataSource is DataView v && !string.IsNullOrEmpty(ValueMember) && DataGridView.EditingControl is ComboBox c)
+                    c.SelectedIndex = v.Cast<DataRowView>().ToList().FindIndex(r => Convert.ToString(r[ValueMember]) == Convert.ToString(Value));
+            }
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
+                if (Equals(formattedValue, FormattedValue)) return Value;
                 if (DataSource is DataView v && !string.IsNullOrEmpty(ValueMember) && !string.IsNullOrEmpty(DisplayMember))
                     foreach (DataRowView r in v)
                         if (Convert.ToString(r[DisplayMember]) == Convert.ToString(formattedValue)) return r[ValueMember];
