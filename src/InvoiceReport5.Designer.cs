@@ -308,7 +308,7 @@ namespace ObveTra {
             this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
             this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(40F, 266F);
             this.dataHeaderBillToContactPersonPhone.SizeF = new System.Drawing.SizeF(330F, 18F);
-            this.dataHeaderBillToContactPersonPhone.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "PhoneNumber", null));
+            this.dataHeaderBillToContactPersonPhone.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "BILL_TO_CONTACT_PERSON_PHONE", null));
             // lblHeaderBillToFax
             this.lblHeaderBillToFax.Name = "lblHeaderBillToFax";
             this.lblHeaderBillToFax.LocationFloat = new DevExpress.Utils.PointFloat(0F, 284F);
@@ -318,7 +318,7 @@ namespace ObveTra {
             this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
             this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(40F, 284F);
             this.dataHeaderBillToContactPersonFax.SizeF = new System.Drawing.SizeF(330F, 18F);
-            this.dataHeaderBillToContactPersonFax.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "FaxNumber", null));
+            this.dataHeaderBillToContactPersonFax.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "BILL_TO_CONTACT_PERSON_FAX", null));
             // lblHeaderShipTo
             this.lblHeaderShipTo.Name = "lblHeaderShipTo";
             this.lblHeaderShipTo.LocationFloat = new DevExpress.Utils.PointFloat(380F, 194F);
@@ -363,7 +363,7 @@ namespace ObveTra {
             this.dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
             this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(420F, 266F);
             this.dataHeaderShipToContactPersonPhone.SizeF = new System.Drawing.SizeF(330F, 18F);
-            this.dataHeaderShipToContactPersonPhone.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "PhoneNumber", null));
+            this.dataHeaderShipToContactPersonPhone.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "SHIP_TO_CONTACT_PERSON_PHONE", null));
             // lblHeaderShipToFax
             this.lblHeaderShipToFax.Name = "lblHeaderShipToFax";
             this.lblHeaderShipToFax.LocationFloat = new DevExpress.Utils.PointFloat(380F, 284F);
@@ -373,7 +373,7 @@ namespace ObveTra {
             this.dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
             this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(420F, 284F);
             this.dataHeaderShipToContactPersonFax.SizeF = new System.Drawing.SizeF(330F, 18F);
-            this.dataHeaderShipToContactPersonFax.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "FaxNumber", null));
+            this.dataHeaderShipToContactPersonFax.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "SHIP_TO_CONTACT_PERSON_FAX", null));
             // lblDetailItemCode
             this.lblDetailItemCode.Name = "lblDetailItemCode";
             this.lblDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(30F, 0F);

@@ -257,14 +257,15 @@ namespace ObveTra.Tests
         public void J30_J37_PreviewInvoiceAndDeliveryNote()
         {
             int id = Saved("INV-1");
-            int bill = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bea Bill" });
-            int ship = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Sam Ship" });
+            int bill = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bea Bill", Phone = "555-0101", Fax = "555-0102" });
+            int ship = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Sam Ship", Phone = "555-0201", Fax = "555-0202" });
             new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET OrderNo = 'PO-K5', BillingCustomerContactID = " + bill + ", ShippingCustomerContactID = " + ship + " WHERE InvoiceID = " + id);
-            new DbAdapter().ExecuteNonQuery("UPDATE tCustomer SET BillingAddress1 = '1 Bill St', BillingAddress2 = 'Billtown', BillingAddress3 = 'BT1' WHERE CustomerID = " + customer);
+            new DbAdapter().ExecuteNonQuery("UPDATE tCustomer SET BillingAddress1 = '1 Bill St', BillingAddress2 = 'Billtown', BillingAddress3 = 'BT1', Phone = '555-8000', Fax = '555-8001' WHERE CustomerID = " + customer);
             new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Red gadget", Unit = "pc", UnitPrice = 20m, Quantity = 2, Amount = 40m, DiscountPercent = 20m, DiscountAmount = 8m, FinalAmount = 32m, Seq = 2 });
             Click(Item("barButtonItem5"));
             Click(Item("biPrintInvoice"));
             Assert.Single(main.MdiChildren.OfType<InvoiceForm>());
+            string[] contacts = { "555-0101", "555-0102", "555-0201", "555-0202" };
 
             for (int t = -1; t >= -7; t--)
             {
@@ -279,12 +280,16 @@ namespace ObveTra.Tests
                 // Layouts 1 and 2 print the invoice date in the program's format through their date label.
                 if (t >= -2) Assert.Matches(System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString(GlobalVariableInfo.DateFormat)) + "(?! 00)", text);
                 if (t <= -3 && t != -4) Assert.Contains("Sam Ship", text);
+                // The contacts' own phones and faxes, not the customer's (layout 2 prints the phones as its contact lines).
+                if (t <= -3 && t != -4) foreach (string s in contacts) Assert.Contains(s, text);
+                if (t == -2) Assert.Matches("555-0101.*555-0201", text);
                 if (t >= -5) Assert.Contains("PO-K5", text);
                 var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
                 note.Show();
                 text = PreviewText(note, "printControl2");
                 Assert.Contains("Acme Ltd", text);
                 if (t != -2 && t != -6) Assert.Contains("Sam Ship", text);
+                foreach (string s in contacts) Assert.Contains(s, text);
                 if (t >= -5 && t != -2) Assert.Contains("PO-K5", text);
                 if (t == -7) Assert.Matches("1 Bill St[^\\n]*\\n[^\\n]*Billtown[^\\n]*\\n[^\\n]*BT1", text);
                 Assert.Matches(@"\b3(\.00)?\b", Line(text));
