@@ -23,30 +23,36 @@ namespace ObveTra
         {
             try
             {
-                // The choices carry the document lines' tax codes (0 none, 1-3 the taxes), which the
-                // callers copy into the line; the item stores the tax settings' (FTax) code, one
-                // higher (1 No Tax, 2-4 the taxes), and takes the settings' defaults.
-                SettingInfo setting = new Setting().Get();
-                DataTable table = new DataTable();
-                table.Columns.Add("Value");
-                table.Columns.Add("Description");
-                table.Rows.Add("0", "No Tax");
-                if (setting.HasTax1) table.Rows.Add("1", setting.TaxName1);
-                if (setting.HasTax2) table.Rows.Add("2", setting.TaxName2);
-                if (setting.HasTax3) table.Rows.Add("3", setting.TaxName3);
-                foreach (LookUpEdit combo in new LookUpEdit[] { cboDefaultTax, cboDefaultTax2 })
-                {
-                    combo.Properties.DataSource = table;
-                    combo.Properties.DisplayMember = "Description";
-                    combo.Properties.ValueMember = "Value";
-                }
-                commonFunction.SetComboBoxValue(cboDefaultTax, Math.Max(setting.DefaultTax - 1, 0).ToString());
-                commonFunction.SetComboBoxValue(cboDefaultTax2, Math.Max(setting.DefaultTax2 - 1, 0).ToString());
+                BindDefaultTax(cboDefaultTax, cboDefaultTax2, null);
             }
             catch (Exception ex)
             {
                 commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fInventoryAdd_Load");
             }
+        }
+
+        // The choices carry the document lines' tax codes (0 none, 1-3 the taxes), which the
+        // callers copy into the line; the item stores the tax settings' (FTax) code, one
+        // higher (1 No Tax, 2-4 the taxes). A new item (null) takes the settings' defaults, an
+        // opened one its own. The item window (fInventoryDetail) shares this.
+        public static void BindDefaultTax(LookUpEdit cboDefaultTax, LookUpEdit cboDefaultTax2, InventoryInfo info)
+        {
+            SettingInfo setting = new Setting().Get();
+            DataTable table = new DataTable();
+            table.Columns.Add("Value");
+            table.Columns.Add("Description");
+            table.Rows.Add("0", "No Tax");
+            if (setting.HasTax1) table.Rows.Add("1", setting.TaxName1);
+            if (setting.HasTax2) table.Rows.Add("2", setting.TaxName2);
+            if (setting.HasTax3) table.Rows.Add("3", setting.TaxName3);
+            foreach (LookUpEdit combo in new LookUpEdit[] { cboDefaultTax, cboDefaultTax2 })
+            {
+                combo.Properties.DataSource = table;
+                combo.Properties.DisplayMember = "Description";
+                combo.Properties.ValueMember = "Value";
+            }
+            new CommonFunction().SetComboBoxValue(cboDefaultTax, Math.Max((info == null ? setting.DefaultTax : info.DefaultTax) - 1, 0).ToString());
+            new CommonFunction().SetComboBoxValue(cboDefaultTax2, Math.Max((info == null ? setting.DefaultTax2 : info.DefaultTax2) - 1, 0).ToString());
         }
 
         private void btnOK_Click(object sender, EventArgs e)

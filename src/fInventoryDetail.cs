@@ -26,9 +26,10 @@ namespace ObveTra
             {
                 BindLanguage();
                 BindCategory();
+                InventoryInfo info = InventoryID != 0 ? new Inventory().Get(InventoryID) : null;
+                fInventoryAdd.BindDefaultTax(cboDefaultTax, cboDefaultTax2, info);
                 if (InventoryID != 0)
                 {
-                    InventoryInfo info = new Inventory().Get(InventoryID);
                     InventoryName = info.InventoryName;
                     txtInventoryName.Text = info.InventoryName;
                     txtCode.Text = info.Code;
@@ -83,6 +84,8 @@ namespace ObveTra
                 info.UnitPrice = commonFunction.GetDecimal(txtUnitPrice.Text);
                 info.Cost = commonFunction.GetDecimal(txtCost.Text);
                 info.CategoryID = cboCategory.EditValue == null ? 0 : commonFunction.GetInteger(cboCategory.EditValue.ToString());
+                info.DefaultTax = commonFunction.GetInteger(cboDefaultTax.EditValue.ToString()) + 1;
+                info.DefaultTax2 = commonFunction.GetInteger(cboDefaultTax2.EditValue.ToString()) + 1;
                 if (InventoryID == 0)
                 {
                     InventoryID = inventory.Add(info);
@@ -109,12 +112,16 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtUnitPrice;
         private DevExpress.XtraEditors.TextEdit txtCost;
         public DevExpress.XtraEditors.LookUpEdit cboCategory;
+        private DevExpress.XtraEditors.LookUpEdit cboDefaultTax;
+        private DevExpress.XtraEditors.LookUpEdit cboDefaultTax2;
         private System.Windows.Forms.Label lblCode;
         private System.Windows.Forms.Label lblInventoryName;
         private System.Windows.Forms.Label lblCategory;
         private System.Windows.Forms.Label lblUnit;
         private System.Windows.Forms.Label lblUnitPrice;
         private System.Windows.Forms.Label lblCost;
+        private System.Windows.Forms.Label lblDefaultTax;
+        private System.Windows.Forms.Label lblDefaultTax2;
 
         private void InitializeComponent()
         {
@@ -124,12 +131,16 @@ namespace ObveTra
             this.txtUnitPrice = new DevExpress.XtraEditors.TextEdit();
             this.txtCost = new DevExpress.XtraEditors.TextEdit();
             this.cboCategory = new DevExpress.XtraEditors.LookUpEdit();
+            this.cboDefaultTax = new DevExpress.XtraEditors.LookUpEdit();
+            this.cboDefaultTax2 = new DevExpress.XtraEditors.LookUpEdit();
             this.lblCode = new System.Windows.Forms.Label();
             this.lblInventoryName = new System.Windows.Forms.Label();
             this.lblCategory = new System.Windows.Forms.Label();
             this.lblUnit = new System.Windows.Forms.Label();
             this.lblUnitPrice = new System.Windows.Forms.Label();
             this.lblCost = new System.Windows.Forms.Label();
+            this.lblDefaultTax = new System.Windows.Forms.Label();
+            this.lblDefaultTax2 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             this.lblCode.Location = new System.Drawing.Point(12, 15);
             this.lblCode.Size = new System.Drawing.Size(90, 14);
@@ -173,8 +184,24 @@ namespace ObveTra
             this.txtCost.Name = "txtCost";
             this.txtCost.Size = new System.Drawing.Size(300, 21);
             this.txtCost.TabIndex = 5;
+            this.lblDefaultTax.Location = new System.Drawing.Point(12, 177);
+            this.lblDefaultTax.Size = new System.Drawing.Size(90, 14);
+            this.lblDefaultTax.Text = "Default Tax:";
+            this.cboDefaultTax.Location = new System.Drawing.Point(105, 174);
+            this.cboDefaultTax.Name = "cboDefaultTax";
+            this.cboDefaultTax.Size = new System.Drawing.Size(300, 21);
+            this.cboDefaultTax.TabIndex = 6;
+            this.cboDefaultTax.EditValue = "0";
+            this.lblDefaultTax2.Location = new System.Drawing.Point(12, 204);
+            this.lblDefaultTax2.Size = new System.Drawing.Size(90, 14);
+            this.lblDefaultTax2.Text = "Default Tax 2:";
+            this.cboDefaultTax2.Location = new System.Drawing.Point(105, 201);
+            this.cboDefaultTax2.Name = "cboDefaultTax2";
+            this.cboDefaultTax2.Size = new System.Drawing.Size(300, 21);
+            this.cboDefaultTax2.TabIndex = 7;
+            this.cboDefaultTax2.EditValue = "0";
             this.ClientSize = new System.Drawing.Size(1024, 650);
-            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblCode, this.txtCode, this.lblInventoryName, this.txtInventoryName, this.lblCategory, this.cboCategory, this.lblUnit, this.txtUnit, this.lblUnitPrice, this.txtUnitPrice, this.lblCost, this.txtCost });
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblCode, this.txtCode, this.lblInventoryName, this.txtInventoryName, this.lblCategory, this.cboCategory, this.lblUnit, this.txtUnit, this.lblUnitPrice, this.txtUnitPrice, this.lblCost, this.txtCost, this.lblDefaultTax, this.cboDefaultTax, this.lblDefaultTax2, this.cboDefaultTax2 });
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "fInventoryDetail";
             this.Text = "Inventory";

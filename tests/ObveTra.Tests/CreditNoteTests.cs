@@ -204,15 +204,19 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J39/J58/J61: a line picked with the item finder takes the item's default tax (stored in the tax settings' code, as
-        // Excel import writes it: 2 is the first tax), and the totals take that tax at once.
+        // J39/J58/J61: a line picked with the item finder takes the default tax the item window saved with the item (in the
+        // tax settings' code, as Excel import writes it: 2 is the first tax), and the totals take that tax at once.
         [Fact]
         public void FinderLine_TakesTheItemsDefaultTaxIntoTotals()
         {
             // The first tax, GST 10% (Setting keeps HasTax1 in DoShowTax2).
             new DbAdapter().ExecuteNonQuery("UPDATE tblSetting SET DoShowTax2 = 1, DefaultTaxName = 'GST', DefaultTaxPercent = 10");
-            new Inventory().Add(new InventoryInfo { Code = "B1", InventoryName = "Bolt", Unit = "pc", UnitPrice = 100m, DefaultTax = 2 });
             var main = MainWithList(out _);
+            var item = Shown(main, new fInventoryDetail { IsNew = true });
+            Field<TextEdit>(item, "txtInventoryName").Text = "Bolt";
+            Field<TextEdit>(item, "txtUnitPrice").Text = "100";
+            Field<LookUpEdit>(item, "cboDefaultTax").EditValue = "1";
+            main.biSave_ItemClick(null, null);
             var form = Shown(main, new fCreditNoteDetail { IsNew = true });
             WhenShown<fInventoryFind>(find => Field<Button>(find, "btnOK").PerformClick());
             Call(form, "gvListView_RowCellClick_1", null, EventArgs.Empty);
