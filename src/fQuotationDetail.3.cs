@@ -32,6 +32,8 @@ namespace ObveTra {
                     BindData(QuotationID);
                     BindAttachment();
                     Text = strFormTitleEdit + Resources.fSOHEdit7 + txtCode.Text;
+                    // The loaded values are the baseline that closing compares with.
+                    ClearChanged();
                     fMain.AddRecentDocument("Quotation", QuotationID, txtCode.Text, (RibbonForm)this.MdiParent);
                 } else {
                     this.Text = strFormTitleNew;

@@ -123,6 +123,19 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // J18: a saved quotation opened and left unchanged closes without asking to save.
+        [Fact]
+        public void OpenedQuotation_UnchangedHasNothingToSave()
+        {
+            int id = Draft("Q-1");
+            var main = MainWithList();
+            var form = new fQuotationDetail { QuotationID = id, MdiParent = main };
+            form.Show();
+            Application.DoEvents();
+            Assert.False((bool)Call(form, "CheckSnapshotChange"));
+            main.Dispose();
+        }
+
         // The quotation previewed in QuotationForm with the given layout, exported to PDF and read back.
         static string PreviewText(Form main, int id, int template)
         {
