@@ -240,7 +240,7 @@ namespace ObveTra
             {
                 // Both date bounds are inclusive.
                 condition = condition + " AND Date >= '" + lxCommonFunction.FormatDate(pDateFrom) + "' AND " +
-                "Date <= '" + lxCommonFunction.FormatDate(pDateTo) + "' ";
+                "Date <= '" + lxCommonFunction.FormatDate(pDateTo) + " 23:59' ";
             }
 
             // Code is sorted as text, so "CN10" comes before "CN2".

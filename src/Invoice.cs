@@ -144,7 +144,7 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				sqlCmd = sqlCmd + " AND Date >= '" + cm.FormatDate(pDateFrom) + "' AND Date <= '" + cm.FormatDate(pDateTo) + "'";
+				sqlCmd = sqlCmd + " AND Date >= '" + cm.FormatDate(pDateFrom) + "' AND Date <= '" + cm.FormatDate(pDateTo) + " 23:59'";
 			}
 
 			string strBuilder = "";

@@ -257,10 +257,9 @@ namespace ObveTra
 
             if (pIsFilterDate == true)
             {
-                // BETWEEN includes both ends. Both bounds pass through FormatDate while stored
-                // dates are written with FormatDateTime, so the range compares against whatever
-                // those two formats produce.
-                vSearch = vSearch + " AND Quotation.Date BETWEEN '" + oCommon.FormatDate(pDateFrom) + "' AND '" + oCommon.FormatDate(pDateTo) + "'";
+                // BETWEEN includes both ends; stored dates carry a time (FormatDateTime), so the
+                // last day runs to 23:59.
+                vSearch = vSearch + " AND Quotation.Date BETWEEN '" + oCommon.FormatDate(pDateFrom) + "' AND '" + oCommon.FormatDate(pDateTo) + " 23:59'";
             }
 
             vQuery = "SELECT Quotation.QuotationID, Quotation.Code, Quotation.Date, Customer.Name AS CustomerName, " +

@@ -53,8 +53,8 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
-				mCreditNotesSQLQuery = mCreditNotesSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
+				mCreditNotesSQLQuery = mCreditNotesSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			if (pIsFilterMonth)
@@ -175,7 +175,7 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mSQLQuery = mSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mSQLQuery = mSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			// 1- Paid, 2- UnPaid, 3- 30 Days Overdue, 4- 60 Days Overdue
@@ -265,7 +265,7 @@ namespace ObveTra
 			{
 				// Without a date filter this string stays empty, and only the outer WHERE
 				// restricts rows to active ones.
-				mFilterSQLQuery = " WHERE (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "') AND Active = " + clsBO.true_.ToString();
+				mFilterSQLQuery = " WHERE (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59') AND Active = " + clsBO.true_.ToString();
 			}
 
 			string mSQLQuery = "SELECT * FROM (SELECT InvoiceNo, InvoiceDate, CustomerID, InvoiceTotal, InvoiceGST,"
@@ -384,7 +384,7 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			if (pCustomerID != 0)
@@ -396,7 +396,7 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mCreditNotesSQLQuery2 = mCreditNotesSQLQuery2 + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mCreditNotesSQLQuery2 = mCreditNotesSQLQuery2 + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			if (pCustomerID != 0)
@@ -427,8 +427,8 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
-				mCreditNotesSQLQuery = mCreditNotesSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
+				mCreditNotesSQLQuery = mCreditNotesSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			if (pIsFilterMonth)
@@ -570,8 +570,8 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
-				mCreditNotesSQLQuery = mCreditNotesSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mInvoicesSQLQuery = mInvoicesSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
+				mCreditNotesSQLQuery = mCreditNotesSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			// Grouping is by SalesTitleID instead of customer. The 'Y' and 'N' flag lets the
@@ -600,7 +600,7 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mSQLQuery = mSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mSQLQuery = mSQLQuery + " AND (InvoiceDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			if (pCustomerID != 0)
@@ -628,7 +628,7 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mSQLQuery = mSQLQuery + " AND (QuotationDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mSQLQuery = mSQLQuery + " AND (QuotationDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			if (pCustomerID != 0)
@@ -657,7 +657,7 @@ namespace ObveTra
 
 			if (pIsFilterDate)
 			{
-				mSQLQuery = mSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + "')";
+				mSQLQuery = mSQLQuery + " AND (CreditNoteDate Between '" + objCommonFunction.FormatDate(pDateFrom) + "' AND '" + objCommonFunction.FormatDate(pDateTo) + " 23:59')";
 			}
 
 			if (pCustomerID != 0)

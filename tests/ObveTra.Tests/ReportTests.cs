@@ -106,6 +106,23 @@ namespace ObveTra.Tests
             finally { new Company().SetActive(1); GlobalVariableInfo.CompanyID = 1; }
         }
 
+        // J79, J23, J39, J17: a date range takes the documents of its last day whatever their time (stored with FormatDateTime).
+        [Fact]
+        public void DateRange_TakesItsLastDayWhateverTheTime()
+        {
+            DateTime at = DateTime.Today.AddHours(14.5);
+            int acme = new Customer().Add(new CustomerInfo { CustomerName = "Late Co" });
+            new Invoice().Add(new InvoiceInfo { Code = "INV-T", CustomerID = acme, Date = at, DueBy = at, ShippingDate = at, Status = 1, SubTotal = 10m, Total = 10m });
+            new CreditNote().Add(new CreditNoteInfo { Code = "CN-T", CustomerID = acme, Date = at, DueBy = at, ShippingDate = at, SubTotal = 5m, Total = 5m });
+            new Quotation().Add(new QuotationInfo { Code = "Q-T", CustomerID = acme, Date = at, DueBy = at, ShippingDate = at, Total = 1m });
+            Func<System.Data.DataSet, string, bool> has = (ds, code) => ds.Tables[0].Rows.Cast<System.Data.DataRow>().Any(r => r.ItemArray.Contains(code));
+            var sales = new ReportClass().ReportSalesList(true, DateTime.Today, DateTime.Today, false, 0, 0, 0, 0);
+            Assert.True(has(sales, "INV-T") && has(sales, "CN-T"));
+            Assert.True(has(new Invoice().List("", "", true, DateTime.Today, DateTime.Today, false, false, false, false, false), "INV-T"));
+            Assert.True(has(new CreditNote().List("", "All", true, DateTime.Today, DateTime.Today), "CN-T"));
+            Assert.True(has(new Quotation().List("", "", true, DateTime.Today, DateTime.Today), "Q-T"));
+        }
+
         // Ageing (J96, J89): an unpaid invoice falls in the bucket of its age past the overdue days; a paid one in none.
         [Fact]
         public void Ageing_BucketsByDaysPastDue()
