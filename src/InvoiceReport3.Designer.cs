@@ -1,6 +1,9 @@
 // Designer part of InvoiceReport3: lays out the fields InvoiceReport3.cs declares, bound to the columns InvoiceForm hands it (Invoice.Print).
 namespace ObveTra {
     public partial class InvoiceReport3 : DevExpress.XtraReports.UI.XtraReport {
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRowTax2;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRowTax3;
+
         private void InitializeComponent() {
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
             this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
@@ -89,6 +92,8 @@ namespace ObveTra {
             this.lblSummaryShipping = new DevExpress.XtraReports.UI.XRTableCell();
             this.lblSummaryTotal = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableRowTax2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableRowTax3 = new DevExpress.XtraReports.UI.XRTableRow();
             this.xrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell7 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell();
@@ -468,14 +473,20 @@ namespace ObveTra {
             this.dataSummaryNote.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Note", null));
             this.xrTable2.Name = "xrTable2";
             this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(450F, 0F);
-            this.xrTable2.SizeF = new System.Drawing.SizeF(300F, 108F);
-            this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow3, this.xrTableRow4, this.xrTableRow5, this.xrTableRow6, this.xrTableRow8, this.xrTableRow7 });
+            this.xrTable2.SizeF = new System.Drawing.SizeF(300F, 144F);
+            this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow3, this.xrTableRow4, this.xrTableRowTax2, this.xrTableRowTax3, this.xrTableRow5, this.xrTableRow6, this.xrTableRow8, this.xrTableRow7 });
             this.lblSummarySubTotal.Text = "Sub Total";
             this.xrTableCell6.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "SubTotal", "{0:n2}"));
             this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblSummarySubTotal, this.xrTableCell6 });
             this.xrTableCell7.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TaxName1", null));
             this.xrTableCell8.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax1", "{0:n2}"));
             this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell7, this.xrTableCell8 });
+            this.xrTableCell16.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TaxName2", null));
+            this.xrTableCell17.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax2", "{0:n2}"));
+            this.xrTableRowTax2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell16, this.xrTableCell17 });
+            this.xrTableCell18.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TaxName3", null));
+            this.xrTableCell19.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTax3", "{0:n2}"));
+            this.xrTableRowTax3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell18, this.xrTableCell19 });
             this.lblSummaryShipping.Text = "Shipping";
             this.xrTableCell9.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Shipping", "{0:n2}"));
             this.xrTableRow5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblSummaryShipping, this.xrTableCell9 });
@@ -489,10 +500,6 @@ namespace ObveTra {
             this.xrTableCell13.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Balance", "{0:n2}"));
             this.xrTableRow7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblSummaryAmountDue, this.xrTableCell13 });
             this.lblSummaryDiscount.Visible = false;
-            this.xrTableCell16.Visible = false;
-            this.xrTableCell17.Visible = false;
-            this.xrTableCell18.Visible = false;
-            this.xrTableCell19.Visible = false;
             this.xrTableCell21.Visible = false;
             this.xrTableCell22.Visible = false;
             this.xrTableCell23.Visible = false;
@@ -552,7 +559,7 @@ namespace ObveTra {
             this.Detail1.Name = "Detail1";
             this.Detail1.HeightF = 20F;
             this.GroupFooter1.Name = "GroupFooter1";
-            this.GroupFooter1.HeightF = 82F;
+            this.GroupFooter1.HeightF = 144F;
             this.ReportFooter.Name = "ReportFooter";
             this.ReportFooter.HeightF = 110F;
             this.Detail.Visible = false;

@@ -148,7 +148,7 @@ namespace ObveTra
         // Names the pieces read for the controls above (one control each).
         private DevExpress.XtraEditors.TextEdit txtTotalSalesAmtVATExc { get { return txtSubTotal; } }
         private DevExpress.XtraEditors.TextEdit txtTax { get { return txtTax1; } }
-        private DevExpress.XtraEditors.TextEdit txtDiscAmt { get { return txtDiscount; } }
+        private DevExpress.XtraEditors.TextEdit txtDiscAmt { get { return txtShipping; } }
         private DevExpress.XtraEditors.TextEdit txtNetPayable { get { return txtTotal; } }
         private DevExpress.XtraEditors.TextEdit txtSaleAmt { get { return txtDeposit; } }
         private DevExpress.XtraEditors.TextEdit txtBalanceAmt { get { return txtBalance; } }
@@ -1023,8 +1023,8 @@ namespace ObveTra
             this.txtDeposit.Leave += new System.EventHandler(this.txt_Leave);
             // 
             // 
-            this.txtDiscount.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDiscAmt_KeyDown);
-            this.txtDiscount.Leave += new System.EventHandler(this.txt_Leave);
+            this.txtShipping.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDiscAmt_KeyDown);
+            this.txtShipping.Leave += new System.EventHandler(this.txt_Leave);
             // 
             // 
             // 

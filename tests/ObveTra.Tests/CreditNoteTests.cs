@@ -236,6 +236,22 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // J39: shipping typed into its box adds to the note's total; the discount box takes no part in it, as on the invoice.
+        [Fact]
+        public void ShippingBox_AddsToTheTotal()
+        {
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            Field<GridView>(form, "gridView1").SetRowCellValue(0, "COL_QUANTITY", 1m);
+            Field<GridView>(form, "gridView1").SetRowCellValue(0, "COL_UNIT_PRICE", 100m);
+            Field<TextEdit>(form, "txtDiscount").Text = "10";
+            var shipping = Field<TextEdit>(form, "txtShipping");
+            shipping.Text = "5";
+            Call(shipping, "OnKeyDown", new KeyEventArgs(Keys.Tab));
+            Assert.Equal("105.00", Field<TextEdit>(form, "txtTotal").Text);
+            main.Dispose();
+        }
+
         // Totals: a line's amount is quantity x unit price, its discount comes off, and the note's total sums the lines.
         [Theory]
         [InlineData(2, 50, 0, "100.00", "100.00")]

@@ -259,7 +259,7 @@ namespace ObveTra.Tests
             int id = Saved("INV-1");
             int bill = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bea Bill", Phone = "555-0101", Fax = "555-0102" });
             int ship = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Sam Ship", Phone = "555-0201", Fax = "555-0202" });
-            new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET OrderNo = 'PO-K5', BillingCustomerContactID = " + bill + ", ShippingCustomerContactID = " + ship + " WHERE InvoiceID = " + id);
+            new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET OrderNo = 'PO-K5', TaxName2 = 'PST', TotalTax2 = 4.25, BillingCustomerContactID = " + bill + ", ShippingCustomerContactID = " + ship + " WHERE InvoiceID = " + id);
             new DbAdapter().ExecuteNonQuery("UPDATE tCustomer SET BillingAddress1 = '1 Bill St', BillingAddress2 = 'Billtown', BillingAddress3 = 'BT1', Phone = '555-8000', Fax = '555-8001' WHERE CustomerID = " + customer);
             new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Red gadget", Unit = "pc", UnitPrice = 20m, Quantity = 2, Amount = 40m, DiscountPercent = 20m, DiscountAmount = 8m, FinalAmount = 32m, Seq = 2 });
             Click(Item("barButtonItem5"));
@@ -284,6 +284,7 @@ namespace ObveTra.Tests
                 if (t <= -3 && t != -4) foreach (string s in contacts) Assert.Contains(s, text);
                 if (t == -2) Assert.Matches("555-0101.*555-0201", text);
                 if (t >= -5) Assert.Contains("PO-K5", text);
+                if (t <= -3 && t != -4) Assert.Matches(@"PST\s+4\.25", text);
                 var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
                 note.Show();
                 text = PreviewText(note, "printControl2");
