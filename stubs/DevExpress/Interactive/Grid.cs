@@ -30,6 +30,17 @@ namespace DevExpress.XtraGrid
             MultiSelect = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             DataError += (s, e) => e.ThrowException = false;
+            // Mono's grid takes the first column shown at a scroll offset in the order the columns were added, counting
+            // hidden ones' widths, so hidden columns kept the last ones beyond the scroll's end: it is taken among the shown
+            // ones, the first starting at or past the offset, so the scroll's end shows the last column whole.
+            HorizontalScrollBar.Scroll += (s, e) =>
+            {
+                var cols = Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
+                int i = 0, x = 0;
+                for (; i < cols.Count - 1 && (!cols[i].Visible || x < e.NewValue); i++) if (cols[i].Visible) x += cols[i].Width;
+                typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, i);
+                Invalidate();
+            };
         }
         // A real grid picks up the columns of a list its BindingSource is handed later: bind again then.
         protected override void OnDataSourceChanged(EventArgs e)

@@ -81,6 +81,7 @@ namespace DevExpress.XtraTabbedMdi
                 pages.Add(page);
                 child.FormClosed += (s, a) => Remove(page);
                 child.Dock = DockStyle.Fill; // a page fills the parent's MDI area
+                child.Resize += (s, a) => child.Dock = child.WindowState == FormWindowState.Normal ? DockStyle.Fill : DockStyle.None; // a maximised one is sized by MDI (docked, the two resize it without end under Mono)
                 child.GotFocus += (s, a) => { if (parent.ActiveMdiChild != child) child.Activate(); }; // a focused child comes forward, as under Windows MDI
                 PageAdded?.Invoke(this, new MdiTabPageEventArgs(page));
             }
