@@ -72,6 +72,7 @@ namespace ObveTra
 
                 // The item rows load last, after the header fields are filled.
                 this.BindCreditNoteItem(pCreditNoteID);
+                CalculateItemTotalDisc(); // the lines' total that CalculateNetPayable adds
             }
             catch (Exception ex)
             {
@@ -152,6 +153,7 @@ namespace ObveTra
                 this.txtBalance.Text = info.Balance.ToString("#,##0.00");
 
                 this.bindingSource_InvoiceItem(pInvoiceID);
+                CalculateItemTotalDisc(); // the lines' total that CalculateNetPayable adds
             }
             catch (Exception ex)
             {

@@ -424,8 +424,8 @@ namespace ObveTra
                 decimal ItemTotalDisc = m.GetDecimal(txtItemTotalDisc.Text);
                 decimal DiscAmt = m.GetDecimal(txtDiscAmt.Text);
 
-                // For example, item discount total 100.00, tax 15.00 and discount amount 0.00 give
-                // 115.00.
+                // The discount amount is the Shipping box. For example, item discount total 100.00,
+                // tax 15.00 and shipping 0.00 give 115.00.
                 decimal NetPayable = ItemTotalDisc + Tax + Tax2 + Tax3 + DiscAmt;
 
                 txtNetPayable.Text = NetPayable.ToString("#0.00");

@@ -1019,11 +1019,11 @@ namespace ObveTra
             this.txtBalance.Size = new System.Drawing.Size(160, 20);
             // 
             // 
-            this.txtDeposit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SaleAmt_KeyDown);
+            this.txtDeposit.KeyUp += new System.Windows.Forms.KeyEventHandler(this.SaleAmt_KeyDown);
             this.txtDeposit.Leave += new System.EventHandler(this.txt_Leave);
             // 
             // 
-            this.txtShipping.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDiscAmt_KeyDown);
+            this.txtShipping.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtDiscAmt_KeyDown);
             this.txtShipping.Leave += new System.EventHandler(this.txt_Leave);
             // 
             // 

@@ -236,19 +236,17 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J39: shipping typed into its box adds to the note's total; the discount box takes no part in it, as on the invoice.
+        // J39: shipping typed into an opened note's box adds to its lines' total; the discount box takes no part in it, as on the invoice.
         [Fact]
         public void ShippingBox_AddsToTheTotal()
         {
             var main = MainWithList(out _);
-            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
-            Field<GridView>(form, "gridView1").SetRowCellValue(0, "COL_QUANTITY", 1m);
-            Field<GridView>(form, "gridView1").SetRowCellValue(0, "COL_UNIT_PRICE", 100m);
+            var form = Shown(main, new fCreditNoteDetail { CreditNoteID = Note("CN-1") });
             Field<TextEdit>(form, "txtDiscount").Text = "10";
             var shipping = Field<TextEdit>(form, "txtShipping");
             shipping.Text = "5";
-            Call(shipping, "OnKeyDown", new KeyEventArgs(Keys.Tab));
-            Assert.Equal("105.00", Field<TextEdit>(form, "txtTotal").Text);
+            Call(shipping, "OnKeyUp", new KeyEventArgs(Keys.D5));
+            Assert.Equal("95.00", Field<TextEdit>(form, "txtTotal").Text);
             main.Dispose();
         }
 
