@@ -85,12 +85,12 @@ namespace ObveTra
 
                 foreach (DataRow dr in dtContact.Rows)
                 {
-                    int ContactID = cf.GetInteger(dr["ContactID"].ToString());
+                    int ContactID = cf.GetInteger(dr["CustomerContactID"].ToString());
                     int CustomerID = cf.GetInteger(dr["CustomerID"].ToString());
                     string Name = dr["Name"].ToString().Trim();
-                    string Position = dr["Position"].ToString().Trim();
+                    string Position = dr["Phone"].ToString().Trim();
                     string Email = dr["Email"].ToString().Trim();
-                    string Contact = dr["Contact"].ToString().Trim();
+                    string Contact = dr["Fax"].ToString().Trim();
 
                     
                     detail = detail + ContactID + CustomerID + Name + Position + Email + Contact;

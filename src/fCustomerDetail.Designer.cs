@@ -814,7 +814,7 @@ namespace ObveTra
             // Panel_Receive
             // 
             this.Panel_Receive.Location = new System.Drawing.Point(5,340);
-            this.Panel_Receive.Size = new System.Drawing.Size(480,270);
+            this.Panel_Receive.Size = new System.Drawing.Size(480,420);
             this.Panel_Receive.Name = "Panel_Receive";
             // 
             // groupBox1
@@ -834,7 +834,7 @@ namespace ObveTra
             // groupBox2
             // 
             this.groupBox2.Location = new System.Drawing.Point(5,155);
-            this.groupBox2.Size = new System.Drawing.Size(470,110);
+            this.groupBox2.Size = new System.Drawing.Size(470,260);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Text = "Documents";
             // 
@@ -862,7 +862,7 @@ namespace ObveTra
             // xtraTabControl1
             // 
             this.xtraTabControl1.Location = new System.Drawing.Point(5,35);
-            this.xtraTabControl1.Size = new System.Drawing.Size(460,70);
+            this.xtraTabControl1.Size = new System.Drawing.Size(460,220);
             this.xtraTabControl1.Name = "xtraTabControl1";
             // 
             // xtraTabPage1
@@ -1386,7 +1386,7 @@ namespace ObveTra
             this.repositoryItemHyperLinkEdit5,
             this.repositoryItemHyperLinkEdit6,
             this.repositoryItemHyperLinkEdit7});
-            this.gridControl3.Size = new System.Drawing.Size(450,45);
+            this.gridControl3.Size = new System.Drawing.Size(450,195);
             this.gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView3});
             // 
@@ -1486,7 +1486,7 @@ namespace ObveTra
             this.gridControl4.Name = "gridControl4";
             this.gridControl4.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemHyperLinkEdit9});
-            this.gridControl4.Size = new System.Drawing.Size(450,45);
+            this.gridControl4.Size = new System.Drawing.Size(450,195);
             this.gridControl4.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView4});
             // 
@@ -1558,7 +1558,7 @@ namespace ObveTra
             this.gridControl5.Name = "gridControl5";
             this.gridControl5.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemHyperLinkEdit10});
-            this.gridControl5.Size = new System.Drawing.Size(450,45);
+            this.gridControl5.Size = new System.Drawing.Size(450,195);
             this.gridControl5.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView5});
             // 

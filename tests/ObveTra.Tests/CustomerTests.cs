@@ -62,6 +62,20 @@ namespace ObveTra.Tests
             Assert.Equal(new[] { 3, -4, -2, -2 }, new[] { saved.PaymentTermsID, saved.QuotationTemplateID, saved.InvoiceTemplateID, saved.StatementTemplateID });
         }
 
+        // J49: an opened customer is unchanged until a contact's detail changes, which then counts as unsaved.
+        [Fact]
+        public void CustomerDetail_ContactChangeIsUnsaved()
+        {
+            int id = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
+            new CustomerContact().Add(new CustomerContactInfo { CustomerID = id, Name = "Bea Bill", Phone = "111" });
+            var form = new fCustomerDetail { CustomerID = id };
+            form.Show();
+            Assert.False((bool)Call(form, "FormHasBeenModifyed"));
+            Field<System.Data.DataTable>(form, "dtContact").Rows[0]["Phone"] = "333";
+            Assert.True((bool)Call(form, "FormHasBeenModifyed"));
+            form.Dispose();
+        }
+
         // J53: the ribbon enables Export on the customer, salesperson, inventory, quotation, invoice and credit-note
         // lists, and Export writes the list's rows to the file named in the save dialog.
         [Theory]
