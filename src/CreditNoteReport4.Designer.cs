@@ -2,7 +2,10 @@
 // CreditNoteForm hands it (CreditNote.Print over VW_CreditNote: the note, its lines and the company).
 namespace ObveTra {
     public partial class CreditNoteReport4 : DevExpress.XtraReports.UI.XtraReport {
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRowShipping;
+
         private void InitializeComponent() {
+            this.xrTableRowShipping = new DevExpress.XtraReports.UI.XRTableRow();
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
             this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
             this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
@@ -495,8 +498,8 @@ namespace ObveTra {
             // xrTable2
             this.xrTable2.Name = "xrTable2";
             this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(450F, 8F);
-            this.xrTable2.SizeF = new System.Drawing.SizeF(300F, 108F);
-            this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow3, this.xrTableRow4, this.xrTableRow5, this.xrTableRow6, this.xrTableRow8, this.xrTableRow7 });
+            this.xrTable2.SizeF = new System.Drawing.SizeF(300F, 126F);
+            this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { this.xrTableRow3, this.xrTableRow4, this.xrTableRow5, this.xrTableRow6, this.xrTableRow8, this.xrTableRowShipping, this.xrTableRow7 });
             this.xrTableRow3.Name = "xrTableRow3";
             this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblSummarySubTotal, this.xrTableCell6 });
             this.xrTableRow4.Name = "xrTableRow4";
@@ -508,6 +511,10 @@ namespace ObveTra {
             this.xrTableRow8.Name = "xrTableRow8";
             this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell21, this.xrTableCell22 });
             this.xrTableRow7.Name = "xrTableRow7";
+            this.lblSummaryShipping.Text = "Shipping";
+            this.xrTableCell13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xrTableCell13.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Shipping", "{0:n2}"));
+            this.xrTableRowShipping.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblSummaryShipping, this.xrTableCell13 });
             this.xrTableRow7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.lblSummaryTotal, this.xrTableCell5 });
             this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.dataCompanyName, this.dataCompanyAddress1, this.dataCompanyAddress2, this.dataCompanyAddress3, this.dataCompanyAddress4, this.lblCompanyRegNo, this.xrLabel2, this.lblCompanyPhone, this.dataCompanyPhone, this.lblCompanyFax, this.dataCompanyFax, this.lblCompanyEmail, this.dataCompanyEmail, this.lblCompanyWebsite, this.dataCompanyWebsite, this.picCompanyLogo, this.lblHeader, this.lblHeaderBillTo, this.dataHeaderCustomerName1, this.dataHeaderBillToAddress1, this.lblHeaderShipTo, this.dataHeaderCustomerName2, this.dataHeaderShipToAddress1, this.xrTable1 });
             this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblDetailNo, this.lblDetailItemCode, this.lblDetailDescription, this.lblDetailQuantity, this.lblDetailUnitPrice, this.lblDetailDiscount, this.lblDetailAmount });
@@ -522,7 +529,7 @@ namespace ObveTra {
             this.PageFooter.HeightF = 20F;
             this.Detail1.HeightF = 20F;
             this.GroupHeader1.HeightF = 20F;
-            this.GroupFooter1.HeightF = 120F;
+            this.GroupFooter1.HeightF = 140F;
             this.ReportFooter.HeightF = 90F;
             this.Detail.Visible = false;
             this.DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.Detail1, this.GroupHeader1, this.GroupFooter1 });

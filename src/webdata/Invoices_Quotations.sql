@@ -334,6 +334,15 @@ CREATE TABLE Invoice (
 );
 CREATE INDEX ix_Invoice_Customer ON Invoice(CustomerID);
 CREATE INDEX ix_Invoice_Company  ON Invoice(CompanyID);
+-- the recurring prompt's customer and e-mail columns (RibbonForm.3.cs:81,83), kept from the invoice's customer
+CREATE TRIGGER Invoice_customer_ai AFTER INSERT ON Invoice BEGIN
+    UPDATE Invoice SET CustomerID = NEW.CustomerID WHERE InvoiceID = NEW.InvoiceID;   -- runs _au
+END;
+CREATE TRIGGER Invoice_customer_au AFTER UPDATE OF CustomerID ON Invoice BEGIN
+    UPDATE Invoice SET CustomerCompany = (SELECT CustomerName FROM tCustomer WHERE CustomerID = NEW.CustomerID),
+        Email = (SELECT Email FROM tCustomer WHERE CustomerID = NEW.CustomerID)
+    WHERE InvoiceID = NEW.InvoiceID;
+END;
 
 -- ---------------------------------------------------------------------
 -- rw_invoiceitem: invoice lines. Owner: InvoiceItem.cs. Also read by fInvoiceDetail.3/.6.cs
@@ -882,18 +891,18 @@ SELECT invoiceitemid   AS InvoiceDetailID,
        discountamount  AS Discount,
        finalamount     AS Amount,
        seq             AS SortDetail,
-       0               AS SortHeader,
+       invoiceitemid   AS SortHeader,
        profit          AS ProfitLoss
 FROM rw_invoiceitem;
 
 CREATE TRIGGER InvoiceDetail_instead_of_insert INSTEAD OF INSERT ON InvoiceDetail
 BEGIN
-    INSERT INTO rw_invoiceitem (invoiceid, inventoryid, itemdescription, quantity, unitprice, unit,
-                                discountamount, amount, finalamount, profit, seq)
-    VALUES (NEW.InvoiceDetailInvoiceID, IFNULL(NEW.ItemID,0), IFNULL(NEW.Description,''),
-            IFNULL(NEW.Quantity,0), IFNULL(NEW.Price,0), IFNULL(NEW.Uom,''),
-            IFNULL(NEW.Discount,0), IFNULL(NEW.Amount,0), IFNULL(NEW.Amount,0),
-            IFNULL(NEW.ProfitLoss,0), IFNULL(NEW.SortDetail,0));
+    -- a copied line (Invoice.UpdateRecurringAfterGenerated) is the line SortHeader names, whole
+    INSERT INTO rw_invoiceitem (invoiceid, itemcode, inventoryid, itemdescription, unit, unitprice, quantity, amount,
+                                discountpercent, discountamount, finalamount, cost, profit, taxcode, taxcode2, seq)
+    SELECT NEW.InvoiceDetailInvoiceID, itemcode, inventoryid, itemdescription, unit, unitprice, quantity, amount,
+           discountpercent, discountamount, finalamount, cost, profit, taxcode, taxcode2, seq
+    FROM rw_invoiceitem WHERE invoiceitemid = NEW.SortHeader;
 END;
 
 -- V_Invoice  [guess]. Invoice.Print (Invoice.cs:286): SELECT * ... WHERE InvoiceID=n ORDER BY SortDetail.

@@ -141,7 +141,7 @@ namespace ObveTra.Tests
         }
 
         // J44: each built-in layout chosen from the ribbon previews the focused credit note as a credit note, with its
-        // customer, its date, both lines (with the line discount) and the total, and the choice is kept; layout 6 (and 13)
+        // customer, its date, both lines (with the line discount), the shipping and the total, and the choice is kept; layout 6 (and 13)
         // shows the bill-to and ship-to contacts' name, phone and fax.
         [Theory]
         [InlineData(1)] [InlineData(2)] [InlineData(3)] [InlineData(4)] [InlineData(5)] [InlineData(6)] [InlineData(7)]
@@ -153,7 +153,7 @@ namespace ObveTra.Tests
             new CreditNoteItem().Add(new CreditNoteItemInfo { CreditNoteID = id, ItemDescription = "Spare bolt", Unit = "pc", UnitPrice = 5m, Quantity = 3, Amount = 15m, DiscountPercent = 20m, DiscountAmount = 3m, FinalAmount = 12m, Seq = 2 });
             int bill = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bea Bill", Phone = "555-0101", Fax = "555-0102" });
             int ship = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Sam Ship", Phone = "555-0201", Fax = "555-0202" });
-            new DbAdapter().ExecuteNonQuery("UPDATE CreditNote SET SubTotal = 102, Total = 102, Balance = 102, BillingCustomerContactID = " + bill + ", ShippingCustomerContactID = " + ship + " WHERE CreditNoteID = " + id);
+            new DbAdapter().ExecuteNonQuery("UPDATE CreditNote SET SubTotal = 102, Shipping = 4.25, Total = 102, Balance = 102, BillingCustomerContactID = " + bill + ", ShippingCustomerContactID = " + ship + " WHERE CreditNoteID = " + id);
             var main = MainWithList(out _);
             Call(main, "BarButtonItem_OnClickCreditNoteTemplate", null, new ItemClickEventArgs(new BarButtonItem { Name = "-" + layout }));
             Application.DoEvents();
@@ -174,6 +174,7 @@ namespace ObveTra.Tests
             Assert.DoesNotMatch(@"\S2\.00", text.Split('\n').First(l => l.Contains("Returned widget")));
             Assert.Contains("Spare bolt", text);
             Assert.Matches(@"(?i)Total.*\b102(\.00)?\b", text);
+            Assert.Contains("4.25", text);
             Assert.Matches(DateTime.Today.ToString("yyyy-MM-dd") + "|" + System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString(GlobalVariableInfo.DateFormat)), text);
             // Layout 1 has no discount column.
             if (layout % 7 != 1) Assert.Contains(" 20.00 ", text.Split('\n').First(l => l.Contains("Spare bolt")));

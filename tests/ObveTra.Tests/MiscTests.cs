@@ -324,16 +324,18 @@ namespace ObveTra.Tests
         {
             int id = NewInvoice(100m);
             new Invoice().UpdateRecurring(new InvoiceInfo { InvoiceID = id, IsRecurring = true, RecurringFrequency = 2, RecurringNextDate = DateTime.Today.AddDays(-21) });
+            new DbAdapter().ExecuteNonQuery("UPDATE rw_invoiceitem SET itemcode = 'W1', taxcode = 1, discountpercent = 10 WHERE invoiceid = " + id);
             var main = new RibbonForm();
             DataTable rows = null;
             WhenShown<fRecurringShow>(f => { rows = f.RecurringDataTable; Field<DevExpress.XtraEditors.SimpleButton>(f, "btnOK").PerformClick(); });
             Call(main, "ShowRecurringInvoice", false);
             main.Dispose();
             Assert.Equal(4, rows.Rows.Count);
+            Assert.Equal("Acme", rows.Rows[0]["CustomerCompany"]);
             Assert.Equal(DateTime.Today, (DateTime)rows.Rows[3]["NextRecurDT"]);
-            DataTable raised = new DbAdapter().GetDataSet("SELECT i.InvoiceID, i.Date, d.itemdescription FROM Invoice i LEFT JOIN rw_invoiceitem d ON d.invoiceid = i.InvoiceID WHERE i.InvoiceID <> " + id + " ORDER BY i.Date").Tables[0];
+            DataTable raised = new DbAdapter().GetDataSet("SELECT i.InvoiceID, i.Date, d.itemdescription || d.itemcode || d.taxcode || d.discountpercent AS line FROM Invoice i LEFT JOIN rw_invoiceitem d ON d.invoiceid = i.InvoiceID WHERE i.InvoiceID <> " + id + " ORDER BY i.Date").Tables[0];
             Assert.Equal(4, raised.Rows.Count);
-            Assert.All(raised.Rows.Cast<DataRow>(), r => Assert.Equal("Widget", r["itemdescription"]));
+            Assert.All(raised.Rows.Cast<DataRow>(), r => Assert.Equal("WidgetW1110", r["line"]));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(raised.Rows[3]["Date"]).Date);
             Assert.Equal(DateTime.Today.AddDays(7), new Invoice().Get(id).RecurringNextDate.Date);
         }
