@@ -203,7 +203,7 @@ namespace ObveTra
         {
             CommonFunction lxCommonFunction = new CommonFunction();
 
-            string condition = "WHERE CreditNoteID > 0 ";
+            string condition = "WHERE CreditNoteID > 0 AND CustomerID NOT IN (SELECT CustomerID FROM tCustomer WHERE AddBy <> (SELECT CompanyID FROM company WHERE Active = 1)) ";
 
             // Search text that is empty or only whitespace adds no text filter.
             if (pSearchText.Trim() != "")

@@ -1194,13 +1194,13 @@ namespace ObveTra
             this.colTax2.FieldName = "TaxCode2";
             this.colTax2.Name = "colTax2";
             this.colTax2.ColumnEdit = this.rTax;
-            this.colTax2.Visible = true;
+            this.colTax2.Visible = false; // the default tax the item finder sets; colLineTax shows it
             this.colTax2.VisibleIndex = 12;
             // 
             // colLineTax
             // 
-            this.colLineTax.Caption = "LineTax";
-            this.colLineTax.FieldName = "LineTax";
+            this.colLineTax.Caption = "Tax2Code";
+            this.colLineTax.FieldName = "TaxCode2";
             this.colLineTax.Name = "colLineTax";
             this.colLineTax.ColumnEdit = this.rLineTax;
             this.colLineTax.Visible = true;

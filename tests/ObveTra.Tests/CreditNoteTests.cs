@@ -298,5 +298,16 @@ namespace ObveTra.Tests
             var rows = new CreditNote().List("", "All", true, DateTime.Today.AddDays(-7), DateTime.Today).Tables[0].Rows;
             Assert.Equal(new[] { "CN-1" }, rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
         }
+
+        // J38, J76: the list holds the active company's notes, not those of another company's customers.
+        [Fact]
+        public void List_LeavesOutOtherCompaniesNotes()
+        {
+            Note("CN-1", new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" }));
+            new DbAdapter().ExecuteNonQuery("INSERT INTO tCustomer (CustomerName, AddBy) VALUES ('Other Co', 2)");
+            Note("CN-2", Convert.ToInt32(new DbAdapter().GetDataSet("SELECT MAX(CustomerID) FROM tCustomer").Tables[0].Rows[0][0]));
+            var rows = new CreditNote().List("", "All", false, DateTime.Today, DateTime.Today).Tables[0].Rows;
+            Assert.Equal(new[] { "CN-1" }, rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
+        }
     }
 }

@@ -368,6 +368,29 @@ namespace ObveTra.Tests
             Assert.Equal("9.50", Text(detail, "txtTotal"));
         }
 
+        // J24, J61: with two taxes a line (taxation method 2), the line's second tax column is shown and its choice adds that tax;
+        // with one (method 1) it is hidden.
+        [Theory]
+        [InlineData(1, false, "0.00")]
+        [InlineData(2, true, "5.00")]
+        public void SecondLineTax_FollowsTheTaxationMethod(int method, bool shown, string tax2)
+        {
+            var setting = new Setting();
+            SettingInfo tax = setting.Get();
+            tax.HasTax1 = tax.HasTax2 = true;
+            tax.TaxName1 = "GST";
+            tax.TaxName2 = "PST";
+            tax.TaxPercent2 = 5;
+            tax.TaxationMethod = method;
+            setting.UpdateTax(tax, 1);
+            var detail = NewInvoice();
+            TypeLine(detail, 0, "Line", 100, 1);
+            var column = Field<DevExpress.XtraGrid.Columns.GridColumn>(detail, "colLineTax");
+            Assert.Equal(shown, column.Visible);
+            if (shown) Field<GridView>(detail, "gridView1").SetRowCellValue(0, column, 2);
+            Assert.Equal(tax2, Text(detail, "txtTax2"));
+        }
+
         // Totals and tax: lines sum to the subtotal, tax code 1 (the code the line lookup gives "Normal") adds the first
         // tax rate when picked on a typed line, the deposit leaves the balance.
         [Theory]
