@@ -1060,8 +1060,8 @@ namespace ObveTra
             this.colIODocAmount,
             this.colNetAmount,
             this.colTax,
+            this.colLineTax, // first of the TaxCode2 columns, so Columns["TaxCode2"] (CellValueChanged) is the one shown
             this.colTax2,
-            this.colLineTax,
             this.colLoad,
             this.colCategory,
             this.colCode,
@@ -1195,7 +1195,6 @@ namespace ObveTra
             this.colTax2.Name = "colTax2";
             this.colTax2.ColumnEdit = this.rTax;
             this.colTax2.Visible = false; // the default tax the item finder sets; colLineTax shows it
-            this.colTax2.VisibleIndex = 12;
             // 
             // colLineTax
             // 

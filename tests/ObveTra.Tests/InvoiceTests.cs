@@ -386,8 +386,11 @@ namespace ObveTra.Tests
             var detail = NewInvoice();
             TypeLine(detail, 0, "Line", 100, 1);
             var column = Field<DevExpress.XtraGrid.Columns.GridColumn>(detail, "colLineTax");
+            Assert.Equal(shown ? 1 : 0, Field<GridView>(detail, "gridView1").Columns.Count(c => c.Visible && c.FieldName == "TaxCode2"));
             Assert.Equal(shown, column.Visible);
-            if (shown) Field<GridView>(detail, "gridView1").SetRowCellValue(0, column, 2);
+            // The grid reports a choice made in the shown column.
+            Field<DataTable>(detail, "dtbItem").Rows[0]["TaxCode2"] = 2;
+            if (shown) Call(detail, "gridView1_CellValueChanged", null, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0, column, 2));
             Assert.Equal(tax2, Text(detail, "txtTax2"));
         }
 
