@@ -2369,9 +2369,9 @@ namespace ObveTra
                         // a value.
                         decimal lTotal = GetDecimal(lSqlCeDataReader2["lValue"].ToString());  
 
-                        // lTotal.ToString() uses the current culture. In a culture with a comma
-                        // decimal separator, 12.5 would be written as "12,5" in this SQL.
-                        lSQL = "update customer set " + pColumnName + " = " + lTotal.ToString() + " where CustomerID = " + lRow["CustomerID"].ToString();
+                        // FormatNumber uses the invariant culture, so 12.5 is always written as
+                        // "12.5" in this SQL.
+                        lSQL = "update customer set " + pColumnName + " = " + FormatNumber(lTotal) + " where CustomerID = " + lRow["CustomerID"].ToString();
 
                         using (DbAdapter lDbAdapter3 = new DbAdapter())
                         {
