@@ -375,7 +375,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderShippingDate2.CanGrow = false;
 			this.lblHeaderShippingDate2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																											 new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.Code")});
+																											 new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.Code")});
 			this.lblHeaderShippingDate2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblHeaderShippingDate2.Name = "lblHeaderShippingDate2";
 			this.lblHeaderShippingDate2.StylePriority.UseFont = false;
