@@ -257,8 +257,8 @@ namespace ObveTra
                     // ≈ 199.8, which rounds to a PageWidth of 200.
                     if (customTemplateInfo.PageSize == "Custom")
                     {
-                        // Parsing "60.06" depends on the current culture's decimal separator.
-                        decimal oneInch = decimal.Parse("60.06");
+                        // "60.06" is parsed with the invariant culture's decimal separator.
+                        decimal oneInch = decimal.Parse("60.06", CultureInfo.InvariantCulture);
                         decimal inchSizeInPercentage = Convert.ToDecimal(customTemplateInfo.CustomWidth) / oneInch * 100;
                         decimal cmSizeInPercentage = Convert.ToDecimal(customTemplateInfo.CustomHeight) / oneInch * 100;
 
