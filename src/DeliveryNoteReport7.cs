@@ -424,7 +424,7 @@ namespace ObveTra
             // 
             this.xrLabel9.CanGrow = false;
             this.xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.Terms")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceHeader.CreationDate")});
             this.xrLabel9.Font = new System.Drawing.Font("Arial", 9.75F);
             this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(572.6248F, 38.62502F);
             this.xrLabel9.Name = "xrLabel9";
