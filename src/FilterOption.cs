@@ -37,9 +37,12 @@ namespace ObveTra
             string cmdText = "SELECT [FilterID], [ModuleName], [FilterOption1], [FilterOption2], [FilterOption3], [FilterOption4], [FilterOption5], [FilterOption6], [FilterOption7], [FilterOption8], [FilterOption9], [FilterOption10] FROM [FilterOption] WHERE ([ModuleName] = '" + function.HandleSingleQuote(pModuleName) + "') AND [CompanyID]=" + GlobalVariableInfo.CompanyID.ToString();
             DbAdapter adapter = new DbAdapter();
             SqlCeDataReader dataReader = adapter.GetDataReader(cmdText);
-            // The return value of Read is not checked; when no row matches, the indexer calls
-            // below throw instead of returning an empty info.
-            dataReader.Read();
+            // When no row matches, an empty info for the module is returned.
+            if (!dataReader.Read())
+            {
+                adapter.Dispose();
+                return new FilterOptionInfo(pModuleName, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+            }
             // Every column is turned into a string, so a database NULL becomes an empty string.
             FilterOptionInfo info = new FilterOptionInfo(dataReader["ModuleName"].ToString(), dataReader["FilterOption1"].ToString(), dataReader["FilterOption2"].ToString(), dataReader["FilterOption3"].ToString(), dataReader["FilterOption4"].ToString(), dataReader["FilterOption5"].ToString(), dataReader["FilterOption6"].ToString(), dataReader["FilterOption7"].ToString(), dataReader["FilterOption8"].ToString(), dataReader["FilterOption9"].ToString(), dataReader["FilterOption10"].ToString());
             adapter.Dispose();

@@ -685,7 +685,7 @@ CREATE TABLE EmailProviders (
 );
 
 -- FilterOption: saved search/filter state per module and company. Owner: FilterOption.cs.
--- Used by fCustomer.cs, fSales.cs, fCreditNote.cs, Report1/2/4-19.cs. Get() throws if the row is missing,
+-- Used by fCustomer.cs, fSales.cs, fCreditNote.cs, Report1/2/4-19.cs. Get() returns an empty filter if the row is missing,
 -- and Update() silently does nothing then, so a row per module has to be seeded.
 CREATE TABLE FilterOption (
     FilterID       INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -1151,7 +1151,7 @@ INSERT INTO FilterOption (ModuleName, FilterOption1, FilterOption2, FilterOption
  ('Duplicate',            '', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', '', '', 1),
  ('CustomerOutstanding', '', '',    '',  '', '', '', '', '', '', '', 1),
  ('UserAccessReport',   '', strftime('%Y-%m-%d','now','localtime'), strftime('%Y-%m-%d','now','localtime'), '', '', '', '', '', '', '', 1),
- -- literal module names used by report/list forms (Get throws without a row):
+ -- literal module names used by report/list forms (Get finds nothing saved without a row):
  ('SaleOrder',                   '', '', '', '', '', '', '', '', '', '', 0),   -- FilterOption.cs:56 (CompanyID 0)
  ('SalesList',                   '', '', '', '', '', '', '', '', '', '', 1),   -- Report1.cs:170
  ('Report4',                     '', '', '', '', '', '', '', '', '', '', 1),   -- Report4.cs:730
