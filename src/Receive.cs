@@ -48,7 +48,11 @@ namespace ObveTra
 			sql = "select * from receive where receive_id = " + pReceiveID.ToString();
 			DbAdapter db = new DbAdapter();
 			SqlCeDataReader rdr = db.GetDataReader(sql);
-			rdr.Read();
+			if (!rdr.Read())
+			{
+				db.Dispose();
+				return null;
+			}
 			// date is cast straight to DateTime, so a null date in the row throws here.
 			ReceiveInfo objInfo = new ReceiveInfo(common.GetInteger(rdr["receive_id"].ToString()), common.GetInteger(rdr["invoice_id"].ToString()), (System.DateTime)rdr["date"], common.GetDecimal(rdr["amount"].ToString()), rdr["remark"].ToString(), common.GetInteger(rdr["receive_type_id"].ToString()));
 			db.Dispose();
