@@ -99,6 +99,8 @@ namespace ObveTra
                     " WHERE RefCodeID = " + pRefCodeID +
                     " AND CompanyID = " + GlobalVariableInfo.CompanyID;
 
+                mDR.Close();
+                mDA.Dispose();
                 mDA = new DbAdapter();
                 mDA.ExecuteNonQuery(upSQL);
             }
