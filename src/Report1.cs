@@ -206,6 +206,9 @@ namespace ObveTra
 			catch(Exception err) {
 				clsFunc.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Report1_Load");
 			}
+			finally {
+				InitLoad = false;
+			}
 		}
 		
 		/// <summary>
