@@ -182,13 +182,17 @@ namespace ObveTra
                 {
                     _cf.SetComboBoxValue(cboSecondLevel, oFilterOptionInfo.FilterOption6);
                 }
-                // Reset only on the normal path. If an exception skips this line, the flag stays
-                // true and btnOK_Click ignores every later click and change.
+                // Reset here on the normal path. The finally block below also resets it if an
+                // exception skips this line.
                 _formLoaded = false;
             }
             catch (Exception ex)
             {
                 _cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "form_load");
+            }
+            finally
+            {
+                _formLoaded = false;
             }
             // Runs outside the try so the report is built once even if restoring the filters
             // failed. By now _formLoaded is false again, so the guard lets this call through.
