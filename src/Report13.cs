@@ -986,8 +986,8 @@ namespace ObveTra
         /// <summary>
         /// Builds the filter controls and restores the last saved choices. isLoading stays true
         /// throughout so the EditValueChanged handlers wired to btnOK_Click return at once instead
-        /// of building the report for every value set here. It is cleared only at the end of the
-        /// try block.
+        /// of building the report for every value set here. It is cleared in the finally block,
+        /// so a failed restore does not leave it set.
         /// </summary>
         private void InitForm()
         {
@@ -1053,12 +1053,14 @@ namespace ObveTra
                 {
                     objCommon.SetComboBoxValue(this.cboSortDirection, dr.FilterOption6);
                 }
-                // Only reached when the whole restore succeeds.
-                isLoading = false;
             }
             catch (Exception fe)
             {
                 objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5317));
+            }
+            finally
+            {
+                isLoading = false;
             }
         }
         /// <summary>
