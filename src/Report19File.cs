@@ -62,7 +62,7 @@ namespace ObveTra {
 		private DevExpress.XtraReports.UI.XRLabel xrLabel46;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel53;
 		/// <summary>
-		/// These totals use page running rather than group running.
+		/// These totals use report running rather than group running.
 		/// </summary>
 		private DevExpress.XtraReports.UI.ReportFooterBand ReportFooter;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel54;
@@ -507,7 +507,7 @@ namespace ObveTra {
 			xrLabel54.StylePriority.UseFont = false;
 			xrLabel54.StylePriority.UseTextAlignment = false;
 			xrSummary5.FormatString = "{0:C}";
-			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			xrLabel54.Summary = xrSummary5;
 			xrLabel54.Text = "xrLabel54";
 			xrLabel54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -521,7 +521,7 @@ namespace ObveTra {
 			xrLabel9.StylePriority.UseFont = false;
 			xrLabel9.StylePriority.UseTextAlignment = false;
 			xrSummary6.FormatString = "{0:C}";
-			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			xrLabel9.Summary = xrSummary6;
 			xrLabel9.Text = "xrLabel9";
 			xrLabel9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -535,7 +535,7 @@ namespace ObveTra {
 			xrLabel12.StylePriority.UseFont = false;
 			xrLabel12.StylePriority.UseTextAlignment = false;
 			xrSummary7.FormatString = "{0:C}";
-			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			xrLabel12.Summary = xrSummary7;
 			xrLabel12.Text = "xrLabel12";
 			xrLabel12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -562,7 +562,7 @@ namespace ObveTra {
 			xrLabel11.StylePriority.UseFont = false;
 			xrLabel11.StylePriority.UseTextAlignment = false;
 			xrSummary8.FormatString = "{0:C}";
-			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			xrLabel11.Summary = xrSummary8;
 			xrLabel11.Text = "xrLabel11";
 			xrLabel11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
