@@ -190,6 +190,7 @@ namespace ObveTra
 			}
 			catch (Exception err)
 			{
+				isLoading = false;
 				constFunction.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "Load");
 			}
 
