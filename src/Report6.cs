@@ -167,6 +167,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
+                mblnInitLoad = false;
                 common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load_Event");
             }
         }
