@@ -155,7 +155,7 @@ namespace ObveTra
             try
             {
                 // Blocks btnOK_Click while the sort editors are given values below. It is cleared
-                // again at the end of this block.
+                // again when this method ends, even after an error.
                 this.IsFormReady = true;
                 // BindLanguage must run first, because the list binders below use the translated
                 // strings as row names.
@@ -207,6 +207,10 @@ namespace ObveTra
             catch (Exception exception)
             {
                 this.commonFunction.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "Report_Load");
+            }
+            finally
+            {
+                this.IsFormReady = false;
             }
         }
 
