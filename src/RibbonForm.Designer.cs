@@ -121,7 +121,7 @@ namespace ObveTra {
                 ((BarItem)(barButtonItemBusinessPartner)).Caption = objResourceManager.GetString("accordionControlElementBusinessPartner.Text", objCultureInfo);
                 btnViewRecord.Text = objResourceManager.GetString("btnViewRecord.Text", objCultureInfo);
                 repositoryItemButtonSalesPerson.Text = objResourceManager.GetString("repositoryItemButtonSalesPerson.Text", objCultureInfo);
-                barButtonItemDefaultCust.Caption = objResourceManager.GetString("barButtonItemDefaultCust.Caption", objCultureInfo) + "barButtonItemDefaultCust.Text";
+                barButtonItemDefaultCust.Caption = objResourceManager.GetString("barButtonItemDefaultCust.Caption", objCultureInfo);
                 ((BarItem)(barButtonItemService)).Caption = objResourceManager.GetString("accordionControlElementService.Text", objCultureInfo);
                 ((BarItem)(barButtonItemSalesPerson)).Caption = objResourceManager.GetString("barButtonItemSalesPerson.Caption", objCultureInfo);
                 ((BarItem)(barButtonItemCustomerGroup)).Caption = objResourceManager.GetString("barButtonItemCustomerGroup.Caption", objCultureInfo);
