@@ -91,6 +91,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 clsCmFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "StartUp_Load (1110)");
+                Application.Exit();
             }
         }
 
@@ -272,11 +273,15 @@ namespace ObveTra
                     StartUpSecurity fSecurity = new StartUpSecurity();
                     fSecurity.Password = infoSecurity.Password;
                     // The main window opens only when the password dialog returns OK. Any other
-                    // result leaves just the hidden or splash form.
+                    // result closes the application.
                     fSecurity.ShowDialog();
                     if (fSecurity.DialogResult == DialogResult.OK)
                     {
                         ShowRibbonForm();
+                    }
+                    else
+                    {
+                        Application.Exit();
                     }
                 }
                 else
@@ -338,13 +343,19 @@ namespace ObveTra
             {
                 if (p.Id != Proc.Id)
                 {
-                    if (p.MainModule.FileName == Proc.MainModule.FileName)
+                    try
                     {
-                        if (p.MainWindowHandle != IntPtr.Zero)
+                        if (p.MainModule.FileName == Proc.MainModule.FileName)
                         {
-                            HWnd = p.MainWindowHandle;
-                            break;
+                            if (p.MainWindowHandle != IntPtr.Zero)
+                            {
+                                HWnd = p.MainWindowHandle;
+                                break;
+                            }
                         }
+                    }
+                    catch (Exception)
+                    {
                     }
                 }
             }
