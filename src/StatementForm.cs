@@ -938,7 +938,7 @@ namespace ObveTra
                     if (ocmCustomTemplateInfo.PageSize == "Custom")
                     {
                         //Then cater for the custom paper size
-                        decimal CMToHundrethInch = decimal.Parse("2.54");//1 inch = 2.54 cm
+                        decimal CMToHundrethInch = decimal.Parse("2.54", CultureInfo.InvariantCulture);//1 inch = 2.54 cm
                         // The stored size is in centimetres and the report page unit is hundredths
                         // of an inch. For example, a 21 cm width gives 21 / 2.54 * 100 = 826.77,
                         // which rounds to 827.
