@@ -14,8 +14,8 @@ namespace ObveTra
 		}
 		
 		/// <summary>
-		/// Reads the single template row matching both id and type. The first row is read without
-		/// checking that one exists.
+		/// Reads the single template row matching both id and type. Returns null when no such
+		/// row exists.
 		/// </summary>
 		public TemplateInfo Get(string pTemplateID, string pType)
 		{
@@ -26,7 +26,12 @@ namespace ObveTra
 						
 			DbAdapter db = new DbAdapter();		
 			SqlCeDataReader rdr = db.GetDataReader(sql);
-			rdr.Read();
+			if (!rdr.Read())
+			{
+				rdr.Close();
+				db.Dispose();
+				return null;
+			}
 			
 			// is_show must hold text that bool.Parse accepts, such as "True" or "False"; anything
 			// else throws.
