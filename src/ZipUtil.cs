@@ -31,8 +31,10 @@ namespace ObveTra
                 {
                     ostream = File.OpenRead(Fil);
                     obuffer = new byte[ostream.Length];
-                    int sizeRead = ostream.Read(obuffer, 0, obuffer.Length);
-                    oZipStream.Write(obuffer, 0, obuffer.Length);
+                    int sizeRead = 0, n;
+                    while (sizeRead < obuffer.Length && (n = ostream.Read(obuffer, sizeRead, obuffer.Length - sizeRead)) > 0)
+                        sizeRead += n;
+                    oZipStream.Write(obuffer, 0, sizeRead);
                     ostream.Close();
                 }
             }
