@@ -137,8 +137,8 @@ commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fCompan
 }
 }
 /// <summary>
-/// Closing is cancelled only when the user picks Cancel in the save prompt. Yes saves first, and No
-/// drops the edits, and both let the form close.
+/// Closing is cancelled when the user picks Cancel in the save prompt, or Yes and the save fails. A
+/// successful save, or No, which drops the edits, lets the form close.
 /// </summary>
 private void fCompanyDetail_FormClosing(object sender, FormClosingEventArgs e)
 {
@@ -399,7 +399,8 @@ return true;
 return false;
 }
 /// <summary>
-/// The return value is true when the form may close and false when the user cancelled.
+/// The return value is true when the form may close and false when the user cancelled or the save
+/// failed.
 /// UserChooseCancel exposes that choice to callers. It is set only when the prompt was shown.
 /// </summary>
 public bool CheckFormHasChanged()
@@ -415,6 +416,12 @@ case DialogResult.Yes :
 // The parent is asked to refresh child forms after the save. This is because the company name or
 // logo may be shown elsewhere.
 int CurrentID = Save() ;
+if (CurrentID == 0)
+{
+ret = false;
+UserChooseCancel = false;
+break;
+}
 RibbonForm parentRef = (RibbonForm)this.MdiParent;
 parentRef.RefreshChildFormAfterSaveCompany();
 ret = true;
@@ -564,7 +571,7 @@ if (checkEdit1.Checked == true)
 // The file is named after the company ID plus the source file's extension. For company 7 and
 // "logo.png", it becomes the folder path plus "7." and the extension from GetFileExtension.
 // Copying with overwrite set replaces any earlier logo for the same company.
-DestinationPath = CompanyLogoFolder + CompanyID.ToString() + "." + commonFunction.GetFileExtension(textEdit10.Text);
+DestinationPath = Path.Combine(CompanyLogoFolder, CompanyID.ToString() + "." + commonFunction.GetFileExtension(textEdit10.Text));
 }
 objCompany.UpdateLogo(DestinationPath, CompanyID);
 if (checkEdit1.Checked == true)
