@@ -207,7 +207,7 @@ namespace ObveTra
                     // OldCustomerID, the customer at the last save or load, are refreshed, so
                     // moving a note to another customer corrects both totals. When both IDs are
                     // the same, that customer is refreshed twice.
-                    int tOldCustomerID = TextTool.GetInteger(cboCustomer.EditValue.ToString());
+                    int tOldCustomerID = tCreditNoteInfo.CustomerID;
                     Customer tCustomer = new Customer();
                     if (tOldCustomerID != 0)
                     {
