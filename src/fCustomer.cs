@@ -101,11 +101,12 @@ namespace ObveTra {
                 // the field name, matching what btnSearch_Click and txtName_KeyDown write.
                 FilterOptionInfo oFilterOptionInfo = oFilterOption.Get(CaptionString.MODULE_CUSTOMER);
                 this.txtName.Text = oFilterOptionInfo.FilterOption1;
-                // The field is restored only when one was saved. Otherwise EditValue stays unset
-                // and the first BindData call throws on ToString(), which is logged, and the grid
-                // stays empty.
+                // The field is restored only when one was saved. Otherwise EditValue defaults to
+                // "All", so the first BindData call lists every customer.
                 if (oFilterOptionInfo.FilterOption2 != "") {
                     this.commonFunct.SetComboBoxValue(this.drdOptionSearch, oFilterOptionInfo.FilterOption2);
+                } else {
+                    this.drdOptionSearch.EditValue = "All";
                 }
                 return;
             } catch (System.Exception weException) {
