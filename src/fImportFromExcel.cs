@@ -548,9 +548,10 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                // Any failure, including a missing provider, a missing sheet or a bad row, is only
-                // logged. The user sees no message, and rows saved before the failure remain.
+                // Any failure, including a missing provider, a missing sheet or a bad row, is
+                // logged and shown to the user. Rows saved before the failure remain.
                 _cFun.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnImport_Click");
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, _Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
