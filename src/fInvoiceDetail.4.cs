@@ -260,6 +260,7 @@ namespace ObveTra
             }
             catch (Exception er)
             {
+                FlagProcessing = false;
                 myCommonFunction.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
             }
         }
