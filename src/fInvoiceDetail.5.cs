@@ -111,9 +111,8 @@ namespace ObveTra
 
                     foreach (string invenIDx in invenId)
                     {
-                        // The first pick fills the focused row. Each later pick fills the row at
-                        // RowCount - 2 and then AddRow appends a fresh blank row, so this assumes
-                        // the grid already ends with a blank row below the one being filled.
+                        // The first pick fills the focused row. Each later pick fills the last
+                        // row, which is blank, and then a fresh blank row is appended.
                         if (i == 0)
                         {
                             gridView1.SetFocusedRowCellValue(colInventoryID, invenIDx);
@@ -137,7 +136,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            rowFocus = gridView1.RowCount - 2;
+                            rowFocus = gridView1.RowCount - 1;
                             gridView1.SetRowCellValue(rowFocus, colInventoryID, invenIDx);
                             gridView1.SetRowCellValue(rowFocus, colInventoryCode, invenCode[i]);
                             gridView1.SetRowCellValue(rowFocus, colInventoryName, invenName[i]);
@@ -154,7 +153,7 @@ namespace ObveTra
                             {
                                 gridView1.SetRowCellValue(rowFocus, colTax2, invenDefaultTax2[i]);
                             }
-                            AddRow();
+                            btnDetailAdd_Click();
                         }
                         i++;
                     }
