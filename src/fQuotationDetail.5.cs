@@ -227,6 +227,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
+                BeforeUnitCellValueChanged = false;
                 _common.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Strings.GetString(56135));
             }
 
