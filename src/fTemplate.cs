@@ -763,7 +763,7 @@ namespace ObveTra
                 {
                     // Custom sizes are stored in millimetres and the report page uses hundredths
                     // of an inch. For example, 210 mm / 25.4 * 100 = 826.77, which becomes 827.
-                    decimal rateMMToInch = decimal.Parse("25.4");
+                    decimal rateMMToInch = decimal.Parse("25.4", CultureInfo.InvariantCulture);
                     customWidth = (Convert.ToDecimal(_info.CustomWidth) / rateMMToInch) * 100;
                     customHeight = (Convert.ToDecimal(_info.CustomHeight) / rateMMToInch) * 100;
                 }
