@@ -13,7 +13,7 @@ namespace ObveTra
         /// <summary>
         /// Saves every wizard page in a fixed order: company, logo, settings, taxes, numbering,
         /// then email templates. Any exception jumps to the catch, and steps already written stay
-        /// written, since nothing is rolled back. The handler never sets e.Cancel.
+        /// written, since nothing is rolled back. On failure the handler sets e.Cancel.
         /// </summary>
         private void wizardControl_FinishClick(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -218,9 +218,11 @@ namespace ObveTra
             }
             catch (System.Exception ex)
             {
-                // Only the message and stack trace are logged here. Companies, settings or
-                // numbering rules saved before the failure remain in place.
+                // The error is logged, shown to the user and finish is cancelled. Companies,
+                // settings or numbering rules saved before the failure remain in place.
                 cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringResources.Get(119810));
+                e.Cancel = true;
+                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
