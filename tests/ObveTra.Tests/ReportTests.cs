@@ -106,6 +106,15 @@ namespace ObveTra.Tests
             finally { new Company().SetActive(1); GlobalVariableInfo.CompanyID = 1; }
         }
 
+        // J90/J93: a window whose filter was never saved for the company (no row under its name) starts from an empty filter.
+        [Fact]
+        public void UnsavedFilter_IsEmpty()
+        {
+            FilterOptionInfo info = new FilterOption().Get("Report13");
+            Assert.Equal("Report13", info.ModuleName);
+            Assert.Equal("", info.FilterOption1 + info.FilterOption2 + info.FilterOption3 + info.FilterOption4 + info.FilterOption5 + info.FilterOption6);
+        }
+
         // J79, J23, J39, J17: a date range takes the documents of its last day whatever their time (stored with FormatDateTime).
         [Fact]
         public void DateRange_TakesItsLastDayWhateverTheTime()
