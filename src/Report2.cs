@@ -1020,6 +1020,7 @@ namespace ObveTra
                         }
                         catch (System.Exception ex)
                         {
+                                _isLoading = false;
                                 objUTIL.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadData()");
                         }
                 }
