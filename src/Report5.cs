@@ -815,8 +815,8 @@ namespace ObveTra
         if (filterOptionInfo.FilterOption2 != "")
         {
           // The stored text is "yyyy-MM-dd", so the parts are year, month and day, for example
-          // "2024-02-29" becomes 29 Feb 2024. A value in any other shape throws here, the rest of
-          // the restore is skipped, and blnFirst stays true.
+          // "2024-02-29" becomes 29 Feb 2024. A value in any other shape throws here and the rest
+          // of the restore is skipped.
           string[] strArray = filterOptionInfo.FilterOption2.Split('-');
           this.dteDate2.DateTime = new DateTime(this.cFun.GetInteger(strArray[0]), this.cFun.GetInteger(strArray[1]), this.cFun.GetInteger(strArray[2]));
         }
@@ -829,12 +829,13 @@ namespace ObveTra
           this.cFun.SetComboBoxValue(this.cboSortBy, filterOptionInfo.FilterOption4);
         if (filterOptionInfo.FilterOption5 != "")
           this.cFun.SetComboBoxValue(this.cboSortDirection, filterOptionInfo.FilterOption5);
-        // The flag is cleared only when the whole restore succeeds; the Load handler then builds
-        // the report once with the final values.
+        // The flag is cleared here, or in the catch when the restore fails; the Load handler then
+        // builds the report once with the final values.
         this.blnFirst = false;
       }
       catch (Exception ex)
       {
+        this.blnFirst = false;
         this.cFun.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
       }
     }
