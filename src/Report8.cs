@@ -115,12 +115,13 @@ namespace ObveTra
                     oCommFunc.SetComboBoxValue(cboSortDirection, Info.FilterOption6);
                 }
 
-				// This is reached only when every step above succeeds. Until then btnOK_Click
-				// returns at once, including the explicit call in btnLoadForm_Click.
+				// Until the flag is cleared here, or in the catch when a step fails, btnOK_Click
+				// returns at once.
 				ResetValue = false;
 			} 
 			catch (Exception ex)
 			{
+				ResetValue = false;
 				oCommFunc.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadForm");
 			}
 		}
