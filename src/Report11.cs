@@ -754,8 +754,7 @@ namespace ObveTra
                 {
                     // The stored text is expected as yyyy-MM-dd, which is what btnOK_Click writes.
                     // Fewer than three parts, or parts that make no valid date, throw. The catch
-                    // then logs the error and skips the rest of the restore, leaving isLoading
-                    // true.
+                    // then clears isLoading, logs the error and skips the rest of the restore.
                     string[] fromParts = dataByModule.FilterOption2.Split(new char[] { '-' });
                     this.deTransFrom.DateTime = new DateTime(this.commonFunction.GetInteger(fromParts[0]), this.commonFunction.GetInteger(fromParts[1]), this.commonFunction.GetInteger(fromParts[2]));
                 }
@@ -784,6 +783,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
+                this.isLoading = false;
                 this.commonFunction.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "FormLoad");
             }
         }
@@ -1060,8 +1060,7 @@ namespace ObveTra
                 // Every lookup and the date edits fire EditValueChanged into this handler while
                 // LoadForm binds and restores saved values; the isLoading guard stops those calls
                 // from building a report from half-set filters. Report11_Load then calls this once
-                // when loading is done. If LoadForm throws, isLoading stays true and every later
-                // rebuild returns here.
+                // when loading is done.
                 if (this.isLoading)
                 {
                     return;
