@@ -972,8 +972,7 @@ namespace ObveTra
         /// <summary>
         /// Fills the combos and then restores the last saved filter. mblnDefaultSet is true
         /// throughout, so the EditValueChanged events raised here do not build a report. If
-        /// anything throws, the flag stays true, and the sort combos then no longer trigger a
-        /// rebuild.
+        /// anything throws, the catch clears the flag.
         /// </summary>
         private void Sale_Order_Report_List_Load()
         {
@@ -1015,7 +1014,7 @@ namespace ObveTra
                 {
                     // Expects yyyy-MM-dd as written in btnOK_Click. A value that does not split
                     // into three parts, or does not give a valid date, throws here. The catch then
-                    // skips the remaining options, and the defect flag is left set.
+                    // skips the remaining options.
                     string[] strDate = tsmFilterOptionInfo.FilterOption2.Split('-');
                     dtpFromDate.DateTime = new System.DateTime(objCommon.GetInteger(strDate[0]), objCommon.GetInteger(strDate[1]), objCommon.GetInteger(strDate[2]));
                 }
@@ -1039,11 +1038,12 @@ namespace ObveTra
                 {
                     objCommon.SetComboBoxValue(cboSortDirection, tsmFilterOptionInfo.FilterOption6);
                 }
-                // Cleared only on success. Events after this point rebuild the report normally.
+                // Events after this point rebuild the report normally.
                 mblnDefaultSet = false;
             }
             catch (System.Exception exc)
             {
+                mblnDefaultSet = false;
                 objCommon.ErrorLog(exc.Message, exc.StackTrace, GetType().Name, "Form_Load");
             }
         }
