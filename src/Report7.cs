@@ -164,6 +164,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
+                FlagIsOpen = false;
                 oCom.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Form1_Load");
             }
             // This is the single build for the initial load. It runs after the flag is cleared, so
