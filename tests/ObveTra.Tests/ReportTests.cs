@@ -81,6 +81,25 @@ namespace ObveTra.Tests
                 Assert.Contains(e, text);
         }
 
+        // A saved date the window cannot read (written day first) is skipped: the window still builds its report on opening.
+        [Theory]
+        [InlineData("Report1", "SalesList", "605.00")]
+        [InlineData("Report2", "Report2", "605.00")]
+        [InlineData("Report4", "Report4", "380.00")]
+        [InlineData("Report5", "Invoice_Sales_Cus", "660.00")]
+        [InlineData("Report8", "frmReport8", "605.00")]
+        [InlineData("Report9", "VProSPInvoice2", "605.00")]
+        [InlineData("Report12", "Report12", "110.00")]
+        [InlineData("Report14", "Report14", "605.00")]
+        public void UnreadableSavedDate_WindowStillBuildsItsReport(string form, string module, string expected)
+        {
+            new FilterOption().Update(new FilterOptionInfo { ModuleName = module, FilterOption2 = "15/12/2026" });
+            string text;
+            using (var f = (Form)Activator.CreateInstance(typeof(Invoice).Assembly.GetType("ObveTra." + form)))
+                text = PreviewPdfText(f);
+            Assert.Contains(expected, text);
+        }
+
         // J75: a company added in the program and made active has the report windows' filter rows, so a report window builds its page on it, of its own documents only
         // (company 1's credit note left out); a draft credit note is netted on no company.
         [Fact]
