@@ -118,5 +118,23 @@ namespace ObveTra.Tests
                 main?.Close();
             }
         }
+
+        // J4: closing the password dialog by its close box ends the program instead of leaving the splash up.
+        [Fact]
+        public void Password_DialogClosed_EndsProgram()
+        {
+            new Security().Update(new SecurityInfo(true, "secret"));
+            using (var splash = new StartUp())
+            {
+                // The splash as it stands after loading, without the load's own single-instance check.
+                splash.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), splash, "StartUp_Load");
+                splash.Show();
+                WhenShown<StartUpSecurity>(f => f.Close());
+                Call(splash, "Timer1_Tick", splash, EventArgs.Empty);
+
+                Assert.False(splash.Visible);
+                Assert.Empty(Application.OpenForms.OfType<RibbonForm>());
+            }
+        }
     }
 }
