@@ -165,11 +165,9 @@ namespace ObveTra
                         }
                         else
                         {
-                            // Each later item fills the second-to-last row and then appends a new
-                            // blank row. This relies on the last grid row being the trailing blank
-                            // row, so the placeholder just filled moves up and a fresh one takes
-                            // its place.
-                            currentRow = cf26a508dfe4f9d57a22a65c417540311.RowCount - 2;
+                            // Each later item fills the last row, which is blank, and then
+                            // appends a new blank row.
+                            currentRow = cf26a508dfe4f9d57a22a65c417540311.RowCount - 1;
                             cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "InventoryID", gID);
                             cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ItemCode", gArrInven[iCount]);
                             cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ItemDescription", gArrName[iCount]);
