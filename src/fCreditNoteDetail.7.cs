@@ -163,8 +163,8 @@ namespace ObveTra
                     foreach (string var in lID)
                     {
                         // The first picked item fills the focused row. Each later item is written
-                        // into the second-to-last grid row, and then a new blank line is appended
-                        // for the next item.
+                        // into the last grid row, which is blank, and then a new blank line is
+                        // appended for the next item.
                         if (i == 0)
                         {
                             gvListView.SetFocusedRowCellValue("COL_INVENTORY_ID", var);
@@ -190,7 +190,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            LastRow = gvListView.RowCount - 2;
+                            LastRow = gvListView.RowCount - 1;
 
                             gvListView.SetRowCellValue(LastRow, "COL_INVENTORY_ID", var);
                             gvListView.SetRowCellValue(LastRow, "COL_ITEM_CODE", lCode[i]);
@@ -212,7 +212,7 @@ namespace ObveTra
                             {
                                 gvListView.SetRowCellValue(LastRow, "COL_TAX_CODE2", lTaxOption2[i]);
                             }
-                            AddNewODI();
+                            FormatCreditNoteItem();
                         }
 
                         ++i;
