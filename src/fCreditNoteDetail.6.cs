@@ -268,6 +268,7 @@ namespace ObveTra
             {
                 // Errors are logged and not shown to the user, so a failed recalculation can leave
                 // the row partly updated.
+                insideLoop = false;
                 commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
             }
         }
