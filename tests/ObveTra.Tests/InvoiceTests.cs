@@ -368,6 +368,24 @@ namespace ObveTra.Tests
             Assert.Equal("9.50", Text(detail, "txtTotal"));
         }
 
+        // J58: a price the line can't take ("$9.50") fails that line's fill, and the lines typed after it are still totalled.
+        [Fact]
+        public void J58_LinesAfterAFailedNewItemFillAreTotalled()
+        {
+            var setting = new Setting();
+            SettingInfo info = setting.Get();
+            info.SelectInventoryMethod = 1;
+            setting.Update(info, 1);
+            var detail = NewInvoice();
+            var grid = Field<GridView>(detail, "gridView1");
+            WhenShown<fInventoryMessageBox>(f => { f.DialogResult = DialogResult.Yes; f.Close(); });
+            WhenShown<fInventoryAdd>(f => { f.txtInventoryName.Text = "Gizmo"; f.txtUnitPrice.Text = "$9.50"; Call(f, "btnOK_Click", null, EventArgs.Empty); });
+            grid.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(detail, "colInventory"), "NEW1");
+
+            TypeLine(detail, 1, "Blue widget", 12.5m, 3);
+            Assert.Equal("37.50", Text(detail, "txtTotal"));
+        }
+
         // J24, J61: with two taxes a line (taxation method 2), the line's second tax column is shown and its choice adds that tax;
         // with one (method 1) it is hidden.
         [Theory]
