@@ -269,6 +269,28 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // J39/J58: a new item whose price the line can't take ("$9.50") fails that line's fill, and the lines typed after it
+        // are still totalled.
+        [Fact]
+        public void LinesAfterAFailedNewItemFill_AreTotalled()
+        {
+            var setting = new Setting();
+            SettingInfo info = setting.Get();
+            info.SelectInventoryMethod = 1;
+            setting.Update(info, 1);
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            var grid = Field<GridView>(form, "gridView1");
+            WhenShown<fInventoryMessageBox>(f => { f.DialogResult = DialogResult.Yes; f.Close(); });
+            WhenShown<fInventoryAdd>(f => { f.txtInventoryName.Text = "Gizmo"; f.txtUnitPrice.Text = "$9.50"; Call(f, "btnOK_Click", null, EventArgs.Empty); });
+            grid.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colItemCode"), "NEW1");
+
+            grid.SetRowCellValue(1, "COL_QUANTITY", 2m);
+            grid.SetRowCellValue(1, "COL_UNIT_PRICE", 20m);
+            Assert.Equal("40.00", Field<TextEdit>(form, "txtTotal").Text);
+            main.Dispose();
+        }
+
         // J43: after the last, focused note is deleted, the list bound again keeps its focus within its rows and stays usable.
         [Fact]
         public void List_BoundAgainAfterLastFocusedDeleted()
