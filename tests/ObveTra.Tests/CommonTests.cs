@@ -206,6 +206,35 @@ namespace ObveTra.Tests
             Assert.Equal(1, Rows("SELECT * FROM RefCodes WHERE CompanyID = 2 AND RefCodeID = 1 AND Prefix = 'WQ'"));
         }
 
+        // J5: Finish with a logo file that isn't there says so and keeps the wizard open; with the box cleared, Finish
+        // saves every page and closes it.
+        [Fact]
+        public void J5_FailedFinishKeepsTheWizardOpen()
+        {
+            new DbAdapter().ExecuteNonQuery("UPDATE Company SET Active = 0"); // first use: the wizard runs
+            bool keptOpen = false;
+            WhenShown<fWizard>(w =>
+            {
+                var wizard = Field<DevExpress.XtraWizard.WizardControl>(w, "wizardControl1");
+                wizard.SelectedPageIndex = wizard.Pages.Count - 1;
+                var finish = Field<Button>(wizard, "next");
+                Field<TextEdit>(w, "txtCompanyName1").Text = "Wizard Co";
+                Field<ComboBoxEdit>(w, "txtDateFormat").Text = "yyyy-MM-dd";
+                Field<TextEdit>(w, "txtImageLocation").Text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no-such-logo.png");
+                AnswerBox(DialogResult.OK);
+                finish.PerformClick();
+                keptOpen = w.Visible;
+                if (!keptOpen) return;
+                Field<TextEdit>(w, "txtImageLocation").Text = "";
+                finish.PerformClick();
+            });
+            Call(main, "RunSetupWizard");
+            GlobalVariableInfo.DateFormat = "d";
+            Assert.True(keptOpen);
+            Assert.Equal("Wizard Co", new Company().Get(1).CompanyName);
+            Assert.Equal("yyyy-MM-dd", new Setting().Get().DateFormat);
+        }
+
         // J3: registration encrypts what was typed and goes on to the registration service, whose address is
         // hidden: the window says it failed and nothing is registered.
         [Fact]
