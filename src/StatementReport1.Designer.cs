@@ -215,7 +215,7 @@ namespace ObveTra {
             this.xrLabel23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrLabel21.CanGrow = false;
             this.xrLabel21.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "tblCustSalesAreaRegion.TaxRegistrationNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Tag", null, "tblCustSalesAreaRegion.TaxRegistrationNo")});
             this.xrLabel21.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.xrLabel21.LocationFloat = new DevExpress.Utils.PointFloat(502.6932F, 76.37002F);
             this.xrLabel21.Name = "xrLabel21";
