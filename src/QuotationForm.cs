@@ -289,7 +289,7 @@ namespace ObveTra
                     // becomes 850 / 99.43 * 100 ≈ 854.87. Convert.ToInt32 rounds that to 855.
                     if (eCustomTemplate.PageSize == "Custom")
                     {
-                        Decimal dpi = Decimal.Parse("99.43");
+                        Decimal dpi = Decimal.Parse("99.43", CultureInfo.InvariantCulture);
                         Decimal inchToCm = Convert.ToDecimal(eCustomTemplate.CustomWidth) / dpi * 100;
                         Decimal centimetreToCm = Convert.ToDecimal(eCustomTemplate.CustomHeight) / dpi * 100;
                         report.PageWidth = Convert.ToInt32(inchToCm);
