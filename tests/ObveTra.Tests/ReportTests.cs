@@ -134,6 +134,20 @@ namespace ObveTra.Tests
             Assert.Equal("", info.FilterOption1 + info.FilterOption2 + info.FilterOption3 + info.FilterOption4 + info.FilterOption5 + info.FilterOption6);
         }
 
+        // J96: the ageing report's closing totals take the invoices of every page, not of its last page only.
+        [Fact]
+        public void Report19_ClosingTotalsTakeEveryPage()
+        {
+            int cody = new Customer().Add(new CustomerInfo { CustomerName = "Cody Corp" });
+            for (int n = 4; n < 44; n++) Invoice(n, cody, 0, 100, 10m);
+            string text;
+            using (var f = new Report19())
+                text = PreviewPdfText(f);
+            // The group's totals, then the report's.
+            string totals = "C U S T O M E R : " + string.Join(" ", new[] { 550m, 550m, 0m, 50m }.Select(v => v.ToString("C")));
+            Assert.Contains(totals + " " + totals, text);
+        }
+
         // J79, J23, J39, J17: a date range takes the documents of its last day whatever their time (stored with FormatDateTime).
         [Fact]
         public void DateRange_TakesItsLastDayWhateverTheTime()
