@@ -126,6 +126,46 @@ namespace ObveTra.Tests
             }
         }
 
+        // J52, J30, J22, J66: on a machine whose culture writes decimals with a comma, a custom-size template's page
+        // still takes its stored size (statement: cm, template window: mm, the others their own units).
+        [Theory]
+        [InlineData("Statement", 21, 827)]
+        [InlineData("DeliveryNote", 500, 833)]
+        [InlineData("Quotation", 850, 855)]
+        [InlineData("Template", 210, 827)]
+        public void CustomSizeTemplate_KeepsItsSizeUnderACommaCulture(string type, int width, int pageWidth)
+        {
+            var layout = new XtraReport();
+            layout.Bands.Add(new DetailBand());
+            string path = Path.GetTempFileName();
+            layout.SaveLayout(path);
+            new DbAdapter().ExecuteNonQuery("INSERT INTO CustomTemplate(FileName, FilePath, Type, PageSize, CustomWidth, CustomHeight) VALUES ('Wide', '" + path + "', '" + type + "', 'Custom', " + width + ", " + width + ")");
+            int customer = new Invoice().Get(invoice).CustomerID;
+            int quotation = new Quotation().Add(new QuotationInfo { Code = "Q-12", CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today });
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Form f = type == "Statement" ? new StatementForm { CustomerID = customer, StatementDate = DateTime.Today, Option = "Statement", TemplateID = 1 }
+                    : type == "DeliveryNote" ? new DeliveryNoteForm { InvoiceID = invoice, TemplateID = 1 }
+                    : type == "Quotation" ? (Form)new QuotationForm { QuotationID = quotation, TemplateID = 1 } : new fTemplate();
+                using (f)
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    if (f is fTemplate t) t.ShowExample(1, "Statement");
+                    var control = (PrintControl)f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                        .First(x => x.FieldType == typeof(PrintControl)).GetValue(f);
+                    Assert.Equal(pageWidth, Field<float>(control.PrintingSystem.Document, "PageWidth"));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                File.Delete(path);
+            }
+        }
+
         // J71: a custom report runs its stored layout on the invoice list of the period.
         [Fact]
         public void CustomReport_RunsItsLayoutOnTheInvoices()
