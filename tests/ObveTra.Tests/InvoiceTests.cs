@@ -285,6 +285,7 @@ namespace ObveTra.Tests
                 if (t == -2) Assert.Matches("555-0101.*555-0201", text);
                 if (t >= -5) Assert.Contains("PO-K5", text);
                 if (t <= -3 && t != -4) Assert.Matches(@"PST\s+4\.25", text);
+                if (t == -1) Assert.Contains("Page 1 of 1", text);
                 var note = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = t };
                 note.Show();
                 text = PreviewText(note, "printControl2");
@@ -293,6 +294,8 @@ namespace ObveTra.Tests
                 foreach (string s in contacts) Assert.Contains(s, text);
                 if (t >= -5 && t != -2) Assert.Contains("PO-K5", text);
                 if (t == -7) Assert.Matches("1 Bill St[^\\n]*\\n[^\\n]*Billtown[^\\n]*\\n[^\\n]*BT1", text);
+                // Layout 7's Date caption is followed by the date, not the terms.
+                if (t == -7) Assert.Matches(@"Date:\s+" + System.Text.RegularExpressions.Regex.Escape(DateTime.Today.ToString()), text);
                 Assert.Matches(@"\b3(\.00)?\b", Line(text));
                 // The date in the program's format (layout 7's other date field carries the time), and the lines
                 // numbered where the layout has a number column.

@@ -177,6 +177,7 @@ namespace ObveTra.Tests
                 Assert.Contains(expected, text);
             Assert.DoesNotContain("INVOICE", text);
             Assert.DoesNotContain("xrLabel", text);
+            if (template == -1) Assert.Contains("Page 1 of 1", text);
             main.Dispose();
         }
 

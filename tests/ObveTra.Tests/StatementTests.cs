@@ -29,7 +29,7 @@ namespace ObveTra.Tests
         public void Statement_ListsInvoicesPaymentAndBalance(int layout, string invoice, string receipt, string ageing)
         {
             DateTime d = DateTime.Today;
-            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme", PaymentTermsID = 2, StatementTemplateID = layout });
+            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme", TaxNumber = "TX-42", PaymentTermsID = 2, StatementTemplateID = layout });
             int first = new Invoice().Add(new InvoiceInfo { Code = "INV-1", CustomerID = customer, Date = d.AddDays(-40), DueBy = d, ShippingDate = d, Total = 100m, Balance = 100m, Status = 1 });
             new Invoice().Add(new InvoiceInfo { Code = "INV-2", CustomerID = customer, Date = d.AddDays(-10), DueBy = d, ShippingDate = d, Total = 50m, Balance = 50m, Status = 1 });
             new Receive().Add(new ReceiveInfo { InvoiceID = first, Date = d.AddDays(-5), Amount = 30m, Remark = "cheque" });
@@ -64,6 +64,8 @@ namespace ObveTra.Tests
             Assert.Contains(ageing, lines);
             Assert.Contains(lines, l => Regex.IsMatch(l, @"^Total Due ?:? 145\.00$"));
             Assert.Contains(lines, l => l.EndsWith(d.ToString(GlobalVariableInfo.DateFormat)) && l.StartsWith("Date"));
+            // Layouts 1 and 2 print the customer's tax number once, after its caption.
+            if (layout >= -2) Assert.Contains(lines, l => l.EndsWith(": TX-42"));
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
