@@ -33,7 +33,7 @@ namespace ObveTra
         DialogResult Result;
         Result = XtraMessageBox.Show(
           c2403a5bfc6d338fd9f909aff3c157b57 + Environment.NewLine + Environment.NewLine + "Credit Note: " + txtCode.Text + Environment.NewLine + Environment.NewLine,
-          c890fffe98e31d067a072ac5691aee4c3,
+          questionTitle,
           MessageBoxButtons.YesNoCancel,
           MessageBoxIcon.Question
           );
@@ -326,7 +326,7 @@ namespace ObveTra
         string filename = new Attachment().Get(id).FileURL;
         DialogResult Result;
         Result = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + "Name: " + name + Environment.NewLine + Environment.NewLine,
-        c890fffe98e31d067a072ac5691aee4c3,
+        questionTitle,
         MessageBoxButtons.YesNo,
         MessageBoxIcon.Question);
 

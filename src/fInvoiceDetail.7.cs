@@ -79,7 +79,7 @@ namespace ObveTra
             if (FormHasChanged())
             {
                 DialogResult result2;
-                result2 = XtraMessageBox.Show(c2403a5bfc6d338fd9f909aff3c157b57 + Environment.NewLine + Environment.NewLine + txtCode.Text + Environment.NewLine + Environment.NewLine, c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                result2 = XtraMessageBox.Show(c2403a5bfc6d338fd9f909aff3c157b57 + Environment.NewLine + Environment.NewLine + txtCode.Text + Environment.NewLine + Environment.NewLine, questionTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 switch (result2)
                 {
                     case DialogResult.Yes:
@@ -467,7 +467,7 @@ namespace ObveTra
                 string FilePath = new Attachment().Get(AttachmentID).FileURL;
 
                 DialogResult result2;
-                result2 = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + FileName + Environment.NewLine + Environment.NewLine, c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                result2 = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + FileName + Environment.NewLine + Environment.NewLine, questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result2 == DialogResult.Yes)
                 {
                     Attachment Item = new Attachment();

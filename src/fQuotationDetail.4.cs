@@ -29,25 +29,25 @@ namespace ObveTra
                     this.c8d3e04d5a4b658e240ea42211237fb15.DateTime = info.Date;
                     // The time is matched as text, so the "HH:mm" form must equal the combo's
                     // entries. For example, 14:00 becomes "14:00".
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboDateTime, info.Date.ToString("HH:mm"));
+                    this.cf.SetComboBoxValue(this.cboDateTime, info.Date.ToString("HH:mm"));
                     this.cf55dde42bd85a99e5f6b2d3387c7dbaa.DateTime = info.ShippingDate;
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("HH:mm"));
+                    this.cf.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("HH:mm"));
                 }
                 this.ccb08f5f21d4b8210375eb7b29308287a.Text = info.CurrencyCode;
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());
+                this.cf.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());
                 // The contact lists depend on the chosen customer, so they are rebound here before
                 // either contact selection is restored.
                 this.BindCustomerContact();
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboBillingCustomerContact, info.BillingCustomerContactID.ToString());
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingCustomerContact, info.ShippingCustomerContactID.ToString());
+                this.cf.SetComboBoxValue(this.cboBillingCustomerContact, info.BillingCustomerContactID.ToString());
+                this.cf.SetComboBoxValue(this.cboShippingCustomerContact, info.ShippingCustomerContactID.ToString());
                 // This runs after the customer is set. If setting the customer raises its change
                 // handler, that handler applies the customer's default terms, and this line puts
                 // the quote's own terms back.
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
+                this.cf.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
                 this.c14b6217d234d910b8ecf483e229a0d29.Text = info.PaymentMethod;
                 this.c9335d9fe1769250099d6b85fb1350e58.Text = info.ShippingTerms;
                 this.c033a31ae5b6022424b600a896e762601.Text = info.OrderNo;
-                this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboSales, info.SalesID.ToString());
+                this.cf.SetComboBoxValue(this.cboSales, info.SalesID.ToString());
                 // "n2" gives two decimals with group separators in the current culture. For
                 // example, 1234.5 becomes "1,234.50".
                 this.c501bccbf1c202154fcd97db2dac11b61.Text = info.SubTotal.ToString("n2");
@@ -66,7 +66,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "BindData");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "BindData");
             }
         }
 
@@ -103,7 +103,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "BindQuotationGridControl");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "BindQuotationGridControl");
             }
         }
 
@@ -153,17 +153,17 @@ namespace ObveTra
                 this.BindCustomerContact();
                 // GetInteger returning 0 means no customer, and then the current payment terms are
                 // left as they are.
-                if (this.cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString()) != 0)
+                if (this.cf.GetInteger(this.cboCustomer.EditValue.ToString()) != 0)
                 {
                     Customer customer = new Customer();
-                    CustomerInfo info = customer.Get(this.cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString()));
+                    CustomerInfo info = customer.Get(this.cf.GetInteger(this.cboCustomer.EditValue.ToString()));
                     // Picking a customer replaces the payment terms with that customer's default.
-                    this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
+                    this.cf.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
                 }
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboCustomer_EditValueChanged");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboCustomer_EditValueChanged");
             }
         }
 
@@ -178,12 +178,12 @@ namespace ObveTra
                     // the user is warned and the selection is reset.
                     if (this.cboCustomer.EditValue.ToString() == "0")
                     {
-                        DialogResult result = XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        DialogResult result = XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.cboShippingCustomerContact.EditValue = "0";
                     }
                     else
                     {
-                        int num = this.cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString());
+                        int num = this.cf.GetInteger(this.cboCustomer.EditValue.ToString());
                         fCustomerContactAdd add = new fCustomerContactAdd {
                             CustomerID = num
                         };
@@ -198,7 +198,7 @@ namespace ObveTra
                             // first and restored afterwards so it isn't lost.
                             string editValue = this.cboBillingCustomerContact.EditValue.ToString();
                             this.BindCustomerContact();
-                            this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboBillingCustomerContact, editValue);
+                            this.cf.SetComboBoxValue(this.cboBillingCustomerContact, editValue);
                             foreach (Form mdiChild in base.MdiParent.MdiChildren)
                             {
                                 if (mdiChild.Name == "fCustomerDetail")
@@ -222,7 +222,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboShippingCustomerContact_EditValueChanged");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboShippingCustomerContact_EditValueChanged");
             }
         }
 
@@ -234,12 +234,12 @@ namespace ObveTra
                 {
                     if (this.cboCustomer.EditValue.ToString() == "0")
                     {
-                        DialogResult result = XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        DialogResult result = XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.cboBillingCustomerContact.EditValue = "0";
                     }
                     else
                     {
-                        int num = this.cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(this.cboCustomer.EditValue.ToString());
+                        int num = this.cf.GetInteger(this.cboCustomer.EditValue.ToString());
                         fCustomerContactAdd add = new fCustomerContactAdd {
                             CustomerID = num
                         };
@@ -252,7 +252,7 @@ namespace ObveTra
                             // first and restored afterwards so it isn't lost.
                             string editValue = this.cboShippingCustomerContact.EditValue.ToString();
                             this.BindCustomerContact();
-                            this.cf3162aa41fdc50c6b5f848daa93d6124.SetComboBoxValue(this.cboShippingCustomerContact, editValue);
+                            this.cf.SetComboBoxValue(this.cboShippingCustomerContact, editValue);
                             foreach (Form mdiChild in base.MdiParent.MdiChildren)
                             {
                                 Form form;
@@ -275,7 +275,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboBillingCustomerContact_EditValueChanged");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboBillingCustomerContact_EditValueChanged");
             }
         }
 
@@ -309,7 +309,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboSales_EditValueChanged");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboSales_EditValueChanged");
             }
         }
 
@@ -343,7 +343,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboPaymentTerms_EditValueChanged");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "cboPaymentTerms_EditValueChanged");
             }
         }
 
@@ -387,7 +387,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "gridQuotationItem_RowCellStyle");
+                this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "gridQuotationItem_RowCellStyle");
             }
         }
     }

@@ -25,8 +25,8 @@ namespace ObveTra
             {
                 if (cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID") == null)
                     return;
-                int pID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID").ToString());
-                int grpID = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("GroupID").ToString());
+                int pID = cf.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID").ToString());
+                int grpID = cf.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("GroupID").ToString());
 
                 DataRow tmpRow = null;
                 // The flag is cleared while rows are removed or added and set again only once the
@@ -36,7 +36,7 @@ namespace ObveTra
                 {
                     // Only the last matching row is kept in tmpRow, so if several rows share the
                     // same ProductID and GroupID, only the last one is removed.
-                    if (cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(row["ProductID"].ToString()) == pID && cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(row["GroupID"].ToString()) == grpID)
+                    if (cf.GetInteger(row["ProductID"].ToString()) == pID && cf.GetInteger(row["GroupID"].ToString()) == grpID)
                     {
                         tmpRow = row;
                     }
@@ -53,7 +53,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
             }
         }
 
@@ -78,7 +78,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "AddNewRow");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "AddNewRow");
             }
         }
 
@@ -98,13 +98,13 @@ namespace ObveTra
                     // other consumer of DefaultView also sees it sorted by Seq afterwards.
                     dView.Sort = "Seq";
                     // After an ascending sort, the last view entry holds the largest Seq.
-                    itemOrder = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(dView[dView.Count - 1]["Seq"].ToString());
+                    itemOrder = cf.GetInteger(dView[dView.Count - 1]["Seq"].ToString());
                 }
                 return itemOrder + 1;
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "GetMaxItemOrder");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "GetMaxItemOrder");
                 // Returns 0 on failure; callers cannot tell this from a real value.
                 return 0;
             }
@@ -188,7 +188,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_MouseDown");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_MouseDown");
             }
         }
 
@@ -203,7 +203,7 @@ namespace ObveTra
                 Decimal total = 0;
                 foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
                 {
-                    total += cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Amount"].ToString());
+                    total += cf.GetDecimal(r["Amount"].ToString());
                 }
                 // "n2" is the format BindData shows amounts in, so for example 1234.5 shows as
                 // "1,234.50". GetDecimal must be able to read these formatted strings back,
@@ -215,7 +215,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotal");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotal");
             }
 
         }
@@ -227,14 +227,14 @@ namespace ObveTra
                 Decimal discount = 0;
                 foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
                 {
-                    discount += cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["DiscountAmount"].ToString());
+                    discount += cf.GetDecimal(r["DiscountAmount"].ToString());
                 }
 
                 ca473e4e54d9f97ec5f773d37dfb749cd.Text = discount.ToString("n2");
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateDiscount");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateDiscount");
             }
 
         }
@@ -254,9 +254,9 @@ namespace ObveTra
 
                 foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
                 {
-                    Decimal rowAmount = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(r["Amount"].ToString());
-                    int tax1Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["TaxCode"].ToString());
-                    int tax2Level = cf3162aa41fdc50c6b5f848daa93d6124.GetInteger(r["TaxCode2"].ToString());
+                    Decimal rowAmount = cf.GetDecimal(r["Amount"].ToString());
+                    int tax1Level = cf.GetInteger(r["TaxCode"].ToString());
+                    int tax2Level = cf.GetInteger(r["TaxCode2"].ToString());
                     Decimal tax = 0;
                     switch (tax1Level)
                     {
@@ -299,7 +299,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTax");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTax");
             }
         }
 
@@ -312,12 +312,12 @@ namespace ObveTra
             try
             {
                 TextEdit txtBox = (TextEdit)sender;
-                decimal tmp = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(txtBox.Text);
+                decimal tmp = cf.GetDecimal(txtBox.Text);
                 txtBox.Text = tmp.ToString("n2");
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CurrencyFormat");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CurrencyFormat");
             }
         }
 
@@ -328,11 +328,11 @@ namespace ObveTra
                 // Non-empty text that is not a valid currency value is rejected: the field is
                 // cleared and refocused. An empty field is accepted without a message and counts
                 // as 0 when it is summed.
-                if (!cf3162aa41fdc50c6b5f848daa93d6124.IsCurrency(ca473e4e54d9f97ec5f773d37dfb749cd.Text))
+                if (!cf.IsCurrency(ca473e4e54d9f97ec5f773d37dfb749cd.Text))
                 {
                     if (ca473e4e54d9f97ec5f773d37dfb749cd.Text != "")
                     {
-                        XtraMessageBox.Show(c360093435b6056027855f5d4d7754e75, c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(c360093435b6056027855f5d4d7754e75, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         ca473e4e54d9f97ec5f773d37dfb749cd.Text = "";
                         ca473e4e54d9f97ec5f773d37dfb749cd.Focus();
                     }
@@ -341,7 +341,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode");
             }
         }
 
@@ -349,11 +349,11 @@ namespace ObveTra
         {
             try
             {
-                if (!cf3162aa41fdc50c6b5f848daa93d6124.IsCurrency(cca669b658ed9a020cc73cf72c470bf8f.Text))
+                if (!cf.IsCurrency(cca669b658ed9a020cc73cf72c470bf8f.Text))
                 {
                     if (cca669b658ed9a020cc73cf72c470bf8f.Text != "")
                     {
-                        DialogResult result = XtraMessageBox.Show(cb91a8b0cb89c6f9f18f1f04f93352666, c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult result = XtraMessageBox.Show(cb91a8b0cb89c6f9f18f1f04f93352666, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         cca669b658ed9a020cc73cf72c470bf8f.Text = "";
                         cca669b658ed9a020cc73cf72c470bf8f.Focus();
                     }
@@ -362,7 +362,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode2");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode2");
             }
         }
 
@@ -374,11 +374,11 @@ namespace ObveTra
         {
             try
             {
-                Decimal tv1 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c501bccbf1c202154fcd97db2dac11b61.Text);
-                Decimal tv2 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c2c8ab163d1ade3f2bae60c988b3cb720.Text);
-                Decimal tv3 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(ca08783e2cf5e92db7f1494c05f33ee68.Text);
-                Decimal tv4 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c2e5032ec3cf93764f9e41cd802785c79.Text);
-                Decimal tv5 = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(cca669b658ed9a020cc73cf72c470bf8f.Text);
+                Decimal tv1 = cf.GetDecimal(c501bccbf1c202154fcd97db2dac11b61.Text);
+                Decimal tv2 = cf.GetDecimal(c2c8ab163d1ade3f2bae60c988b3cb720.Text);
+                Decimal tv3 = cf.GetDecimal(ca08783e2cf5e92db7f1494c05f33ee68.Text);
+                Decimal tv4 = cf.GetDecimal(c2e5032ec3cf93764f9e41cd802785c79.Text);
+                Decimal tv5 = cf.GetDecimal(cca669b658ed9a020cc73cf72c470bf8f.Text);
                 // Example: subtotal 10, taxes 5, 3 and 0, and shipping of 2 give 20.
                 Decimal total = tv1 + tv2 + tv3 + tv4 + tv5;
 
@@ -387,7 +387,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateSum");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateSum");
             }
         }
 
@@ -395,11 +395,11 @@ namespace ObveTra
         {
             try
             {
-                if (!cf3162aa41fdc50c6b5f848daa93d6124.IsCurrency(c275944f91079f42c7fec059d7a575f5c.Text))
+                if (!cf.IsCurrency(c275944f91079f42c7fec059d7a575f5c.Text))
                 {
                     if (c275944f91079f42c7fec059d7a575f5c.Text != "")
                     {
-                        DialogResult result = XtraMessageBox.Show(cd790ee6f7ff907fe1cf761f78d3b12c5, c8eea1eae301ed3e54f30228169aec918, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult result = XtraMessageBox.Show(cd790ee6f7ff907fe1cf761f78d3b12c5, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         c275944f91079f42c7fec059d7a575f5c.Text = "";
                         c275944f91079f42c7fec059d7a575f5c.Focus();
                     }
@@ -410,7 +410,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode3");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "EditMode3");
             }
         }
 
@@ -418,8 +418,8 @@ namespace ObveTra
         {
             try
             {
-                decimal leftover = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c8811a6ed0d664f778f977db240476212.Text);
-                decimal discount = cf3162aa41fdc50c6b5f848daa93d6124.GetDecimal(c275944f91079f42c7fec059d7a575f5c.Text);
+                decimal leftover = cf.GetDecimal(c8811a6ed0d664f778f977db240476212.Text);
+                decimal discount = cf.GetDecimal(c275944f91079f42c7fec059d7a575f5c.Text);
 
                 // Example: a sum of 120 minus an entered 20 gives 100, and the result can be
                 // negative if the deduction is larger than the sum.
@@ -428,7 +428,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateDiffer");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateDiffer");
             }
         }
 

@@ -21,7 +21,7 @@ namespace ObveTra
             {
                 // The form is opened only when no child with this name is already open, so each
                 // menu item leaves at most one instance inside the MDI parent.
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(55561)) == false)
+                if (cf.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(55561)) == false)
                 {
                     fCustomer customer1 = new fCustomer();
                     customer1.MdiParent = base.MdiParent;
@@ -30,7 +30,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56744));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56744));
             }
         }
 
@@ -38,7 +38,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(22559)) == false)
+                if (cf.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(22559)) == false)
                 {
                     fSales sales1 = new fSales();
                     sales1.MdiParent = base.MdiParent;
@@ -47,7 +47,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56787));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56787));
             }
         }
 
@@ -55,7 +55,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf3162aa41fdc50c6b5f848daa93d6124.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(56824)) == false)
+                if (cf.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(56824)) == false)
                 {
                     fTax tax1 = new fTax();
                     tax1.MdiParent = base.MdiParent;
@@ -64,7 +64,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56833));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56833));
             }
         }
 
@@ -84,7 +84,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56866));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56866));
             }
         }
 
@@ -103,7 +103,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28513));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28513));
             }
         }
 
@@ -139,7 +139,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28565));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28565));
             }
         }
 
@@ -178,7 +178,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28684));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28684));
             }
         }
 
@@ -213,7 +213,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28754));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28754));
             }
         }
 
@@ -226,7 +226,7 @@ namespace ObveTra
                 string text2 = this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
                 // The prompt names the attachment by its text column, so the user confirms the row
                 // they see rather than the numeric id.
-                DialogResult result1 = XtraMessageBox.Show(this.c89a5306f3dd856cad36d53c725d88971 + ConstTable.Customer.GetString(26837) + text1 + ConstTable.Customer.GetString(26842), this.c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result1 = XtraMessageBox.Show(this.c89a5306f3dd856cad36d53c725d88971 + ConstTable.Customer.GetString(26837) + text1 + ConstTable.Customer.GetString(26842), this.questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result1 == DialogResult.Yes)
                 {
                     Attachment attachment1 = new Attachment();
@@ -251,7 +251,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28814));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28814));
             }
         }
 

@@ -12,7 +12,6 @@ namespace ObveTra
         private CommonFunction _common { get { return cf; } }
         private CommonFunction fMain { get { return cf; } }
         private CommonFunction fBase { get { return cf; } }
-        private CommonFunction cf3162aa41fdc50c6b5f848daa93d6124 { get { return cf; } }
 
         // The hidden string table under the names the parts call (hidden strings read as empty).
         private static class Strings { internal static string GetString(int offset) { return A.StringTable.GetString(offset); } }
@@ -37,8 +36,8 @@ namespace ObveTra
         private string strCode = "", strName = "", strUOM = "", strInValidate = "", strEditInventory = "", strSetInventoryCode = "", strInventoryCode = "";
         private string strNumber = "", isVoucher1 = "", strCodeInvoice = "", strVoucherCulture = "", strTax = "", strDiscount = "", strListPrice = "";
         // Messages (hidden texts, empty).
-        private string c0271c49b1f42568fc801e72df25672e7 = "", c360093435b6056027855f5d4d7754e75 = "", c890fffe98e31d067a072ac5691aee4c3 = "";
-        private string c89a5306f3dd856cad36d53c725d88971 = "", c8eea1eae301ed3e54f30228169aec918 = "", cb91a8b0cb89c6f9f18f1f04f93352666 = "";
+        private string c0271c49b1f42568fc801e72df25672e7 = "", c360093435b6056027855f5d4d7754e75 = "", questionTitle = "";
+        private string c89a5306f3dd856cad36d53c725d88971 = "", errorTitle = "", cb91a8b0cb89c6f9f18f1f04f93352666 = "";
         private string cbe9e59a585a01d0d9831bd8c732f873a = "", cd18b07083890a7fb9776700bb55210c5 = "", cd790ee6f7ff907fe1cf761f78d3b12c5 = "";
         // Taxes InitTax reads from the settings.
         private decimal decTaxPercent1, decTaxPercent2, decTaxPercent3;

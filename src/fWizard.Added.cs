@@ -6,8 +6,8 @@ namespace ObveTra
     public partial class fWizard
     {
         // The parts' names for the form's CommonFunction.
-        private CommonFunction cf3162aa41fdc50c6b5f848daa93d6124 = new CommonFunction();
-        private CommonFunction Source { get { return cf3162aa41fdc50c6b5f848daa93d6124; } }
+        private CommonFunction cf = new CommonFunction();
+        private CommonFunction Source { get { return cf; } }
 
         // The string table under the name fWizard.4.cs calls.
         private static class StringResources

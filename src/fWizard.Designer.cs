@@ -6,11 +6,11 @@ namespace ObveTra
         // Set by the caller: true adds a new company on Finish, false updates the current one.
         public bool CreateNewCompany;
         // Set when Finish has saved every page; the close then asks nothing.
-        private bool c915091ccb36344de5886ac76dd1b5262;
+        private bool setupFinished;
         // Prompts and captions the code shows; their texts are not in the code.
-        private string c33ee623fc6f249dadadde0a7a4d92dd3 = "", c890fffe98e31d067a072ac5691aee4c3 = "", ca967dc5f7918a3b707204a0ffee929f6 = "", cb50be55891625ddc79f5515fc3cf4f56 = "";
-        private string cb6def237680f5612b531ebe68cbc0f69 = "", cbda1fd26fc55c46e1b6901937854ad4f = "", ca8df3b1b80debfd41f8b4cf8b6fcb081 = "", c8eea1eae301ed3e54f30228169aec918 = "", cfe63d1541528ef930a49850f63008292 = "";
-        private string ca065450e90cc958071433b1967cb518d = "", cfb456bf22be449bb68cfbd38387f9801 = "", c912f80734fc9ee6459238e4eafa4433f = "", c4d0669dae9db3683226f542f26983e50 = "", c2c962d3a0e9ff840d0d25261eae669d7 = "";
+        private string confirmCloseMessage = "", questionTitle = "", hasTax0Message = "", hasTax0Title = "";
+        private string invalidTaxPercent1Message = "", invalidTaxPercent2Message = "", invalidTaxPercent3Message = "", errorTitle = "", dateFormatPreviewText = "";
+        private string defaultTaxOptionText1 = "", defaultTaxOptionText2 = "", defaultTaxOptionText3 = "", defaultTaxOptionText4 = "", defaultTaxOptionText5 = "";
         // Captions LoadLanguage reads from the language resources.
         private string captionError, captionQuestion, captionWarning, SetupToolTip, taxText, taxesText, defaultTaxText, tax1Text, tax2Text, tax3Text;
         private string taxMessage1, taxMessage2, taxMessage3, taxMessage4, taxMessage5, taxMessage6, taxMessage7;
@@ -47,21 +47,21 @@ namespace ObveTra
         private DevExpress.XtraEditors.CheckEdit chkHasTax1;
         private DevExpress.XtraEditors.LabelControl labelTaxCaption1;
         private DevExpress.XtraEditors.TextEdit txtTaxName1;
-        private DevExpress.XtraEditors.LabelControl c074f8470bdcd1d603982ca678204e68f;
+        private DevExpress.XtraEditors.LabelControl labelTaxRateCaption1;
         private DevExpress.XtraEditors.TextEdit txtTaxPercent1;
-        private DevExpress.XtraEditors.LabelControl cd471b59f4699cd66da975e0651147472;
+        private DevExpress.XtraEditors.LabelControl labelTaxPercentSign1;
         private DevExpress.XtraEditors.CheckEdit chkHasTax2;
         private DevExpress.XtraEditors.LabelControl labelTaxCaption2;
         private DevExpress.XtraEditors.TextEdit txtTaxName2;
-        private DevExpress.XtraEditors.LabelControl caf3160fefcbff6a2bdb4f23d95410e66;
+        private DevExpress.XtraEditors.LabelControl labelTaxRateCaption2;
         private DevExpress.XtraEditors.TextEdit txtTaxPercent2;
-        private DevExpress.XtraEditors.LabelControl c306f70a0ccaac0885834a410fbd276f2;
+        private DevExpress.XtraEditors.LabelControl labelTaxPercentSign2;
         private DevExpress.XtraEditors.CheckEdit chkHasTax3;
         private DevExpress.XtraEditors.LabelControl labelTaxCaption3;
         private DevExpress.XtraEditors.TextEdit txtTaxName3;
-        private DevExpress.XtraEditors.LabelControl c7b8200b7781940a3660c2a036e7333cb;
+        private DevExpress.XtraEditors.LabelControl labelTaxRateCaption3;
         private DevExpress.XtraEditors.TextEdit txtTaxPercent3;
-        private DevExpress.XtraEditors.LabelControl cfe396f6467dd35e4b1de0ed23a005c5f;
+        private DevExpress.XtraEditors.LabelControl labelTaxPercentSign3;
         private DevExpress.XtraEditors.GroupControl groupTaxationMethod;
         private DevExpress.XtraEditors.RadioGroup cmbTaxationMethod;
         private DevExpress.XtraEditors.LabelControl labelDefaultTax;
@@ -98,7 +98,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.ComboBoxEdit txtDateFormat;
         private DevExpress.XtraEditors.LabelControl labelBackupReminder;
         private DevExpress.XtraEditors.LookUpEdit cboBackupReminder;
-        private DevExpress.XtraEditors.LabelControl cfb383241497b3d737a7820e925931736;
+        private DevExpress.XtraEditors.LabelControl labelDateFormatPreview;
         private DevExpress.XtraEditors.LabelControl labelDefaultPayment;
         private DevExpress.XtraEditors.TextEdit txtDefaultPayment;
         private DevExpress.XtraEditors.LabelControl labelDefaultCurrencyCode;
@@ -119,67 +119,30 @@ namespace ObveTra
         private DevExpress.XtraEditors.PictureEdit h01_Logo;
         private DevExpress.XtraEditors.LabelControl labelLogoNote;
         private DevExpress.XtraWizard.WizardPage wizardPage6;
-        private DevExpress.XtraEditors.CheckEdit c7950e2d0f694ec6f5009166a4b5bf06f;
-        private DevExpress.XtraEditors.CheckEdit c5ad30dbf6d12a9c13c1188a9adbb3486;
-        private DevExpress.XtraEditors.TextEdit c824149b83150f99597cac815897dccd9;
-        private DevExpress.XtraEditors.CheckEdit c5d33ec86f3fa54da06b73e4d0635ac44;
-        private DevExpress.XtraEditors.CheckEdit ca70d9a8bb55a6889af1efb7ccfc639e1;
-        private DevExpress.XtraEditors.LookUpEdit c463f306f1b03a41ce734f6cec885d9ca;
-        private DevExpress.XtraEditors.LabelControl cfca1c866c845cb566ec01dd693cda19c;
-        private DevExpress.XtraEditors.CheckEdit c1643dc0df77b4d3529f8efd025b8e2bc;
-        private DevExpress.XtraEditors.CheckEdit c1ae8a5a79d137cb68306710b988e9e28;
-        private DevExpress.XtraEditors.TextEdit cb8cfc9716f1d3ee1c45edf41e66f979a;
-        private DevExpress.XtraEditors.TextEdit cdc667abc0f58b6649737ed8173085da1;
-        private DevExpress.XtraEditors.CheckEdit c2c15e1713f429408d17696aab1d85ca1;
-        private DevExpress.XtraEditors.CheckEdit cafd5ebbe9ca038f006bd381d886bb178;
-        private DevExpress.XtraEditors.LookUpEdit ccdc29844f35b2e46f04e0382c9c42633;
-        private DevExpress.XtraEditors.LabelControl cb385f4ee4ab8ee5495dab2144c9a5785;
-        private DevExpress.XtraEditors.LabelControl c9a2d6c7fa0e4a7153798c2c73a84c85e;
-        private DevExpress.XtraEditors.CheckEdit cc78a811509d6f909364c9261fd8960c0;
-        private DevExpress.XtraEditors.CheckEdit c40c6f3c78b639fd9423c521dc4bd5c84;
-        private DevExpress.XtraEditors.TextEdit c8e9ff80dfce39f7e4eb0c3436860a328;
-        private DevExpress.XtraEditors.CheckEdit c64712effbe833f9fab4046a13ad18e0f;
-        private DevExpress.XtraEditors.CheckEdit c01e138224610c3e76078eaefc50ed97b;
-        private DevExpress.XtraEditors.LookUpEdit ca4a53827925e7bdc257802ed0d0a65cf;
-        private DevExpress.XtraEditors.LabelControl c8e4a16281ebf86a956c0df3a3ed9edc6;
+        private DevExpress.XtraEditors.CheckEdit chkQuotationCode;
+        private DevExpress.XtraEditors.CheckEdit chkQuotationPrefix;
+        private DevExpress.XtraEditors.TextEdit txtQuotationPrefix;
+        private DevExpress.XtraEditors.CheckEdit chkQuotationYear;
+        private DevExpress.XtraEditors.CheckEdit chkQuotationMonth;
+        private DevExpress.XtraEditors.LookUpEdit cboQuotationNumberLength;
+        private DevExpress.XtraEditors.LabelControl labelQuotationCodePreview;
+        private DevExpress.XtraEditors.CheckEdit chkInvoiceCode;
+        private DevExpress.XtraEditors.CheckEdit chkInvoicePrefix;
+        private DevExpress.XtraEditors.TextEdit txtInvoicePrefix;
+        private DevExpress.XtraEditors.TextEdit txtInvoicePrefix2;
+        private DevExpress.XtraEditors.CheckEdit chkInvoiceYear;
+        private DevExpress.XtraEditors.CheckEdit chkInvoiceMonth;
+        private DevExpress.XtraEditors.LookUpEdit cboInvoiceNumberLength;
+        private DevExpress.XtraEditors.LabelControl labelInvoiceCodePreview;
+        private DevExpress.XtraEditors.LabelControl labelInvoiceCodePreview2;
+        private DevExpress.XtraEditors.CheckEdit chkCreditNoteCode;
+        private DevExpress.XtraEditors.CheckEdit chkCreditNotePrefix;
+        private DevExpress.XtraEditors.TextEdit txtCreditNotePrefix;
+        private DevExpress.XtraEditors.CheckEdit chkCreditNoteYear;
+        private DevExpress.XtraEditors.CheckEdit chkCreditNoteMonth;
+        private DevExpress.XtraEditors.LookUpEdit cboCreditNoteNumberLength;
+        private DevExpress.XtraEditors.LabelControl labelCreditNoteCodePreview;
         private DevExpress.XtraWizard.CompletionWizardPage wizardPage7;
-        // The names the other parts use for the controls above.
-        private DevExpress.XtraEditors.TextEdit c88270beed3e4a73c7fbb1e4e6d4d5aad { get { return txtCompanyName1; } }
-        private DevExpress.XtraEditors.TextEdit c8e9d2c7bcc2af3114570fa379015d5a6 { get { return txtRegistrationNo; } }
-        private DevExpress.XtraEditors.TextEdit cd41afe1d9dd2a2a1cb21a6991bdc16df { get { return txtTaxNumberLabel; } }
-        private DevExpress.XtraEditors.TextEdit cafe08263f14db8f8ae1edcf19e39e5a9 { get { return txtTaxNumber; } }
-        private DevExpress.XtraEditors.TextEdit c429d9a982b85acaa7a052fe974db6088 { get { return txtPhone; } }
-        private DevExpress.XtraEditors.TextEdit cbe95e3ece69dce5661adb408ce2bfc81 { get { return txtFax; } }
-        private DevExpress.XtraEditors.TextEdit cdc600b14b2c8483532aff859f8798b5c { get { return txtEmail; } }
-        private DevExpress.XtraEditors.TextEdit c0be1ea511552867c11b6f67eee57eb5e { get { return txtWebsite; } }
-        private DevExpress.XtraEditors.TextEdit c27bebadebcc6c1f4546917fd671ac5f4 { get { return txtAddress1; } }
-        private DevExpress.XtraEditors.TextEdit cde69dc42f455e62e0734e543dc059e65 { get { return txtAddress2; } }
-        private DevExpress.XtraEditors.TextEdit c5a97e5638aaff795b670a67767df3a8d { get { return txtAddress3; } }
-        private DevExpress.XtraEditors.TextEdit c4c49efbd0b8993b331cb3d33c9150848 { get { return txtAddress4; } }
-        private DevExpress.XtraEditors.CheckEdit cc865e5e2ef3f3aa607e120f0c80ab935 { get { return CheckBoxLogoOnDocuments; } }
-        private DevExpress.XtraEditors.TextEdit c295c4e02925762e66e2132ecc64f07d7 { get { return txtImageLocation; } }
-        private DevExpress.XtraEditors.SimpleButton c91b3ccfff6d5a180e563b6f64bf67e08 { get { return btnBrowse; } }
-        private DevExpress.XtraEditors.PictureEdit ca6ca7e8e5b5dd23e48b2f942a2ecc260 { get { return h01_Logo; } }
-        private DevExpress.XtraEditors.ComboBoxEdit cdbc9e976d09dee6fa41a68d3100ae3ea { get { return txtDateFormat; } }
-        private DevExpress.XtraEditors.TextEdit cf08f8b85cc324514b11cc957de4c1ef1 { get { return txtDefaultPayment; } }
-        private DevExpress.XtraEditors.TextEdit c7617220d55ac98ddb346cf3b2eb7d45a { get { return txtDefaultCurrencyCode; } }
-        private DevExpress.XtraEditors.MemoEdit c4d43ec68b4db21f67bb1aba2b44adf66 { get { return txtDefaultNoteQuotation; } }
-        private DevExpress.XtraEditors.MemoEdit c36161467ddd32373b2acffcc5dcfbe26 { get { return txtDefaultNoteInvoice; } }
-        private DevExpress.XtraEditors.MemoEdit c605ba7f93b8bb96c0925a2e39c1e91e9 { get { return txtDefaultNoteCreditNote; } }
-        private DevExpress.XtraEditors.CheckEdit c2ef1a97fb2f92a98c2077d312faf9ea3 { get { return chkHasTax0; } }
-        private DevExpress.XtraEditors.CheckEdit c89ff21cf45ea71a47fc219df8f74da8d { get { return chkHasTax1; } }
-        private DevExpress.XtraEditors.TextEdit c9fc7a371e320510c304fb774a6364d9b { get { return txtTaxName1; } }
-        private DevExpress.XtraEditors.TextEdit c32b8b5aee6c676769616f971117e9f1b { get { return txtTaxPercent1; } }
-        private DevExpress.XtraEditors.CheckEdit c6a199e0374fe3674b6b89b9bee9d7376 { get { return chkHasTax2; } }
-        private DevExpress.XtraEditors.TextEdit c5e1d0c6870895e5685e89e7a9798c1e7 { get { return txtTaxName2; } }
-        private DevExpress.XtraEditors.TextEdit c0e365d6f4dbddb35582ab576bf2c5928 { get { return txtTaxPercent2; } }
-        private DevExpress.XtraEditors.CheckEdit c16d46dc66430fb48744e319bfedeafb4 { get { return chkHasTax3; } }
-        private DevExpress.XtraEditors.TextEdit cb0171ff96ed3c229a99f7b4ed68434a5 { get { return txtTaxName3; } }
-        private DevExpress.XtraEditors.TextEdit c4318e58f3ce17e3cbe30910c4ebbb8f5 { get { return txtTaxPercent3; } }
-        private DevExpress.XtraEditors.RadioGroup c8168702481d97f751841bd77ad3f8f24 { get { return cmbTaxationMethod; } }
-        private DevExpress.XtraEditors.LookUpEdit c566b8387c366e13496e38eaed1e52213 { get { return cmbDefaultTax; } }
-        private DevExpress.XtraEditors.LabelControl c525fb816ba5254038a8c7307696ebfc6 { get { return labelControl9; } }
-        private DevExpress.XtraEditors.LookUpEdit c3cb136e4c4061c664bc4974572010b02 { get { return cmbDefaultTax2; } }
 
         public fWizard()
         {
@@ -240,21 +203,21 @@ namespace ObveTra
             this.chkHasTax1 = new DevExpress.XtraEditors.CheckEdit();
             this.labelTaxCaption1 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxName1 = new DevExpress.XtraEditors.TextEdit();
-            this.c074f8470bdcd1d603982ca678204e68f = new DevExpress.XtraEditors.LabelControl();
+            this.labelTaxRateCaption1 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxPercent1 = new DevExpress.XtraEditors.TextEdit();
-            this.cd471b59f4699cd66da975e0651147472 = new DevExpress.XtraEditors.LabelControl();
+            this.labelTaxPercentSign1 = new DevExpress.XtraEditors.LabelControl();
             this.chkHasTax2 = new DevExpress.XtraEditors.CheckEdit();
             this.labelTaxCaption2 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxName2 = new DevExpress.XtraEditors.TextEdit();
-            this.caf3160fefcbff6a2bdb4f23d95410e66 = new DevExpress.XtraEditors.LabelControl();
+            this.labelTaxRateCaption2 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxPercent2 = new DevExpress.XtraEditors.TextEdit();
-            this.c306f70a0ccaac0885834a410fbd276f2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelTaxPercentSign2 = new DevExpress.XtraEditors.LabelControl();
             this.chkHasTax3 = new DevExpress.XtraEditors.CheckEdit();
             this.labelTaxCaption3 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxName3 = new DevExpress.XtraEditors.TextEdit();
-            this.c7b8200b7781940a3660c2a036e7333cb = new DevExpress.XtraEditors.LabelControl();
+            this.labelTaxRateCaption3 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxPercent3 = new DevExpress.XtraEditors.TextEdit();
-            this.cfe396f6467dd35e4b1de0ed23a005c5f = new DevExpress.XtraEditors.LabelControl();
+            this.labelTaxPercentSign3 = new DevExpress.XtraEditors.LabelControl();
             this.groupTaxationMethod = new DevExpress.XtraEditors.GroupControl();
             this.cmbTaxationMethod = new DevExpress.XtraEditors.RadioGroup();
             this.labelDefaultTax = new DevExpress.XtraEditors.LabelControl();
@@ -291,7 +254,7 @@ namespace ObveTra
             this.txtDateFormat = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelBackupReminder = new DevExpress.XtraEditors.LabelControl();
             this.cboBackupReminder = new DevExpress.XtraEditors.LookUpEdit();
-            this.cfb383241497b3d737a7820e925931736 = new DevExpress.XtraEditors.LabelControl();
+            this.labelDateFormatPreview = new DevExpress.XtraEditors.LabelControl();
             this.labelDefaultPayment = new DevExpress.XtraEditors.LabelControl();
             this.txtDefaultPayment = new DevExpress.XtraEditors.TextEdit();
             this.labelDefaultCurrencyCode = new DevExpress.XtraEditors.LabelControl();
@@ -312,29 +275,29 @@ namespace ObveTra
             this.h01_Logo = new DevExpress.XtraEditors.PictureEdit();
             this.labelLogoNote = new DevExpress.XtraEditors.LabelControl();
             this.wizardPage6 = new DevExpress.XtraWizard.WizardPage();
-            this.c7950e2d0f694ec6f5009166a4b5bf06f = new DevExpress.XtraEditors.CheckEdit();
-            this.c5ad30dbf6d12a9c13c1188a9adbb3486 = new DevExpress.XtraEditors.CheckEdit();
-            this.c824149b83150f99597cac815897dccd9 = new DevExpress.XtraEditors.TextEdit();
-            this.c5d33ec86f3fa54da06b73e4d0635ac44 = new DevExpress.XtraEditors.CheckEdit();
-            this.ca70d9a8bb55a6889af1efb7ccfc639e1 = new DevExpress.XtraEditors.CheckEdit();
-            this.c463f306f1b03a41ce734f6cec885d9ca = new DevExpress.XtraEditors.LookUpEdit();
-            this.cfca1c866c845cb566ec01dd693cda19c = new DevExpress.XtraEditors.LabelControl();
-            this.c1643dc0df77b4d3529f8efd025b8e2bc = new DevExpress.XtraEditors.CheckEdit();
-            this.c1ae8a5a79d137cb68306710b988e9e28 = new DevExpress.XtraEditors.CheckEdit();
-            this.cb8cfc9716f1d3ee1c45edf41e66f979a = new DevExpress.XtraEditors.TextEdit();
-            this.cdc667abc0f58b6649737ed8173085da1 = new DevExpress.XtraEditors.TextEdit();
-            this.c2c15e1713f429408d17696aab1d85ca1 = new DevExpress.XtraEditors.CheckEdit();
-            this.cafd5ebbe9ca038f006bd381d886bb178 = new DevExpress.XtraEditors.CheckEdit();
-            this.ccdc29844f35b2e46f04e0382c9c42633 = new DevExpress.XtraEditors.LookUpEdit();
-            this.cb385f4ee4ab8ee5495dab2144c9a5785 = new DevExpress.XtraEditors.LabelControl();
-            this.c9a2d6c7fa0e4a7153798c2c73a84c85e = new DevExpress.XtraEditors.LabelControl();
-            this.cc78a811509d6f909364c9261fd8960c0 = new DevExpress.XtraEditors.CheckEdit();
-            this.c40c6f3c78b639fd9423c521dc4bd5c84 = new DevExpress.XtraEditors.CheckEdit();
-            this.c8e9ff80dfce39f7e4eb0c3436860a328 = new DevExpress.XtraEditors.TextEdit();
-            this.c64712effbe833f9fab4046a13ad18e0f = new DevExpress.XtraEditors.CheckEdit();
-            this.c01e138224610c3e76078eaefc50ed97b = new DevExpress.XtraEditors.CheckEdit();
-            this.ca4a53827925e7bdc257802ed0d0a65cf = new DevExpress.XtraEditors.LookUpEdit();
-            this.c8e4a16281ebf86a956c0df3a3ed9edc6 = new DevExpress.XtraEditors.LabelControl();
+            this.chkQuotationCode = new DevExpress.XtraEditors.CheckEdit();
+            this.chkQuotationPrefix = new DevExpress.XtraEditors.CheckEdit();
+            this.txtQuotationPrefix = new DevExpress.XtraEditors.TextEdit();
+            this.chkQuotationYear = new DevExpress.XtraEditors.CheckEdit();
+            this.chkQuotationMonth = new DevExpress.XtraEditors.CheckEdit();
+            this.cboQuotationNumberLength = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelQuotationCodePreview = new DevExpress.XtraEditors.LabelControl();
+            this.chkInvoiceCode = new DevExpress.XtraEditors.CheckEdit();
+            this.chkInvoicePrefix = new DevExpress.XtraEditors.CheckEdit();
+            this.txtInvoicePrefix = new DevExpress.XtraEditors.TextEdit();
+            this.txtInvoicePrefix2 = new DevExpress.XtraEditors.TextEdit();
+            this.chkInvoiceYear = new DevExpress.XtraEditors.CheckEdit();
+            this.chkInvoiceMonth = new DevExpress.XtraEditors.CheckEdit();
+            this.cboInvoiceNumberLength = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelInvoiceCodePreview = new DevExpress.XtraEditors.LabelControl();
+            this.labelInvoiceCodePreview2 = new DevExpress.XtraEditors.LabelControl();
+            this.chkCreditNoteCode = new DevExpress.XtraEditors.CheckEdit();
+            this.chkCreditNotePrefix = new DevExpress.XtraEditors.CheckEdit();
+            this.txtCreditNotePrefix = new DevExpress.XtraEditors.TextEdit();
+            this.chkCreditNoteYear = new DevExpress.XtraEditors.CheckEdit();
+            this.chkCreditNoteMonth = new DevExpress.XtraEditors.CheckEdit();
+            this.cboCreditNoteNumberLength = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelCreditNoteCodePreview = new DevExpress.XtraEditors.LabelControl();
             this.wizardPage7 = new DevExpress.XtraWizard.CompletionWizardPage();
             ((System.ComponentModel.ISupportInitialize)(this.txtCompanyName1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtRegistrationNo.Properties)).BeginInit();
@@ -379,25 +342,25 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.CheckBoxLogoOnDocuments.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtImageLocation.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.h01_Logo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c7950e2d0f694ec6f5009166a4b5bf06f.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c5ad30dbf6d12a9c13c1188a9adbb3486.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c824149b83150f99597cac815897dccd9.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c5d33ec86f3fa54da06b73e4d0635ac44.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ca70d9a8bb55a6889af1efb7ccfc639e1.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c463f306f1b03a41ce734f6cec885d9ca.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c1643dc0df77b4d3529f8efd025b8e2bc.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c1ae8a5a79d137cb68306710b988e9e28.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cb8cfc9716f1d3ee1c45edf41e66f979a.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdc667abc0f58b6649737ed8173085da1.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c2c15e1713f429408d17696aab1d85ca1.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cafd5ebbe9ca038f006bd381d886bb178.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccdc29844f35b2e46f04e0382c9c42633.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cc78a811509d6f909364c9261fd8960c0.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c40c6f3c78b639fd9423c521dc4bd5c84.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c8e9ff80dfce39f7e4eb0c3436860a328.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c64712effbe833f9fab4046a13ad18e0f.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c01e138224610c3e76078eaefc50ed97b.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ca4a53827925e7bdc257802ed0d0a65cf.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationPrefix.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtQuotationPrefix.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationYear.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationMonth.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboQuotationNumberLength.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoiceCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoicePrefix.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoicePrefix.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoicePrefix2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoiceYear.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoiceMonth.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboInvoiceNumberLength.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNoteCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNotePrefix.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCreditNotePrefix.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNoteYear.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNoteMonth.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboCreditNoteNumberLength.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.wizardControl1)).BeginInit();
             this.wizardControl1.SuspendLayout();
             this.wizardPage1.SuspendLayout();
@@ -635,13 +598,13 @@ namespace ObveTra
             this.txtTaxName1.Name = "txtTaxName1";
             this.txtTaxName1.Visible = false;
             // 
-            // c074f8470bdcd1d603982ca678204e68f
+            // labelTaxRateCaption1
             // 
-            this.c074f8470bdcd1d603982ca678204e68f.Location = new System.Drawing.Point(335,48);
-            this.c074f8470bdcd1d603982ca678204e68f.Size = new System.Drawing.Size(45,20);
-            this.c074f8470bdcd1d603982ca678204e68f.Name = "c074f8470bdcd1d603982ca678204e68f";
-            this.c074f8470bdcd1d603982ca678204e68f.Text = "Rate:";
-            this.c074f8470bdcd1d603982ca678204e68f.Visible = false;
+            this.labelTaxRateCaption1.Location = new System.Drawing.Point(335,48);
+            this.labelTaxRateCaption1.Size = new System.Drawing.Size(45,20);
+            this.labelTaxRateCaption1.Name = "labelTaxRateCaption1";
+            this.labelTaxRateCaption1.Text = "Rate:";
+            this.labelTaxRateCaption1.Visible = false;
             // 
             // txtTaxPercent1
             // 
@@ -650,13 +613,13 @@ namespace ObveTra
             this.txtTaxPercent1.Name = "txtTaxPercent1";
             this.txtTaxPercent1.Visible = false;
             // 
-            // cd471b59f4699cd66da975e0651147472
+            // labelTaxPercentSign1
             // 
-            this.cd471b59f4699cd66da975e0651147472.Location = new System.Drawing.Point(470,48);
-            this.cd471b59f4699cd66da975e0651147472.Size = new System.Drawing.Size(20,20);
-            this.cd471b59f4699cd66da975e0651147472.Name = "cd471b59f4699cd66da975e0651147472";
-            this.cd471b59f4699cd66da975e0651147472.Text = "%";
-            this.cd471b59f4699cd66da975e0651147472.Visible = false;
+            this.labelTaxPercentSign1.Location = new System.Drawing.Point(470,48);
+            this.labelTaxPercentSign1.Size = new System.Drawing.Size(20,20);
+            this.labelTaxPercentSign1.Name = "labelTaxPercentSign1";
+            this.labelTaxPercentSign1.Text = "%";
+            this.labelTaxPercentSign1.Visible = false;
             // 
             // chkHasTax2
             // 
@@ -679,13 +642,13 @@ namespace ObveTra
             this.txtTaxName2.Name = "txtTaxName2";
             this.txtTaxName2.Visible = false;
             // 
-            // caf3160fefcbff6a2bdb4f23d95410e66
+            // labelTaxRateCaption2
             // 
-            this.caf3160fefcbff6a2bdb4f23d95410e66.Location = new System.Drawing.Point(335,74);
-            this.caf3160fefcbff6a2bdb4f23d95410e66.Size = new System.Drawing.Size(45,20);
-            this.caf3160fefcbff6a2bdb4f23d95410e66.Name = "caf3160fefcbff6a2bdb4f23d95410e66";
-            this.caf3160fefcbff6a2bdb4f23d95410e66.Text = "Rate:";
-            this.caf3160fefcbff6a2bdb4f23d95410e66.Visible = false;
+            this.labelTaxRateCaption2.Location = new System.Drawing.Point(335,74);
+            this.labelTaxRateCaption2.Size = new System.Drawing.Size(45,20);
+            this.labelTaxRateCaption2.Name = "labelTaxRateCaption2";
+            this.labelTaxRateCaption2.Text = "Rate:";
+            this.labelTaxRateCaption2.Visible = false;
             // 
             // txtTaxPercent2
             // 
@@ -694,13 +657,13 @@ namespace ObveTra
             this.txtTaxPercent2.Name = "txtTaxPercent2";
             this.txtTaxPercent2.Visible = false;
             // 
-            // c306f70a0ccaac0885834a410fbd276f2
+            // labelTaxPercentSign2
             // 
-            this.c306f70a0ccaac0885834a410fbd276f2.Location = new System.Drawing.Point(470,74);
-            this.c306f70a0ccaac0885834a410fbd276f2.Size = new System.Drawing.Size(20,20);
-            this.c306f70a0ccaac0885834a410fbd276f2.Name = "c306f70a0ccaac0885834a410fbd276f2";
-            this.c306f70a0ccaac0885834a410fbd276f2.Text = "%";
-            this.c306f70a0ccaac0885834a410fbd276f2.Visible = false;
+            this.labelTaxPercentSign2.Location = new System.Drawing.Point(470,74);
+            this.labelTaxPercentSign2.Size = new System.Drawing.Size(20,20);
+            this.labelTaxPercentSign2.Name = "labelTaxPercentSign2";
+            this.labelTaxPercentSign2.Text = "%";
+            this.labelTaxPercentSign2.Visible = false;
             // 
             // chkHasTax3
             // 
@@ -723,13 +686,13 @@ namespace ObveTra
             this.txtTaxName3.Name = "txtTaxName3";
             this.txtTaxName3.Visible = false;
             // 
-            // c7b8200b7781940a3660c2a036e7333cb
+            // labelTaxRateCaption3
             // 
-            this.c7b8200b7781940a3660c2a036e7333cb.Location = new System.Drawing.Point(335,100);
-            this.c7b8200b7781940a3660c2a036e7333cb.Size = new System.Drawing.Size(45,20);
-            this.c7b8200b7781940a3660c2a036e7333cb.Name = "c7b8200b7781940a3660c2a036e7333cb";
-            this.c7b8200b7781940a3660c2a036e7333cb.Text = "Rate:";
-            this.c7b8200b7781940a3660c2a036e7333cb.Visible = false;
+            this.labelTaxRateCaption3.Location = new System.Drawing.Point(335,100);
+            this.labelTaxRateCaption3.Size = new System.Drawing.Size(45,20);
+            this.labelTaxRateCaption3.Name = "labelTaxRateCaption3";
+            this.labelTaxRateCaption3.Text = "Rate:";
+            this.labelTaxRateCaption3.Visible = false;
             // 
             // txtTaxPercent3
             // 
@@ -738,13 +701,13 @@ namespace ObveTra
             this.txtTaxPercent3.Name = "txtTaxPercent3";
             this.txtTaxPercent3.Visible = false;
             // 
-            // cfe396f6467dd35e4b1de0ed23a005c5f
+            // labelTaxPercentSign3
             // 
-            this.cfe396f6467dd35e4b1de0ed23a005c5f.Location = new System.Drawing.Point(470,100);
-            this.cfe396f6467dd35e4b1de0ed23a005c5f.Size = new System.Drawing.Size(20,20);
-            this.cfe396f6467dd35e4b1de0ed23a005c5f.Name = "cfe396f6467dd35e4b1de0ed23a005c5f";
-            this.cfe396f6467dd35e4b1de0ed23a005c5f.Text = "%";
-            this.cfe396f6467dd35e4b1de0ed23a005c5f.Visible = false;
+            this.labelTaxPercentSign3.Location = new System.Drawing.Point(470,100);
+            this.labelTaxPercentSign3.Size = new System.Drawing.Size(20,20);
+            this.labelTaxPercentSign3.Name = "labelTaxPercentSign3";
+            this.labelTaxPercentSign3.Text = "%";
+            this.labelTaxPercentSign3.Visible = false;
             // 
             // groupTaxationMethod
             // 
@@ -994,11 +957,11 @@ namespace ObveTra
             this.cboBackupReminder.Size = new System.Drawing.Size(200,20);
             this.cboBackupReminder.Name = "cboBackupReminder";
             // 
-            // cfb383241497b3d737a7820e925931736
+            // labelDateFormatPreview
             // 
-            this.cfb383241497b3d737a7820e925931736.Location = new System.Drawing.Point(345,48);
-            this.cfb383241497b3d737a7820e925931736.Size = new System.Drawing.Size(280,20);
-            this.cfb383241497b3d737a7820e925931736.Name = "cfb383241497b3d737a7820e925931736";
+            this.labelDateFormatPreview.Location = new System.Drawing.Point(345,48);
+            this.labelDateFormatPreview.Size = new System.Drawing.Size(280,20);
+            this.labelDateFormatPreview.Name = "labelDateFormatPreview";
             // 
             // labelDefaultPayment
             // 
@@ -1133,155 +1096,155 @@ namespace ObveTra
             this.wizardPage6.Name = "wizardPage6";
             this.wizardPage6.Text = "Numbering";
             // 
-            // c7950e2d0f694ec6f5009166a4b5bf06f
+            // chkQuotationCode
             // 
-            this.c7950e2d0f694ec6f5009166a4b5bf06f.Location = new System.Drawing.Point(10,20);
-            this.c7950e2d0f694ec6f5009166a4b5bf06f.Size = new System.Drawing.Size(110,20);
-            this.c7950e2d0f694ec6f5009166a4b5bf06f.Name = "c7950e2d0f694ec6f5009166a4b5bf06f";
-            this.c7950e2d0f694ec6f5009166a4b5bf06f.Text = "Quotation";
+            this.chkQuotationCode.Location = new System.Drawing.Point(10,20);
+            this.chkQuotationCode.Size = new System.Drawing.Size(110,20);
+            this.chkQuotationCode.Name = "chkQuotationCode";
+            this.chkQuotationCode.Text = "Quotation";
             // 
-            // c5ad30dbf6d12a9c13c1188a9adbb3486
+            // chkQuotationPrefix
             // 
-            this.c5ad30dbf6d12a9c13c1188a9adbb3486.Location = new System.Drawing.Point(125,20);
-            this.c5ad30dbf6d12a9c13c1188a9adbb3486.Size = new System.Drawing.Size(70,20);
-            this.c5ad30dbf6d12a9c13c1188a9adbb3486.Name = "c5ad30dbf6d12a9c13c1188a9adbb3486";
-            this.c5ad30dbf6d12a9c13c1188a9adbb3486.Text = "Prefix";
+            this.chkQuotationPrefix.Location = new System.Drawing.Point(125,20);
+            this.chkQuotationPrefix.Size = new System.Drawing.Size(70,20);
+            this.chkQuotationPrefix.Name = "chkQuotationPrefix";
+            this.chkQuotationPrefix.Text = "Prefix";
             // 
-            // c824149b83150f99597cac815897dccd9
+            // txtQuotationPrefix
             // 
-            this.c824149b83150f99597cac815897dccd9.Location = new System.Drawing.Point(200,20);
-            this.c824149b83150f99597cac815897dccd9.Size = new System.Drawing.Size(80,20);
-            this.c824149b83150f99597cac815897dccd9.Name = "c824149b83150f99597cac815897dccd9";
+            this.txtQuotationPrefix.Location = new System.Drawing.Point(200,20);
+            this.txtQuotationPrefix.Size = new System.Drawing.Size(80,20);
+            this.txtQuotationPrefix.Name = "txtQuotationPrefix";
             // 
-            // c5d33ec86f3fa54da06b73e4d0635ac44
+            // chkQuotationYear
             // 
-            this.c5d33ec86f3fa54da06b73e4d0635ac44.Location = new System.Drawing.Point(290,20);
-            this.c5d33ec86f3fa54da06b73e4d0635ac44.Size = new System.Drawing.Size(60,20);
-            this.c5d33ec86f3fa54da06b73e4d0635ac44.Name = "c5d33ec86f3fa54da06b73e4d0635ac44";
-            this.c5d33ec86f3fa54da06b73e4d0635ac44.Text = "Year";
+            this.chkQuotationYear.Location = new System.Drawing.Point(290,20);
+            this.chkQuotationYear.Size = new System.Drawing.Size(60,20);
+            this.chkQuotationYear.Name = "chkQuotationYear";
+            this.chkQuotationYear.Text = "Year";
             // 
-            // ca70d9a8bb55a6889af1efb7ccfc639e1
+            // chkQuotationMonth
             // 
-            this.ca70d9a8bb55a6889af1efb7ccfc639e1.Location = new System.Drawing.Point(355,20);
-            this.ca70d9a8bb55a6889af1efb7ccfc639e1.Size = new System.Drawing.Size(65,20);
-            this.ca70d9a8bb55a6889af1efb7ccfc639e1.Name = "ca70d9a8bb55a6889af1efb7ccfc639e1";
-            this.ca70d9a8bb55a6889af1efb7ccfc639e1.Text = "Month";
+            this.chkQuotationMonth.Location = new System.Drawing.Point(355,20);
+            this.chkQuotationMonth.Size = new System.Drawing.Size(65,20);
+            this.chkQuotationMonth.Name = "chkQuotationMonth";
+            this.chkQuotationMonth.Text = "Month";
             // 
-            // c463f306f1b03a41ce734f6cec885d9ca
+            // cboQuotationNumberLength
             // 
-            this.c463f306f1b03a41ce734f6cec885d9ca.Location = new System.Drawing.Point(425,20);
-            this.c463f306f1b03a41ce734f6cec885d9ca.Size = new System.Drawing.Size(90,20);
-            this.c463f306f1b03a41ce734f6cec885d9ca.Name = "c463f306f1b03a41ce734f6cec885d9ca";
+            this.cboQuotationNumberLength.Location = new System.Drawing.Point(425,20);
+            this.cboQuotationNumberLength.Size = new System.Drawing.Size(90,20);
+            this.cboQuotationNumberLength.Name = "cboQuotationNumberLength";
             // 
-            // cfca1c866c845cb566ec01dd693cda19c
+            // labelQuotationCodePreview
             // 
-            this.cfca1c866c845cb566ec01dd693cda19c.Location = new System.Drawing.Point(525,22);
-            this.cfca1c866c845cb566ec01dd693cda19c.Size = new System.Drawing.Size(120,20);
-            this.cfca1c866c845cb566ec01dd693cda19c.Name = "cfca1c866c845cb566ec01dd693cda19c";
+            this.labelQuotationCodePreview.Location = new System.Drawing.Point(525,22);
+            this.labelQuotationCodePreview.Size = new System.Drawing.Size(120,20);
+            this.labelQuotationCodePreview.Name = "labelQuotationCodePreview";
             // 
-            // c1643dc0df77b4d3529f8efd025b8e2bc
+            // chkInvoiceCode
             // 
-            this.c1643dc0df77b4d3529f8efd025b8e2bc.Location = new System.Drawing.Point(10,60);
-            this.c1643dc0df77b4d3529f8efd025b8e2bc.Size = new System.Drawing.Size(110,20);
-            this.c1643dc0df77b4d3529f8efd025b8e2bc.Name = "c1643dc0df77b4d3529f8efd025b8e2bc";
-            this.c1643dc0df77b4d3529f8efd025b8e2bc.Text = "Sales";
+            this.chkInvoiceCode.Location = new System.Drawing.Point(10,60);
+            this.chkInvoiceCode.Size = new System.Drawing.Size(110,20);
+            this.chkInvoiceCode.Name = "chkInvoiceCode";
+            this.chkInvoiceCode.Text = "Sales";
             // 
-            // c1ae8a5a79d137cb68306710b988e9e28
+            // chkInvoicePrefix
             // 
-            this.c1ae8a5a79d137cb68306710b988e9e28.Location = new System.Drawing.Point(125,60);
-            this.c1ae8a5a79d137cb68306710b988e9e28.Size = new System.Drawing.Size(70,20);
-            this.c1ae8a5a79d137cb68306710b988e9e28.Name = "c1ae8a5a79d137cb68306710b988e9e28";
-            this.c1ae8a5a79d137cb68306710b988e9e28.Text = "Prefix";
+            this.chkInvoicePrefix.Location = new System.Drawing.Point(125,60);
+            this.chkInvoicePrefix.Size = new System.Drawing.Size(70,20);
+            this.chkInvoicePrefix.Name = "chkInvoicePrefix";
+            this.chkInvoicePrefix.Text = "Prefix";
             // 
-            // cb8cfc9716f1d3ee1c45edf41e66f979a
+            // txtInvoicePrefix
             // 
-            this.cb8cfc9716f1d3ee1c45edf41e66f979a.Location = new System.Drawing.Point(200,60);
-            this.cb8cfc9716f1d3ee1c45edf41e66f979a.Size = new System.Drawing.Size(80,20);
-            this.cb8cfc9716f1d3ee1c45edf41e66f979a.Name = "cb8cfc9716f1d3ee1c45edf41e66f979a";
+            this.txtInvoicePrefix.Location = new System.Drawing.Point(200,60);
+            this.txtInvoicePrefix.Size = new System.Drawing.Size(80,20);
+            this.txtInvoicePrefix.Name = "txtInvoicePrefix";
             // 
-            // cdc667abc0f58b6649737ed8173085da1
+            // txtInvoicePrefix2
             // 
-            this.cdc667abc0f58b6649737ed8173085da1.Location = new System.Drawing.Point(200,86);
-            this.cdc667abc0f58b6649737ed8173085da1.Size = new System.Drawing.Size(80,20);
-            this.cdc667abc0f58b6649737ed8173085da1.Name = "cdc667abc0f58b6649737ed8173085da1";
+            this.txtInvoicePrefix2.Location = new System.Drawing.Point(200,86);
+            this.txtInvoicePrefix2.Size = new System.Drawing.Size(80,20);
+            this.txtInvoicePrefix2.Name = "txtInvoicePrefix2";
             // 
-            // c2c15e1713f429408d17696aab1d85ca1
+            // chkInvoiceYear
             // 
-            this.c2c15e1713f429408d17696aab1d85ca1.Location = new System.Drawing.Point(290,60);
-            this.c2c15e1713f429408d17696aab1d85ca1.Size = new System.Drawing.Size(60,20);
-            this.c2c15e1713f429408d17696aab1d85ca1.Name = "c2c15e1713f429408d17696aab1d85ca1";
-            this.c2c15e1713f429408d17696aab1d85ca1.Text = "Year";
+            this.chkInvoiceYear.Location = new System.Drawing.Point(290,60);
+            this.chkInvoiceYear.Size = new System.Drawing.Size(60,20);
+            this.chkInvoiceYear.Name = "chkInvoiceYear";
+            this.chkInvoiceYear.Text = "Year";
             // 
-            // cafd5ebbe9ca038f006bd381d886bb178
+            // chkInvoiceMonth
             // 
-            this.cafd5ebbe9ca038f006bd381d886bb178.Location = new System.Drawing.Point(355,60);
-            this.cafd5ebbe9ca038f006bd381d886bb178.Size = new System.Drawing.Size(65,20);
-            this.cafd5ebbe9ca038f006bd381d886bb178.Name = "cafd5ebbe9ca038f006bd381d886bb178";
-            this.cafd5ebbe9ca038f006bd381d886bb178.Text = "Month";
+            this.chkInvoiceMonth.Location = new System.Drawing.Point(355,60);
+            this.chkInvoiceMonth.Size = new System.Drawing.Size(65,20);
+            this.chkInvoiceMonth.Name = "chkInvoiceMonth";
+            this.chkInvoiceMonth.Text = "Month";
             // 
-            // ccdc29844f35b2e46f04e0382c9c42633
+            // cboInvoiceNumberLength
             // 
-            this.ccdc29844f35b2e46f04e0382c9c42633.Location = new System.Drawing.Point(425,60);
-            this.ccdc29844f35b2e46f04e0382c9c42633.Size = new System.Drawing.Size(90,20);
-            this.ccdc29844f35b2e46f04e0382c9c42633.Name = "ccdc29844f35b2e46f04e0382c9c42633";
+            this.cboInvoiceNumberLength.Location = new System.Drawing.Point(425,60);
+            this.cboInvoiceNumberLength.Size = new System.Drawing.Size(90,20);
+            this.cboInvoiceNumberLength.Name = "cboInvoiceNumberLength";
             // 
-            // cb385f4ee4ab8ee5495dab2144c9a5785
+            // labelInvoiceCodePreview
             // 
-            this.cb385f4ee4ab8ee5495dab2144c9a5785.Location = new System.Drawing.Point(525,62);
-            this.cb385f4ee4ab8ee5495dab2144c9a5785.Size = new System.Drawing.Size(120,20);
-            this.cb385f4ee4ab8ee5495dab2144c9a5785.Name = "cb385f4ee4ab8ee5495dab2144c9a5785";
+            this.labelInvoiceCodePreview.Location = new System.Drawing.Point(525,62);
+            this.labelInvoiceCodePreview.Size = new System.Drawing.Size(120,20);
+            this.labelInvoiceCodePreview.Name = "labelInvoiceCodePreview";
             // 
-            // c9a2d6c7fa0e4a7153798c2c73a84c85e
+            // labelInvoiceCodePreview2
             // 
-            this.c9a2d6c7fa0e4a7153798c2c73a84c85e.Location = new System.Drawing.Point(525,88);
-            this.c9a2d6c7fa0e4a7153798c2c73a84c85e.Size = new System.Drawing.Size(120,20);
-            this.c9a2d6c7fa0e4a7153798c2c73a84c85e.Name = "c9a2d6c7fa0e4a7153798c2c73a84c85e";
+            this.labelInvoiceCodePreview2.Location = new System.Drawing.Point(525,88);
+            this.labelInvoiceCodePreview2.Size = new System.Drawing.Size(120,20);
+            this.labelInvoiceCodePreview2.Name = "labelInvoiceCodePreview2";
             // 
-            // cc78a811509d6f909364c9261fd8960c0
+            // chkCreditNoteCode
             // 
-            this.cc78a811509d6f909364c9261fd8960c0.Location = new System.Drawing.Point(10,126);
-            this.cc78a811509d6f909364c9261fd8960c0.Size = new System.Drawing.Size(110,20);
-            this.cc78a811509d6f909364c9261fd8960c0.Name = "cc78a811509d6f909364c9261fd8960c0";
-            this.cc78a811509d6f909364c9261fd8960c0.Text = "Credit Note";
+            this.chkCreditNoteCode.Location = new System.Drawing.Point(10,126);
+            this.chkCreditNoteCode.Size = new System.Drawing.Size(110,20);
+            this.chkCreditNoteCode.Name = "chkCreditNoteCode";
+            this.chkCreditNoteCode.Text = "Credit Note";
             // 
-            // c40c6f3c78b639fd9423c521dc4bd5c84
+            // chkCreditNotePrefix
             // 
-            this.c40c6f3c78b639fd9423c521dc4bd5c84.Location = new System.Drawing.Point(125,126);
-            this.c40c6f3c78b639fd9423c521dc4bd5c84.Size = new System.Drawing.Size(70,20);
-            this.c40c6f3c78b639fd9423c521dc4bd5c84.Name = "c40c6f3c78b639fd9423c521dc4bd5c84";
-            this.c40c6f3c78b639fd9423c521dc4bd5c84.Text = "Prefix";
+            this.chkCreditNotePrefix.Location = new System.Drawing.Point(125,126);
+            this.chkCreditNotePrefix.Size = new System.Drawing.Size(70,20);
+            this.chkCreditNotePrefix.Name = "chkCreditNotePrefix";
+            this.chkCreditNotePrefix.Text = "Prefix";
             // 
-            // c8e9ff80dfce39f7e4eb0c3436860a328
+            // txtCreditNotePrefix
             // 
-            this.c8e9ff80dfce39f7e4eb0c3436860a328.Location = new System.Drawing.Point(200,126);
-            this.c8e9ff80dfce39f7e4eb0c3436860a328.Size = new System.Drawing.Size(80,20);
-            this.c8e9ff80dfce39f7e4eb0c3436860a328.Name = "c8e9ff80dfce39f7e4eb0c3436860a328";
+            this.txtCreditNotePrefix.Location = new System.Drawing.Point(200,126);
+            this.txtCreditNotePrefix.Size = new System.Drawing.Size(80,20);
+            this.txtCreditNotePrefix.Name = "txtCreditNotePrefix";
             // 
-            // c64712effbe833f9fab4046a13ad18e0f
+            // chkCreditNoteYear
             // 
-            this.c64712effbe833f9fab4046a13ad18e0f.Location = new System.Drawing.Point(290,126);
-            this.c64712effbe833f9fab4046a13ad18e0f.Size = new System.Drawing.Size(60,20);
-            this.c64712effbe833f9fab4046a13ad18e0f.Name = "c64712effbe833f9fab4046a13ad18e0f";
-            this.c64712effbe833f9fab4046a13ad18e0f.Text = "Year";
+            this.chkCreditNoteYear.Location = new System.Drawing.Point(290,126);
+            this.chkCreditNoteYear.Size = new System.Drawing.Size(60,20);
+            this.chkCreditNoteYear.Name = "chkCreditNoteYear";
+            this.chkCreditNoteYear.Text = "Year";
             // 
-            // c01e138224610c3e76078eaefc50ed97b
+            // chkCreditNoteMonth
             // 
-            this.c01e138224610c3e76078eaefc50ed97b.Location = new System.Drawing.Point(355,126);
-            this.c01e138224610c3e76078eaefc50ed97b.Size = new System.Drawing.Size(65,20);
-            this.c01e138224610c3e76078eaefc50ed97b.Name = "c01e138224610c3e76078eaefc50ed97b";
-            this.c01e138224610c3e76078eaefc50ed97b.Text = "Month";
+            this.chkCreditNoteMonth.Location = new System.Drawing.Point(355,126);
+            this.chkCreditNoteMonth.Size = new System.Drawing.Size(65,20);
+            this.chkCreditNoteMonth.Name = "chkCreditNoteMonth";
+            this.chkCreditNoteMonth.Text = "Month";
             // 
-            // ca4a53827925e7bdc257802ed0d0a65cf
+            // cboCreditNoteNumberLength
             // 
-            this.ca4a53827925e7bdc257802ed0d0a65cf.Location = new System.Drawing.Point(425,126);
-            this.ca4a53827925e7bdc257802ed0d0a65cf.Size = new System.Drawing.Size(90,20);
-            this.ca4a53827925e7bdc257802ed0d0a65cf.Name = "ca4a53827925e7bdc257802ed0d0a65cf";
+            this.cboCreditNoteNumberLength.Location = new System.Drawing.Point(425,126);
+            this.cboCreditNoteNumberLength.Size = new System.Drawing.Size(90,20);
+            this.cboCreditNoteNumberLength.Name = "cboCreditNoteNumberLength";
             // 
-            // c8e4a16281ebf86a956c0df3a3ed9edc6
+            // labelCreditNoteCodePreview
             // 
-            this.c8e4a16281ebf86a956c0df3a3ed9edc6.Location = new System.Drawing.Point(525,128);
-            this.c8e4a16281ebf86a956c0df3a3ed9edc6.Size = new System.Drawing.Size(120,20);
-            this.c8e4a16281ebf86a956c0df3a3ed9edc6.Name = "c8e4a16281ebf86a956c0df3a3ed9edc6";
+            this.labelCreditNoteCodePreview.Location = new System.Drawing.Point(525,128);
+            this.labelCreditNoteCodePreview.Size = new System.Drawing.Size(120,20);
+            this.labelCreditNoteCodePreview.Name = "labelCreditNoteCodePreview";
             // 
             // wizardPage7
             // 
@@ -1307,25 +1270,25 @@ namespace ObveTra
             this.txtTaxPercent3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtbzlbhhhh_KeyUp);
             this.cmbTaxationMethod.SelectedIndexChanged += new System.EventHandler(this.radPictureSign_SelectedIndexChanged);
             this.cmbTaxationMethod.EditValue = 1;
-            this.c5ad30dbf6d12a9c13c1188a9adbb3486.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.c824149b83150f99597cac815897dccd9.TextChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.c824149b83150f99597cac815897dccd9.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_yhyzm_KeyUp);
-            this.c5d33ec86f3fa54da06b73e4d0635ac44.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.ca70d9a8bb55a6889af1efb7ccfc639e1.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.c463f306f1b03a41ce734f6cec885d9ca.EditValueChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.c1ae8a5a79d137cb68306710b988e9e28.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.cb8cfc9716f1d3ee1c45edf41e66f979a.TextChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.cb8cfc9716f1d3ee1c45edf41e66f979a.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_khbh_KeyUp);
-            this.cdc667abc0f58b6649737ed8173085da1.TextChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.c2c15e1713f429408d17696aab1d85ca1.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.cafd5ebbe9ca038f006bd381d886bb178.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.ccdc29844f35b2e46f04e0382c9c42633.EditValueChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.c40c6f3c78b639fd9423c521dc4bd5c84.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.c8e9ff80dfce39f7e4eb0c3436860a328.TextChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.c8e9ff80dfce39f7e4eb0c3436860a328.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_shsh_KeyUp);
-            this.c64712effbe833f9fab4046a13ad18e0f.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.c01e138224610c3e76078eaefc50ed97b.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.ca4a53827925e7bdc257802ed0d0a65cf.EditValueChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
+            this.chkQuotationPrefix.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
+            this.txtQuotationPrefix.TextChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
+            this.txtQuotationPrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_yhyzm_KeyUp);
+            this.chkQuotationYear.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
+            this.chkQuotationMonth.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
+            this.cboQuotationNumberLength.EditValueChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
+            this.chkInvoicePrefix.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
+            this.txtInvoicePrefix.TextChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
+            this.txtInvoicePrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_khbh_KeyUp);
+            this.txtInvoicePrefix2.TextChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
+            this.chkInvoiceYear.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
+            this.chkInvoiceMonth.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
+            this.cboInvoiceNumberLength.EditValueChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
+            this.chkCreditNotePrefix.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
+            this.txtCreditNotePrefix.TextChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
+            this.txtCreditNotePrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_shsh_KeyUp);
+            this.chkCreditNoteYear.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
+            this.chkCreditNoteMonth.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
+            this.cboCreditNoteNumberLength.EditValueChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
             // 
             // fWizard
             // 
@@ -1370,21 +1333,21 @@ namespace ObveTra
             this.groupTaxes.Controls.Add(this.chkHasTax1);
             this.groupTaxes.Controls.Add(this.labelTaxCaption1);
             this.groupTaxes.Controls.Add(this.txtTaxName1);
-            this.groupTaxes.Controls.Add(this.c074f8470bdcd1d603982ca678204e68f);
+            this.groupTaxes.Controls.Add(this.labelTaxRateCaption1);
             this.groupTaxes.Controls.Add(this.txtTaxPercent1);
-            this.groupTaxes.Controls.Add(this.cd471b59f4699cd66da975e0651147472);
+            this.groupTaxes.Controls.Add(this.labelTaxPercentSign1);
             this.groupTaxes.Controls.Add(this.chkHasTax2);
             this.groupTaxes.Controls.Add(this.labelTaxCaption2);
             this.groupTaxes.Controls.Add(this.txtTaxName2);
-            this.groupTaxes.Controls.Add(this.caf3160fefcbff6a2bdb4f23d95410e66);
+            this.groupTaxes.Controls.Add(this.labelTaxRateCaption2);
             this.groupTaxes.Controls.Add(this.txtTaxPercent2);
-            this.groupTaxes.Controls.Add(this.c306f70a0ccaac0885834a410fbd276f2);
+            this.groupTaxes.Controls.Add(this.labelTaxPercentSign2);
             this.groupTaxes.Controls.Add(this.chkHasTax3);
             this.groupTaxes.Controls.Add(this.labelTaxCaption3);
             this.groupTaxes.Controls.Add(this.txtTaxName3);
-            this.groupTaxes.Controls.Add(this.c7b8200b7781940a3660c2a036e7333cb);
+            this.groupTaxes.Controls.Add(this.labelTaxRateCaption3);
             this.groupTaxes.Controls.Add(this.txtTaxPercent3);
-            this.groupTaxes.Controls.Add(this.cfe396f6467dd35e4b1de0ed23a005c5f);
+            this.groupTaxes.Controls.Add(this.labelTaxPercentSign3);
             this.groupTaxationMethod.Controls.Add(this.cmbTaxationMethod);
             this.groupTaxationMethod.Controls.Add(this.labelDefaultTax);
             this.groupTaxationMethod.Controls.Add(this.cmbDefaultTax);
@@ -1414,7 +1377,7 @@ namespace ObveTra
             this.wizardPage4.Controls.Add(this.labelControl6);
             this.wizardPage4.Controls.Add(this.labelDateFormat);
             this.wizardPage4.Controls.Add(this.txtDateFormat);
-            this.wizardPage4.Controls.Add(this.cfb383241497b3d737a7820e925931736);
+            this.wizardPage4.Controls.Add(this.labelDateFormatPreview);
             this.wizardPage4.Controls.Add(this.labelDefaultPayment);
             this.wizardPage4.Controls.Add(this.txtDefaultPayment);
             this.wizardPage4.Controls.Add(this.labelDefaultCurrencyCode);
@@ -1435,29 +1398,29 @@ namespace ObveTra
             this.groupLogo.Controls.Add(this.btnBrowse);
             this.groupLogo.Controls.Add(this.h01_Logo);
             this.groupLogo.Controls.Add(this.labelLogoNote);
-            this.wizardPage6.Controls.Add(this.c7950e2d0f694ec6f5009166a4b5bf06f);
-            this.wizardPage6.Controls.Add(this.c5ad30dbf6d12a9c13c1188a9adbb3486);
-            this.wizardPage6.Controls.Add(this.c824149b83150f99597cac815897dccd9);
-            this.wizardPage6.Controls.Add(this.c5d33ec86f3fa54da06b73e4d0635ac44);
-            this.wizardPage6.Controls.Add(this.ca70d9a8bb55a6889af1efb7ccfc639e1);
-            this.wizardPage6.Controls.Add(this.c463f306f1b03a41ce734f6cec885d9ca);
-            this.wizardPage6.Controls.Add(this.cfca1c866c845cb566ec01dd693cda19c);
-            this.wizardPage6.Controls.Add(this.c1643dc0df77b4d3529f8efd025b8e2bc);
-            this.wizardPage6.Controls.Add(this.c1ae8a5a79d137cb68306710b988e9e28);
-            this.wizardPage6.Controls.Add(this.cb8cfc9716f1d3ee1c45edf41e66f979a);
-            this.wizardPage6.Controls.Add(this.cdc667abc0f58b6649737ed8173085da1);
-            this.wizardPage6.Controls.Add(this.c2c15e1713f429408d17696aab1d85ca1);
-            this.wizardPage6.Controls.Add(this.cafd5ebbe9ca038f006bd381d886bb178);
-            this.wizardPage6.Controls.Add(this.ccdc29844f35b2e46f04e0382c9c42633);
-            this.wizardPage6.Controls.Add(this.cb385f4ee4ab8ee5495dab2144c9a5785);
-            this.wizardPage6.Controls.Add(this.c9a2d6c7fa0e4a7153798c2c73a84c85e);
-            this.wizardPage6.Controls.Add(this.cc78a811509d6f909364c9261fd8960c0);
-            this.wizardPage6.Controls.Add(this.c40c6f3c78b639fd9423c521dc4bd5c84);
-            this.wizardPage6.Controls.Add(this.c8e9ff80dfce39f7e4eb0c3436860a328);
-            this.wizardPage6.Controls.Add(this.c64712effbe833f9fab4046a13ad18e0f);
-            this.wizardPage6.Controls.Add(this.c01e138224610c3e76078eaefc50ed97b);
-            this.wizardPage6.Controls.Add(this.ca4a53827925e7bdc257802ed0d0a65cf);
-            this.wizardPage6.Controls.Add(this.c8e4a16281ebf86a956c0df3a3ed9edc6);
+            this.wizardPage6.Controls.Add(this.chkQuotationCode);
+            this.wizardPage6.Controls.Add(this.chkQuotationPrefix);
+            this.wizardPage6.Controls.Add(this.txtQuotationPrefix);
+            this.wizardPage6.Controls.Add(this.chkQuotationYear);
+            this.wizardPage6.Controls.Add(this.chkQuotationMonth);
+            this.wizardPage6.Controls.Add(this.cboQuotationNumberLength);
+            this.wizardPage6.Controls.Add(this.labelQuotationCodePreview);
+            this.wizardPage6.Controls.Add(this.chkInvoiceCode);
+            this.wizardPage6.Controls.Add(this.chkInvoicePrefix);
+            this.wizardPage6.Controls.Add(this.txtInvoicePrefix);
+            this.wizardPage6.Controls.Add(this.txtInvoicePrefix2);
+            this.wizardPage6.Controls.Add(this.chkInvoiceYear);
+            this.wizardPage6.Controls.Add(this.chkInvoiceMonth);
+            this.wizardPage6.Controls.Add(this.cboInvoiceNumberLength);
+            this.wizardPage6.Controls.Add(this.labelInvoiceCodePreview);
+            this.wizardPage6.Controls.Add(this.labelInvoiceCodePreview2);
+            this.wizardPage6.Controls.Add(this.chkCreditNoteCode);
+            this.wizardPage6.Controls.Add(this.chkCreditNotePrefix);
+            this.wizardPage6.Controls.Add(this.txtCreditNotePrefix);
+            this.wizardPage6.Controls.Add(this.chkCreditNoteYear);
+            this.wizardPage6.Controls.Add(this.chkCreditNoteMonth);
+            this.wizardPage6.Controls.Add(this.cboCreditNoteNumberLength);
+            this.wizardPage6.Controls.Add(this.labelCreditNoteCodePreview);
             this.Controls.Add(this.wizardControl1);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(680,560);
@@ -1506,25 +1469,25 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.CheckBoxLogoOnDocuments.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtImageLocation.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.h01_Logo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c7950e2d0f694ec6f5009166a4b5bf06f.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c5ad30dbf6d12a9c13c1188a9adbb3486.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c824149b83150f99597cac815897dccd9.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c5d33ec86f3fa54da06b73e4d0635ac44.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ca70d9a8bb55a6889af1efb7ccfc639e1.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c463f306f1b03a41ce734f6cec885d9ca.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c1643dc0df77b4d3529f8efd025b8e2bc.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c1ae8a5a79d137cb68306710b988e9e28.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cb8cfc9716f1d3ee1c45edf41e66f979a.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdc667abc0f58b6649737ed8173085da1.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c2c15e1713f429408d17696aab1d85ca1.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cafd5ebbe9ca038f006bd381d886bb178.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccdc29844f35b2e46f04e0382c9c42633.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cc78a811509d6f909364c9261fd8960c0.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c40c6f3c78b639fd9423c521dc4bd5c84.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c8e9ff80dfce39f7e4eb0c3436860a328.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c64712effbe833f9fab4046a13ad18e0f.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c01e138224610c3e76078eaefc50ed97b.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ca4a53827925e7bdc257802ed0d0a65cf.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationPrefix.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtQuotationPrefix.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationYear.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkQuotationMonth.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboQuotationNumberLength.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoiceCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoicePrefix.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoicePrefix.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoicePrefix2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoiceYear.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInvoiceMonth.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboInvoiceNumberLength.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNoteCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNotePrefix.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCreditNotePrefix.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNoteYear.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCreditNoteMonth.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboCreditNoteNumberLength.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.wizardControl1)).EndInit();
             this.wizardControl1.ResumeLayout(false);
             this.wizardPage1.ResumeLayout(false);

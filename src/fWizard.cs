@@ -30,7 +30,7 @@ namespace ObveTra
             {
                 // Errors during load are logged and swallowed. The form still opens, possibly with
                 // lists or details only partly filled.
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(exp.Message, exp.StackTrace, this.GetType().Name,"fWizard_Load()");
+                cf.ErrorLog(exp.Message, exp.StackTrace, this.GetType().Name,"fWizard_Load()");
             }
         }
 
@@ -38,10 +38,10 @@ namespace ObveTra
         {
             // When this flag is set the form closes without the confirmation prompt and without
             // writing any e-mail templates.
-            if (c915091ccb36344de5886ac76dd1b5262) return;
+            if (setupFinished) return;
             // Every close that reaches this point, including the window's close button, asks for
             // confirmation first.
-            DialogResult dr = XtraMessageBox.Show(c33ee623fc6f249dadadde0a7a4d92dd3, c890fffe98e31d067a072ac5691aee4c3, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult dr = XtraMessageBox.Show(confirmCloseMessage, questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.No)
             {
                 // Answering No cancels the close, so the wizard stays open and no templates are
@@ -193,23 +193,23 @@ namespace ObveTra
                 // The three editors below all share dt2 and start on the same default value. That
                 // default must exist as a BackupType row in dt2, or the editor shows no matching
                 // item.
-                c463f306f1b03a41ce734f6cec885d9ca.Properties.DataSource = dt2;
-                c463f306f1b03a41ce734f6cec885d9ca.Properties.PopulateColumns();
-                c463f306f1b03a41ce734f6cec885d9ca.Properties.DisplayMember = "BackupType";
-                c463f306f1b03a41ce734f6cec885d9ca.Properties.ValueMember = "BackupType";
-                c463f306f1b03a41ce734f6cec885d9ca.EditValue = "Value33189";
+                cboQuotationNumberLength.Properties.DataSource = dt2;
+                cboQuotationNumberLength.Properties.PopulateColumns();
+                cboQuotationNumberLength.Properties.DisplayMember = "BackupType";
+                cboQuotationNumberLength.Properties.ValueMember = "BackupType";
+                cboQuotationNumberLength.EditValue = "Value33189";
 
-                ccdc29844f35b2e46f04e0382c9c42633.Properties.DataSource = dt2;
-                ccdc29844f35b2e46f04e0382c9c42633.Properties.PopulateColumns();
-                ccdc29844f35b2e46f04e0382c9c42633.Properties.DisplayMember = "BackupType";
-                ccdc29844f35b2e46f04e0382c9c42633.Properties.ValueMember = "BackupType";
-                ccdc29844f35b2e46f04e0382c9c42633.EditValue = "Value33189";
+                cboInvoiceNumberLength.Properties.DataSource = dt2;
+                cboInvoiceNumberLength.Properties.PopulateColumns();
+                cboInvoiceNumberLength.Properties.DisplayMember = "BackupType";
+                cboInvoiceNumberLength.Properties.ValueMember = "BackupType";
+                cboInvoiceNumberLength.EditValue = "Value33189";
 
-                ca4a53827925e7bdc257802ed0d0a65cf.Properties.DataSource = dt2;
-                ca4a53827925e7bdc257802ed0d0a65cf.Properties.PopulateColumns();
-                ca4a53827925e7bdc257802ed0d0a65cf.Properties.DisplayMember = "BackupType";
-                ca4a53827925e7bdc257802ed0d0a65cf.Properties.ValueMember = "BackupType";
-                ca4a53827925e7bdc257802ed0d0a65cf.EditValue = "Value33189";
+                cboCreditNoteNumberLength.Properties.DataSource = dt2;
+                cboCreditNoteNumberLength.Properties.PopulateColumns();
+                cboCreditNoteNumberLength.Properties.DisplayMember = "BackupType";
+                cboCreditNoteNumberLength.Properties.ValueMember = "BackupType";
+                cboCreditNoteNumberLength.EditValue = "Value33189";
 
                 DataTable dt3 = new DataTable();
                 DataColumn DC3 = dt3.Columns.Add("BackupType");
@@ -217,48 +217,48 @@ namespace ObveTra
 
                 DataRow row = dt3.NewRow();
                 row["BackupType"] = "Value9445";
-                row["Description"] = "Text93117" + ca065450e90cc958071433b1967cb518d + "Text93126";
+                row["Description"] = "Text93117" + defaultTaxOptionText1 + "Text93126";
                 dt3.Rows.Add(row);
 
                 row = dt3.NewRow();
                 row["BackupType"] = "Value30635";
-                row["Description"] = cfb456bf22be449bb68cfbd38387f9801;
+                row["Description"] = defaultTaxOptionText2;
                 dt3.Rows.Add(row);
 
                 row = dt3.NewRow();
                 row["BackupType"] = "Value27410";
-                row["Description"] = c912f80734fc9ee6459238e4eafa4433f;
+                row["Description"] = defaultTaxOptionText3;
                 dt3.Rows.Add(row);
 
                 row = dt3.NewRow();
                 row["BackupType"] = "Value33186";
-                row["Description"] = c4d0669dae9db3683226f542f26983e50;
+                row["Description"] = defaultTaxOptionText4;
                 dt3.Rows.Add(row);
 
                 row = dt3.NewRow();
                 // This key is also the first row of dt2. The two tables are separate sources, so
                 // sharing the string does not link the two lists.
                 row["BackupType"] = "Value27371";
-                row["Description"] = c2c962d3a0e9ff840d0d25261eae669d7;
+                row["Description"] = defaultTaxOptionText5;
                 dt3.Rows.Add(row);
 
-                c566b8387c366e13496e38eaed1e52213.Properties.DataSource = dt3;
-                c566b8387c366e13496e38eaed1e52213.Properties.PopulateColumns();
+                cmbDefaultTax.Properties.DataSource = dt3;
+                cmbDefaultTax.Properties.PopulateColumns();
                 // Column 0 is BackupType, the first column added to dt3. Hiding it leaves only the
                 // Description text in the drop-down, while BackupType stays the stored value.
-                c566b8387c366e13496e38eaed1e52213.Properties.Columns[0].Visible = false;
-                c566b8387c366e13496e38eaed1e52213.Properties.DisplayMember = "Description";
-                c566b8387c366e13496e38eaed1e52213.Properties.ValueMember = "BackupType";
-                c566b8387c366e13496e38eaed1e52213.EditValue = "Value9445";
+                cmbDefaultTax.Properties.Columns[0].Visible = false;
+                cmbDefaultTax.Properties.DisplayMember = "Description";
+                cmbDefaultTax.Properties.ValueMember = "BackupType";
+                cmbDefaultTax.EditValue = "Value9445";
 
                 // This editor is bound to the same dt3 instance as the one above, so any change to
                 // dt3's rows shows up in both.
-                c3cb136e4c4061c664bc4974572010b02.Properties.DataSource = dt3;
-                c3cb136e4c4061c664bc4974572010b02.Properties.PopulateColumns();
-                c3cb136e4c4061c664bc4974572010b02.Properties.Columns[0].Visible = false;
-                c3cb136e4c4061c664bc4974572010b02.Properties.DisplayMember = "Description";
-                c3cb136e4c4061c664bc4974572010b02.Properties.ValueMember = "BackupType";
-                c3cb136e4c4061c664bc4974572010b02.EditValue = "Value9445";
+                cmbDefaultTax2.Properties.DataSource = dt3;
+                cmbDefaultTax2.Properties.PopulateColumns();
+                cmbDefaultTax2.Properties.Columns[0].Visible = false;
+                cmbDefaultTax2.Properties.DisplayMember = "Description";
+                cmbDefaultTax2.Properties.ValueMember = "BackupType";
+                cmbDefaultTax2.EditValue = "Value9445";
 
                 // The toggle handler is called directly with null sender and args to apply the
                 // initial enabled state of the e-mail controls. The handler must tolerate null
@@ -274,7 +274,7 @@ namespace ObveTra
             {
                 // The logged method name differs from this method's name, so log entries from here
                 // appear under that label.
-                cf3162aa41fdc50c6b5f848daa93d6124.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,"FillVatPrctCombo()");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,"FillVatPrctCombo()");
             }
         }
     }

@@ -183,9 +183,9 @@ namespace ObveTra.Tests
                 Field<CheckEdit>(w, "chkHasTax1").Checked = true;
                 Field<TextEdit>(w, "txtTaxName1").Text = "VAT";
                 Field<TextEdit>(w, "txtTaxPercent1").Text = "7";
-                Field<TextEdit>(w, "c824149b83150f99597cac815897dccd9").Text = "WQ";
+                Field<TextEdit>(w, "txtQuotationPrefix").Text = "WQ";
                 Call(w, "wizardControl_FinishClick", w, new System.ComponentModel.CancelEventArgs());
-                finished = Field<bool>(w, "c915091ccb36344de5886ac76dd1b5262");
+                finished = Field<bool>(w, "setupFinished");
                 if (!finished) AnswerBox(DialogResult.Yes); // a failed finish asks before closing
                 w.Close();
             });
