@@ -62,8 +62,8 @@ namespace ObveTra
 
                 // When a key is missing, GetString returns null, and null + ":" gives just ":", so
                 // the label shows a bare colon rather than failing.
-                txtOwnerName1.Text = rm1.GetString("CompanyNameInvoice", ci) + ":";
-                txtOwnerName2.Text = rm1.GetString("CompanyNameCreditNote", ci) + ":";
+                labelCompanyName.Text = rm1.GetString("CompanyNameInvoice", ci) + ":";
+                labelCompanyNameCreditNote.Text = rm1.GetString("CompanyNameCreditNote", ci) + ":";
                 labelTaxNumberHeader.Text = rm1.GetString("TaxNumber", ci);
                 labelRegistrationNo.Text = rm1.GetString("RegistrationNo", ci) + ":";
                 labelTaxNumber.Text = rm1.GetString("TaxNumber", ci) + ":";
@@ -176,7 +176,7 @@ namespace ObveTra
             {
                 // Any exception ends the caption loading early. Controls not reached keep their
                 // designer text and the caption fields stay unset, while the form still opens.
-                Source.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadLanguage");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadLanguage");
             }
         }
 
@@ -208,7 +208,7 @@ namespace ObveTra
                 // only set when the file is actually there.
                 if (System.IO.File.Exists(ci.LogoLocation))
                 {
-                    this.h01_Logo.ImageLocation = ci.LogoLocation;
+                    this.picLogo.ImageLocation = ci.LogoLocation;
                 }
 
                 // A null LogoLocation throws on Trim here, and the catch then skips every settings
@@ -284,11 +284,11 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Source.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadData");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadData");
             }
         }
 
-        private void buttonEdit1_Click(object sender, EventArgs e)
+        private void btnBrowse_Click(object sender, EventArgs e)
         {
             try
             {
@@ -310,14 +310,14 @@ namespace ObveTra
                 // in step.
                 txtImageLocation.Text = (dlg.FileName);
 
-                h01_Logo.ImageLocation = dlg.FileName;
+                picLogo.ImageLocation = dlg.FileName;
             }
 
             catch (System.Exception ex)
             {
                 // Errors here are logged under "OpenPictureFile" rather than this handler's name,
                 // so search the log for that name.
-                Source.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "OpenPictureFile");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "OpenPictureFile");
 
             }
         }

@@ -6,7 +6,7 @@ namespace ObveTra
 {
     public partial class fWizard : XtraForm
     {
-        private void chkIsBackPicture_CheckedChanged(object sender, EventArgs e)
+        private void CheckBoxLogoOnDocuments_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -21,7 +21,7 @@ namespace ObveTra
                     // on.
                     btnBrowse.Enabled = false;
                     txtImageLocation.Text = "";
-                    h01_Logo.ImageLocation = "";
+                    picLogo.ImageLocation = "";
                 }
             }
             catch (Exception ex)
@@ -48,7 +48,7 @@ namespace ObveTra
                 return "";
             }
         }
-        private void radsysh_CheckedChanged(object sender, EventArgs e)
+        private void txtDateFormat_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -66,7 +66,7 @@ namespace ObveTra
         /// <summary>
         /// Shows or hides the same four bank controls that the bank checkbox handler toggles.
         /// </summary>
-        private void setYhkhVisible(bool visible)
+        private void setTax1Visible(bool visible)
         {
             txtTaxName1.Visible = visible;
             labelTaxRateCaption1.Visible = visible;
@@ -74,7 +74,7 @@ namespace ObveTra
             labelTaxPercentSign1.Visible = visible;
         }
 
-        private void setKhdzVisible(bool visible)
+        private void setTax2Visible(bool visible)
         {
             txtTaxName2.Visible = visible;
             labelTaxRateCaption2.Visible = visible;
@@ -82,7 +82,7 @@ namespace ObveTra
             labelTaxPercentSign2.Visible = visible;
         }
 
-        private void setKhdhVisible(bool visible)
+        private void setTax3Visible(bool visible)
         {
             txtTaxName3.Visible = visible;
             labelTaxRateCaption3.Visible = visible;
@@ -90,7 +90,7 @@ namespace ObveTra
             labelTaxPercentSign3.Visible = visible;
         }
 
-        private void chkBankInfo_CheckedChanged(object sender, EventArgs e)
+        private void chkHasTax0_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -113,7 +113,7 @@ namespace ObveTra
             }
         }
 
-        private void chkyhkh_CheckedChanged(object sender, EventArgs e)
+        private void chkHasTax1_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -134,7 +134,7 @@ namespace ObveTra
             }
         }
 
-        private void chkkhdz_CheckedChanged(object sender, EventArgs e)
+        private void chkHasTax2_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -154,7 +154,7 @@ namespace ObveTra
             }
         }
 
-        private void chkkhdh_CheckedChanged(object sender, EventArgs e)
+        private void chkHasTax3_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -174,7 +174,7 @@ namespace ObveTra
             }
         }
 
-        private void txtbzlbhh_KeyUp(object sender, KeyEventArgs e)
+        private void txtTaxPercent1_KeyUp(object sender, KeyEventArgs e)
         {
             try
             {
@@ -198,7 +198,7 @@ namespace ObveTra
             }
         }
 
-        private void txtbzlbhhh_KeyUp(object sender, KeyEventArgs e)
+        private void txtTaxPercent2_KeyUp(object sender, KeyEventArgs e)
         {
             try
             {
@@ -220,7 +220,7 @@ namespace ObveTra
             }
         }
 
-        private void txtbzlbhhhh_KeyUp(object sender, KeyEventArgs e)
+        private void txtTaxPercent3_KeyUp(object sender, KeyEventArgs e)
         {
 
             try
@@ -244,7 +244,7 @@ namespace ObveTra
         }
 
 
-        private void radPictureSign_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbTaxationMethod_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -273,7 +273,7 @@ namespace ObveTra
         /// Loads scheme 1 into its editors. Setting these controls may raise their change handlers,
         /// which rebuild the preview.
         /// </summary>
-        private void setYHYZM()
+        private void setQuotationCode()
         {
             try
             {
@@ -293,21 +293,21 @@ namespace ObveTra
             }
         }
 
-        private void txtPrefix_yhyzm_TextChanged(object sender, EventArgs e)
+        private void txtQuotationPrefix_TextChanged(object sender, EventArgs e)
         {
-            GetYHYZM();
+            GetQuotationCode();
         }
 
-        private void txtPrefix_yhyzm_KeyUp(object sender, KeyEventArgs e)
+        private void txtQuotationPrefix_KeyUp(object sender, KeyEventArgs e)
         {
-            GetYHYZM();
+            GetQuotationCode();
         }
 
         /// <summary>
         /// Builds the preview for scheme 1 by joining the prefix, year, month and zero-filled
         /// number, each of which is optional except the number.
         /// </summary>
-        private void GetYHYZM()
+        private void GetQuotationCode()
         {
             try
             {
@@ -354,7 +354,7 @@ namespace ObveTra
         /// <summary>
         /// Loads scheme 2, which has two prefixes, into its editors.
         /// </summary>
-        private void setKHBH()
+        private void setInvoiceCode()
         {
 
             try
@@ -377,21 +377,21 @@ namespace ObveTra
             }
         }
 
-        private void txtPrefix_khbh_TextChanged(object sender, EventArgs e)
+        private void txtInvoicePrefix_TextChanged(object sender, EventArgs e)
         {
-            GetKHBH();
+            GetInvoiceCode();
         }
 
-        private void txtPrefix_khbh_KeyUp(object sender, KeyEventArgs e)
+        private void txtInvoicePrefix_KeyUp(object sender, KeyEventArgs e)
         {
-            GetKHBH();
+            GetInvoiceCode();
         }
 
         /// <summary>
         /// Builds the two previews for scheme 2 in the same way as scheme 1, but once for each
         /// prefix.
         /// </summary>
-        private void GetKHBH()
+        private void GetInvoiceCode()
         {
             try
             {
@@ -440,7 +440,7 @@ namespace ObveTra
         /// <summary>
         /// Loads scheme 3 into its editors.
         /// </summary>
-        private void setShsh()
+        private void setCreditNoteCode()
         {
             try
             {
@@ -461,17 +461,17 @@ namespace ObveTra
             }
         }
 
-        private void txtPrefix_shsh_TextChanged(object sender, EventArgs e)
+        private void txtCreditNotePrefix_TextChanged(object sender, EventArgs e)
         {
-            GetSHSH();
+            GetCreditNoteCode();
         }
 
-        private void txtPrefix_shsh_KeyUp(object sender, KeyEventArgs e)
+        private void txtCreditNotePrefix_KeyUp(object sender, KeyEventArgs e)
         {
-            GetSHSH();
+            GetCreditNoteCode();
         }
 
-        private void GetSHSH()
+        private void GetCreditNoteCode()
         {
             try
             {

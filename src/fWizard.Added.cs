@@ -5,9 +5,8 @@ namespace ObveTra
 {
     public partial class fWizard
     {
-        // The parts' names for the form's CommonFunction.
+        // The form's CommonFunction.
         private CommonFunction cf = new CommonFunction();
-        private CommonFunction Source { get { return cf; } }
 
         // The string table under the name fWizard.4.cs calls.
         private static class StringResources
@@ -41,12 +40,12 @@ namespace ObveTra
         private void LoadCompanyDetails() { LoadData(); }
 
         // The numbering schemes open as stored; their editors' change handlers rebuild the previews.
-        private void InitializeDefaults() { setYHYZM(); setKHBH(); setShsh(); }
+        private void InitializeDefaults() { setQuotationCode(); setInvoiceCode(); setCreditNoteCode(); }
 
         // Each tax's name and rate boxes show only while the tax is ticked.
-        private void AdjustControls(bool visible) { setYhkhVisible(visible); }
-        private void AdjustControls2(bool visible) { setKhdzVisible(visible); }
-        private void AdjustControls3(bool visible) { setKhdhVisible(visible); }
+        private void AdjustControls(bool visible) { setTax1Visible(visible); }
+        private void AdjustControls2(bool visible) { setTax2Visible(visible); }
+        private void AdjustControls3(bool visible) { setTax3Visible(visible); }
 
         // The copied logo keeps the chosen file's name.
         private string GetLogoFileName(string filePath) { return getFileName(filePath); }

@@ -17,9 +17,9 @@ namespace ObveTra
         private DevExpress.XtraWizard.WizardControl wizardControl1;
         private DevExpress.XtraWizard.WelcomeWizardPage wizardPage1;
         private DevExpress.XtraWizard.WizardPage wizardPage2;
-        private DevExpress.XtraEditors.LabelControl txtOwnerName1;
+        private DevExpress.XtraEditors.LabelControl labelCompanyName;
         private DevExpress.XtraEditors.TextEdit txtCompanyName1;
-        private DevExpress.XtraEditors.LabelControl txtOwnerName2;
+        private DevExpress.XtraEditors.LabelControl labelCompanyNameCreditNote;
         private DevExpress.XtraEditors.LabelControl labelRegistrationNo;
         private DevExpress.XtraEditors.TextEdit txtRegistrationNo;
         private DevExpress.XtraEditors.LabelControl labelTaxNumberHeader;
@@ -116,7 +116,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl labelImageLocation;
         private DevExpress.XtraEditors.TextEdit txtImageLocation;
         private DevExpress.XtraEditors.SimpleButton btnBrowse;
-        private DevExpress.XtraEditors.PictureEdit h01_Logo;
+        private DevExpress.XtraEditors.PictureEdit picLogo;
         private DevExpress.XtraEditors.LabelControl labelLogoNote;
         private DevExpress.XtraWizard.WizardPage wizardPage6;
         private DevExpress.XtraEditors.CheckEdit chkQuotationCode;
@@ -173,9 +173,9 @@ namespace ObveTra
             this.wizardControl1 = new DevExpress.XtraWizard.WizardControl();
             this.wizardPage1 = new DevExpress.XtraWizard.WelcomeWizardPage();
             this.wizardPage2 = new DevExpress.XtraWizard.WizardPage();
-            this.txtOwnerName1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelCompanyName = new DevExpress.XtraEditors.LabelControl();
             this.txtCompanyName1 = new DevExpress.XtraEditors.TextEdit();
-            this.txtOwnerName2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelCompanyNameCreditNote = new DevExpress.XtraEditors.LabelControl();
             this.labelRegistrationNo = new DevExpress.XtraEditors.LabelControl();
             this.txtRegistrationNo = new DevExpress.XtraEditors.TextEdit();
             this.labelTaxNumberHeader = new DevExpress.XtraEditors.LabelControl();
@@ -272,7 +272,7 @@ namespace ObveTra
             this.labelImageLocation = new DevExpress.XtraEditors.LabelControl();
             this.txtImageLocation = new DevExpress.XtraEditors.TextEdit();
             this.btnBrowse = new DevExpress.XtraEditors.SimpleButton();
-            this.h01_Logo = new DevExpress.XtraEditors.PictureEdit();
+            this.picLogo = new DevExpress.XtraEditors.PictureEdit();
             this.labelLogoNote = new DevExpress.XtraEditors.LabelControl();
             this.wizardPage6 = new DevExpress.XtraWizard.WizardPage();
             this.chkQuotationCode = new DevExpress.XtraEditors.CheckEdit();
@@ -341,7 +341,7 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.txtDefaultNoteCreditNote.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CheckBoxLogoOnDocuments.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtImageLocation.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.h01_Logo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkQuotationCode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkQuotationPrefix.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtQuotationPrefix.Properties)).BeginInit();
@@ -400,12 +400,12 @@ namespace ObveTra
             this.wizardPage2.Name = "wizardPage2";
             this.wizardPage2.Text = "Company";
             // 
-            // txtOwnerName1
+            // labelCompanyName
             // 
-            this.txtOwnerName1.Location = new System.Drawing.Point(10,20);
-            this.txtOwnerName1.Size = new System.Drawing.Size(120,20);
-            this.txtOwnerName1.Name = "txtOwnerName1";
-            this.txtOwnerName1.Text = "Company name:";
+            this.labelCompanyName.Location = new System.Drawing.Point(10,20);
+            this.labelCompanyName.Size = new System.Drawing.Size(120,20);
+            this.labelCompanyName.Name = "labelCompanyName";
+            this.labelCompanyName.Text = "Company name:";
             // 
             // txtCompanyName1
             // 
@@ -413,12 +413,12 @@ namespace ObveTra
             this.txtCompanyName1.Size = new System.Drawing.Size(400,20);
             this.txtCompanyName1.Name = "txtCompanyName1";
             // 
-            // txtOwnerName2
+            // labelCompanyNameCreditNote
             // 
-            this.txtOwnerName2.Location = new System.Drawing.Point(10,46);
-            this.txtOwnerName2.Size = new System.Drawing.Size(400,20);
-            this.txtOwnerName2.Name = "txtOwnerName2";
-            this.txtOwnerName2.Text = "Company name on credit notes:";
+            this.labelCompanyNameCreditNote.Location = new System.Drawing.Point(10,46);
+            this.labelCompanyNameCreditNote.Size = new System.Drawing.Size(400,20);
+            this.labelCompanyNameCreditNote.Name = "labelCompanyNameCreditNote";
+            this.labelCompanyNameCreditNote.Text = "Company name on credit notes:";
             // 
             // labelRegistrationNo
             // 
@@ -1077,11 +1077,11 @@ namespace ObveTra
             this.btnBrowse.Text = "Browse...";
             this.btnBrowse.Enabled = false;
             // 
-            // h01_Logo
+            // picLogo
             // 
-            this.h01_Logo.Location = new System.Drawing.Point(135,76);
-            this.h01_Logo.Size = new System.Drawing.Size(200,150);
-            this.h01_Logo.Name = "h01_Logo";
+            this.picLogo.Location = new System.Drawing.Point(135,76);
+            this.picLogo.Size = new System.Drawing.Size(200,150);
+            this.picLogo.Name = "picLogo";
             // 
             // labelLogoNote
             // 
@@ -1258,37 +1258,37 @@ namespace ObveTra
             this.Load += new System.EventHandler(this.fWizard_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fWizard_FormClosing);
             this.wizardControl1.FinishClick += new System.ComponentModel.CancelEventHandler(this.wizardControl_FinishClick);
-            this.btnBrowse.Click += new System.EventHandler(this.buttonEdit1_Click);
-            this.CheckBoxLogoOnDocuments.CheckedChanged += new System.EventHandler(this.chkIsBackPicture_CheckedChanged);
-            this.txtDateFormat.EditValueChanged += new System.EventHandler(this.radsysh_CheckedChanged);
-            this.chkHasTax0.CheckedChanged += new System.EventHandler(this.chkBankInfo_CheckedChanged);
-            this.chkHasTax1.CheckedChanged += new System.EventHandler(this.chkyhkh_CheckedChanged);
-            this.chkHasTax2.CheckedChanged += new System.EventHandler(this.chkkhdz_CheckedChanged);
-            this.chkHasTax3.CheckedChanged += new System.EventHandler(this.chkkhdh_CheckedChanged);
-            this.txtTaxPercent1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtbzlbhh_KeyUp);
-            this.txtTaxPercent2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtbzlbhhh_KeyUp);
-            this.txtTaxPercent3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtbzlbhhhh_KeyUp);
-            this.cmbTaxationMethod.SelectedIndexChanged += new System.EventHandler(this.radPictureSign_SelectedIndexChanged);
+            this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
+            this.CheckBoxLogoOnDocuments.CheckedChanged += new System.EventHandler(this.CheckBoxLogoOnDocuments_CheckedChanged);
+            this.txtDateFormat.EditValueChanged += new System.EventHandler(this.txtDateFormat_EditValueChanged);
+            this.chkHasTax0.CheckedChanged += new System.EventHandler(this.chkHasTax0_CheckedChanged);
+            this.chkHasTax1.CheckedChanged += new System.EventHandler(this.chkHasTax1_CheckedChanged);
+            this.chkHasTax2.CheckedChanged += new System.EventHandler(this.chkHasTax2_CheckedChanged);
+            this.chkHasTax3.CheckedChanged += new System.EventHandler(this.chkHasTax3_CheckedChanged);
+            this.txtTaxPercent1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtTaxPercent1_KeyUp);
+            this.txtTaxPercent2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtTaxPercent2_KeyUp);
+            this.txtTaxPercent3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtTaxPercent3_KeyUp);
+            this.cmbTaxationMethod.SelectedIndexChanged += new System.EventHandler(this.cmbTaxationMethod_SelectedIndexChanged);
             this.cmbTaxationMethod.EditValue = 1;
-            this.chkQuotationPrefix.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.txtQuotationPrefix.TextChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.txtQuotationPrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_yhyzm_KeyUp);
-            this.chkQuotationYear.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.chkQuotationMonth.CheckedChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.cboQuotationNumberLength.EditValueChanged += new System.EventHandler(this.txtPrefix_yhyzm_TextChanged);
-            this.chkInvoicePrefix.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.txtInvoicePrefix.TextChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.txtInvoicePrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_khbh_KeyUp);
-            this.txtInvoicePrefix2.TextChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.chkInvoiceYear.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.chkInvoiceMonth.CheckedChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.cboInvoiceNumberLength.EditValueChanged += new System.EventHandler(this.txtPrefix_khbh_TextChanged);
-            this.chkCreditNotePrefix.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.txtCreditNotePrefix.TextChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.txtCreditNotePrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPrefix_shsh_KeyUp);
-            this.chkCreditNoteYear.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.chkCreditNoteMonth.CheckedChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
-            this.cboCreditNoteNumberLength.EditValueChanged += new System.EventHandler(this.txtPrefix_shsh_TextChanged);
+            this.chkQuotationPrefix.CheckedChanged += new System.EventHandler(this.txtQuotationPrefix_TextChanged);
+            this.txtQuotationPrefix.TextChanged += new System.EventHandler(this.txtQuotationPrefix_TextChanged);
+            this.txtQuotationPrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtQuotationPrefix_KeyUp);
+            this.chkQuotationYear.CheckedChanged += new System.EventHandler(this.txtQuotationPrefix_TextChanged);
+            this.chkQuotationMonth.CheckedChanged += new System.EventHandler(this.txtQuotationPrefix_TextChanged);
+            this.cboQuotationNumberLength.EditValueChanged += new System.EventHandler(this.txtQuotationPrefix_TextChanged);
+            this.chkInvoicePrefix.CheckedChanged += new System.EventHandler(this.txtInvoicePrefix_TextChanged);
+            this.txtInvoicePrefix.TextChanged += new System.EventHandler(this.txtInvoicePrefix_TextChanged);
+            this.txtInvoicePrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtInvoicePrefix_KeyUp);
+            this.txtInvoicePrefix2.TextChanged += new System.EventHandler(this.txtInvoicePrefix_TextChanged);
+            this.chkInvoiceYear.CheckedChanged += new System.EventHandler(this.txtInvoicePrefix_TextChanged);
+            this.chkInvoiceMonth.CheckedChanged += new System.EventHandler(this.txtInvoicePrefix_TextChanged);
+            this.cboInvoiceNumberLength.EditValueChanged += new System.EventHandler(this.txtInvoicePrefix_TextChanged);
+            this.chkCreditNotePrefix.CheckedChanged += new System.EventHandler(this.txtCreditNotePrefix_TextChanged);
+            this.txtCreditNotePrefix.TextChanged += new System.EventHandler(this.txtCreditNotePrefix_TextChanged);
+            this.txtCreditNotePrefix.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtCreditNotePrefix_KeyUp);
+            this.chkCreditNoteYear.CheckedChanged += new System.EventHandler(this.txtCreditNotePrefix_TextChanged);
+            this.chkCreditNoteMonth.CheckedChanged += new System.EventHandler(this.txtCreditNotePrefix_TextChanged);
+            this.cboCreditNoteNumberLength.EditValueChanged += new System.EventHandler(this.txtCreditNotePrefix_TextChanged);
             // 
             // fWizard
             // 
@@ -1300,9 +1300,9 @@ namespace ObveTra
             this.wizardPage5,
             this.wizardPage6,
             this.wizardPage7});
-            this.wizardPage2.Controls.Add(this.txtOwnerName1);
+            this.wizardPage2.Controls.Add(this.labelCompanyName);
             this.wizardPage2.Controls.Add(this.txtCompanyName1);
-            this.wizardPage2.Controls.Add(this.txtOwnerName2);
+            this.wizardPage2.Controls.Add(this.labelCompanyNameCreditNote);
             this.wizardPage2.Controls.Add(this.labelRegistrationNo);
             this.wizardPage2.Controls.Add(this.txtRegistrationNo);
             this.wizardPage2.Controls.Add(this.labelTaxNumberHeader);
@@ -1396,7 +1396,7 @@ namespace ObveTra
             this.groupLogo.Controls.Add(this.labelImageLocation);
             this.groupLogo.Controls.Add(this.txtImageLocation);
             this.groupLogo.Controls.Add(this.btnBrowse);
-            this.groupLogo.Controls.Add(this.h01_Logo);
+            this.groupLogo.Controls.Add(this.picLogo);
             this.groupLogo.Controls.Add(this.labelLogoNote);
             this.wizardPage6.Controls.Add(this.chkQuotationCode);
             this.wizardPage6.Controls.Add(this.chkQuotationPrefix);
@@ -1468,7 +1468,7 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.txtDefaultNoteCreditNote.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CheckBoxLogoOnDocuments.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtImageLocation.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.h01_Logo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkQuotationCode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkQuotationPrefix.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtQuotationPrefix.Properties)).EndInit();
