@@ -16,7 +16,7 @@ namespace ObveTra
                 }
                 else
                 {
-                    // Turning the background picture off also clears the chosen path and the
+                    // Turning the logo option off also clears the chosen path and the
                     // preview image, so nothing stale stays behind if the option is turned back
                     // on.
                     btnBrowse.Enabled = false;
@@ -64,7 +64,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Shows or hides the same four bank controls that the bank checkbox handler toggles.
+        /// Shows or hides the same four tax 1 controls that the tax 1 checkbox handler toggles.
         /// </summary>
         private void setTax1Visible(bool visible)
         {
@@ -96,8 +96,8 @@ namespace ObveTra
             {
                 if (!chkHasTax0.Checked)
                 {
-                    // The bank section cannot be switched off while any of its three sub-options
-                    // is ticked. It is ticked again and the user is told why.
+                    // The tax 0 box cannot be switched off while any of the three taxes is
+                    // ticked. It is ticked again and the user is told why.
                     if (chkHasTax1.Checked || chkHasTax2.Checked || chkHasTax3.Checked)
                     {
                         // Reticking raises this handler again. Because the box is then checked,
@@ -123,8 +123,8 @@ namespace ObveTra
                 labelTaxPercentSign1.Visible = chkHasTax1.Checked;
                 if (chkHasTax1.Checked == true)
                 {
-                    // Showing one of the bank fields forces the bank section on, which keeps the
-                    // rule enforced when the bank box is unticked.
+                    // Showing tax 1's fields forces the tax 0 box on, which keeps the rule
+                    // enforced when the tax 0 box is unticked.
                     chkHasTax0.Checked = true;
                 }
             }
@@ -144,7 +144,7 @@ namespace ObveTra
                 labelTaxPercentSign2.Visible = chkHasTax2.Checked;
                 if (chkHasTax2.Checked == true)
                 {
-                    // Showing the address fields forces the bank section on as well.
+                    // Showing tax 2's fields forces the tax 0 box on as well.
                     chkHasTax0.Checked = true;
                 }
             }
@@ -164,7 +164,7 @@ namespace ObveTra
                 labelTaxPercentSign3.Visible = chkHasTax3.Checked;
                 if (chkHasTax3.Checked == true)
                 {
-                    // Showing the phone fields forces the bank section on as well.
+                    // Showing tax 3's fields forces the tax 0 box on as well.
                     chkHasTax0.Checked = true;
                 }
             }
