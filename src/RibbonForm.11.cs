@@ -40,14 +40,14 @@ namespace ObveTra
 				// so the next run starts at 20.
 				if (panMessage.Left > Width)
 				{
-					cb94798929507566e649c5faba10b8b89=(10);
+					slideOutStep=(10);
 					timer3.Enabled=(false);
 					closeMessage();
 				}
 				// The step grows by 10 on every tick, so the slide-out speeds up. From a step of
 				// 10, the panel moves 20, then 30, then 40 pixels, 90 in three ticks.
-				cb94798929507566e649c5faba10b8b89=(cb94798929507566e649c5faba10b8b89 + 10);
-				panMessage.Left=(panMessage.Left + cb94798929507566e649c5faba10b8b89);
+				slideOutStep=(slideOutStep + 10);
+				panMessage.Left=(panMessage.Left + slideOutStep);
 			}
 			catch (Exception ex)
 			{
@@ -59,8 +59,8 @@ namespace ObveTra
 		{
 			try
 			{
-				DialogResult inOrder = DevExpress.XtraEditors.XtraMessageBox.Show(c3f7479fe1d5b7fe12663ad2e3d85569a,
-					c3022a817d70efed1cc7fb59946a893da,
+				DialogResult inOrder = DevExpress.XtraEditors.XtraMessageBox.Show(closePanelMessage,
+					closePanelTitle,
 					MessageBoxButtons.YesNo,
 					MessageBoxIcon.Question);
 				// The message closes only when the user answers Yes.
@@ -82,7 +82,7 @@ namespace ObveTra
 			try
 			{
 				WindowState=FormWindowState.Maximized;
-				loadingCursor(c0f927122a44d2e8924107270f0c037be, "DASHBOARD.",
+				loadingCursor(tourDashboardTarget, "DASHBOARD.",
 					Cursor.Position.X + 50, Cursor.Position.Y);
 			}
 			catch (Exception ex)
@@ -233,7 +233,7 @@ namespace ObveTra
 				{
 					// The flag is set before Application.Exit, and only when the dialog returns
 					// OK.
-					c49ecd9c2852ed81b932d74cc4a3a98fe=(true);
+					exitingToUpgrade=(true);
 					Application.Exit();
 				}
 			}
@@ -285,7 +285,7 @@ namespace ObveTra
 				}
 				WindowState=FormWindowState.Maximized;
 				resizeInvoice(qtyWidth, qtyHeight);
-				loadingCursor(c0d8a39ac99be9ce41c0ce831b86da4fa, "1",Cursor.Position.X +
+				loadingCursor(tourInvoicesTarget, "1",Cursor.Position.X +
 					50, Cursor.Position.Y);
 				// The invoice form is opened only if one is not already open as a child of this
 				// window.
@@ -339,7 +339,7 @@ namespace ObveTra
 				}
 				WindowState=FormWindowState.Maximized;
 				resizeInvoice(qtyWidth, qtyHeight);
-				loadingCursor(c6f95a15509672857297e3a0ad29a7a1b,
+				loadingCursor(tourSubscriptionTarget,
 					"INVOICE DETAIL.",Cursor.Position.X + 50, Cursor.Position.Y);
 			}
 			catch (Exception ex)
@@ -404,13 +404,13 @@ namespace ObveTra
 				}
 				WindowState=FormWindowState.Maximized;
 				resizeInvoice(qtyWidth, qtyHeight);
-				loadingCursor(ce71c4048fc259efd89480a4d6fb31a33, "INVOICE HEADER.",Cursor.Position.X +
+				loadingCursor(tourVatTarget, "INVOICE HEADER.",Cursor.Position.X +
 					150, Cursor.Position.Y);
 				// The popup opens just below and to the left of the cursor, after loadingCursor
 				// has used the current cursor position.
 				Point pt = new Point(Cursor.Position.X - 27, Cursor.Position.Y +
 					18);
-				cf090eefce5087e8bf6e47483414e0dd2.ShowPopup(pt);
+				popupVatPromotion.ShowPopup(pt);
 				// The form is resized a second time with the position values, after the popup has
 				// been shown.
 				resizeInvoice(posX, posY);
@@ -433,7 +433,7 @@ namespace ObveTra
 				fInvoiceDetail.IsNew=(true);
 				fInvoiceDetail.Show();
 				WindowState=FormWindowState.Maximized;
-				loadingCursor(c5ea3dc394e826731351a929f7cbb1cfe, "",0, 0);
+				loadingCursor(tourInvoiceDetailTarget, "",0, 0);
 			}
 			catch (Exception ex)
 			{
@@ -480,7 +480,7 @@ namespace ObveTra
 				}
 				WindowState=FormWindowState.Maximized;
 				resizeInvoice(qtyWidth, qtyHeight);
-				loadingCursor(c1c13b4aeb8d8934c6c1bd883ea218261, "",Cursor.Position.X + 50,
+				loadingCursor(tourInvoiceHeaderTarget, "",Cursor.Position.X + 50,
 					Cursor.Position.Y);
 			}
 			catch (Exception ex)
@@ -494,20 +494,20 @@ namespace ObveTra
 		{
 			// Only these four captions animate. They are the same texts the show methods pass to
 			// loadingCursor.
-			if(c9fdf8668d3505cb1199964f289be289a.Text=="DASHBOARD." || (c9fdf8668d3505cb1199964f289be289a.Text=="1" || (c9fdf8668d3505cb1199964f289be289a.Text=="INVOICE DETAIL." || c9fdf8668d3505cb1199964f289be289a.Text==
+			if(lblTourStep.Text=="DASHBOARD." || (lblTourStep.Text=="1" || (lblTourStep.Text=="INVOICE DETAIL." || lblTourStep.Text==
 				"INVOICE HEADER.")))
 			{
 				// This makes a five-state cycle: the suffix grows from empty to four dots, one per
 				// click, then goes back to empty.
-				if (ce63dde62fcfa78b1ce0d679905e7b5d1.Length < 4)
+				if (tourDots.Length < 4)
 				{
-					ce63dde62fcfa78b1ce0d679905e7b5d1 += ".";
+					tourDots += ".";
 				}
 				else
 				{
-					ce63dde62fcfa78b1ce0d679905e7b5d1="";
+					tourDots="";
 				}
-				cb655ec036ab5afa709515243fc42a7ce.Text=(cf5d8e20db672dc9679de0dc68a6f0131 + " " + ce63dde62fcfa78b1ce0d679905e7b5d1);
+				lblTourStepDots.Text=(tourCaption + " " + tourDots);
 			}
 		}
 
@@ -528,7 +528,7 @@ namespace ObveTra
 					if (latestPatch != Database.CurrentPatch && latestPatch != "")
 					{
 						timer4.Enabled=(true);
-						c48727499ca1eb991d9ba29e2026c6ede = latestPatch;
+						latestPatchId = latestPatch;
 					}
 				}
 			}
@@ -564,12 +564,12 @@ namespace ObveTra
 			try
 			{
 				fAutoUpdate fUpgrade = new fAutoUpdate();
-				fUpgrade.LatestPatch=(c48727499ca1eb991d9ba29e2026c6ede);
+				fUpgrade.LatestPatch=(latestPatchId);
 				DialogResult result = fUpgrade.ShowDialog();
 				if(fUpgrade.DialogResult==DialogResult.OK)
 				{
 					// The flag is set before the upgrader starts and the application exits.
-					c49ecd9c2852ed81b932d74cc4a3a98fe=(true);
+					exitingToUpgrade=(true);
 					Process process =
 						System.Diagnostics.Process.Start("upgrade.exe");
 					Application.Exit();
@@ -600,8 +600,8 @@ namespace ObveTra
 				timer5.Enabled=(true);
 				// The panel starts at the form's bottom edge, out of sight, and tiMovingUp slides
 				// it up into view.
-				c7da55b419269a424d4ac5deddf31ace0.Top=Height;
-				c7da55b419269a424d4ac5deddf31ace0.Visible=true;
+				panUpdate.Top=Height;
+				panUpdate.Visible=true;
 			}
 			catch (Exception ex)
 			{
@@ -613,7 +613,7 @@ namespace ObveTra
 		{
 			try
 			{
-				c7da55b419269a424d4ac5deddf31ace0.Visible=(false);
+				panUpdate.Visible=(false);
 			}
 			catch (Exception ex)
 			{
@@ -625,10 +625,10 @@ namespace ObveTra
 		{
 			try
 			{
-				c7da55b419269a424d4ac5deddf31ace0.Top=c7da55b419269a424d4ac5deddf31ace0.Top - 5;
+				panUpdate.Top=panUpdate.Top - 5;
 				// The panel rises 5 pixels per tick until its top sits its own height plus 25
 				// pixels above the form's bottom edge. There it stops.
-				if (c7da55b419269a424d4ac5deddf31ace0.Top <= Height - (c7da55b419269a424d4ac5deddf31ace0.Height + 25))
+				if (panUpdate.Top <= Height - (panUpdate.Height + 25))
 				{
 					timer5.Enabled=(false);
 				}
@@ -645,7 +645,7 @@ namespace ObveTra
 			{
 				// The label is cleared first, so a failed or empty fetch leaves no earlier text
 				// behind.
-				c536bcb9ba72fbab8be521a9098e28083.Text=("");
+				labAnnounceMsg.Text=("");
 				// With announcements turned off, the timer is disabled and the web service is
 				// never called.
 				if (!Database.AllowCheckAnnounce)
@@ -680,23 +680,23 @@ namespace ObveTra
 					// "1". Any other value leaves it as plain text.
 					bool isShowURL = (str_array[0] == "1");
 					string announceMsg = str_array[1];
-					ca44850f623ddae35fa63f01589fad7ff = str_array[2];
-					c1ed4a75d12da9da6867bbae6ca5f1440 = str_array[3];
-					cd7daa3f6814ec78593614d764aa27bc6 = str_array[4];
-					c03479521f465df87b02c1df14df27dae = str_array[5];
-					cd06f7533d9c318d077425f4cb122fb5b = str_array[6];
-					cfc5a619aa20f8a2b2681bdbbb01d112f = str_array[7];
-					c7cafdb618e540c4f65af68014508f373 = str_array[8];
-					c3506c1b4185b1176ea592ac9dd0e07d1 = str_array[9];
-					c1e97023a6a4378760e99e9785978f573 = str_array[10];
-					c0c9eba7390177ce5bc8fb301b1ebaa9f = str_array[11];
+					announceField2 = str_array[2];
+					announceField3 = str_array[3];
+					announceField4 = str_array[4];
+					announceField5 = str_array[5];
+					announceField6 = str_array[6];
+					announceField7 = str_array[7];
+					announceField8 = str_array[8];
+					announceField9 = str_array[9];
+					announceField10 = str_array[10];
+					announceField11 = str_array[11];
 					if (isShowURL)
 					{
-						c536bcb9ba72fbab8be521a9098e28083.Cursor=(System.Windows.Forms.Cursors.Hand);
-						c536bcb9ba72fbab8be521a9098e28083.Tag=(announceMsg);
-						c536bcb9ba72fbab8be521a9098e28083.Click += new System.EventHandler(labAnnounceMsg_Click);
+						labAnnounceMsg.Cursor=(System.Windows.Forms.Cursors.Hand);
+						labAnnounceMsg.Tag=(announceMsg);
+						labAnnounceMsg.Click += new System.EventHandler(labAnnounceMsg_Click);
 					}
-					c536bcb9ba72fbab8be521a9098e28083.Visible=(true);
+					labAnnounceMsg.Visible=(true);
 					showAnnouncement();
 					timer6.Enabled= (true);
 				}

@@ -17,17 +17,17 @@ namespace ObveTra
             _deleteMessage = "", _general = "", _generalAppend = "", _message = "", _deleteSuccessfulMessage = "", _succesfulMessage = "",
             message2 = "", title2 = "", message3 = "", title3 = "",
             strMessage = "", strMessage1 = "", strMessage2 = "", strMessage3 = "", strMessage4 = "", strMessage5 = "", strMessage6 = "", strMessage7 = "", strMessage8 = "", strMessage9 = "",
-            c8a029ce8219014358938446c6d4856d1 = "", c003659357ea405ef07a8871790dc381c = "", c7d82d129073bad44456e404759bd6d92 = "", c9121831e8d9942fce4b4b65ac38e09dc = "",
-            c3f7479fe1d5b7fe12663ad2e3d85569a = "", c3022a817d70efed1cc7fb59946a893da = "";
+            setReceivedConfirmMessage = "", setReceivedConfirmTitle = "", setReceivedDoneMessage = "", setReceivedDoneTitle = "",
+            closePanelMessage = "", closePanelTitle = "";
         // announcement fields, latest patch id, tour caption and its dots
-        private string ca44850f623ddae35fa63f01589fad7ff, c1ed4a75d12da9da6867bbae6ca5f1440, cd7daa3f6814ec78593614d764aa27bc6, c03479521f465df87b02c1df14df27dae, cd06f7533d9c318d077425f4cb122fb5b,
-            cfc5a619aa20f8a2b2681bdbbb01d112f, c7cafdb618e540c4f65af68014508f373, c3506c1b4185b1176ea592ac9dd0e07d1, c1e97023a6a4378760e99e9785978f573, c0c9eba7390177ce5bc8fb301b1ebaa9f,
-            c48727499ca1eb991d9ba29e2026c6ede = "", cf5d8e20db672dc9679de0dc68a6f0131 = "", ce63dde62fcfa78b1ce0d679905e7b5d1 = "";
-        private int cb94798929507566e649c5faba10b8b89 = 10;
-        // c49ecd9c…: set when the program exits to upgrade
-        private bool c49ecd9c2852ed81b932d74cc4a3a98fe, freezeChange;
+        private string announceField2, announceField3, announceField4, announceField5, announceField6,
+            announceField7, announceField8, announceField9, announceField10, announceField11,
+            latestPatchId = "", tourCaption = "", tourDots = "";
+        private int slideOutStep = 10;
+        // exitingToUpgrade: set when the program exits to upgrade
+        private bool exitingToUpgrade, freezeChange;
         // the tour steps' targets
-        private object c0f927122a44d2e8924107270f0c037be, c0d8a39ac99be9ce41c0ce831b86da4fa, c6f95a15509672857297e3a0ad29a7a1b, ce71c4048fc259efd89480a4d6fb31a33, c5ea3dc394e826731351a929f7cbb1cfe, c1c13b4aeb8d8934c6c1bd883ea218261;
+        private object tourDashboardTarget, tourInvoicesTarget, tourSubscriptionTarget, tourVatTarget, tourInvoiceDetailTarget, tourInvoiceHeaderTarget;
 
         #region the form in the active tab, under the names the pieces use
 
@@ -113,7 +113,7 @@ namespace ObveTra
 
         private void RibbonForm_ClientSizeChanged(object sender, EventArgs e)
         {
-            c7da55b419269a424d4ac5deddf31ace0.Left = Math.Max(0, ClientSize.Width - c7da55b419269a424d4ac5deddf31ace0.Width - 10);
+            panUpdate.Left = Math.Max(0, ClientSize.Width - panUpdate.Width - 10);
         }
 
         private void SetLicenseDetail()
@@ -655,10 +655,10 @@ namespace ObveTra
         // A tour step: the caption shows on the tour panel and the pointer moves to the place it is about.
         private void loadingCursor(object pTarget, string pCaption, int pX, int pY)
         {
-            c9fdf8668d3505cb1199964f289be289a.Text = pCaption;
-            cf5d8e20db672dc9679de0dc68a6f0131 = pCaption;
-            ce63dde62fcfa78b1ce0d679905e7b5d1 = "";
-            cb655ec036ab5afa709515243fc42a7ce.Text = pCaption;
+            lblTourStep.Text = pCaption;
+            tourCaption = pCaption;
+            tourDots = "";
+            lblTourStepDots.Text = pCaption;
             if (pX != 0 || pY != 0) Cursor.Position = new Point(pX, pY);
         }
 

@@ -28,7 +28,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dialogResult = XtraMessageBox.Show(c8a029ce8219014358938446c6d4856d1, c003659357ea405ef07a8871790dc381c, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult dialogResult = XtraMessageBox.Show(setReceivedConfirmMessage, setReceivedConfirmTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
                     int FormCode = 0;
@@ -111,7 +111,7 @@ namespace ObveTra
                         xtraTabbedMdiManager1_SelectedPageChanged(null, null);
                     }
                     // This message is shown even when FormCode was 0 and nothing was generated.
-                    DialogResult dr = XtraMessageBox.Show(c7d82d129073bad44456e404759bd6d92, c9121831e8d9942fce4b4b65ac38e09dc, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult dr = XtraMessageBox.Show(setReceivedDoneMessage, setReceivedDoneTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception err)
@@ -239,7 +239,7 @@ namespace ObveTra
             {
                 // The popup is rebuilt from scratch, so calling this again does not duplicate
                 // entries.
-                c8387f1cf8d99de331059ba3c17400d18.ClearLinks();
+                popupInvoiceTemplate.ClearLinks();
                 System.Globalization.CultureInfo sIV = System.Globalization.CultureInfo.CurrentCulture;
                 // The culture is replaced, so captions always come from the th-TH resources
                 // whatever the current UI culture is.
@@ -259,7 +259,7 @@ namespace ObveTra
                     barInvTemplateDefault.Caption = MsgInvoiceTemplate + " ครั้งที่ " + Cnt.ToString();
                     barInvTemplateDefault.Name = (-i).ToString();
                     barInvTemplateDefault.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick);
-                    BarItemLink InvoiceTemplateDefault = this.c8387f1cf8d99de331059ba3c17400d18.AddItem(barInvTemplateDefault);
+                    BarItemLink InvoiceTemplateDefault = this.popupInvoiceTemplate.AddItem(barInvTemplateDefault);
                     Cnt++;
                 }
 
@@ -271,7 +271,7 @@ namespace ObveTra
                     barInvTemplate.Caption = MsgDeliveryTemplate + " ครั้งที่ " + i.ToString();
                     barInvTemplate.Name = (-i).ToString();
                     barInvTemplate.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick);
-                    BarItemLink InvoiceTemplate = this.c8387f1cf8d99de331059ba3c17400d18.AddItem(barInvTemplate);
+                    BarItemLink InvoiceTemplate = this.popupInvoiceTemplate.AddItem(barInvTemplate);
                 }
 
                 CustomTemplate InvoiceTemplateList = new CustomTemplate();
@@ -286,7 +286,7 @@ namespace ObveTra
                     barInvTemplate.Caption = Row["Name"].ToString();
                     barInvTemplate.Name = Row["CustomTemplateID"].ToString();
                     barInvTemplate.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick);
-                    BarItemLink templatePopup = this.c8387f1cf8d99de331059ba3c17400d18.AddItem(barInvTemplate);
+                    BarItemLink templatePopup = this.popupInvoiceTemplate.AddItem(barInvTemplate);
                 }
             }
             catch (Exception err)
@@ -305,7 +305,7 @@ namespace ObveTra
             try
             {
                 int DefaultTemplateID = cf.GetInvoiceTemplateID(pInvoiceID);
-                foreach (BarItemLink cItem in c8387f1cf8d99de331059ba3c17400d18.ItemLinks)
+                foreach (BarItemLink cItem in popupInvoiceTemplate.ItemLinks)
                 {
                     if (cItem.Item.Name == DefaultTemplateID.ToString())
                     {
@@ -395,7 +395,7 @@ namespace ObveTra
         {
             try
             {
-                c1b7066c082334d04fea0787f7626abc4.ClearLinks();
+                popupDeliveryNoteTemplate.ClearLinks();
                 System.Globalization.CultureInfo sIV = System.Globalization.CultureInfo.CurrentCulture;
                 sIV = System.Globalization.CultureInfo.CreateSpecificCulture("th-TH");
                 System.Resources.ResourceManager res = new System.Resources.ResourceManager("ObveTra.Localization", System.Reflection.Assembly.GetExecutingAssembly());
@@ -412,7 +412,7 @@ namespace ObveTra
                     barInvTemplateDefault.Caption = MsgInvoiceTemplate + " ครั้งที่ " + Cnt.ToString();
                     barInvTemplateDefault.Name = (-i).ToString();
                     barInvTemplateDefault.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick1);
-                    BarItemLink barDeliveryNote = this.c1b7066c082334d04fea0787f7626abc4.AddItem(barInvTemplateDefault);
+                    BarItemLink barDeliveryNote = this.popupDeliveryNoteTemplate.AddItem(barInvTemplateDefault);
                     Cnt++;
                 }
 
@@ -422,7 +422,7 @@ namespace ObveTra
                     barInvTemplate.Caption = MsgDeliveryTemplate + " ครั้งที่ " + i.ToString();
                     barInvTemplate.Name = (-i).ToString();
                     barInvTemplate.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick1);
-                    BarItemLink barDeliveryNote = this.c1b7066c082334d04fea0787f7626abc4.AddItem(barInvTemplate);
+                    BarItemLink barDeliveryNote = this.popupDeliveryNoteTemplate.AddItem(barInvTemplate);
                 }
 
                 CustomTemplate InvoiceTemplateList = new CustomTemplate();
@@ -434,7 +434,7 @@ namespace ObveTra
                     barInvTemplate.Caption = Row["Name"].ToString();
                     barInvTemplate.Name = Row["CustomTemplateID"].ToString();
                     barInvTemplate.ItemClick += new ItemClickEventHandler(barInvTemplateDefault_ItemClick1);
-                    BarItemLink barDeliveryNote = this.c1b7066c082334d04fea0787f7626abc4.AddItem(barInvTemplate);
+                    BarItemLink barDeliveryNote = this.popupDeliveryNoteTemplate.AddItem(barInvTemplate);
                 }
             }
             catch (Exception err)
@@ -452,7 +452,7 @@ namespace ObveTra
             try
             {
                 int DefaultTemplateID = cf.GetDeliveryNoteTemplateID(pInvoiceID);
-                foreach (BarItemLink cItem in c1b7066c082334d04fea0787f7626abc4.ItemLinks)
+                foreach (BarItemLink cItem in popupDeliveryNoteTemplate.ItemLinks)
                 {
                     if (cItem.Item.Name == DefaultTemplateID.ToString())
                     {

@@ -17,13 +17,13 @@ namespace ObveTra {
             this.timer5 = new System.Windows.Forms.Timer(this.components);
             this.timer6 = new System.Windows.Forms.Timer(this.components);
             this.btnPrintQuotationPopup = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.c8387f1cf8d99de331059ba3c17400d18 = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.c1b7066c082334d04fea0787f7626abc4 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupInvoiceTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupDeliveryNoteTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupCreditNoteTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupStatementTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupRecentDocument = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupLanguage = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.cf090eefce5087e8bf6e47483414e0dd2 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupVatPromotion = new DevExpress.XtraBars.PopupMenu(this.components);
             this.galleryImages = new DevExpress.XtraBars.RibbonGalleryBarItem();
             this.barEditItem1 = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItem1 = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
@@ -32,15 +32,15 @@ namespace ObveTra {
             this.panMessage = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.c536bcb9ba72fbab8be521a9098e28083 = new System.Windows.Forms.Label();
+            this.labAnnounceMsg = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.c7da55b419269a424d4ac5deddf31ace0 = new System.Windows.Forms.Panel();
+            this.panUpdate = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.c9fdf8668d3505cb1199964f289be289a = new System.Windows.Forms.Label();
-            this.cb655ec036ab5afa709515243fc42a7ce = new System.Windows.Forms.Label();
+            this.lblTourStep = new System.Windows.Forms.Label();
+            this.lblTourStepDots = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.lblMessage = new System.Windows.Forms.Label();
             this.pnlWaiting = new DevExpress.XtraEditors.PanelControl();
@@ -153,9 +153,9 @@ namespace ObveTra {
             this.biPrintQuotation.ButtonStyle = BarButtonStyle.DropDown;
             this.biPrintQuotation.DropDownControl = this.btnPrintQuotationPopup;
             this.biPrintInvoice.ButtonStyle = BarButtonStyle.DropDown;
-            this.biPrintInvoice.DropDownControl = this.c8387f1cf8d99de331059ba3c17400d18;
+            this.biPrintInvoice.DropDownControl = this.popupInvoiceTemplate;
             this.biPrintDeliveryNote.ButtonStyle = BarButtonStyle.DropDown;
-            this.biPrintDeliveryNote.DropDownControl = this.c1b7066c082334d04fea0787f7626abc4;
+            this.biPrintDeliveryNote.DropDownControl = this.popupDeliveryNoteTemplate;
             this.barButtonItem59.ButtonStyle = BarButtonStyle.DropDown;
             this.barButtonItem59.DropDownControl = this.popupCreditNoteTemplate;
             this.biPrintStatement.ButtonStyle = BarButtonStyle.DropDown;
@@ -274,7 +274,7 @@ namespace ObveTra {
             this.panMessage.BorderStyle = BorderStyle.FixedSingle;
             this.panMessage.Controls.Add(this.label1);
             this.panMessage.Controls.Add(this.label2);
-            this.panMessage.Controls.Add(this.c536bcb9ba72fbab8be521a9098e28083);
+            this.panMessage.Controls.Add(this.labAnnounceMsg);
             this.panMessage.Controls.Add(this.pictureBox1);
             this.panMessage.Name = "panMessage";
             this.panMessage.Size = new System.Drawing.Size(400, 150);
@@ -284,20 +284,20 @@ namespace ObveTra {
             this.label1.Size = new System.Drawing.Size(350, 18);
             this.label2.Location = new System.Drawing.Point(8, 32);
             this.label2.Size = new System.Drawing.Size(384, 80);
-            this.c536bcb9ba72fbab8be521a9098e28083.Location = new System.Drawing.Point(8, 118);
-            this.c536bcb9ba72fbab8be521a9098e28083.Size = new System.Drawing.Size(384, 24);
+            this.labAnnounceMsg.Location = new System.Drawing.Point(8, 118);
+            this.labAnnounceMsg.Size = new System.Drawing.Size(384, 24);
             this.pictureBox1.BackColor = System.Drawing.Color.IndianRed;
             this.pictureBox1.Location = new System.Drawing.Point(376, 6);
             this.pictureBox1.Size = new System.Drawing.Size(16, 16);
             // 
-            // c7da55b4…: the update panel
+            // panUpdate: the update panel
             // 
-            this.c7da55b419269a424d4ac5deddf31ace0.BorderStyle = BorderStyle.FixedSingle;
-            this.c7da55b419269a424d4ac5deddf31ace0.Controls.Add(this.label3);
-            this.c7da55b419269a424d4ac5deddf31ace0.Controls.Add(this.linkLabel1);
-            this.c7da55b419269a424d4ac5deddf31ace0.Controls.Add(this.pictureBox2);
-            this.c7da55b419269a424d4ac5deddf31ace0.Size = new System.Drawing.Size(260, 70);
-            this.c7da55b419269a424d4ac5deddf31ace0.Visible = false;
+            this.panUpdate.BorderStyle = BorderStyle.FixedSingle;
+            this.panUpdate.Controls.Add(this.label3);
+            this.panUpdate.Controls.Add(this.linkLabel1);
+            this.panUpdate.Controls.Add(this.pictureBox2);
+            this.panUpdate.Size = new System.Drawing.Size(260, 70);
+            this.panUpdate.Visible = false;
             this.label3.Location = new System.Drawing.Point(8, 8);
             this.label3.Size = new System.Drawing.Size(220, 30);
             this.label3.Text = "A program update is available.";
@@ -310,12 +310,12 @@ namespace ObveTra {
             // 
             // panel1: the guided-tour and promotion panel
             // 
-            this.panel1.Controls.Add(this.c9fdf8668d3505cb1199964f289be289a);
-            this.panel1.Controls.Add(this.cb655ec036ab5afa709515243fc42a7ce);
+            this.panel1.Controls.Add(this.lblTourStep);
+            this.panel1.Controls.Add(this.lblTourStepDots);
             this.panel1.Dock = DockStyle.Right;
             this.panel1.Width = 130;
-            this.c9fdf8668d3505cb1199964f289be289a.Dock = DockStyle.Top;
-            this.cb655ec036ab5afa709515243fc42a7ce.Dock = DockStyle.Top;
+            this.lblTourStep.Dock = DockStyle.Top;
+            this.lblTourStepDots.Dock = DockStyle.Top;
             this.simpleButton1 = PanelButton("simpleButton1", "Invoices");
             this.simpleButton2 = PanelButton("simpleButton2", "Subscription");
             this.simpleButton3 = PanelButton("simpleButton3", "VAT");
@@ -359,7 +359,7 @@ namespace ObveTra {
             this.ClientSize = new System.Drawing.Size(1024, 700);
             this.Controls.Add(this.pnlWaiting);
             this.Controls.Add(this.panMessage);
-            this.Controls.Add(this.c7da55b419269a424d4ac5deddf31ace0);
+            this.Controls.Add(this.panUpdate);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.ribbonStatusBar1);
@@ -413,17 +413,17 @@ namespace ObveTra {
         // named by the constructor's customized-edition block; no job, on no page
         private DevExpress.XtraBars.BarButtonItem barButtonItem72, barButtonItem85;
         // biReport_ItemClick's report buttons (not on the ribbon)
-        private DevExpress.XtraBars.BarButtonItem c84b06abd2f06e072004109b11716f738, c985d2f4d822f031c5868294b2714a9e6, c10bb08744c8680aac1d424478eee6152, c443b686016417573fe190acc64d93cb7, ccd5b8393f46b95118a900db4ee795f40, c27717a98a4b03b528cdf77e62df8e3b4,
-            cc9b86f46a89db36c415d8f9a52f86319, c4250e206b29546d3431dd9c2960a3e31, ca281ff76b5f0506e1fe30aedaa29a209, c775f3876c562bc1a4f6600c085a79e36, c7e44cf9d904f78b0e2de292b4531ba50;
-        private DevExpress.XtraBars.PopupMenu btnPrintQuotationPopup, c8387f1cf8d99de331059ba3c17400d18, c1b7066c082334d04fea0787f7626abc4, popupCreditNoteTemplate, popupStatementTemplate, popupRecentDocument, popupLanguage, cf090eefce5087e8bf6e47483414e0dd2;
+        private DevExpress.XtraBars.BarButtonItem biAllocationReport, biCustOutstandReport, biInvoiceReport, biInvoiceReceiptReport, biLocalReceiptDetailReport, biSkyPaymentReceiptReport,
+            biSkySummaryReport, biSkyOutstandingReport, biClearanceReport, biCustCollectionReport, biSkyCollectionReport;
+        private DevExpress.XtraBars.PopupMenu btnPrintQuotationPopup, popupInvoiceTemplate, popupDeliveryNoteTemplate, popupCreditNoteTemplate, popupStatementTemplate, popupRecentDocument, popupLanguage, popupVatPromotion;
         private DevExpress.XtraBars.RibbonGalleryBarItem galleryImages;
         private DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit repositoryItem1;
         private DevExpress.XtraBars.BarStaticItem barStaticItem, barStaticItemDateTime;
         private System.Windows.Forms.Timer timer2;
         private System.Windows.Forms.PictureBox pictureBox1, pictureBox2;
         private System.Windows.Forms.LinkLabel linkLabel1;
-        private System.Windows.Forms.Label lblMessage, c536bcb9ba72fbab8be521a9098e28083, c9fdf8668d3505cb1199964f289be289a, cb655ec036ab5afa709515243fc42a7ce;
-        private System.Windows.Forms.Panel c7da55b419269a424d4ac5deddf31ace0;
+        private System.Windows.Forms.Label lblMessage, labAnnounceMsg, lblTourStep, lblTourStepDots;
+        private System.Windows.Forms.Panel panUpdate;
         private DevExpress.XtraEditors.PanelControl pnlWaiting;
         private DevExpress.XtraEditors.SimpleButton buttonPane, simpleButton1, simpleButton2, simpleButton3,
             simpleButton13, simpleButton14, simpleButton15, simpleButton16, simpleButton17, simpleButton18, simpleButton19, simpleButton20, simpleButton21;

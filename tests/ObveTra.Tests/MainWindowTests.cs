@@ -137,7 +137,7 @@ namespace ObveTra.Tests
         [Fact]
         public void J16_TourAndPromotionButtonsShowTheirStep()
         {
-            Label step = Field<Label>(main, "c9fdf8668d3505cb1199964f289be289a");
+            Label step = Field<Label>(main, "lblTourStep");
 
             Field<SimpleButton>(main, "simpleButton1").PerformClick();
             Assert.Equal("1", step.Text);
