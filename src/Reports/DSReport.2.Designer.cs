@@ -12,7 +12,7 @@ namespace ObveTra.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMarkupPercentNull() {
-                this[this.c74cbec8dc0adc81ee1bc78dcf9de5b8c.MarkupPercentColumn] = global::System.Convert.DBNull;
+                this[this.tableReport7.MarkupPercentColumn] = global::System.Convert.DBNull;
             }
         }
         

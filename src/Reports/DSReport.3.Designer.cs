@@ -17,14 +17,14 @@ namespace ObveTra.Reports {
             public decimal Balance2 {
                 get {
                     try {
-                        return ((decimal)(this[this.ca346f0889e3e62067579dd9bedb287e8.Balance2Column]));
+                        return ((decimal)(this[this.tableReportInvoice.Balance2Column]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.Balance2Column] = value;
+                    this[this.tableReportInvoice.Balance2Column] = value;
                 }
             }
             
@@ -32,14 +32,14 @@ namespace ObveTra.Reports {
             public System.DateTime DueBy {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.ca346f0889e3e62067579dd9bedb287e8.DueByColumn]));
+                        return ((global::System.DateTime)(this[this.tableReportInvoice.DueByColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.DueByColumn] = value;
+                    this[this.tableReportInvoice.DueByColumn] = value;
                 }
             }
             
@@ -47,14 +47,14 @@ namespace ObveTra.Reports {
             public string PaymentTerms {
                 get {
                     try {
-                        return ((string)(this[this.ca346f0889e3e62067579dd9bedb287e8.PaymentTermsColumn]));
+                        return ((string)(this[this.tableReportInvoice.PaymentTermsColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.PaymentTermsColumn] = value;
+                    this[this.tableReportInvoice.PaymentTermsColumn] = value;
                 }
             }
             
@@ -62,14 +62,14 @@ namespace ObveTra.Reports {
             public string Status {
                 get {
                     try {
-                        return ((string)(this[this.ca346f0889e3e62067579dd9bedb287e8.StatusColumn]));
+                        return ((string)(this[this.tableReportInvoice.StatusColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.StatusColumn] = value;
+                    this[this.tableReportInvoice.StatusColumn] = value;
                 }
             }
             
@@ -77,14 +77,14 @@ namespace ObveTra.Reports {
             public decimal TotalReceived {
                 get {
                     try {
-                        return ((decimal)(this[this.ca346f0889e3e62067579dd9bedb287e8.TotalReceivedColumn]));
+                        return ((decimal)(this[this.tableReportInvoice.TotalReceivedColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.TotalReceivedColumn] = value;
+                    this[this.tableReportInvoice.TotalReceivedColumn] = value;
                 }
             }
             
@@ -92,14 +92,14 @@ namespace ObveTra.Reports {
             public decimal Deposit {
                 get {
                     try {
-                        return ((decimal)(this[this.ca346f0889e3e62067579dd9bedb287e8.DepositColumn]));
+                        return ((decimal)(this[this.tableReportInvoice.DepositColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.DepositColumn] = value;
+                    this[this.tableReportInvoice.DepositColumn] = value;
                 }
             }
             
@@ -107,14 +107,14 @@ namespace ObveTra.Reports {
             public int OverDueDay {
                 get {
                     try {
-                        return ((int)(this[this.ca346f0889e3e62067579dd9bedb287e8.OverDueDayColumn]));
+                        return ((int)(this[this.tableReportInvoice.OverDueDayColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.OverDueDayColumn] = value;
+                    this[this.tableReportInvoice.OverDueDayColumn] = value;
                 }
             }
             
@@ -122,165 +122,165 @@ namespace ObveTra.Reports {
             public string OverDueDescription {
                 get {
                     try {
-                        return ((string)(this[this.ca346f0889e3e62067579dd9bedb287e8.OverDueDescriptionColumn]));
+                        return ((string)(this[this.tableReportInvoice.OverDueDescriptionColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(global::DevExpressLib.lbl._, e);
                     }
                 }
                 set {
-                    this[this.ca346f0889e3e62067579dd9bedb287e8.OverDueDescriptionColumn] = value;
+                    this[this.tableReportInvoice.OverDueDescriptionColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceIDNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.InvoiceIDColumn);
+                return this.IsNull(this.tableReportInvoice.InvoiceIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceIDNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.InvoiceIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.InvoiceIDColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCodeNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.CodeColumn);
+                return this.IsNull(this.tableReportInvoice.CodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCodeNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.CodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CodeColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerIDNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.CustomerIDColumn);
+                return this.IsNull(this.tableReportInvoice.CustomerIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerIDNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.CustomerIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CustomerIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerNameNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.CustomerNameColumn);
+                return this.IsNull(this.tableReportInvoice.CustomerNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerNameNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.CustomerNameColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CustomerNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.DateColumn);
+                return this.IsNull(this.tableReportInvoice.DateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.DateColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.DateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyCodeNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.CurrencyCodeColumn);
+                return this.IsNull(this.tableReportInvoice.CurrencyCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCurrencyCodeNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.CurrencyCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CurrencyCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.TotalColumn);
+                return this.IsNull(this.tableReportInvoice.TotalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.TotalColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.TotalColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBalance2Null() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.Balance2Column);
+                return this.IsNull(this.tableReportInvoice.Balance2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBalance2Null() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.Balance2Column] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.Balance2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDueByNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.DueByColumn);
+                return this.IsNull(this.tableReportInvoice.DueByColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDueByNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.DueByColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.DueByColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPaymentTermsNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.PaymentTermsColumn);
+                return this.IsNull(this.tableReportInvoice.PaymentTermsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPaymentTermsNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.PaymentTermsColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.PaymentTermsColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.StatusColumn);
+                return this.IsNull(this.tableReportInvoice.StatusColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.StatusColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.StatusColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalReceivedNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.TotalReceivedColumn);
+                return this.IsNull(this.tableReportInvoice.TotalReceivedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalReceivedNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.TotalReceivedColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.TotalReceivedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepositNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.DepositColumn);
+                return this.IsNull(this.tableReportInvoice.DepositColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepositNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.DepositColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.DepositColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOverDueDayNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.OverDueDayColumn);
+                return this.IsNull(this.tableReportInvoice.OverDueDayColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOverDueDayNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.OverDueDayColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.OverDueDayColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOverDueDescriptionNull() {
-                return this.IsNull(this.ca346f0889e3e62067579dd9bedb287e8.OverDueDescriptionColumn);
+                return this.IsNull(this.tableReportInvoice.OverDueDescriptionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOverDueDescriptionNull() {
-                this[this.ca346f0889e3e62067579dd9bedb287e8.OverDueDescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.OverDueDescriptionColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -18,10 +18,6 @@ namespace ObveTra.Reports {
             this.Tables.Add(new ReportSalesDataTable());
         }
 
-        // The pieces reach the row's table under these names as well.
-        public partial class Report7Row { private Report7DataTable c74cbec8dc0adc81ee1bc78dcf9de5b8c => this.tableReport7; }
-        public partial class ReportInvoiceRow { private ReportInvoiceDataTable ca346f0889e3e62067579dd9bedb287e8 => this.tableReportInvoice; }
-
         public partial class ReportReceiveRow {
             private ReportReceiveDataTable tableReportReceive;
             internal ReportReceiveRow(DataRowBuilder rb) : base(rb) {
