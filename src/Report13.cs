@@ -195,96 +195,96 @@ namespace ObveTra
             // 
             // chkExportCsv
             // 
-            this.chkExportCsv.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.chkExportCsv.Caption = A.StringTable.GetString(2148);
             this.chkExportCsv.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportCsv;
             this.chkExportCsv.Enabled = false;
             this.chkExportCsv.GroupIndex = 1;
-            this.chkExportCsv.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.chkExportCsv.Hint = A.StringTable.GetString(2148);
             this.chkExportCsv.Id = 45;
-            this.chkExportCsv.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2165);
+            this.chkExportCsv.Name = A.StringTable.GetString(2165);
             // 
             // subItemFile
             // 
-            this.subItemFile.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2216);
+            this.subItemFile.Caption = A.StringTable.GetString(2216);
             this.subItemFile.Command = DevExpress.XtraPrinting.PrintingSystemCommand.File;
             this.subItemFile.Id = 32;
             this.subItemFile.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnPrint),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnQuickPrint),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnExportFile, true)});
-            this.subItemFile.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2227);
+            this.subItemFile.Name = A.StringTable.GetString(2227);
             // 
             // btnPrint
             // 
             this.btnPrint.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.btnPrint.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2268);
+            this.btnPrint.Caption = A.StringTable.GetString(2268);
             this.btnPrint.Command = DevExpress.XtraPrinting.PrintingSystemCommand.Print;
             this.btnPrint.Enabled = false;
-            this.btnPrint.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2287);
+            this.btnPrint.Hint = A.StringTable.GetString(2287);
             this.btnPrint.Id = 12;
             this.btnPrint.ImageIndex = 0;
-            this.btnPrint.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2298);
+            this.btnPrint.Name = A.StringTable.GetString(2298);
             // 
             // btnQuickPrint
             // 
-            this.btnQuickPrint.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2339);
+            this.btnQuickPrint.Caption = A.StringTable.GetString(2339);
             this.btnQuickPrint.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PrintDirect;
             this.btnQuickPrint.Enabled = false;
-            this.btnQuickPrint.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2352);
+            this.btnQuickPrint.Hint = A.StringTable.GetString(2352);
             this.btnQuickPrint.Id = 13;
             this.btnQuickPrint.ImageIndex = 1;
-            this.btnQuickPrint.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2375);
+            this.btnQuickPrint.Name = A.StringTable.GetString(2375);
             // 
             // btnExportFile
             // 
             this.btnExportFile.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
-            this.btnExportFile.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2416);
+            this.btnExportFile.Caption = A.StringTable.GetString(2416);
             this.btnExportFile.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile;
             this.btnExportFile.Enabled = false;
-            this.btnExportFile.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2416);
+            this.btnExportFile.Hint = A.StringTable.GetString(2416);
             this.btnExportFile.Id = 29;
             this.btnExportFile.ImageIndex = 18;
-            this.btnExportFile.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2453);
+            this.btnExportFile.Name = A.StringTable.GetString(2453);
             // 
             // btnPageLayoutContinuous
             // 
             this.btnPageLayoutContinuous.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.btnPageLayoutContinuous.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2496);
+            this.btnPageLayoutContinuous.Caption = A.StringTable.GetString(2496);
             this.btnPageLayoutContinuous.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PageLayoutContinuous;
             this.btnPageLayoutContinuous.Enabled = false;
             this.btnPageLayoutContinuous.GroupIndex = 100;
             this.btnPageLayoutContinuous.Id = 37;
-            this.btnPageLayoutContinuous.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2519);
+            this.btnPageLayoutContinuous.Name = A.StringTable.GetString(2519);
             // 
             // toolbarsListItem
             // 
-            this.toolbarsListItem.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2562);
+            this.toolbarsListItem.Caption = A.StringTable.GetString(2562);
             this.toolbarsListItem.Id = 38;
-            this.toolbarsListItem.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2571);
+            this.toolbarsListItem.Name = A.StringTable.GetString(2571);
             // 
             // chkExportTxt
             // 
-            this.chkExportTxt.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.chkExportTxt.Caption = A.StringTable.GetString(2612);
             this.chkExportTxt.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportTxt;
             this.chkExportTxt.Enabled = false;
             this.chkExportTxt.GroupIndex = 1;
-            this.chkExportTxt.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.chkExportTxt.Hint = A.StringTable.GetString(2612);
             this.chkExportTxt.Id = 46;
-            this.chkExportTxt.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2631);
+            this.chkExportTxt.Name = A.StringTable.GetString(2631);
             // 
             // chkExportGraphic
             // 
-            this.chkExportGraphic.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.chkExportGraphic.Caption = A.StringTable.GetString(2682);
             this.chkExportGraphic.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportGraphic;
             this.chkExportGraphic.Enabled = false;
             this.chkExportGraphic.GroupIndex = 1;
-            this.chkExportGraphic.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.chkExportGraphic.Hint = A.StringTable.GetString(2682);
             this.chkExportGraphic.Id = 47;
-            this.chkExportGraphic.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2703);
+            this.chkExportGraphic.Name = A.StringTable.GetString(2703);
             // 
             // statusBar
             // 
-            this.statusBar.BarName = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2754);
+            this.statusBar.BarName = A.StringTable.GetString(2754);
             this.statusBar.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
             this.statusBar.DockCol = 0;
             this.statusBar.DockRow = 0;
@@ -299,24 +299,24 @@ namespace ObveTra
             this.statusBar.OptionsBar.AllowQuickCustomization = false;
             this.statusBar.OptionsBar.DrawDragBorder = false;
             this.statusBar.OptionsBar.UseWholeRow = true;
-            this.statusBar.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2754);
+            this.statusBar.Text = A.StringTable.GetString(2754);
             // 
             // staticPageOfPages
             // 
             this.staticPageOfPages.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.staticPageOfPages.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2775);
+            this.staticPageOfPages.Caption = A.StringTable.GetString(2775);
             this.staticPageOfPages.Id = 0;
             this.staticPageOfPages.LeftIndent = 1;
-            this.staticPageOfPages.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2798);
+            this.staticPageOfPages.Name = A.StringTable.GetString(2798);
             this.staticPageOfPages.RightIndent = 1;
             this.staticPageOfPages.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.staticPageOfPages.Type = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2845);
+            this.staticPageOfPages.Type = A.StringTable.GetString(2845);
             // 
             // barStaticItem
             // 
             this.barStaticItem.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.barStaticItem.Id = 1;
-            this.barStaticItem.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2868);
+            this.barStaticItem.Name = A.StringTable.GetString(2868);
             this.barStaticItem.TextAlignment = System.Drawing.StringAlignment.Near;
             // 
             // progressBarEditItem
@@ -324,22 +324,22 @@ namespace ObveTra
             this.progressBarEditItem.Edit = this.repositoryItemProgressBar;
             this.progressBarEditItem.EditHeight = 12;
             this.progressBarEditItem.Id = 2;
-            this.progressBarEditItem.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2897);
+            this.progressBarEditItem.Name = A.StringTable.GetString(2897);
             this.progressBarEditItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.progressBarEditItem.Width = 150;
             // 
             // repositoryItemProgressBar
             // 
-            this.repositoryItemProgressBar.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2938);
+            this.repositoryItemProgressBar.Name = A.StringTable.GetString(2938);
             // 
             // btnStopPageBuilding
             // 
-            this.btnStopPageBuilding.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2991);
+            this.btnStopPageBuilding.Caption = A.StringTable.GetString(2991);
             this.btnStopPageBuilding.Command = DevExpress.XtraPrinting.PrintingSystemCommand.StopPageBuilding;
             this.btnStopPageBuilding.Enabled = false;
-            this.btnStopPageBuilding.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2991);
+            this.btnStopPageBuilding.Hint = A.StringTable.GetString(2991);
             this.btnStopPageBuilding.Id = 3;
-            this.btnStopPageBuilding.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3000);
+            this.btnStopPageBuilding.Name = A.StringTable.GetString(3000);
             this.btnStopPageBuilding.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
             // barButtonItem
@@ -347,176 +347,176 @@ namespace ObveTra
             this.barButtonItem.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Left;
             this.barButtonItem.Enabled = false;
             this.barButtonItem.Id = 4;
-            this.barButtonItem.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3041);
+            this.barButtonItem.Name = A.StringTable.GetString(3041);
             // 
             // staticZoomFactor
             // 
             this.staticZoomFactor.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
             this.staticZoomFactor.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.staticZoomFactor.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3070);
+            this.staticZoomFactor.Caption = A.StringTable.GetString(3070);
             this.staticZoomFactor.Id = 5;
-            this.staticZoomFactor.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3105);
+            this.staticZoomFactor.Name = A.StringTable.GetString(3105);
             this.staticZoomFactor.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.staticZoomFactor.Type = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3152);
+            this.staticZoomFactor.Type = A.StringTable.GetString(3152);
             this.staticZoomFactor.Width = 40;
             // 
             // chkExportRtf
             // 
-            this.chkExportRtf.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.chkExportRtf.Caption = A.StringTable.GetString(3173);
             this.chkExportRtf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportRtf;
             this.chkExportRtf.Enabled = false;
             this.chkExportRtf.GroupIndex = 1;
-            this.chkExportRtf.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.chkExportRtf.Hint = A.StringTable.GetString(3173);
             this.chkExportRtf.Id = 42;
-            this.chkExportRtf.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3190);
+            this.chkExportRtf.Name = A.StringTable.GetString(3190);
             // 
             // subItemBackground
             // 
-            this.subItemBackground.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3241);
+            this.subItemBackground.Caption = A.StringTable.GetString(3241);
             this.subItemBackground.Command = DevExpress.XtraPrinting.PrintingSystemCommand.Background;
             this.subItemBackground.Id = 34;
-            this.subItemBackground.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3264);
+            this.subItemBackground.Name = A.StringTable.GetString(3264);
             // 
             // chkExportPdf
             // 
-            this.chkExportPdf.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.chkExportPdf.Caption = A.StringTable.GetString(3305);
             this.chkExportPdf.Checked = true;
             this.chkExportPdf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportPdf;
             this.chkExportPdf.Enabled = false;
             this.chkExportPdf.GroupIndex = 1;
-            this.chkExportPdf.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.chkExportPdf.Hint = A.StringTable.GetString(3305);
             this.chkExportPdf.Id = 39;
-            this.chkExportPdf.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3322);
+            this.chkExportPdf.Name = A.StringTable.GetString(3322);
             // 
             // chkExportXlsx
             // 
-            this.chkExportXlsx.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.chkExportXlsx.Caption = A.StringTable.GetString(3373);
             this.chkExportXlsx.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportXlsx;
             this.chkExportXlsx.Enabled = false;
             this.chkExportXlsx.GroupIndex = 1;
-            this.chkExportXlsx.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.chkExportXlsx.Hint = A.StringTable.GetString(3373);
             this.chkExportXlsx.Id = 44;
-            this.chkExportXlsx.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3392);
+            this.chkExportXlsx.Name = A.StringTable.GetString(3392);
             // 
             // subItemView
             // 
-            this.subItemView.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3443);
+            this.subItemView.Caption = A.StringTable.GetString(3443);
             this.subItemView.Command = DevExpress.XtraPrinting.PrintingSystemCommand.View;
             this.subItemView.Id = 33;
             this.subItemView.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.subItemPageLayout, true),
                 new DevExpress.XtraBars.LinkPersistInfo(this.toolbarsListItem, true)});
-            this.subItemView.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3454);
+            this.subItemView.Name = A.StringTable.GetString(3454);
             // 
             // subItemPageLayout
             // 
-            this.subItemPageLayout.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3495);
+            this.subItemPageLayout.Caption = A.StringTable.GetString(3495);
             this.subItemPageLayout.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PageLayout;
             this.subItemPageLayout.Id = 35;
             this.subItemPageLayout.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnPageLayoutFacing),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnPageLayoutContinuous)});
-            this.subItemPageLayout.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3520);
+            this.subItemPageLayout.Name = A.StringTable.GetString(3520);
             // 
             // btnPageLayoutFacing
             // 
             this.btnPageLayoutFacing.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.btnPageLayoutFacing.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3561);
+            this.btnPageLayoutFacing.Caption = A.StringTable.GetString(3561);
             this.btnPageLayoutFacing.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PageLayoutFacing;
             this.btnPageLayoutFacing.Enabled = false;
             this.btnPageLayoutFacing.GroupIndex = 100;
             this.btnPageLayoutFacing.Id = 36;
-            this.btnPageLayoutFacing.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3576);
+            this.btnPageLayoutFacing.Name = A.StringTable.GetString(3576);
             // 
             // chkExportXls
             // 
-            this.chkExportXls.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.chkExportXls.Caption = A.StringTable.GetString(3619);
             this.chkExportXls.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportXls;
             this.chkExportXls.Enabled = false;
             this.chkExportXls.GroupIndex = 1;
-            this.chkExportXls.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.chkExportXls.Hint = A.StringTable.GetString(3619);
             this.chkExportXls.Id = 43;
-            this.chkExportXls.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3636);
+            this.chkExportXls.Name = A.StringTable.GetString(3636);
             // 
             // chkSendXlsx
             // 
-            this.chkSendXlsx.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.chkSendXlsx.Caption = A.StringTable.GetString(3373);
             this.chkSendXlsx.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendXlsx;
             this.chkSendXlsx.Enabled = false;
             this.chkSendXlsx.GroupIndex = 1;
-            this.chkSendXlsx.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.chkSendXlsx.Hint = A.StringTable.GetString(3373);
             this.chkSendXlsx.Id = 52;
-            this.chkSendXlsx.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3687);
+            this.chkSendXlsx.Name = A.StringTable.GetString(3687);
             // 
             // chkSendCsv
             // 
-            this.chkSendCsv.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.chkSendCsv.Caption = A.StringTable.GetString(2148);
             this.chkSendCsv.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendCsv;
             this.chkSendCsv.Enabled = false;
             this.chkSendCsv.GroupIndex = 1;
-            this.chkSendCsv.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.chkSendCsv.Hint = A.StringTable.GetString(2148);
             this.chkSendCsv.Id = 53;
-            this.chkSendCsv.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3740);
+            this.chkSendCsv.Name = A.StringTable.GetString(3740);
             // 
             // chkSendRtf
             // 
-            this.chkSendRtf.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.chkSendRtf.Caption = A.StringTable.GetString(3173);
             this.chkSendRtf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendRtf;
             this.chkSendRtf.Enabled = false;
             this.chkSendRtf.GroupIndex = 1;
-            this.chkSendRtf.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.chkSendRtf.Hint = A.StringTable.GetString(3173);
             this.chkSendRtf.Id = 50;
-            this.chkSendRtf.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3793);
+            this.chkSendRtf.Name = A.StringTable.GetString(3793);
             // 
             // chkExportHtm
             // 
-            this.chkExportHtm.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3846);
+            this.chkExportHtm.Caption = A.StringTable.GetString(3846);
             this.chkExportHtm.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportHtm;
             this.chkExportHtm.Enabled = false;
             this.chkExportHtm.GroupIndex = 1;
-            this.chkExportHtm.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3846);
+            this.chkExportHtm.Hint = A.StringTable.GetString(3846);
             this.chkExportHtm.Id = 40;
-            this.chkExportHtm.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3865);
+            this.chkExportHtm.Name = A.StringTable.GetString(3865);
             // 
             // chkExportMht
             // 
-            this.chkExportMht.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.chkExportMht.Caption = A.StringTable.GetString(3916);
             this.chkExportMht.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportMht;
             this.chkExportMht.Enabled = false;
             this.chkExportMht.GroupIndex = 1;
-            this.chkExportMht.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.chkExportMht.Hint = A.StringTable.GetString(3916);
             this.chkExportMht.Id = 41;
-            this.chkExportMht.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3933);
+            this.chkExportMht.Name = A.StringTable.GetString(3933);
             // 
             // chkSendTxt
             // 
-            this.chkSendTxt.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.chkSendTxt.Caption = A.StringTable.GetString(2612);
             this.chkSendTxt.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendTxt;
             this.chkSendTxt.Enabled = false;
             this.chkSendTxt.GroupIndex = 1;
-            this.chkSendTxt.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.chkSendTxt.Hint = A.StringTable.GetString(2612);
             this.chkSendTxt.Id = 54;
-            this.chkSendTxt.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3984);
+            this.chkSendTxt.Name = A.StringTable.GetString(3984);
             // 
             // chkSendGraphic
             // 
-            this.chkSendGraphic.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.chkSendGraphic.Caption = A.StringTable.GetString(2682);
             this.chkSendGraphic.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendGraphic;
             this.chkSendGraphic.Enabled = false;
             this.chkSendGraphic.GroupIndex = 1;
-            this.chkSendGraphic.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.chkSendGraphic.Hint = A.StringTable.GetString(2682);
             this.chkSendGraphic.Id = 55;
-            this.chkSendGraphic.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4037);
+            this.chkSendGraphic.Name = A.StringTable.GetString(4037);
             // 
             // chkSendXls
             // 
-            this.chkSendXls.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.chkSendXls.Caption = A.StringTable.GetString(3619);
             this.chkSendXls.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendXls;
             this.chkSendXls.Enabled = false;
             this.chkSendXls.GroupIndex = 1;
-            this.chkSendXls.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.chkSendXls.Hint = A.StringTable.GetString(3619);
             this.chkSendXls.Id = 51;
-            this.chkSendXls.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4090);
+            this.chkSendXls.Name = A.StringTable.GetString(4090);
             // 
             // printControl
             // 
@@ -524,20 +524,20 @@ namespace ObveTra
             this.printControl.ForeColor = System.Drawing.Color.Empty;
             this.printControl.IsMetric = false;
             this.printControl.Location = new System.Drawing.Point(0, 61);
-            this.printControl.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4143);
+            this.printControl.Name = A.StringTable.GetString(4143);
             this.printControl.Size = new System.Drawing.Size(900, 561);
             this.printControl.TabIndex = 7;
-            this.printControl.TooltipFont = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 8.25F);
+            this.printControl.TooltipFont = new System.Drawing.Font(A.StringTable.GetString(4170), 8.25F);
             // 
             // btnNextPage
             // 
-            this.btnNextPage.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4183);
+            this.btnNextPage.Caption = A.StringTable.GetString(4183);
             this.btnNextPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowNextPage;
             this.btnNextPage.Enabled = false;
-            this.btnNextPage.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4183);
+            this.btnNextPage.Hint = A.StringTable.GetString(4183);
             this.btnNextPage.Id = 24;
             this.btnNextPage.ImageIndex = 9;
-            this.btnNextPage.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4202);
+            this.btnNextPage.Name = A.StringTable.GetString(4202);
             // 
             // repositoryItemZoomCombo
             // 
@@ -545,144 +545,144 @@ namespace ObveTra
             this.repositoryItemZoomCombo.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryItemZoomCombo.DropDownRows = 11;
-            this.repositoryItemZoomCombo.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4245);
+            this.repositoryItemZoomCombo.Name = A.StringTable.GetString(4245);
             // 
             // zoomBarEditItem
             // 
-            this.zoomBarEditItem.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4316);
+            this.zoomBarEditItem.Caption = A.StringTable.GetString(4316);
             this.zoomBarEditItem.Edit = this.repositoryItemZoomCombo;
-            this.zoomBarEditItem.EditValue = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4325);
+            this.zoomBarEditItem.EditValue = A.StringTable.GetString(4325);
             this.zoomBarEditItem.Enabled = false;
-            this.zoomBarEditItem.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4316);
+            this.zoomBarEditItem.Hint = A.StringTable.GetString(4316);
             this.zoomBarEditItem.Id = 20;
-            this.zoomBarEditItem.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4334);
+            this.zoomBarEditItem.Name = A.StringTable.GetString(4334);
             this.zoomBarEditItem.Width = 70;
             // 
             // btnZoomOut
             // 
-            this.btnZoomOut.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4367);
+            this.btnZoomOut.Caption = A.StringTable.GetString(4367);
             this.btnZoomOut.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ZoomOut;
             this.btnZoomOut.Enabled = false;
-            this.btnZoomOut.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4367);
+            this.btnZoomOut.Hint = A.StringTable.GetString(4367);
             this.btnZoomOut.Id = 19;
             this.btnZoomOut.ImageIndex = 5;
-            this.btnZoomOut.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4384);
+            this.btnZoomOut.Name = A.StringTable.GetString(4384);
             // 
             // lblHidden
             // 
             this.lblHidden.AutoSize = true;
             this.lblHidden.ForeColor = System.Drawing.Color.White;
             this.lblHidden.Location = new System.Drawing.Point(520, 31);
-            this.lblHidden.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6423);
+            this.lblHidden.Name = A.StringTable.GetString(6423);
             this.lblHidden.Size = new System.Drawing.Size(63, 14);
             this.lblHidden.TabIndex = 93;
-            this.lblHidden.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6436);
+            this.lblHidden.Text = A.StringTable.GetString(6436);
             // 
             // lblFrom
             // 
             this.lblFrom.AutoSize = true;
             this.lblFrom.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.lblFrom.Location = new System.Drawing.Point(212, 37);
-            this.lblFrom.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4427);
+            this.lblFrom.Name = A.StringTable.GetString(4427);
             this.lblFrom.Size = new System.Drawing.Size(38, 14);
             this.lblFrom.TabIndex = 92;
-            this.lblFrom.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4442);
+            this.lblFrom.Text = A.StringTable.GetString(4442);
             // 
             // btnPreviousPage
             // 
-            this.btnPreviousPage.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4453);
+            this.btnPreviousPage.Caption = A.StringTable.GetString(4453);
             this.btnPreviousPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowPrevPage;
             this.btnPreviousPage.Enabled = false;
-            this.btnPreviousPage.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4453);
+            this.btnPreviousPage.Hint = A.StringTable.GetString(4453);
             this.btnPreviousPage.Id = 23;
             this.btnPreviousPage.ImageIndex = 8;
-            this.btnPreviousPage.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4480);
+            this.btnPreviousPage.Name = A.StringTable.GetString(4480);
             // 
             // lblTo
             // 
             this.lblTo.AutoSize = true;
             this.lblTo.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.lblTo.Location = new System.Drawing.Point(361, 37);
-            this.lblTo.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4523);
+            this.lblTo.Name = A.StringTable.GetString(4523);
             this.lblTo.Size = new System.Drawing.Size(26, 14);
             this.lblTo.TabIndex = 87;
-            this.lblTo.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4534);
+            this.lblTo.Text = A.StringTable.GetString(4534);
             // 
             // btnFirstPage
             // 
-            this.btnFirstPage.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4541);
+            this.btnFirstPage.Caption = A.StringTable.GetString(4541);
             this.btnFirstPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowFirstPage;
             this.btnFirstPage.Enabled = false;
-            this.btnFirstPage.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4541);
+            this.btnFirstPage.Hint = A.StringTable.GetString(4541);
             this.btnFirstPage.Id = 22;
             this.btnFirstPage.ImageIndex = 7;
-            this.btnFirstPage.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4562);
+            this.btnFirstPage.Name = A.StringTable.GetString(4562);
             // 
             // btnZoomIn
             // 
-            this.btnZoomIn.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4605);
+            this.btnZoomIn.Caption = A.StringTable.GetString(4605);
             this.btnZoomIn.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ZoomIn;
             this.btnZoomIn.Enabled = false;
-            this.btnZoomIn.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4605);
+            this.btnZoomIn.Hint = A.StringTable.GetString(4605);
             this.btnZoomIn.Id = 21;
             this.btnZoomIn.ImageIndex = 4;
-            this.btnZoomIn.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4620);
+            this.btnZoomIn.Name = A.StringTable.GetString(4620);
             // 
             // btnLastPage
             // 
-            this.btnLastPage.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4663);
+            this.btnLastPage.Caption = A.StringTable.GetString(4663);
             this.btnLastPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowLastPage;
             this.btnLastPage.Enabled = false;
-            this.btnLastPage.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4663);
+            this.btnLastPage.Hint = A.StringTable.GetString(4663);
             this.btnLastPage.Id = 25;
             this.btnLastPage.ImageIndex = 10;
-            this.btnLastPage.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4682);
+            this.btnLastPage.Name = A.StringTable.GetString(4682);
             // 
             // btnMultiplePages
             // 
             this.btnMultiplePages.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
-            this.btnMultiplePages.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4725);
+            this.btnMultiplePages.Caption = A.StringTable.GetString(4725);
             this.btnMultiplePages.Command = DevExpress.XtraPrinting.PrintingSystemCommand.MultiplePages;
             this.btnMultiplePages.Enabled = false;
-            this.btnMultiplePages.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4725);
+            this.btnMultiplePages.Hint = A.StringTable.GetString(4725);
             this.btnMultiplePages.Id = 26;
             this.btnMultiplePages.ImageIndex = 11;
-            this.btnMultiplePages.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4754);
+            this.btnMultiplePages.Name = A.StringTable.GetString(4754);
             // 
             // btnClosePreview
             // 
-            this.btnClosePreview.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4797);
+            this.btnClosePreview.Caption = A.StringTable.GetString(4797);
             this.btnClosePreview.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ClosePreview;
             this.btnClosePreview.Enabled = false;
-            this.btnClosePreview.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4797);
+            this.btnClosePreview.Hint = A.StringTable.GetString(4797);
             this.btnClosePreview.Id = 8;
             this.btnClosePreview.ImageIndex = 20;
-            this.btnClosePreview.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4810);
+            this.btnClosePreview.Name = A.StringTable.GetString(4810);
             // 
             // chkSendPdf
             // 
-            this.chkSendPdf.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.chkSendPdf.Caption = A.StringTable.GetString(3305);
             this.chkSendPdf.Checked = true;
             this.chkSendPdf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendPdf;
             this.chkSendPdf.Enabled = false;
             this.chkSendPdf.GroupIndex = 1;
-            this.chkSendPdf.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.chkSendPdf.Hint = A.StringTable.GetString(3305);
             this.chkSendPdf.Id = 48;
-            this.chkSendPdf.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4851);
+            this.chkSendPdf.Name = A.StringTable.GetString(4851);
             // 
             // chkSendMht
             // 
-            this.chkSendMht.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.chkSendMht.Caption = A.StringTable.GetString(3916);
             this.chkSendMht.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendMht;
             this.chkSendMht.Enabled = false;
             this.chkSendMht.GroupIndex = 1;
-            this.chkSendMht.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.chkSendMht.Hint = A.StringTable.GetString(3916);
             this.chkSendMht.Id = 49;
-            this.chkSendMht.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4904);
+            this.chkSendMht.Name = A.StringTable.GetString(4904);
             // 
             // previewBar
             // 
-            this.previewBar.BarName = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4957);
+            this.previewBar.BarName = A.StringTable.GetString(4957);
             this.previewBar.DockCol = 0;
             this.previewBar.DockRow = 0;
             this.previewBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
@@ -699,7 +699,7 @@ namespace ObveTra
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnLastPage),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnMultiplePages, true),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnExportFile, true)});
-            this.previewBar.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4957);
+            this.previewBar.Text = A.StringTable.GetString(4957);
             // 
             // printBarManager
             // 
@@ -711,7 +711,7 @@ namespace ObveTra
             this.printBarManager.DockControls.Add(this.barDockControlLeft);
             this.printBarManager.DockControls.Add(this.barDockControlRight);
             this.printBarManager.Form = this;
-            this.printBarManager.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4972))));
+            this.printBarManager.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(A.StringTable.GetString(4972))));
             this.printBarManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
                 this.staticPageOfPages,
                 this.barStaticItem,
@@ -766,8 +766,8 @@ namespace ObveTra
             // cboOption
             // 
             this.cboOption.Location = new System.Drawing.Point(77, 34);
-            this.cboOption.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5090);
-            this.cboOption.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboOption.Name = A.StringTable.GetString(5090);
+            this.cboOption.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cboOption.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.cboOption.Properties.Appearance.Options.UseFont = true;
             this.cboOption.Properties.Appearance.Options.UseForeColor = true;
@@ -785,8 +785,8 @@ namespace ObveTra
             // 
             this.dtpStartDate.EditValue = null;
             this.dtpStartDate.Location = new System.Drawing.Point(252, 34);
-            this.dtpStartDate.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5077);
-            this.dtpStartDate.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpStartDate.Name = A.StringTable.GetString(5077);
+            this.dtpStartDate.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpStartDate.Properties.Appearance.Options.UseFont = true;
             this.dtpStartDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -800,8 +800,8 @@ namespace ObveTra
             // 
             this.dtpEndDate.EditValue = null;
             this.dtpEndDate.Location = new System.Drawing.Point(393, 34);
-            this.dtpEndDate.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5068);
-            this.dtpEndDate.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpEndDate.Name = A.StringTable.GetString(5068);
+            this.dtpEndDate.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpEndDate.Properties.Appearance.Options.UseFont = true;
             this.dtpEndDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -814,8 +814,8 @@ namespace ObveTra
             // cboCustomer
             // 
             this.cboCustomer.Location = new System.Drawing.Point(502, 34);
-            this.cboCustomer.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5045);
-            this.cboCustomer.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboCustomer.Name = A.StringTable.GetString(5045);
+            this.cboCustomer.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cboCustomer.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.cboCustomer.Properties.Appearance.Options.UseFont = true;
             this.cboCustomer.Properties.Appearance.Options.UseForeColor = true;
@@ -830,29 +830,29 @@ namespace ObveTra
             // 
             // btnOK
             // 
-            this.btnOK.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnOK.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnOK.Appearance.Options.UseFont = true;
             this.btnOK.Location = new System.Drawing.Point(698, 33);
-            this.btnOK.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5029);
+            this.btnOK.Name = A.StringTable.GetString(5029);
             this.btnOK.Size = new System.Drawing.Size(46, 23);
             this.btnOK.TabIndex = 4;
-            this.btnOK.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5040);
+            this.btnOK.Text = A.StringTable.GetString(5040);
             // 
             // lblOption
             // 
             this.lblOption.AutoSize = true;
             this.lblOption.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.lblOption.Location = new System.Drawing.Point(7, 37);
-            this.lblOption.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5109);
+            this.lblOption.Name = A.StringTable.GetString(5109);
             this.lblOption.Size = new System.Drawing.Size(68, 14);
             this.lblOption.TabIndex = 101;
-            this.lblOption.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5136);
+            this.lblOption.Text = A.StringTable.GetString(5136);
             // 
             // cboSortDirection
             // 
             this.cboSortDirection.Location = new System.Drawing.Point(906, 34);
-            this.cboSortDirection.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5161);
-            this.cboSortDirection.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F);
+            this.cboSortDirection.Name = A.StringTable.GetString(5161);
+            this.cboSortDirection.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F);
             this.cboSortDirection.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.cboSortDirection.Properties.Appearance.Options.UseFont = true;
             this.cboSortDirection.Properties.Appearance.Options.UseForeColor = true;
@@ -870,8 +870,8 @@ namespace ObveTra
             // 
             this.cboSortBy.EnterMoveNextControl = true;
             this.cboSortBy.Location = new System.Drawing.Point(807, 34);
-            this.cboSortBy.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5194);
-            this.cboSortBy.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F);
+            this.cboSortBy.Name = A.StringTable.GetString(5194);
+            this.cboSortBy.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F);
             this.cboSortBy.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.cboSortBy.Properties.Appearance.Options.UseFont = true;
             this.cboSortBy.Properties.Appearance.Options.UseForeColor = true;
@@ -889,14 +889,14 @@ namespace ObveTra
             this.lblSortBy.AutoSize = true;
             this.lblSortBy.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.lblSortBy.Location = new System.Drawing.Point(763, 37);
-            this.lblSortBy.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5213);
+            this.lblSortBy.Name = A.StringTable.GetString(5213);
             this.lblSortBy.Size = new System.Drawing.Size(51, 14);
             this.lblSortBy.TabIndex = 113;
-            this.lblSortBy.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5232);
+            this.lblSortBy.Text = A.StringTable.GetString(5232);
             // 
             // Report13
             // 
-            this.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.Appearance.Options.UseFont = true;
             this.Appearance.Options.UseForeColor = true;
@@ -920,9 +920,9 @@ namespace ObveTra
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5249))));
-            this.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72161);
-            this.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72178);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(A.StringTable.GetString(5249))));
+            this.Name = A.StringTable.GetString(72161);
+            this.Text = A.StringTable.GetString(72178);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemZoomCombo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.printBarManager)).EndInit();
@@ -1017,7 +1017,7 @@ namespace ObveTra
                 this.dtpEndDate.DateTime = StartDate;
 
                 FilterOption objFilterOption = new FilterOption();
-                FilterOptionInfo dr = objFilterOption.Get(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72203));
+                FilterOptionInfo dr = objFilterOption.Get(A.StringTable.GetString(72203));
                 // An empty saved field means nothing was stored for that filter, so the default
                 // set by the Bind* methods is kept.
                 if (dr.FilterOption1 != "")
@@ -1056,7 +1056,7 @@ namespace ObveTra
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5317));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(5317));
             }
             finally
             {
@@ -1091,49 +1091,49 @@ namespace ObveTra
                 CultureInfo UseCulture = CultureInfo.CurrentCulture;
                 // All lookups below use this specific culture, not the user's current culture.
                 UseCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
-                ResourceManager rm = new ResourceManager(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5326), Assembly.GetExecutingAssembly());
+                ResourceManager rm = new ResourceManager(A.StringTable.GetString(5326), Assembly.GetExecutingAssembly());
 
-                strReportTitle = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72214), UseCulture);
+                strReportTitle = rm.GetString(A.StringTable.GetString(72214), UseCulture);
                 this.Text = strReportTitle;
 
-                lblOption.Text = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5418), UseCulture) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5439);
+                lblOption.Text = rm.GetString(A.StringTable.GetString(5418), UseCulture) + A.StringTable.GetString(5439);
 
-                strOptionAll = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5442), UseCulture);
-                strOptionThisMonth = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5459), UseCulture);
-                strOptionLastMonth = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5478), UseCulture);
-                strOptionThisYear = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5497), UseCulture);
-                strOptionLastYear = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5514), UseCulture);
-                strOptionCustom = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5531), UseCulture);
-                strAllCustomers = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5550), UseCulture);
-                strUpTo = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5575), UseCulture);
-                strCurrency = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(437), UseCulture);
-                strField1 = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(241), UseCulture);
-                strField2 = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(543), UseCulture);
-                strField3 = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5584), UseCulture);
-                strField4 = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(507), UseCulture);
-                strCustomer = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6571), UseCulture);
-                strCustomerCaption = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(1974), UseCulture);
-                strDateCaption = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(34568), UseCulture);
-                strTotalCaption = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(339), UseCulture);
-                strTaxCaption = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(391), UseCulture);
-                strSubTotalCaption = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(473), UseCulture);
-                strAscending = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5601), UseCulture);
-                strDescending = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5608), UseCulture);
-                this.lblSortBy.Text = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5617), UseCulture) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5439);
+                strOptionAll = rm.GetString(A.StringTable.GetString(5442), UseCulture);
+                strOptionThisMonth = rm.GetString(A.StringTable.GetString(5459), UseCulture);
+                strOptionLastMonth = rm.GetString(A.StringTable.GetString(5478), UseCulture);
+                strOptionThisYear = rm.GetString(A.StringTable.GetString(5497), UseCulture);
+                strOptionLastYear = rm.GetString(A.StringTable.GetString(5514), UseCulture);
+                strOptionCustom = rm.GetString(A.StringTable.GetString(5531), UseCulture);
+                strAllCustomers = rm.GetString(A.StringTable.GetString(5550), UseCulture);
+                strUpTo = rm.GetString(A.StringTable.GetString(5575), UseCulture);
+                strCurrency = rm.GetString(A.StringTable.GetString(437), UseCulture);
+                strField1 = rm.GetString(A.StringTable.GetString(241), UseCulture);
+                strField2 = rm.GetString(A.StringTable.GetString(543), UseCulture);
+                strField3 = rm.GetString(A.StringTable.GetString(5584), UseCulture);
+                strField4 = rm.GetString(A.StringTable.GetString(507), UseCulture);
+                strCustomer = rm.GetString(A.StringTable.GetString(6571), UseCulture);
+                strCustomerCaption = rm.GetString(A.StringTable.GetString(1974), UseCulture);
+                strDateCaption = rm.GetString(A.StringTable.GetString(34568), UseCulture);
+                strTotalCaption = rm.GetString(A.StringTable.GetString(339), UseCulture);
+                strTaxCaption = rm.GetString(A.StringTable.GetString(391), UseCulture);
+                strSubTotalCaption = rm.GetString(A.StringTable.GetString(473), UseCulture);
+                strAscending = rm.GetString(A.StringTable.GetString(5601), UseCulture);
+                strDescending = rm.GetString(A.StringTable.GetString(5608), UseCulture);
+                this.lblSortBy.Text = rm.GetString(A.StringTable.GetString(5617), UseCulture) + A.StringTable.GetString(5439);
 
                 // These local strings are used only for the preview toolbar, which is not stored
                 // in a field. The report itself uses the fields filled above.
-                string strClose = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4797), UseCulture);
-                string strPrint = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2287), UseCulture);
-                string strZoomOut = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5630), UseCulture);
-                string strZoomIn = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5645), UseCulture);
-                string strZoom = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4316), UseCulture);
-                string strExport = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5658), UseCulture);
-                string strFirstPage = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5687), UseCulture);
-                string strPreviousPage = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5706), UseCulture);
-                string strNextPage = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5731), UseCulture);
-                string strLastPage = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5748), UseCulture);
-                string strMultiplePages = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5765), UseCulture);
+                string strClose = rm.GetString(A.StringTable.GetString(4797), UseCulture);
+                string strPrint = rm.GetString(A.StringTable.GetString(2287), UseCulture);
+                string strZoomOut = rm.GetString(A.StringTable.GetString(5630), UseCulture);
+                string strZoomIn = rm.GetString(A.StringTable.GetString(5645), UseCulture);
+                string strZoom = rm.GetString(A.StringTable.GetString(4316), UseCulture);
+                string strExport = rm.GetString(A.StringTable.GetString(5658), UseCulture);
+                string strFirstPage = rm.GetString(A.StringTable.GetString(5687), UseCulture);
+                string strPreviousPage = rm.GetString(A.StringTable.GetString(5706), UseCulture);
+                string strNextPage = rm.GetString(A.StringTable.GetString(5731), UseCulture);
+                string strLastPage = rm.GetString(A.StringTable.GetString(5748), UseCulture);
+                string strMultiplePages = rm.GetString(A.StringTable.GetString(5765), UseCulture);
 
                 this.btnClosePreview.Caption = strClose;
                 this.btnClosePreview.Hint = strClose;
@@ -1144,7 +1144,7 @@ namespace ObveTra
                 // Quick print reuses the print caption but has its own hint, so the two buttons
                 // can still be told apart.
                 this.btnQuickPrint.Caption = strPrint;
-                this.btnQuickPrint.Hint = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5792), UseCulture);
+                this.btnQuickPrint.Hint = rm.GetString(A.StringTable.GetString(5792), UseCulture);
 
                 this.btnZoomOut.Caption = strZoomOut;
                 this.btnZoomOut.Hint = strZoomOut;
@@ -1175,18 +1175,18 @@ namespace ObveTra
 
                 // rm is replaced here, so every string after this point comes from the second
                 // resource set.
-                rm = new ResourceManager(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5813), Assembly.GetExecutingAssembly());
-                this.btnOK.Text = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5040), UseCulture);
+                rm = new ResourceManager(A.StringTable.GetString(5813), Assembly.GetExecutingAssembly());
+                this.btnOK.Text = rm.GetString(A.StringTable.GetString(5040), UseCulture);
 
-                lblFrom.Text = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5884), UseCulture) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5439);
+                lblFrom.Text = rm.GetString(A.StringTable.GetString(5884), UseCulture) + A.StringTable.GetString(5439);
                 // strTo is kept in a field as well as placed on the label. btnOK_Click also uses
                 // it between the two dates in the report title.
-                strTo = rm.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5893), UseCulture);
-                lblTo.Text = strTo + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5439);
+                strTo = rm.GetString(A.StringTable.GetString(5893), UseCulture);
+                lblTo.Text = strTo + A.StringTable.GetString(5439);
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5898));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(5898));
             }
         }
         /// <summary>
@@ -1199,37 +1199,37 @@ namespace ObveTra
             try
             {
                 DataTable tab = new DataTable();
-                DataColumn col1 = tab.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923));
-                DataColumn col2 = tab.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934));
+                DataColumn col1 = tab.Columns.Add(A.StringTable.GetString(5923));
+                DataColumn col2 = tab.Columns.Add(A.StringTable.GetString(5934));
 
                 DataRow row1 = tab.NewRow();
-                row1[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5442);
-                row1[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strOptionAll;
+                row1[A.StringTable.GetString(5923)] = A.StringTable.GetString(5442);
+                row1[A.StringTable.GetString(5934)] = strOptionAll;
                 tab.Rows.Add(row1);
 
                 DataRow row2 = tab.NewRow();
-                row2[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5459);
-                row2[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strOptionThisMonth;
+                row2[A.StringTable.GetString(5923)] = A.StringTable.GetString(5459);
+                row2[A.StringTable.GetString(5934)] = strOptionThisMonth;
                 tab.Rows.Add(row2);
 
                 DataRow row3 = tab.NewRow();
-                row3[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5478);
-                row3[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strOptionLastMonth;
+                row3[A.StringTable.GetString(5923)] = A.StringTable.GetString(5478);
+                row3[A.StringTable.GetString(5934)] = strOptionLastMonth;
                 tab.Rows.Add(row3);
 
                 DataRow row4 = tab.NewRow();
-                row4[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5497);
-                row4[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strOptionThisYear;
+                row4[A.StringTable.GetString(5923)] = A.StringTable.GetString(5497);
+                row4[A.StringTable.GetString(5934)] = strOptionThisYear;
                 tab.Rows.Add(row4);
 
                 DataRow row5 = tab.NewRow();
-                row5[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5514);
-                row5[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strOptionLastYear;
+                row5[A.StringTable.GetString(5923)] = A.StringTable.GetString(5514);
+                row5[A.StringTable.GetString(5934)] = strOptionLastYear;
                 tab.Rows.Add(row5);
 
                 DataRow row6 = tab.NewRow();
-                row6[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5531);
-                row6[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strOptionCustom;
+                row6[A.StringTable.GetString(5923)] = A.StringTable.GetString(5531);
+                row6[A.StringTable.GetString(5934)] = strOptionCustom;
                 tab.Rows.Add(row6);
 
                 this.cboOption.Properties.DataSource = tab;
@@ -1237,15 +1237,15 @@ namespace ObveTra
                 // Column 0 is the key column. It is hidden so only the localized text shows in the
                 // drop-down.
                 this.cboOption.Properties.Columns[0].Visible = false;
-                this.cboOption.Properties.DisplayMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934);
-                this.cboOption.Properties.ValueMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923);
+                this.cboOption.Properties.DisplayMember = A.StringTable.GetString(5934);
+                this.cboOption.Properties.ValueMember = A.StringTable.GetString(5923);
                 // The default period selects the first row, the same key btnOK_Click treats as "no
                 // date range".
-                this.cboOption.EditValue = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5442);
+                this.cboOption.EditValue = A.StringTable.GetString(5442);
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5317));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(5317));
             }
         }
         /// <summary>
@@ -1258,75 +1258,75 @@ namespace ObveTra
             try
             {
                 DataTable tab = new DataTable();
-                DataColumn col1 = tab.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923));
-                DataColumn col2 = tab.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934));
+                DataColumn col1 = tab.Columns.Add(A.StringTable.GetString(5923));
+                DataColumn col2 = tab.Columns.Add(A.StringTable.GetString(5934));
 
                 DataRow row1 = tab.NewRow();
-                row1[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(241);
-                row1[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strField1;
+                row1[A.StringTable.GetString(5923)] = A.StringTable.GetString(241);
+                row1[A.StringTable.GetString(5934)] = strField1;
                 tab.Rows.Add(row1);
 
                 DataRow row2 = tab.NewRow();
-                row2[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(543);
-                row2[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strField2;
+                row2[A.StringTable.GetString(5923)] = A.StringTable.GetString(543);
+                row2[A.StringTable.GetString(5934)] = strField2;
                 tab.Rows.Add(row2);
 
                 DataRow row3 = tab.NewRow();
-                row3[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5943);
-                row3[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strField3;
+                row3[A.StringTable.GetString(5923)] = A.StringTable.GetString(5943);
+                row3[A.StringTable.GetString(5934)] = strField3;
                 tab.Rows.Add(row3);
 
                 DataRow row4 = tab.NewRow();
-                row4[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6588);
-                row4[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strField4;
+                row4[A.StringTable.GetString(5923)] = A.StringTable.GetString(6588);
+                row4[A.StringTable.GetString(5934)] = strField4;
                 tab.Rows.Add(row4);
 
                 DataRow row5 = tab.NewRow();
-                row5[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72237);
-                row5[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strCustomerCaption;
+                row5[A.StringTable.GetString(5923)] = A.StringTable.GetString(72237);
+                row5[A.StringTable.GetString(5934)] = strCustomerCaption;
                 tab.Rows.Add(row5);
 
                 DataRow row6 = tab.NewRow();
-                row6[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72256);
-                row6[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strDateCaption;
+                row6[A.StringTable.GetString(5923)] = A.StringTable.GetString(72256);
+                row6[A.StringTable.GetString(5934)] = strDateCaption;
                 tab.Rows.Add(row6);
 
                 DataRow row7 = tab.NewRow();
-                row7[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(339);
-                row7[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strTotalCaption;
+                row7[A.StringTable.GetString(5923)] = A.StringTable.GetString(339);
+                row7[A.StringTable.GetString(5934)] = strTotalCaption;
                 tab.Rows.Add(row7);
 
                 DataRow row8 = tab.NewRow();
-                row8[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6571);
-                row8[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strCustomer;
+                row8[A.StringTable.GetString(5923)] = A.StringTable.GetString(6571);
+                row8[A.StringTable.GetString(5934)] = strCustomer;
                 tab.Rows.Add(row8);
 
                 DataRow row9 = tab.NewRow();
-                row9[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(391);
-                row9[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strTaxCaption;
+                row9[A.StringTable.GetString(5923)] = A.StringTable.GetString(391);
+                row9[A.StringTable.GetString(5934)] = strTaxCaption;
                 tab.Rows.Add(row9);
 
                 DataRow row10 = tab.NewRow();
-                row10[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6603);
-                row10[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strSubTotalCaption;
+                row10[A.StringTable.GetString(5923)] = A.StringTable.GetString(6603);
+                row10[A.StringTable.GetString(5934)] = strSubTotalCaption;
                 tab.Rows.Add(row10);
 
                 DataRow row11 = tab.NewRow();
-                row11[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(437);
-                row11[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strCurrency;
+                row11[A.StringTable.GetString(5923)] = A.StringTable.GetString(437);
+                row11[A.StringTable.GetString(5934)] = strCurrency;
                 tab.Rows.Add(row11);
 
                 this.cboSortBy.Properties.DataSource = tab;
                 this.cboSortBy.Properties.PopulateColumns();
                 this.cboSortBy.Properties.Columns[0].Visible = false;
-                this.cboSortBy.Properties.DisplayMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934);
-                this.cboSortBy.Properties.ValueMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923);
+                this.cboSortBy.Properties.DisplayMember = A.StringTable.GetString(5934);
+                this.cboSortBy.Properties.ValueMember = A.StringTable.GetString(5923);
                 // The default sort column is the key of the first row.
-                this.cboSortBy.EditValue = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(241);
+                this.cboSortBy.EditValue = A.StringTable.GetString(241);
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5317));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(5317));
             }
         }
         /// <summary>
@@ -1338,29 +1338,29 @@ namespace ObveTra
             try
             {
                 DataTable tab = new DataTable();
-                DataColumn col1 = tab.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923));
-                DataColumn col2 = tab.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934));
+                DataColumn col1 = tab.Columns.Add(A.StringTable.GetString(5923));
+                DataColumn col2 = tab.Columns.Add(A.StringTable.GetString(5934));
 
                 DataRow row1 = tab.NewRow();
-                row1[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5601);
-                row1[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strAscending;
+                row1[A.StringTable.GetString(5923)] = A.StringTable.GetString(5601);
+                row1[A.StringTable.GetString(5934)] = strAscending;
                 tab.Rows.Add(row1);
 
                 DataRow row2 = tab.NewRow();
-                row2[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5608);
-                row2[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strDescending;
+                row2[A.StringTable.GetString(5923)] = A.StringTable.GetString(5608);
+                row2[A.StringTable.GetString(5934)] = strDescending;
                 tab.Rows.Add(row2);
 
                 this.cboSortDirection.Properties.DataSource = tab;
                 this.cboSortDirection.Properties.PopulateColumns();
                 this.cboSortDirection.Properties.Columns[0].Visible = false;
-                this.cboSortDirection.Properties.DisplayMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934);
-                this.cboSortDirection.Properties.ValueMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923);
-                this.cboSortDirection.EditValue = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5601);
+                this.cboSortDirection.Properties.DisplayMember = A.StringTable.GetString(5934);
+                this.cboSortDirection.Properties.ValueMember = A.StringTable.GetString(5923);
+                this.cboSortDirection.EditValue = A.StringTable.GetString(5601);
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5317));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(5317));
             }
         }
         /// <summary>
@@ -1372,12 +1372,12 @@ namespace ObveTra
             try
             {
                 Customer objData = new Customer();
-                DataSet ds = objData.List("", A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5968));
-                objCommon.PopulateComboBox2(cboCustomer, ds, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5943), A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(1111), true, strAllCustomers);
+                DataSet ds = objData.List("", A.StringTable.GetString(5968));
+                objCommon.PopulateComboBox2(cboCustomer, ds, A.StringTable.GetString(5943), A.StringTable.GetString(1111), true, strAllCustomers);
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5975));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(5975));
             }
         }
         /// <summary>
@@ -1390,7 +1390,7 @@ namespace ObveTra
             {
                 // A null EditValue throws here. The catch below logs it, and the pickers keep
                 // their previous enabled state.
-                if (this.cboOption.EditValue.ToString() == A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5531))   // Custom
+                if (this.cboOption.EditValue.ToString() == A.StringTable.GetString(5531))   // Custom
                 {
                     this.dtpStartDate.Enabled = true;
                     this.dtpEndDate.Enabled = true;
@@ -1403,7 +1403,7 @@ namespace ObveTra
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6000));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(6000));
             }
         }
 
@@ -1432,11 +1432,11 @@ namespace ObveTra
                 DateTime endDate = this.dtpEndDate.DateTime;
                 bool useSelectDateRange = false;
                 string option = this.cboOption.EditValue.ToString();
-                if (option == A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5442))
+                if (option == A.StringTable.GetString(5442))
                 {
                     useSelectDateRange = false;
                 }
-                else if (option == A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5459))        // This Month
+                else if (option == A.StringTable.GetString(5459))        // This Month
                 {
                     useSelectDateRange = true;
                     // The last day of this month is found as the first day of next month minus one
@@ -1448,7 +1448,7 @@ namespace ObveTra
                     DateTime nextMonth = DateTime.Now.AddMonths(1);
                     endDate = new DateTime(nextMonth.Year, nextMonth.Month, 1).AddDays(-1);
                 }
-                else if (option == A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5478))        // Last Month
+                else if (option == A.StringTable.GetString(5478))        // Last Month
                 {
                     useSelectDateRange = true;
                     // AddMonths(-1) also crosses the year boundary. Example: on 10 Jan 2025 the
@@ -1458,19 +1458,19 @@ namespace ObveTra
                     startDate = new DateTime(lastMonth.Year, lastMonth.Month, 1);
                     endDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddDays(-1);
                 }
-                else if (option == A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5497))        // This Year
+                else if (option == A.StringTable.GetString(5497))        // This Year
                 {
                     useSelectDateRange = true;
                     startDate = new DateTime(DateTime.Now.Year, 1, 1);
                     endDate = new DateTime(DateTime.Now.Year, 12, 31);
                 }
-                else if (option == A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5514))        // Last Year
+                else if (option == A.StringTable.GetString(5514))        // Last Year
                 {
                     useSelectDateRange = true;
                     startDate = new DateTime(DateTime.Now.Year - 1, 1, 1);
                     endDate = new DateTime(DateTime.Now.Year - 1, 12, 31);
                 }
-                else if (option == A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5531))        // Custom
+                else if (option == A.StringTable.GetString(5531))        // Custom
                 {
                     useSelectDateRange = true;
                 }
@@ -1482,14 +1482,14 @@ namespace ObveTra
                 DataTable tab = objData.ReportSalesList(useSelectDateRange, startDate, endDate, false, 0, 0, objCommon.GetInteger(this.cboCustomer.EditValue.ToString()), 0).Tables[0];
                 // The sort is built as column key, separator, direction key. It is applied to the
                 // DefaultView, so the row order in tab.Rows does not change.
-                tab.DefaultView.Sort = this.cboSortBy.EditValue.ToString() + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + this.cboSortDirection.EditValue.ToString();
+                tab.DefaultView.Sort = this.cboSortBy.EditValue.ToString() + A.StringTable.GetString(6053) + this.cboSortDirection.EditValue.ToString();
 
                 // Every value in this column is replaced with text in the display date format
                 // before binding. From here on the column holds strings, not dates. A value that
                 // DateTime.Parse cannot read throws, and the report is not shown.
                 foreach (DataRow row in tab.Rows)
                 {
-                    row[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(507)] = DateTime.Parse(row[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(507)].ToString()).ToString(GlobalVariableInfo.DateFormat);
+                    row[A.StringTable.GetString(507)] = DateTime.Parse(row[A.StringTable.GetString(507)].ToString()).ToString(GlobalVariableInfo.DateFormat);
                 }
 
                 Report13File report = new Report13File();
@@ -1500,13 +1500,13 @@ namespace ObveTra
                 // range, so the title reads "up to" today's date.
                 if (useSelectDateRange == true)
                 {
-                    strTitle = startDate.ToString(GlobalVariableInfo.DateFormat) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + strTo + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + endDate.ToString(GlobalVariableInfo.DateFormat);
+                    strTitle = startDate.ToString(GlobalVariableInfo.DateFormat) + A.StringTable.GetString(6053) + strTo + A.StringTable.GetString(6053) + endDate.ToString(GlobalVariableInfo.DateFormat);
                 }
                 else
                 {
-                    strTitle = strUpTo + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
+                    strTitle = strUpTo + A.StringTable.GetString(6053) + System.DateTime.Now.ToString(GlobalVariableInfo.DateFormat);
                 }
-                DevExpress.XtraReports.UI.XRLabel lblTitle = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(120), false);
+                DevExpress.XtraReports.UI.XRLabel lblTitle = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(120), false);
                 // Every label lookup is guarded, so a report layout without that control is
                 // skipped rather than throwing.
                 if (lblTitle != null)
@@ -1515,71 +1515,71 @@ namespace ObveTra
                 }
 
                 // 设置币种
-                DevExpress.XtraReports.UI.XRLabel lblCurrencyCode = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(1356), false);
+                DevExpress.XtraReports.UI.XRLabel lblCurrencyCode = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(1356), false);
                 if (lblCurrencyCode != null)
                 {
                     // When no default currency code is set, only the currency caption is shown,
                     // without the code part.
                     if (syscol.DefaultCurrencyCode.Trim() != "")
                     {
-                        lblCurrencyCode.Text = strCurrency + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6056) + syscol.DefaultCurrencyCode + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6061);
+                        lblCurrencyCode.Text = strCurrency + A.StringTable.GetString(6056) + syscol.DefaultCurrencyCode + A.StringTable.GetString(6061);
                     }
                     else
                     {
-                        lblCurrencyCode.Text = strCurrency + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5439);
+                        lblCurrencyCode.Text = strCurrency + A.StringTable.GetString(5439);
                     }
                 }
 
-                DevExpress.XtraReports.UI.XRLabel lblCompanyName = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(139), false);
+                DevExpress.XtraReports.UI.XRLabel lblCompanyName = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(139), false);
                 if (lblCompanyName != null)
                 {
                     lblCompanyName.Text = strReportTitle;
                 }
 
-                DevExpress.XtraReports.UI.XRLabel lblPrintBy = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72279), false);
+                DevExpress.XtraReports.UI.XRLabel lblPrintBy = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(72279), false);
                 if (lblPrintBy != null)
                 {
-                    lblPrintBy.Text = strField1 + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72314) + strField4;
+                    lblPrintBy.Text = strField1 + A.StringTable.GetString(72314) + strField4;
                 }
 
-                DevExpress.XtraReports.UI.XRLabel lblPrintDate = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72321), false);
+                DevExpress.XtraReports.UI.XRLabel lblPrintDate = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(72321), false);
                 if (lblPrintDate != null)
                 {
-                    lblPrintDate.Text = strField2 + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72314) + strField3;
+                    lblPrintDate.Text = strField2 + A.StringTable.GetString(72314) + strField3;
                 }
 
-                DevExpress.XtraReports.UI.XRLabel lblCustomer = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(250), false);
+                DevExpress.XtraReports.UI.XRLabel lblCustomer = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(250), false);
                 if (lblCustomer != null)
                 {
                     lblCustomer.Text = strCustomer;
                 }
 
-                DevExpress.XtraReports.UI.XRLabel lblCaptionCustomer = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(1947), false);
+                DevExpress.XtraReports.UI.XRLabel lblCaptionCustomer = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(1947), false);
                 if (lblCaptionCustomer != null)
                 {
                     lblCaptionCustomer.Text = strCustomerCaption;
                 }
-                DevExpress.XtraReports.UI.XRLabel lblCaptionDate = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72364), false);
+                DevExpress.XtraReports.UI.XRLabel lblCaptionDate = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(72364), false);
                 if (lblCaptionDate != null)
                 {
                     lblCaptionDate.Text = strDateCaption;
                 }
-                DevExpress.XtraReports.UI.XRLabel lblCaptionTotal = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(304), false);
+                DevExpress.XtraReports.UI.XRLabel lblCaptionTotal = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(304), false);
                 if (lblCaptionTotal != null)
                 {
                     lblCaptionTotal.Text = strTotalCaption;
                 }
-                DevExpress.XtraReports.UI.XRLabel lblCaptionTax = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(356), false);
+                DevExpress.XtraReports.UI.XRLabel lblCaptionTax = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(356), false);
                 if (lblCaptionTax != null)
                 {
                     lblCaptionTax.Text = strTaxCaption;
                 }
-                DevExpress.XtraReports.UI.XRLabel lblCaptionSubTotal = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(448), false);
+                DevExpress.XtraReports.UI.XRLabel lblCaptionSubTotal = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(448), false);
                 if (lblCaptionSubTotal != null)
                 {
                     lblCaptionSubTotal.Text = strSubTotalCaption;
                 }
-                DevExpress.XtraReports.UI.XRLabel lblCaptionCurrency = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(408), false);
+                DevExpress.XtraReports.UI.XRLabel lblCaptionCurrency = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(408), false);
                 if (lblCaptionCurrency != null)
                 {
                     lblCaptionCurrency.Text = strCurrency;
@@ -1600,13 +1600,13 @@ namespace ObveTra
                 // InitForm restores on the next open.
                 FilterOption objFilter = new FilterOption();
                 FilterOptionInfo dr = new FilterOptionInfo();
-                dr.ModuleName = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72203);
+                dr.ModuleName = A.StringTable.GetString(72203);
                 dr.FilterOption1 = this.cboOption.EditValue.ToString();
                 // The raw picker dates are stored, not the computed range. Reopening with "this
                 // month" therefore recalculates from the current date. The date format must write
                 // year, month and day in the order InitForm splits them.
-                dr.FilterOption2 = this.dtpStartDate.DateTime.ToString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6223));
-                dr.FilterOption3 = this.dtpEndDate.DateTime.ToString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6223));
+                dr.FilterOption2 = this.dtpStartDate.DateTime.ToString(A.StringTable.GetString(6223));
+                dr.FilterOption3 = this.dtpEndDate.DateTime.ToString(A.StringTable.GetString(6223));
                 dr.FilterOption4 = this.cboCustomer.EditValue.ToString();
                 dr.FilterOption5 = this.cboSortBy.EditValue.ToString();
                 dr.FilterOption6 = this.cboSortDirection.EditValue.ToString();
@@ -1614,7 +1614,7 @@ namespace ObveTra
             }
             catch (Exception fe)
             {
-                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6244));
+                objCommon.ErrorLog(fe.Message, fe.StackTrace, GetType().Name, A.StringTable.GetString(6244));
             }
         }
         #endregion "Procedure"

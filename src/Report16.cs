@@ -204,113 +204,113 @@ namespace ObveTra
             // 
             // barToolbarsListItem1
             // 
-            this.barToolbarsListItem1.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2562);
+            this.barToolbarsListItem1.Caption = A.StringTable.GetString(2562);
             this.barToolbarsListItem1.Id = 38;
-            this.barToolbarsListItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2571);
+            this.barToolbarsListItem1.Name = A.StringTable.GetString(2571);
             // 
             // printPreviewBarCheckItem24
             // 
-            this.printPreviewBarCheckItem24.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.printPreviewBarCheckItem24.Caption = A.StringTable.GetString(2682);
             this.printPreviewBarCheckItem24.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)29;
             this.printPreviewBarCheckItem24.Enabled = false;
             this.printPreviewBarCheckItem24.GroupIndex = 1;
-            this.printPreviewBarCheckItem24.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.printPreviewBarCheckItem24.Hint = A.StringTable.GetString(2682);
             this.printPreviewBarCheckItem24.Id = 47;
-            this.printPreviewBarCheckItem24.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2703);
+            this.printPreviewBarCheckItem24.Name = A.StringTable.GetString(2703);
             // 
             // printPreviewBarCheckItem14
             // 
-            this.printPreviewBarCheckItem14.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.printPreviewBarCheckItem14.Caption = A.StringTable.GetString(2612);
             this.printPreviewBarCheckItem14.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)31;
             this.printPreviewBarCheckItem14.Enabled = false;
             this.printPreviewBarCheckItem14.GroupIndex = 1;
-            this.printPreviewBarCheckItem14.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.printPreviewBarCheckItem14.Hint = A.StringTable.GetString(2612);
             this.printPreviewBarCheckItem14.Id = 46;
-            this.printPreviewBarCheckItem14.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2631);
+            this.printPreviewBarCheckItem14.Name = A.StringTable.GetString(2631);
             // 
             // printPreviewBarCheckItem13
             // 
-            this.printPreviewBarCheckItem13.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.printPreviewBarCheckItem13.Caption = A.StringTable.GetString(2148);
             this.printPreviewBarCheckItem13.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)32;
             this.printPreviewBarCheckItem13.Enabled = false;
             this.printPreviewBarCheckItem13.GroupIndex = 1;
-            this.printPreviewBarCheckItem13.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.printPreviewBarCheckItem13.Hint = A.StringTable.GetString(2148);
             this.printPreviewBarCheckItem13.Id = 45;
-            this.printPreviewBarCheckItem13.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2165);
+            this.printPreviewBarCheckItem13.Name = A.StringTable.GetString(2165);
             // 
             // printPreviewSubItem2
             // 
-            this.printPreviewSubItem2.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2216);
+            this.printPreviewSubItem2.Caption = A.StringTable.GetString(2216);
             this.printPreviewSubItem2.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)55;
             this.printPreviewSubItem2.Id = 32;
             this.printPreviewSubItem2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem1),
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem2),
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem3, true)});
-            this.printPreviewSubItem2.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2227);
+            this.printPreviewSubItem2.Name = A.StringTable.GetString(2227);
             // 
             // printPreviewBarItem1
             // 
             this.printPreviewBarItem1.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.printPreviewBarItem1.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2268);
+            this.printPreviewBarItem1.Caption = A.StringTable.GetString(2268);
             this.printPreviewBarItem1.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)6;
             this.printPreviewBarItem1.Enabled = false;
-            this.printPreviewBarItem1.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2287);
+            this.printPreviewBarItem1.Hint = A.StringTable.GetString(2287);
             this.printPreviewBarItem1.Id = 12;
             this.printPreviewBarItem1.ImageIndex = 0;
-            this.printPreviewBarItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2298);
+            this.printPreviewBarItem1.Name = A.StringTable.GetString(2298);
             // 
             // printPreviewBarItem2
             // 
-            this.printPreviewBarItem2.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2339);
+            this.printPreviewBarItem2.Caption = A.StringTable.GetString(2339);
             this.printPreviewBarItem2.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)7;
             this.printPreviewBarItem2.Enabled = false;
-            this.printPreviewBarItem2.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2352);
+            this.printPreviewBarItem2.Hint = A.StringTable.GetString(2352);
             this.printPreviewBarItem2.Id = 13;
             this.printPreviewBarItem2.ImageIndex = 1;
-            this.printPreviewBarItem2.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2375);
+            this.printPreviewBarItem2.Name = A.StringTable.GetString(2375);
             // 
             // printPreviewBarItem3
             // 
             this.printPreviewBarItem3.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
-            this.printPreviewBarItem3.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2416);
+            this.printPreviewBarItem3.Caption = A.StringTable.GetString(2416);
             this.printPreviewBarItem3.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)27;
             this.printPreviewBarItem3.Enabled = false;
-            this.printPreviewBarItem3.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2416);
+            this.printPreviewBarItem3.Hint = A.StringTable.GetString(2416);
             this.printPreviewBarItem3.Id = 29;
             this.printPreviewBarItem3.ImageIndex = 18;
-            this.printPreviewBarItem3.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2453);
+            this.printPreviewBarItem3.Name = A.StringTable.GetString(2453);
             // 
             // printPreviewBarItem4
             // 
             this.printPreviewBarItem4.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.printPreviewBarItem4.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2496);
+            this.printPreviewBarItem4.Caption = A.StringTable.GetString(2496);
             this.printPreviewBarItem4.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)54;
             this.printPreviewBarItem4.Enabled = false;
             this.printPreviewBarItem4.GroupIndex = 100;
             this.printPreviewBarItem4.Id = 37;
-            this.printPreviewBarItem4.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2519);
+            this.printPreviewBarItem4.Name = A.StringTable.GetString(2519);
             // 
             // barStaticItem1
             // 
             this.barStaticItem1.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.barStaticItem1.Id = 1;
-            this.barStaticItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2868);
+            this.barStaticItem1.Name = A.StringTable.GetString(2868);
             this.barStaticItem1.TextAlignment = System.Drawing.StringAlignment.Near;
             // 
             // printPreviewBarCheckItem1
             // 
-            this.printPreviewBarCheckItem1.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.printPreviewBarCheckItem1.Caption = A.StringTable.GetString(3173);
             this.printPreviewBarCheckItem1.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)36;
             this.printPreviewBarCheckItem1.Enabled = false;
             this.printPreviewBarCheckItem1.GroupIndex = 1;
-            this.printPreviewBarCheckItem1.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.printPreviewBarCheckItem1.Hint = A.StringTable.GetString(3173);
             this.printPreviewBarCheckItem1.Id = 42;
-            this.printPreviewBarCheckItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3190);
+            this.printPreviewBarCheckItem1.Name = A.StringTable.GetString(3190);
             // 
             // previewBar2
             // 
-            this.previewBar2.BarName = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2754);
+            this.previewBar2.BarName = A.StringTable.GetString(2754);
             this.previewBar2.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
             this.previewBar2.DockCol = 0;
             this.previewBar2.DockRow = 0;
@@ -325,40 +325,40 @@ namespace ObveTra
             this.previewBar2.OptionsBar.AllowQuickCustomization = false;
             this.previewBar2.OptionsBar.DrawDragBorder = false;
             this.previewBar2.OptionsBar.UseWholeRow = true;
-            this.previewBar2.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2754);
+            this.previewBar2.Text = A.StringTable.GetString(2754);
             // 
             // printPreviewStaticItem1
             // 
             this.printPreviewStaticItem1.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.printPreviewStaticItem1.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2775);
+            this.printPreviewStaticItem1.Caption = A.StringTable.GetString(2775);
             this.printPreviewStaticItem1.Id = 0;
             this.printPreviewStaticItem1.LeftIndent = 1;
-            this.printPreviewStaticItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2798);
+            this.printPreviewStaticItem1.Name = A.StringTable.GetString(2798);
             this.printPreviewStaticItem1.RightIndent = 1;
             this.printPreviewStaticItem1.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.printPreviewStaticItem1.Type = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2845);
+            this.printPreviewStaticItem1.Type = A.StringTable.GetString(2845);
             // 
             // progressBarEditItem1
             // 
             this.progressBarEditItem1.Edit = this.repositoryItemProgressBar1;
             this.progressBarEditItem1.EditHeight = 12;
             this.progressBarEditItem1.Id = 2;
-            this.progressBarEditItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2897);
+            this.progressBarEditItem1.Name = A.StringTable.GetString(2897);
             this.progressBarEditItem1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.progressBarEditItem1.Width = 150;
             // 
             // repositoryItemProgressBar1
             // 
-            this.repositoryItemProgressBar1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2938);
+            this.repositoryItemProgressBar1.Name = A.StringTable.GetString(2938);
             // 
             // printPreviewBarItem5
             // 
-            this.printPreviewBarItem5.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2991);
+            this.printPreviewBarItem5.Caption = A.StringTable.GetString(2991);
             this.printPreviewBarItem5.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)64;
             this.printPreviewBarItem5.Enabled = false;
-            this.printPreviewBarItem5.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2991);
+            this.printPreviewBarItem5.Hint = A.StringTable.GetString(2991);
             this.printPreviewBarItem5.Id = 3;
-            this.printPreviewBarItem5.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3000);
+            this.printPreviewBarItem5.Name = A.StringTable.GetString(3000);
             this.printPreviewBarItem5.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
             // barButtonItem1
@@ -366,166 +366,166 @@ namespace ObveTra
             this.barButtonItem1.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Left;
             this.barButtonItem1.Enabled = false;
             this.barButtonItem1.Id = 4;
-            this.barButtonItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3041);
+            this.barButtonItem1.Name = A.StringTable.GetString(3041);
             // 
             // pageInfoItem
             // 
             this.pageInfoItem.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
             this.pageInfoItem.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pageInfoItem.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3070);
+            this.pageInfoItem.Caption = A.StringTable.GetString(3070);
             this.pageInfoItem.Id = 5;
-            this.pageInfoItem.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3105);
+            this.pageInfoItem.Name = A.StringTable.GetString(3105);
             this.pageInfoItem.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.pageInfoItem.Type = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3152);
+            this.pageInfoItem.Type = A.StringTable.GetString(3152);
             this.pageInfoItem.Width = 40;
             // 
             // printPreviewBarCheckItem18
             // 
-            this.printPreviewBarCheckItem18.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.printPreviewBarCheckItem18.Caption = A.StringTable.GetString(3373);
             this.printPreviewBarCheckItem18.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)35;
             this.printPreviewBarCheckItem18.Enabled = false;
             this.printPreviewBarCheckItem18.GroupIndex = 1;
-            this.printPreviewBarCheckItem18.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.printPreviewBarCheckItem18.Hint = A.StringTable.GetString(3373);
             this.printPreviewBarCheckItem18.Id = 44;
-            this.printPreviewBarCheckItem18.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3392);
+            this.printPreviewBarCheckItem18.Name = A.StringTable.GetString(3392);
             // 
             // printPreviewSubItem5
             // 
-            this.printPreviewSubItem5.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3241);
+            this.printPreviewSubItem5.Caption = A.StringTable.GetString(3241);
             this.printPreviewSubItem5.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)57;
             this.printPreviewSubItem5.Id = 34;
-            this.printPreviewSubItem5.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3264);
+            this.printPreviewSubItem5.Name = A.StringTable.GetString(3264);
             // 
             // printPreviewSubItem3
             // 
-            this.printPreviewSubItem3.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3443);
+            this.printPreviewSubItem3.Caption = A.StringTable.GetString(3443);
             this.printPreviewSubItem3.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)56;
             this.printPreviewSubItem3.Id = 33;
             this.printPreviewSubItem3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewSubItem4, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.barToolbarsListItem1, true)});
-            this.printPreviewSubItem3.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3454);
+            this.printPreviewSubItem3.Name = A.StringTable.GetString(3454);
             // 
             // printPreviewSubItem4
             // 
-            this.printPreviewSubItem4.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3495);
+            this.printPreviewSubItem4.Caption = A.StringTable.GetString(3495);
             this.printPreviewSubItem4.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)52;
             this.printPreviewSubItem4.Id = 35;
             this.printPreviewSubItem4.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem6),
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem4)});
-            this.printPreviewSubItem4.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3520);
+            this.printPreviewSubItem4.Name = A.StringTable.GetString(3520);
             // 
             // printPreviewBarItem6
             // 
             this.printPreviewBarItem6.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.printPreviewBarItem6.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3561);
+            this.printPreviewBarItem6.Caption = A.StringTable.GetString(3561);
             this.printPreviewBarItem6.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)53;
             this.printPreviewBarItem6.Enabled = false;
             this.printPreviewBarItem6.GroupIndex = 100;
             this.printPreviewBarItem6.Id = 36;
-            this.printPreviewBarItem6.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3576);
+            this.printPreviewBarItem6.Name = A.StringTable.GetString(3576);
             // 
             // printPreviewBarCheckItem5
             // 
-            this.printPreviewBarCheckItem5.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.printPreviewBarCheckItem5.Caption = A.StringTable.GetString(3373);
             this.printPreviewBarCheckItem5.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)45;
             this.printPreviewBarCheckItem5.Enabled = false;
             this.printPreviewBarCheckItem5.GroupIndex = 1;
-            this.printPreviewBarCheckItem5.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3373);
+            this.printPreviewBarCheckItem5.Hint = A.StringTable.GetString(3373);
             this.printPreviewBarCheckItem5.Id = 52;
-            this.printPreviewBarCheckItem5.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3687);
+            this.printPreviewBarCheckItem5.Name = A.StringTable.GetString(3687);
             // 
             // printPreviewBarCheckItem2
             // 
-            this.printPreviewBarCheckItem2.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.printPreviewBarCheckItem2.Caption = A.StringTable.GetString(3619);
             this.printPreviewBarCheckItem2.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)34;
             this.printPreviewBarCheckItem2.Enabled = false;
             this.printPreviewBarCheckItem2.GroupIndex = 1;
-            this.printPreviewBarCheckItem2.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.printPreviewBarCheckItem2.Hint = A.StringTable.GetString(3619);
             this.printPreviewBarCheckItem2.Id = 43;
-            this.printPreviewBarCheckItem2.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3636);
+            this.printPreviewBarCheckItem2.Name = A.StringTable.GetString(3636);
             // 
             // printPreviewBarCheckItem9
             // 
-            this.printPreviewBarCheckItem9.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.printPreviewBarCheckItem9.Caption = A.StringTable.GetString(2148);
             this.printPreviewBarCheckItem9.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)42;
             this.printPreviewBarCheckItem9.Enabled = false;
             this.printPreviewBarCheckItem9.GroupIndex = 1;
-            this.printPreviewBarCheckItem9.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2148);
+            this.printPreviewBarCheckItem9.Hint = A.StringTable.GetString(2148);
             this.printPreviewBarCheckItem9.Id = 53;
-            this.printPreviewBarCheckItem9.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3740);
+            this.printPreviewBarCheckItem9.Name = A.StringTable.GetString(3740);
             // 
             // printPreviewBarCheckItem4
             // 
-            this.printPreviewBarCheckItem4.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3846);
+            this.printPreviewBarCheckItem4.Caption = A.StringTable.GetString(3846);
             this.printPreviewBarCheckItem4.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)37;
             this.printPreviewBarCheckItem4.Enabled = false;
             this.printPreviewBarCheckItem4.GroupIndex = 1;
-            this.printPreviewBarCheckItem4.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3846);
+            this.printPreviewBarCheckItem4.Hint = A.StringTable.GetString(3846);
             this.printPreviewBarCheckItem4.Id = 40;
-            this.printPreviewBarCheckItem4.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3865);
+            this.printPreviewBarCheckItem4.Name = A.StringTable.GetString(3865);
             // 
             // printPreviewBarCheckItem11
             // 
-            this.printPreviewBarCheckItem11.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.printPreviewBarCheckItem11.Caption = A.StringTable.GetString(3173);
             this.printPreviewBarCheckItem11.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)46;
             this.printPreviewBarCheckItem11.Enabled = false;
             this.printPreviewBarCheckItem11.GroupIndex = 1;
-            this.printPreviewBarCheckItem11.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3173);
+            this.printPreviewBarCheckItem11.Hint = A.StringTable.GetString(3173);
             this.printPreviewBarCheckItem11.Id = 50;
-            this.printPreviewBarCheckItem11.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3793);
+            this.printPreviewBarCheckItem11.Name = A.StringTable.GetString(3793);
             // 
             // printPreviewBarCheckItem7
             // 
-            this.printPreviewBarCheckItem7.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.printPreviewBarCheckItem7.Caption = A.StringTable.GetString(3916);
             this.printPreviewBarCheckItem7.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)33;
             this.printPreviewBarCheckItem7.Enabled = false;
             this.printPreviewBarCheckItem7.GroupIndex = 1;
-            this.printPreviewBarCheckItem7.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.printPreviewBarCheckItem7.Hint = A.StringTable.GetString(3916);
             this.printPreviewBarCheckItem7.Id = 41;
-            this.printPreviewBarCheckItem7.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3933);
+            this.printPreviewBarCheckItem7.Name = A.StringTable.GetString(3933);
             // 
             // printPreviewBarCheckItem10
             // 
-            this.printPreviewBarCheckItem10.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.printPreviewBarCheckItem10.Caption = A.StringTable.GetString(3305);
             this.printPreviewBarCheckItem10.Checked = true;
             this.printPreviewBarCheckItem10.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)30;
             this.printPreviewBarCheckItem10.Enabled = false;
             this.printPreviewBarCheckItem10.GroupIndex = 1;
-            this.printPreviewBarCheckItem10.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.printPreviewBarCheckItem10.Hint = A.StringTable.GetString(3305);
             this.printPreviewBarCheckItem10.Id = 39;
-            this.printPreviewBarCheckItem10.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3322);
+            this.printPreviewBarCheckItem10.Name = A.StringTable.GetString(3322);
             // 
             // printPreviewBarCheckItem20
             // 
-            this.printPreviewBarCheckItem20.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.printPreviewBarCheckItem20.Caption = A.StringTable.GetString(3619);
             this.printPreviewBarCheckItem20.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)44;
             this.printPreviewBarCheckItem20.Enabled = false;
             this.printPreviewBarCheckItem20.GroupIndex = 1;
-            this.printPreviewBarCheckItem20.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3619);
+            this.printPreviewBarCheckItem20.Hint = A.StringTable.GetString(3619);
             this.printPreviewBarCheckItem20.Id = 51;
-            this.printPreviewBarCheckItem20.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4090);
+            this.printPreviewBarCheckItem20.Name = A.StringTable.GetString(4090);
             // 
             // printPreviewBarCheckItem8
             // 
-            this.printPreviewBarCheckItem8.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.printPreviewBarCheckItem8.Caption = A.StringTable.GetString(2612);
             this.printPreviewBarCheckItem8.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)41;
             this.printPreviewBarCheckItem8.Enabled = false;
             this.printPreviewBarCheckItem8.GroupIndex = 1;
-            this.printPreviewBarCheckItem8.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2612);
+            this.printPreviewBarCheckItem8.Hint = A.StringTable.GetString(2612);
             this.printPreviewBarCheckItem8.Id = 54;
-            this.printPreviewBarCheckItem8.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3984);
+            this.printPreviewBarCheckItem8.Name = A.StringTable.GetString(3984);
             // 
             // printPreviewBarCheckItem6
             // 
-            this.printPreviewBarCheckItem6.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.printPreviewBarCheckItem6.Caption = A.StringTable.GetString(2682);
             this.printPreviewBarCheckItem6.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)39;
             this.printPreviewBarCheckItem6.Enabled = false;
             this.printPreviewBarCheckItem6.GroupIndex = 1;
-            this.printPreviewBarCheckItem6.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2682);
+            this.printPreviewBarCheckItem6.Hint = A.StringTable.GetString(2682);
             this.printPreviewBarCheckItem6.Id = 55;
-            this.printPreviewBarCheckItem6.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4037);
+            this.printPreviewBarCheckItem6.Name = A.StringTable.GetString(4037);
             // 
             // printControl1
             // 
@@ -533,20 +533,20 @@ namespace ObveTra
             this.printControl1.ForeColor = System.Drawing.Color.Empty;
             this.printControl1.IsMetric = false;
             this.printControl1.Location = new System.Drawing.Point(0, 61);
-            this.printControl1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4143);
+            this.printControl1.Name = A.StringTable.GetString(4143);
             this.printControl1.Size = new System.Drawing.Size(900, 561);
             this.printControl1.TabIndex = 6;
-            this.printControl1.TooltipFont = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 8.25F);
+            this.printControl1.TooltipFont = new System.Drawing.Font(A.StringTable.GetString(4170), 8.25F);
             // 
             // zoomBarEditItem1
             // 
-            this.zoomBarEditItem1.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4316);
+            this.zoomBarEditItem1.Caption = A.StringTable.GetString(4316);
             this.zoomBarEditItem1.Edit = this.repositoryItemComboBoxZoom;
-            this.zoomBarEditItem1.EditValue = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4325);
+            this.zoomBarEditItem1.EditValue = A.StringTable.GetString(4325);
             this.zoomBarEditItem1.Enabled = false;
-            this.zoomBarEditItem1.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4316);
+            this.zoomBarEditItem1.Hint = A.StringTable.GetString(4316);
             this.zoomBarEditItem1.Id = 20;
-            this.zoomBarEditItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4334);
+            this.zoomBarEditItem1.Name = A.StringTable.GetString(4334);
             this.zoomBarEditItem1.Width = 70;
             // 
             // repositoryItemComboBoxZoom
@@ -555,82 +555,82 @@ namespace ObveTra
             this.repositoryItemComboBoxZoom.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryItemComboBoxZoom.DropDownRows = 11;
-            this.repositoryItemComboBoxZoom.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4245);
+            this.repositoryItemComboBoxZoom.Name = A.StringTable.GetString(4245);
             // 
             // editPageHeaderItem1
             // 
-            this.editPageHeaderItem1.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4183);
+            this.editPageHeaderItem1.Caption = A.StringTable.GetString(4183);
             this.editPageHeaderItem1.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)18;
             this.editPageHeaderItem1.Enabled = false;
-            this.editPageHeaderItem1.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4183);
+            this.editPageHeaderItem1.Hint = A.StringTable.GetString(4183);
             this.editPageHeaderItem1.Id = 24;
             this.editPageHeaderItem1.ImageIndex = 9;
-            this.editPageHeaderItem1.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4202);
+            this.editPageHeaderItem1.Name = A.StringTable.GetString(4202);
             // 
             // printPreviewBarItem7
             // 
-            this.printPreviewBarItem7.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4367);
+            this.printPreviewBarItem7.Caption = A.StringTable.GetString(4367);
             this.printPreviewBarItem7.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)12;
             this.printPreviewBarItem7.Enabled = false;
-            this.printPreviewBarItem7.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4367);
+            this.printPreviewBarItem7.Hint = A.StringTable.GetString(4367);
             this.printPreviewBarItem7.Id = 19;
             this.printPreviewBarItem7.ImageIndex = 5;
-            this.printPreviewBarItem7.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4384);
+            this.printPreviewBarItem7.Name = A.StringTable.GetString(4384);
             // 
             // printPreviewBarItem8
             // 
-            this.printPreviewBarItem8.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4453);
+            this.printPreviewBarItem8.Caption = A.StringTable.GetString(4453);
             this.printPreviewBarItem8.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)17;
             this.printPreviewBarItem8.Enabled = false;
-            this.printPreviewBarItem8.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4453);
+            this.printPreviewBarItem8.Hint = A.StringTable.GetString(4453);
             this.printPreviewBarItem8.Id = 23;
             this.printPreviewBarItem8.ImageIndex = 8;
-            this.printPreviewBarItem8.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4480);
+            this.printPreviewBarItem8.Name = A.StringTable.GetString(4480);
             // 
             // printPreviewBarItem9
             // 
-            this.printPreviewBarItem9.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4663);
+            this.printPreviewBarItem9.Caption = A.StringTable.GetString(4663);
             this.printPreviewBarItem9.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)21;
             this.printPreviewBarItem9.Enabled = false;
-            this.printPreviewBarItem9.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4663);
+            this.printPreviewBarItem9.Hint = A.StringTable.GetString(4663);
             this.printPreviewBarItem9.Id = 25;
             this.printPreviewBarItem9.ImageIndex = 10;
-            this.printPreviewBarItem9.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4682);
+            this.printPreviewBarItem9.Name = A.StringTable.GetString(4682);
             // 
             // printPreviewBarItem10
             // 
             this.printPreviewBarItem10.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
-            this.printPreviewBarItem10.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4725);
+            this.printPreviewBarItem10.Caption = A.StringTable.GetString(4725);
             this.printPreviewBarItem10.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)22;
             this.printPreviewBarItem10.Enabled = false;
-            this.printPreviewBarItem10.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4725);
+            this.printPreviewBarItem10.Hint = A.StringTable.GetString(4725);
             this.printPreviewBarItem10.Id = 26;
             this.printPreviewBarItem10.ImageIndex = 11;
-            this.printPreviewBarItem10.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4754);
+            this.printPreviewBarItem10.Name = A.StringTable.GetString(4754);
             // 
             // printPreviewBarItem11
             // 
-            this.printPreviewBarItem11.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4797);
+            this.printPreviewBarItem11.Caption = A.StringTable.GetString(4797);
             this.printPreviewBarItem11.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)24;
             this.printPreviewBarItem11.Enabled = false;
-            this.printPreviewBarItem11.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4797);
+            this.printPreviewBarItem11.Hint = A.StringTable.GetString(4797);
             this.printPreviewBarItem11.Id = 8;
             this.printPreviewBarItem11.ImageIndex = 20;
-            this.printPreviewBarItem11.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4810);
+            this.printPreviewBarItem11.Name = A.StringTable.GetString(4810);
             // 
             // printPreviewBarItem12
             // 
-            this.printPreviewBarItem12.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4605);
+            this.printPreviewBarItem12.Caption = A.StringTable.GetString(4605);
             this.printPreviewBarItem12.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)11;
             this.printPreviewBarItem12.Enabled = false;
-            this.printPreviewBarItem12.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4605);
+            this.printPreviewBarItem12.Hint = A.StringTable.GetString(4605);
             this.printPreviewBarItem12.Id = 21;
             this.printPreviewBarItem12.ImageIndex = 4;
-            this.printPreviewBarItem12.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4620);
+            this.printPreviewBarItem12.Name = A.StringTable.GetString(4620);
             // 
             // previewBar3
             // 
-            this.previewBar3.BarName = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4957);
+            this.previewBar3.BarName = A.StringTable.GetString(4957);
             this.previewBar3.DockCol = 0;
             this.previewBar3.DockRow = 0;
             this.previewBar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
@@ -647,38 +647,38 @@ namespace ObveTra
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem9),
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem10, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.printPreviewBarItem3, true)});
-            this.previewBar3.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4957);
+            this.previewBar3.Text = A.StringTable.GetString(4957);
             // 
             // printPreviewBarItem13
             // 
-            this.printPreviewBarItem13.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4541);
+            this.printPreviewBarItem13.Caption = A.StringTable.GetString(4541);
             this.printPreviewBarItem13.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)16;
             this.printPreviewBarItem13.Enabled = false;
-            this.printPreviewBarItem13.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4541);
+            this.printPreviewBarItem13.Hint = A.StringTable.GetString(4541);
             this.printPreviewBarItem13.Id = 22;
             this.printPreviewBarItem13.ImageIndex = 7;
-            this.printPreviewBarItem13.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4562);
+            this.printPreviewBarItem13.Name = A.StringTable.GetString(4562);
             // 
             // printPreviewBarCheckItem12
             // 
-            this.printPreviewBarCheckItem12.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.printPreviewBarCheckItem12.Caption = A.StringTable.GetString(3305);
             this.printPreviewBarCheckItem12.Checked = true;
             this.printPreviewBarCheckItem12.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)40;
             this.printPreviewBarCheckItem12.Enabled = false;
             this.printPreviewBarCheckItem12.GroupIndex = 1;
-            this.printPreviewBarCheckItem12.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3305);
+            this.printPreviewBarCheckItem12.Hint = A.StringTable.GetString(3305);
             this.printPreviewBarCheckItem12.Id = 48;
-            this.printPreviewBarCheckItem12.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4851);
+            this.printPreviewBarCheckItem12.Name = A.StringTable.GetString(4851);
             // 
             // printPreviewBarCheckItem3
             // 
-            this.printPreviewBarCheckItem3.Caption = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.printPreviewBarCheckItem3.Caption = A.StringTable.GetString(3916);
             this.printPreviewBarCheckItem3.Command = (DevExpress.XtraPrinting.PrintingSystemCommand)43;
             this.printPreviewBarCheckItem3.Enabled = false;
             this.printPreviewBarCheckItem3.GroupIndex = 1;
-            this.printPreviewBarCheckItem3.Hint = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(3916);
+            this.printPreviewBarCheckItem3.Hint = A.StringTable.GetString(3916);
             this.printPreviewBarCheckItem3.Id = 49;
-            this.printPreviewBarCheckItem3.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4904);
+            this.printPreviewBarCheckItem3.Name = A.StringTable.GetString(4904);
             // 
             // printBarManager1
             // 
@@ -690,7 +690,7 @@ namespace ObveTra
             this.printBarManager1.DockControls.Add(this.barDockControlLeft);
             this.printBarManager1.DockControls.Add(this.barDockControlRight);
             this.printBarManager1.Form = this;
-            this.printBarManager1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4972))));
+            this.printBarManager1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(A.StringTable.GetString(4972))));
             this.printBarManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.printPreviewStaticItem1,
             this.barStaticItem1,
@@ -745,8 +745,8 @@ namespace ObveTra
             // cboSalesPerson
             // 
             this.cboSalesPerson.Location = new System.Drawing.Point(356, 34);
-            this.cboSalesPerson.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71286);
-            this.cboSalesPerson.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboSalesPerson.Name = A.StringTable.GetString(71286);
+            this.cboSalesPerson.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cboSalesPerson.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.cboSalesPerson.Properties.Appearance.Options.UseFont = true;
             this.cboSalesPerson.Properties.Appearance.Options.UseForeColor = true;
@@ -764,26 +764,26 @@ namespace ObveTra
             this.lblSalesPerson.AutoSize = true;
             this.lblSalesPerson.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.lblSalesPerson.Location = new System.Drawing.Point(7, 37);
-            this.lblSalesPerson.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4427);
+            this.lblSalesPerson.Name = A.StringTable.GetString(4427);
             this.lblSalesPerson.Size = new System.Drawing.Size(38, 14);
             this.lblSalesPerson.TabIndex = 102;
-            this.lblSalesPerson.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4442);
+            this.lblSalesPerson.Text = A.StringTable.GetString(4442);
             // 
             // btnOK
             // 
-            this.btnOK.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnOK.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnOK.Appearance.Options.UseFont = true;
             this.btnOK.Location = new System.Drawing.Point(554, 32);
-            this.btnOK.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5029);
+            this.btnOK.Name = A.StringTable.GetString(5029);
             this.btnOK.Size = new System.Drawing.Size(46, 23);
             this.btnOK.TabIndex = 5;
-            this.btnOK.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5040);
+            this.btnOK.Text = A.StringTable.GetString(5040);
             // 
             // lkpYear
             // 
             this.lkpYear.Location = new System.Drawing.Point(125, 34);
-            this.lkpYear.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71472);
-            this.lkpYear.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lkpYear.Name = A.StringTable.GetString(71472);
+            this.lkpYear.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lkpYear.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.lkpYear.Properties.Appearance.Options.UseFont = true;
             this.lkpYear.Properties.Appearance.Options.UseForeColor = true;
@@ -801,16 +801,16 @@ namespace ObveTra
             this.lblYear.AutoSize = true;
             this.lblYear.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.lblYear.Location = new System.Drawing.Point(273, 37);
-            this.lblYear.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72395);
+            this.lblYear.Name = A.StringTable.GetString(72395);
             this.lblYear.Size = new System.Drawing.Size(79, 14);
             this.lblYear.TabIndex = 104;
-            this.lblYear.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72424);
+            this.lblYear.Text = A.StringTable.GetString(72424);
             // 
             // lkpMonth
             // 
             this.lkpMonth.Location = new System.Drawing.Point(49, 34);
-            this.lkpMonth.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71487);
-            this.lkpMonth.Properties.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lkpMonth.Name = A.StringTable.GetString(71487);
+            this.lkpMonth.Properties.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lkpMonth.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.lkpMonth.Properties.Appearance.Options.UseFont = true;
             this.lkpMonth.Properties.Appearance.Options.UseForeColor = true;
@@ -825,7 +825,7 @@ namespace ObveTra
             // 
             // Report16
             // 
-            this.Appearance.Font = new System.Drawing.Font(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Appearance.Font = new System.Drawing.Font(A.StringTable.GetString(4170), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.Appearance.Options.UseFont = true;
             this.Appearance.Options.UseForeColor = true;
@@ -843,9 +843,9 @@ namespace ObveTra
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5249))));
-            this.Name = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72451);
-            this.Text = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71521);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(A.StringTable.GetString(5249))));
+            this.Name = A.StringTable.GetString(72451);
+            this.Text = A.StringTable.GetString(71521);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBoxZoom)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.printBarManager1)).EndInit();
@@ -888,8 +888,8 @@ namespace ObveTra
                 BindDropDownColumn();
                 BindSalesPerson();
                 DataTable dt = new DataTable();
-                dt.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923));
-                dt.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934));
+                dt.Columns.Add(A.StringTable.GetString(5923));
+                dt.Columns.Add(A.StringTable.GetString(5934));
                 // Years offered run from 2009 through five years after the current year. With the
                 // current year at 2025, that is 2009 to 2030.
                 int intYear = 2009;
@@ -897,8 +897,8 @@ namespace ObveTra
                 while (intYear <= DateTime.Now.Year + 5)
                 {
                     dr = dt.NewRow();
-                    dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = intYear.ToString();
-                    dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = intYear.ToString();
+                    dr[A.StringTable.GetString(5923)] = intYear.ToString();
+                    dr[A.StringTable.GetString(5934)] = intYear.ToString();
                     dt.Rows.Add(dr);
                     intYear++;
                 }
@@ -906,13 +906,13 @@ namespace ObveTra
                 lkpYear.Properties.PopulateColumns();
                 // The value column is hidden, so only the display column shows in the popup.
                 lkpYear.Properties.Columns[0].Visible = false;
-                lkpYear.Properties.DisplayMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934);
-                lkpYear.Properties.ValueMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923);
+                lkpYear.Properties.DisplayMember = A.StringTable.GetString(5934);
+                lkpYear.Properties.ValueMember = A.StringTable.GetString(5923);
                 // The current year is the default. A saved year set below replaces it.
                 lkpYear.EditValue = DateTime.Now.Year.ToString();
 
                 FilterOption objFilterOption = new FilterOption();
-                FilterOptionInfo objFilterOptionInfo = objFilterOption.Get(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72468));
+                FilterOptionInfo objFilterOptionInfo = objFilterOption.Get(A.StringTable.GetString(72468));
                 if (objFilterOptionInfo.FilterOption1 != "")
                 {
                     objCommonFunction.SetComboBoxValue(lkpYear, objFilterOptionInfo.FilterOption1);
@@ -929,7 +929,7 @@ namespace ObveTra
             catch(Exception ex)
             {
                 objCommonFunction.ErrorLog(ex.Message, ex.StackTrace,
-                    this.GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5317));
+                    this.GetType().Name, A.StringTable.GetString(5317));
             }
         }
 
@@ -957,44 +957,44 @@ namespace ObveTra
 				// This replaces the CurrentCulture value read on the line above, so that value is
 				// never used.
 				cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
-				System.Resources.ResourceManager resourceManager1 = new System.Resources.ResourceManager(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5326), System.Reflection.Assembly.GetExecutingAssembly());
-				strTitle = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71561), cultureInfo);
+				System.Resources.ResourceManager resourceManager1 = new System.Resources.ResourceManager(A.StringTable.GetString(5326), System.Reflection.Assembly.GetExecutingAssembly());
+				strTitle = resourceManager1.GetString(A.StringTable.GetString(71561), cultureInfo);
 				this.Text = strTitle;
-				this.lblYear.Text = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(22065), cultureInfo) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5439);
-				strSalesPerson = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71205), cultureInfo);
-				strAll = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71605), cultureInfo);
-				strJan = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71586), cultureInfo);
-				strFeb = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71625), cultureInfo);
-				strMar = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71632), cultureInfo);
-				strApr = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71639), cultureInfo);
-				strMay = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71646), cultureInfo);
-				strJun = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71653), cultureInfo);
-				strJul = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71660), cultureInfo);
-				strAug = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71667), cultureInfo);
-				strSep = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71674), cultureInfo);
-				strOct = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71681), cultureInfo);
-				strNov = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71688), cultureInfo);
-				strDec = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71695), cultureInfo);
-				strMonthOut = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71702), cultureInfo);
+				this.lblYear.Text = resourceManager1.GetString(A.StringTable.GetString(22065), cultureInfo) + A.StringTable.GetString(5439);
+				strSalesPerson = resourceManager1.GetString(A.StringTable.GetString(71205), cultureInfo);
+				strAll = resourceManager1.GetString(A.StringTable.GetString(71605), cultureInfo);
+				strJan = resourceManager1.GetString(A.StringTable.GetString(71586), cultureInfo);
+				strFeb = resourceManager1.GetString(A.StringTable.GetString(71625), cultureInfo);
+				strMar = resourceManager1.GetString(A.StringTable.GetString(71632), cultureInfo);
+				strApr = resourceManager1.GetString(A.StringTable.GetString(71639), cultureInfo);
+				strMay = resourceManager1.GetString(A.StringTable.GetString(71646), cultureInfo);
+				strJun = resourceManager1.GetString(A.StringTable.GetString(71653), cultureInfo);
+				strJul = resourceManager1.GetString(A.StringTable.GetString(71660), cultureInfo);
+				strAug = resourceManager1.GetString(A.StringTable.GetString(71667), cultureInfo);
+				strSep = resourceManager1.GetString(A.StringTable.GetString(71674), cultureInfo);
+				strOct = resourceManager1.GetString(A.StringTable.GetString(71681), cultureInfo);
+				strNov = resourceManager1.GetString(A.StringTable.GetString(71688), cultureInfo);
+				strDec = resourceManager1.GetString(A.StringTable.GetString(71695), cultureInfo);
+				strMonthOut = resourceManager1.GetString(A.StringTable.GetString(71702), cultureInfo);
 
-				string strPageSetup = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4797), cultureInfo);
-				string strPrint = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(2287), cultureInfo);
-				string strShowFirstPage = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5630), cultureInfo);
-				string strPrintDirect = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5645), cultureInfo);
-				string strZoom = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(4316), cultureInfo);
-				string strShowNextPage = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5658), cultureInfo);
-				string strEditPageHeaderFooter = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5687), cultureInfo);
-				string strShowLastPage = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5706), cultureInfo);
-				string strShowWatermark = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5731), cultureInfo);
-				string strShowPrevPage = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5748), cultureInfo);
-				string strShowMarginalHeaders = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5765), cultureInfo);
+				string strPageSetup = resourceManager1.GetString(A.StringTable.GetString(4797), cultureInfo);
+				string strPrint = resourceManager1.GetString(A.StringTable.GetString(2287), cultureInfo);
+				string strShowFirstPage = resourceManager1.GetString(A.StringTable.GetString(5630), cultureInfo);
+				string strPrintDirect = resourceManager1.GetString(A.StringTable.GetString(5645), cultureInfo);
+				string strZoom = resourceManager1.GetString(A.StringTable.GetString(4316), cultureInfo);
+				string strShowNextPage = resourceManager1.GetString(A.StringTable.GetString(5658), cultureInfo);
+				string strEditPageHeaderFooter = resourceManager1.GetString(A.StringTable.GetString(5687), cultureInfo);
+				string strShowLastPage = resourceManager1.GetString(A.StringTable.GetString(5706), cultureInfo);
+				string strShowWatermark = resourceManager1.GetString(A.StringTable.GetString(5731), cultureInfo);
+				string strShowPrevPage = resourceManager1.GetString(A.StringTable.GetString(5748), cultureInfo);
+				string strShowMarginalHeaders = resourceManager1.GetString(A.StringTable.GetString(5765), cultureInfo);
 
 				printPreviewBarItem11.Caption = strPageSetup;
 				printPreviewBarItem11.Hint = strPageSetup;
 				printPreviewBarItem1.Caption = strPrint;
 				printPreviewBarItem1.Hint = strPrint;
 				printPreviewBarItem2.Caption = strPrint;
-				printPreviewBarItem2.Hint = resourceManager1.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5792), cultureInfo);
+				printPreviewBarItem2.Hint = resourceManager1.GetString(A.StringTable.GetString(5792), cultureInfo);
 				printPreviewBarItem7.Caption = strShowFirstPage;
 				printPreviewBarItem7.Hint = strShowFirstPage;
 				printPreviewBarItem12.Caption = strPrintDirect;
@@ -1015,14 +1015,14 @@ namespace ObveTra
 				printPreviewBarItem3.Hint = strShowNextPage;
 
 				// The OK button and the salesperson label come from a second resource set.
-				System.Resources.ResourceManager resourceManager2 = new System.Resources.ResourceManager(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5813), System.Reflection.Assembly.GetExecutingAssembly());
-				btnOK.Text = resourceManager2.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5040), cultureInfo);
-				lblSalesPerson.Text = resourceManager2.GetString(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5884), cultureInfo) + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5439);
+				System.Resources.ResourceManager resourceManager2 = new System.Resources.ResourceManager(A.StringTable.GetString(5813), System.Reflection.Assembly.GetExecutingAssembly());
+				btnOK.Text = resourceManager2.GetString(A.StringTable.GetString(5040), cultureInfo);
+				lblSalesPerson.Text = resourceManager2.GetString(A.StringTable.GetString(5884), cultureInfo) + A.StringTable.GetString(5439);
 			}
 			catch(Exception ex)
 			{
 				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace,
-					this.GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5898));
+					this.GetType().Name, A.StringTable.GetString(5898));
 			}
 			finally
 			{
@@ -1038,78 +1038,78 @@ namespace ObveTra
 			try
 			{
 				DataTable dt = new DataTable();
-				dt.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923));
-				DataColumn col2 = dt.Columns.Add(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934));
+				dt.Columns.Add(A.StringTable.GetString(5923));
+				DataColumn col2 = dt.Columns.Add(A.StringTable.GetString(5934));
 				DataRow dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(30635);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strJan;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(30635);
+				dr[A.StringTable.GetString(5934)] = strJan;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(27410);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strFeb;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(27410);
+				dr[A.StringTable.GetString(5934)] = strFeb;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(33186);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strMar;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(33186);
+				dr[A.StringTable.GetString(5934)] = strMar;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(27371);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strApr;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(27371);
+				dr[A.StringTable.GetString(5934)] = strApr;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(33189);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strMay;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(33189);
+				dr[A.StringTable.GetString(5934)] = strMay;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(33192);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strJun;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(33192);
+				dr[A.StringTable.GetString(5934)] = strJun;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(33195);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strJul;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(33195);
+				dr[A.StringTable.GetString(5934)] = strJul;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(33198);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strAug;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(33198);
+				dr[A.StringTable.GetString(5934)] = strAug;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(37976);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strSep;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(37976);
+				dr[A.StringTable.GetString(5934)] = strSep;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(37979);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strOct;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(37979);
+				dr[A.StringTable.GetString(5934)] = strOct;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(37982);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strNov;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(37982);
+				dr[A.StringTable.GetString(5934)] = strNov;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71709);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strDec;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(71709);
+				dr[A.StringTable.GetString(5934)] = strDec;
 				dt.Rows.Add(dr);
 
 				dr = dt.NewRow();
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923)] = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71714);
-				dr[A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934)] = strMonthOut;
+				dr[A.StringTable.GetString(5923)] = A.StringTable.GetString(71714);
+				dr[A.StringTable.GetString(5934)] = strMonthOut;
 				dt.Rows.Add(dr);
 
 				lkpMonth.Properties.DataSource = dt;
 				lkpMonth.Properties.PopulateColumns();
 				lkpMonth.Properties.Columns[0].Visible = false;
-				lkpMonth.Properties.DisplayMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5934);
-				lkpMonth.Properties.ValueMember = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5923);
+				lkpMonth.Properties.DisplayMember = A.StringTable.GetString(5934);
+				lkpMonth.Properties.ValueMember = A.StringTable.GetString(5923);
 				// The default is selected only if a row's value equals the current month number in
 				// its plain ToString form.
 				lkpMonth.EditValue = DateTime.Now.Month.ToString();
@@ -1117,7 +1117,7 @@ namespace ObveTra
 			catch(Exception ex)
 			{
 				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace,
-					this.GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5317));
+					this.GetType().Name, A.StringTable.GetString(5317));
 			}
 			finally
 			{
@@ -1133,13 +1133,13 @@ namespace ObveTra
 			try
 			{
 				Sales objSales = new Sales();
-				DataSet dsSales = objSales.List("", A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(5968));
-				objCommonFunction.PopulateComboBox2(cboSalesPerson, dsSales, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(22012), A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(21997), true, strSalesPerson);
+				DataSet dsSales = objSales.List("", A.StringTable.GetString(5968));
+				objCommonFunction.PopulateComboBox2(cboSalesPerson, dsSales, A.StringTable.GetString(22012), A.StringTable.GetString(21997), true, strSalesPerson);
 			}
 			catch(Exception ex)
 			{
 				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace,
-					this.GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(71255));
+					this.GetType().Name, A.StringTable.GetString(71255));
 			}
 			finally
 			{
@@ -1235,16 +1235,16 @@ namespace ObveTra
 				DevExpress.XtraReports.UI.XtraReport report = new Report16File();
 				// The year label on the report combines the "all" caption, a separator and the
 				// selected year. It uses the selected year, not the year of each month.
-				string strMonth = strAll + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(25755) + intYear.ToString();
+				string strMonth = strAll + A.StringTable.GetString(25755) + intYear.ToString();
 				// The second argument to FindControl is the ignore-case flag, so the name must
 				// match exactly. The null checks keep the report working if a label is missing
 				// from the layout.
-				DevExpress.XtraReports.UI.XRLabel lblYear = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(120), false);
+				DevExpress.XtraReports.UI.XRLabel lblYear = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(120), false);
 				if(lblYear != null)
 				{
 					lblYear.Text = strMonth;
 				}
-				DevExpress.XtraReports.UI.XRLabel lblTitle = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(139), false);
+				DevExpress.XtraReports.UI.XRLabel lblTitle = (DevExpress.XtraReports.UI.XRLabel)report.FindControl(A.StringTable.GetString(139), false);
 				if(lblTitle != null)
 				{
 					lblTitle.Text = strTitle;
@@ -1264,7 +1264,7 @@ namespace ObveTra
 				// last saved choices in place.
 				FilterOption objFilterOption = new FilterOption();
 				FilterOptionInfo objFilterOptionInfo = new FilterOptionInfo();
-				objFilterOptionInfo.ModuleName = A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72468);
+				objFilterOptionInfo.ModuleName = A.StringTable.GetString(72468);
 				objFilterOptionInfo.FilterOption1 = this.lkpYear.EditValue.ToString();
 				objFilterOptionInfo.FilterOption2 = this.cboSalesPerson.EditValue.ToString();
 				objFilterOptionInfo.FilterOption3 = this.lkpMonth.EditValue.ToString();
@@ -1272,7 +1272,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6244));
+				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.StringTable.GetString(6244));
 			}
 			finally
 			{
@@ -1298,7 +1298,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72479));
+				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.StringTable.GetString(72479));
 			}
 			finally
 			{
@@ -1324,13 +1324,13 @@ namespace ObveTra
 				{
 					// Substring(2, 2) needs a year of at least four digits. A shorter year throws,
 					// and the catch below falls back to the bare month name.
-					strTitle = strMonth + A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(6053) + intIn.ToString().Substring(2, 2);
+					strTitle = strMonth + A.StringTable.GetString(6053) + intIn.ToString().Substring(2, 2);
 				}
 				return strTitle;
 			}
 			catch(Exception ex)
 			{
-				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.c5cc54a622509a38c7731f342616236f1.c989a7cf4a4080df132538dddc5a05b72(72512));
+				objCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.StringTable.GetString(72512));
 				return strMonth;
 			}
 			finally
