@@ -97,9 +97,9 @@ namespace ObveTra
                         // the counter holds 1, three rows get 1, 2 and 3, and the counter ends at
                         // 4.
                         row["COL_CREDIT_NOTE_ID"] = 0;
-                        row["COL_SEQ"] = this.c59c0282a62802e34f7a35e3112720323;
+                        row["COL_SEQ"] = this.S_No;
                         row["COL_CREDIT_NOTE_ITEM_ID"] = 0;
-                        this.c59c0282a62802e34f7a35e3112720323 += 1;
+                        this.S_No += 1;
                     }
                 }
 
@@ -109,8 +109,8 @@ namespace ObveTra
 
                 // The table is bound to the binding source first, and the grid then uses that
                 // binding source.
-                this.c43e9a8edd75374471889b380f4fd401e.DataSource = this.tableItem;
-                c9bd9e989a492efdbf4b13a41b5de7643.DataSource = this.c43e9a8edd75374471889b380f4fd401e;
+                this.documentBindingSource.DataSource = this.tableItem;
+                gridControl1.DataSource = this.documentBindingSource;
 
                 // This flag is set only when loading finishes without an exception.
                 this.c5144b5ed41ada6d04fcfc00a03f254d6 = true;
@@ -176,17 +176,17 @@ namespace ObveTra
                 foreach (DataRow row in tableItem.Rows)
                 {
                     row["COL_CREDIT_NOTE_ID"] = 0;
-                    row["COL_SEQ"] = this.c59c0282a62802e34f7a35e3112720323;
+                    row["COL_SEQ"] = this.S_No;
                     row["COL_CREDIT_NOTE_ITEM_ID"] = 0;
-                    this.c59c0282a62802e34f7a35e3112720323 += 1;
+                    this.S_No += 1;
                 }
 
                 FormatCreditNoteItem();
                 if (this.tableItem.Rows.Count == 1)
                     FormatCreditNoteItem();
 
-                this.c43e9a8edd75374471889b380f4fd401e.DataSource = this.tableItem;
-                c9bd9e989a492efdbf4b13a41b5de7643.DataSource = this.c43e9a8edd75374471889b380f4fd401e;
+                this.documentBindingSource.DataSource = this.tableItem;
+                gridControl1.DataSource = this.documentBindingSource;
                 this.c5144b5ed41ada6d04fcfc00a03f254d6 = true;
             }
             catch (Exception ex)

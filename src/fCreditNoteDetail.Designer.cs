@@ -47,7 +47,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repTax;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repTax1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repItemGLIDLookup;
-        private System.Windows.Forms.BindingSource c43e9a8edd75374471889b380f4fd401e;
+        private System.Windows.Forms.BindingSource documentBindingSource;
         private System.Windows.Forms.Label lblTax1;
         private DevExpress.XtraEditors.TextEdit txtTax1Amount;
         private System.Windows.Forms.Label lblTax2;
@@ -154,7 +154,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtBalanceAmt { get { return txtBalance; } }
         private DevExpress.XtraEditors.DateEdit dteDate { get { return dtDateTime; } }
         private DevExpress.XtraEditors.DateEdit dteDateOrder { get { return dtShippingDateTime; } }
-        private DevExpress.XtraGrid.GridControl c9bd9e989a492efdbf4b13a41b5de7643 { get { return gridControl1; } }
 
         private void InitializeComponent()
         {
@@ -222,7 +221,7 @@ namespace ObveTra
             this.repTax1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.repItemGLIDLookup = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.RepositoryItemHyperLinkProduct = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
-            this.c43e9a8edd75374471889b380f4fd401e = new System.Windows.Forms.BindingSource(this.components);
+            this.documentBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.lblTax1 = new System.Windows.Forms.Label();
             this.txtTax1Amount = new DevExpress.XtraEditors.TextEdit();
             this.lblTax2 = new System.Windows.Forms.Label();
@@ -322,7 +321,7 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.repTax1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repItemGLIDLookup)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RepositoryItemHyperLinkProduct)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c43e9a8edd75374471889b380f4fd401e)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.documentBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtEditCode)).BeginInit();
             this.pnlGeneral.SuspendLayout();
             this.pnlCustomer.SuspendLayout();
@@ -892,7 +891,7 @@ namespace ObveTra
             this.RepositoryItemHyperLinkProduct.Name = "RepositoryItemHyperLinkProduct";
             this.RepositoryItemHyperLinkProduct.Caption = "...";
             // 
-            // c43e9a8edd75374471889b380f4fd401e
+            // documentBindingSource
             // 
             // 
             // 
@@ -1504,7 +1503,7 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.repTax1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repItemGLIDLookup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RepositoryItemHyperLinkProduct)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c43e9a8edd75374471889b380f4fd401e)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.documentBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtEditCode)).EndInit();
             this.pnlGeneral.ResumeLayout(false);
             this.pnlCustomer.ResumeLayout(false);

@@ -26,14 +26,14 @@ namespace ObveTra
                     this.IsDraft = info.IsDraft;
                     this.Code = info.Code;
                     this.txtCode.Text = info.Code;
-                    this.c8d3e04d5a4b658e240ea42211237fb15.DateTime = info.Date;
+                    this.dteDocDate.DateTime = info.Date;
                     // The time is matched as text, so the "HH:mm" form must equal the combo's
                     // entries. For example, 14:00 becomes "14:00".
                     this.cf.SetComboBoxValue(this.cboDateTime, info.Date.ToString("HH:mm"));
-                    this.cf55dde42bd85a99e5f6b2d3387c7dbaa.DateTime = info.ShippingDate;
+                    this.dteShippingDate.DateTime = info.ShippingDate;
                     this.cf.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("HH:mm"));
                 }
-                this.ccb08f5f21d4b8210375eb7b29308287a.Text = info.CurrencyCode;
+                this.cmbCurrencyCode.Text = info.CurrencyCode;
                 this.cf.SetComboBoxValue(this.cboCustomer, info.CustomerID.ToString());
                 // The contact lists depend on the chosen customer, so they are rebound here before
                 // either contact selection is restored.
@@ -44,22 +44,22 @@ namespace ObveTra
                 // handler, that handler applies the customer's default terms, and this line puts
                 // the quote's own terms back.
                 this.cf.SetComboBoxValue(this.cboPaymentTerms, info.PaymentTermsID.ToString());
-                this.c14b6217d234d910b8ecf483e229a0d29.Text = info.PaymentMethod;
-                this.c9335d9fe1769250099d6b85fb1350e58.Text = info.ShippingTerms;
-                this.c033a31ae5b6022424b600a896e762601.Text = info.OrderNo;
+                this.txtPaymentMethod.Text = info.PaymentMethod;
+                this.cmbUM.Text = info.ShippingTerms;
+                this.txtSalesOrderNo.Text = info.OrderNo;
                 this.cf.SetComboBoxValue(this.cboSales, info.SalesID.ToString());
                 // "n2" gives two decimals with group separators in the current culture. For
                 // example, 1234.5 becomes "1,234.50".
-                this.c501bccbf1c202154fcd97db2dac11b61.Text = info.SubTotal.ToString("n2");
-                this.ca473e4e54d9f97ec5f773d37dfb749cd.Text = info.Discount.ToString("n2");
-                this.c2c8ab163d1ade3f2bae60c988b3cb720.Text = info.TotalTax1.ToString("n2");
-                this.ca08783e2cf5e92db7f1494c05f33ee68.Text = info.TotalTax2.ToString("n2");
-                this.c2e5032ec3cf93764f9e41cd802785c79.Text = info.TotalTax3.ToString("n2");
-                this.cca669b658ed9a020cc73cf72c470bf8f.Text = info.Shipping.ToString("n2");
-                this.c8811a6ed0d664f778f977db240476212.Text = info.Total.ToString("n2");
-                this.c275944f91079f42c7fec059d7a575f5c.Text = info.Deposit.ToString("n2");
-                this.c7bf6b088b075a49fd2d995d64fc6b5b4.Text = info.Balance.ToString("n2");
-                this.c14a7c41ad1e21b179c44440d01c1c428.Text = info.Note;
+                this.txtSubTotal.Text = info.SubTotal.ToString("n2");
+                this.txtDiscount.Text = info.Discount.ToString("n2");
+                this.txtTax.Text = info.TotalTax1.ToString("n2");
+                this.txtTax2.Text = info.TotalTax2.ToString("n2");
+                this.txtTax3.Text = info.TotalTax3.ToString("n2");
+                this.txtShipping.Text = info.Shipping.ToString("n2");
+                this.txtTotal.Text = info.Total.ToString("n2");
+                this.txtDeposit.Text = info.Deposit.ToString("n2");
+                this.txtBalance.Text = info.Balance.ToString("n2");
+                this.txtRemark.Text = info.Note;
                 // The grid binds last. A copy renumbers its rows there, which relies on IsCopy
                 // already being set.
                 this.BindQuotationGridControl(pQuotationID);
@@ -75,28 +75,28 @@ namespace ObveTra
             try
             {
                 QuotationItem quotationItem = new QuotationItem();
-                this.cadc5f6f63750b1096bd1fa4f33c11826 = quotationItem.List(quotationID).Tables[0];
+                this.dtbDetail = quotationItem.List(quotationID).Tables[0];
                 // A copied quote's rows must save as new items. Their quote and item IDs are
                 // zeroed, and the rows are renumbered from the form's running counter.
                 if (this.IsCopy)
                 {
-                    foreach (DataRow row in this.cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                    foreach (DataRow row in this.dtbDetail.Rows)
                     {
                         row["QuotationID"] = 0;
-                        row["Seq"] = this.c59c0282a62802e34f7a35e3112720323;
+                        row["Seq"] = this.S_No;
                         row["QuotationItemID"] = 0;
                         // The counter keeps advancing, so rows added later continue the numbering.
-                        this.c59c0282a62802e34f7a35e3112720323++;
+                        this.S_No++;
                     }
                 }
                 // This is called once more when the list has exactly one row.
-                this.c7db3ffa6478cef8f8e6fa2fe7954fffd();
-                if (this.cadc5f6f63750b1096bd1fa4f33c11826.Rows.Count == 1)
+                this.AddNewRow();
+                if (this.dtbDetail.Rows.Count == 1)
                 {
-                    this.c7db3ffa6478cef8f8e6fa2fe7954fffd();
+                    this.AddNewRow();
                 }
-                this.c43e9a8edd75374471889b380f4fd401e.DataSource = this.cadc5f6f63750b1096bd1fa4f33c11826;
-                this.c9bd9e989a492efdbf4b13a41b5de7643.DataSource = this.c43e9a8edd75374471889b380f4fd401e;
+                this.documentBindingSource.DataSource = this.dtbDetail;
+                this.gridControl1.DataSource = this.documentBindingSource;
                 // This flag is set only when binding gets this far. An exception leaves it
                 // unchanged.
                 this.c5144b5ed41ada6d04fcfc00a03f254d6 = true;
@@ -378,7 +378,7 @@ namespace ObveTra
                     e.Appearance.BackColor = Color.White;
                 }
                 // Selected rows are shown in bold, except in the two named columns.
-                if (this.cf26a508dfe4f9d57a22a65c417540311.IsRowSelected(e.RowHandle) && ((e.Column.Name != "cb7b5c499e0c3beedffae8238c8235220") && (e.Column.Name != "ccc53c59803d15b4ad5e1090171dba0a8")))
+                if (this.gridView1.IsRowSelected(e.RowHandle) && ((e.Column.Name != "cb7b5c499e0c3beedffae8238c8235220") && (e.Column.Name != "ccc53c59803d15b4ad5e1090171dba0a8")))
                 {
                     // The bold font is built from the cell's current font, so size and family are
                     // kept.

@@ -23,16 +23,16 @@ namespace ObveTra
         {
             try
             {
-                if (cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID") == null)
+                if (gridView1.GetFocusedRowCellValue("ProductID") == null)
                     return;
-                int pID = cf.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("ProductID").ToString());
-                int grpID = cf.GetInteger(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("GroupID").ToString());
+                int pID = cf.GetInteger(gridView1.GetFocusedRowCellValue("ProductID").ToString());
+                int grpID = cf.GetInteger(gridView1.GetFocusedRowCellValue("GroupID").ToString());
 
                 DataRow tmpRow = null;
                 // The flag is cleared while rows are removed or added and set again only once the
                 // table is consistent; on an exception it stays false.
                 c5144b5ed41ada6d04fcfc00a03f254d6 = false;
-                foreach (DataRow row in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                foreach (DataRow row in dtbDetail.Rows)
                 {
                     // Only the last matching row is kept in tmpRow, so if several rows share the
                     // same ProductID and GroupID, only the last one is removed.
@@ -42,13 +42,13 @@ namespace ObveTra
                     }
                 }
                 if (tmpRow != null)
-                    cadc5f6f63750b1096bd1fa4f33c11826.Rows.Remove(tmpRow);
+                    dtbDetail.Rows.Remove(tmpRow);
 
                 c5144b5ed41ada6d04fcfc00a03f254d6 = true;
                 CalculateTotal();
                 // When one row is left, a new blank row is appended after the removal, so the grid
                 // never sits empty.
-                if (cf26a508dfe4f9d57a22a65c417540311.RowCount == 1)
+                if (gridView1.RowCount == 1)
                     AddNewRow();
             }
             catch (Exception ex)
@@ -66,14 +66,14 @@ namespace ObveTra
             {
                 c5144b5ed41ada6d04fcfc00a03f254d6 = false;
 
-                DataRow r = cadc5f6f63750b1096bd1fa4f33c11826.NewRow();
+                DataRow r = dtbDetail.NewRow();
                 r["InventoryID"] = 0;
                 // The row takes the next Seq after the highest one; the running counter (which
                 // numbers copied rows) advances as well.
                 r["Seq"] = GetMaxItemOrder();
-                c59c0282a62802e34f7a35e3112720323++;
+                S_No++;
 
-                cadc5f6f63750b1096bd1fa4f33c11826.Rows.Add(r);
+                dtbDetail.Rows.Add(r);
                 c5144b5ed41ada6d04fcfc00a03f254d6 = true;
             }
             catch (Exception ex)
@@ -91,7 +91,7 @@ namespace ObveTra
             try
             {
                 int itemOrder = 0;
-                DataView dView = cadc5f6f63750b1096bd1fa4f33c11826.DefaultView;
+                DataView dView = dtbDetail.DefaultView;
                 if (dView.Count > 0)
                 {
                     // This sets Sort on the table's shared DefaultView, not on a copy, so every
@@ -117,11 +117,11 @@ namespace ObveTra
         {
             try
             {
-                if (cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("InventoryID") == null)
+                if (gridView1.GetFocusedRowCellValue("InventoryID") == null)
                     return;
                 // int.Parse throws on a non-numeric InventoryID and sends control to the catch
                 // block, unlike the GetInteger calls used elsewhere.
-                int currentGroupID = int.Parse(cf26a508dfe4f9d57a22a65c417540311.GetFocusedRowCellValue("InventoryID").ToString());
+                int currentGroupID = int.Parse(gridView1.GetFocusedRowCellValue("InventoryID").ToString());
 
                 fInventoryFind find = new fInventoryFind();
                 find.ShowDialog();
@@ -150,36 +150,36 @@ namespace ObveTra
                             // A new product always starts with quantity 1 and zero discount and
                             // amount; the tax levels are set only when the search returned a
                             // non-empty value.
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("InventoryID", gID);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("ItemCode", gArrInven[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("ItemDescription", gArrName[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Quantity", 1d);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Unit", gArrUnit[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("UnitPrice", gArrPrice[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("DiscountAmount", 0);
-                            cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("Amount", 0);
+                            gridView1.SetFocusedRowCellValue("InventoryID", gID);
+                            gridView1.SetFocusedRowCellValue("ItemCode", gArrInven[iCount]);
+                            gridView1.SetFocusedRowCellValue("ItemDescription", gArrName[iCount]);
+                            gridView1.SetFocusedRowCellValue("Quantity", 1d);
+                            gridView1.SetFocusedRowCellValue("Unit", gArrUnit[iCount]);
+                            gridView1.SetFocusedRowCellValue("UnitPrice", gArrPrice[iCount]);
+                            gridView1.SetFocusedRowCellValue("DiscountAmount", 0);
+                            gridView1.SetFocusedRowCellValue("Amount", 0);
                             if (gArrLocalPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("TaxCode", gArrLocalPrice[iCount]);
+                                gridView1.SetFocusedRowCellValue("TaxCode", gArrLocalPrice[iCount]);
                             if (gArrOutPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetFocusedRowCellValue("TaxCode2", gArrOutPrice[iCount]);
+                                gridView1.SetFocusedRowCellValue("TaxCode2", gArrOutPrice[iCount]);
                         }
                         else
                         {
                             // Each later item fills the last row, which is blank, and then
                             // appends a new blank row.
-                            currentRow = cf26a508dfe4f9d57a22a65c417540311.RowCount - 1;
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "InventoryID", gID);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ItemCode", gArrInven[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "ItemDescription", gArrName[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Quantity", 1d);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Unit", gArrUnit[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "UnitPrice", gArrPrice[iCount]);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "DiscountAmount", 0);
-                            cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "Amount", 0);
+                            currentRow = gridView1.RowCount - 1;
+                            gridView1.SetRowCellValue(currentRow, "InventoryID", gID);
+                            gridView1.SetRowCellValue(currentRow, "ItemCode", gArrInven[iCount]);
+                            gridView1.SetRowCellValue(currentRow, "ItemDescription", gArrName[iCount]);
+                            gridView1.SetRowCellValue(currentRow, "Quantity", 1d);
+                            gridView1.SetRowCellValue(currentRow, "Unit", gArrUnit[iCount]);
+                            gridView1.SetRowCellValue(currentRow, "UnitPrice", gArrPrice[iCount]);
+                            gridView1.SetRowCellValue(currentRow, "DiscountAmount", 0);
+                            gridView1.SetRowCellValue(currentRow, "Amount", 0);
                             if (gArrLocalPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "TaxCode", gArrLocalPrice[iCount]);
+                                gridView1.SetRowCellValue(currentRow, "TaxCode", gArrLocalPrice[iCount]);
                             if (gArrOutPrice[iCount] != "")
-                                cf26a508dfe4f9d57a22a65c417540311.SetRowCellValue(currentRow, "TaxCode2", gArrOutPrice[iCount]);
+                                gridView1.SetRowCellValue(currentRow, "TaxCode2", gArrOutPrice[iCount]);
                             AddNewRow();
                         }
                         iCount++;
@@ -201,14 +201,14 @@ namespace ObveTra
             try
             {
                 Decimal total = 0;
-                foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                foreach (DataRow r in dtbDetail.Rows)
                 {
                     total += cf.GetDecimal(r["Amount"].ToString());
                 }
                 // "n2" is the format BindData shows amounts in, so for example 1234.5 shows as
                 // "1,234.50". GetDecimal must be able to read these formatted strings back,
                 // because CalculateSum and Save parse them.
-                c501bccbf1c202154fcd97db2dac11b61.Text = total.ToString("n2");
+                txtSubTotal.Text = total.ToString("n2");
                 CalculateDiscount();
                 CalculateTax();
                 CalculateSum();
@@ -225,12 +225,12 @@ namespace ObveTra
             try
             {
                 Decimal discount = 0;
-                foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                foreach (DataRow r in dtbDetail.Rows)
                 {
                     discount += cf.GetDecimal(r["DiscountAmount"].ToString());
                 }
 
-                ca473e4e54d9f97ec5f773d37dfb749cd.Text = discount.ToString("n2");
+                txtDiscount.Text = discount.ToString("n2");
             }
             catch (Exception ex)
             {
@@ -252,7 +252,7 @@ namespace ObveTra
                 Decimal tax2 = 0;
                 Decimal tax3 = 0;
 
-                foreach (DataRow r in cadc5f6f63750b1096bd1fa4f33c11826.Rows)
+                foreach (DataRow r in dtbDetail.Rows)
                 {
                     Decimal rowAmount = cf.GetDecimal(r["Amount"].ToString());
                     int tax1Level = cf.GetInteger(r["TaxCode"].ToString());
@@ -263,15 +263,15 @@ namespace ObveTra
                         case 1:
                             // Example: an amount of 200 at a rate of 7.5 gives 200 * 7.5 / 100 =
                             // 15, which is added to tax bucket 1.
-                            tax = (rowAmount * cef7fce5cb7b42acdfaafb7b8fddde680) / 100;
+                            tax = (rowAmount * decTaxPercent1) / 100;
                             tax1 += tax;
                             break;
                         case 2:
-                            tax = (rowAmount * c26ff52947c7a19eb6d1973bbdef11890) / 100;
+                            tax = (rowAmount * decTaxPercent2) / 100;
                             tax2 += tax;
                             break;
                         case 3:
-                            tax = (rowAmount * c394306c972dbb97876d43b06ee0074d5) / 100;
+                            tax = (rowAmount * decTaxPercent3) / 100;
                             tax3 += tax;
                             break;
                     }
@@ -279,22 +279,22 @@ namespace ObveTra
                     switch (tax2Level)
                     {
                         case 1:
-                            tax = (rowAmount * cef7fce5cb7b42acdfaafb7b8fddde680) / 100;
+                            tax = (rowAmount * decTaxPercent1) / 100;
                             tax1 += tax;
                             break;
                         case 2:
-                            tax = (rowAmount * c26ff52947c7a19eb6d1973bbdef11890) / 100;
+                            tax = (rowAmount * decTaxPercent2) / 100;
                             tax2 += tax;
                             break;
                         case 3:
-                            tax = (rowAmount * c394306c972dbb97876d43b06ee0074d5) / 100;
+                            tax = (rowAmount * decTaxPercent3) / 100;
                             tax3 += tax;
                             break;
                     }
                 }
-                c2c8ab163d1ade3f2bae60c988b3cb720.Text = tax1.ToString("n2");
-                ca08783e2cf5e92db7f1494c05f33ee68.Text = tax2.ToString("n2");
-                c2e5032ec3cf93764f9e41cd802785c79.Text = tax3.ToString("n2");
+                txtTax.Text = tax1.ToString("n2");
+                txtTax2.Text = tax2.ToString("n2");
+                txtTax3.Text = tax3.ToString("n2");
 
             }
             catch (Exception ex)
@@ -328,13 +328,13 @@ namespace ObveTra
                 // Non-empty text that is not a valid currency value is rejected: the field is
                 // cleared and refocused. An empty field is accepted without a message and counts
                 // as 0 when it is summed.
-                if (!cf.IsCurrency(ca473e4e54d9f97ec5f773d37dfb749cd.Text))
+                if (!cf.IsCurrency(txtDiscount.Text))
                 {
-                    if (ca473e4e54d9f97ec5f773d37dfb749cd.Text != "")
+                    if (txtDiscount.Text != "")
                     {
                         XtraMessageBox.Show(c360093435b6056027855f5d4d7754e75, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ca473e4e54d9f97ec5f773d37dfb749cd.Text = "";
-                        ca473e4e54d9f97ec5f773d37dfb749cd.Focus();
+                        txtDiscount.Text = "";
+                        txtDiscount.Focus();
                     }
                 }
                 CalculateSum();
@@ -349,13 +349,13 @@ namespace ObveTra
         {
             try
             {
-                if (!cf.IsCurrency(cca669b658ed9a020cc73cf72c470bf8f.Text))
+                if (!cf.IsCurrency(txtShipping.Text))
                 {
-                    if (cca669b658ed9a020cc73cf72c470bf8f.Text != "")
+                    if (txtShipping.Text != "")
                     {
                         DialogResult result = XtraMessageBox.Show(cb91a8b0cb89c6f9f18f1f04f93352666, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cca669b658ed9a020cc73cf72c470bf8f.Text = "";
-                        cca669b658ed9a020cc73cf72c470bf8f.Focus();
+                        txtShipping.Text = "";
+                        txtShipping.Focus();
                     }
                 }
                 CalculateSum();
@@ -374,15 +374,15 @@ namespace ObveTra
         {
             try
             {
-                Decimal tv1 = cf.GetDecimal(c501bccbf1c202154fcd97db2dac11b61.Text);
-                Decimal tv2 = cf.GetDecimal(c2c8ab163d1ade3f2bae60c988b3cb720.Text);
-                Decimal tv3 = cf.GetDecimal(ca08783e2cf5e92db7f1494c05f33ee68.Text);
-                Decimal tv4 = cf.GetDecimal(c2e5032ec3cf93764f9e41cd802785c79.Text);
-                Decimal tv5 = cf.GetDecimal(cca669b658ed9a020cc73cf72c470bf8f.Text);
+                Decimal tv1 = cf.GetDecimal(txtSubTotal.Text);
+                Decimal tv2 = cf.GetDecimal(txtTax.Text);
+                Decimal tv3 = cf.GetDecimal(txtTax2.Text);
+                Decimal tv4 = cf.GetDecimal(txtTax3.Text);
+                Decimal tv5 = cf.GetDecimal(txtShipping.Text);
                 // Example: subtotal 10, taxes 5, 3 and 0, and shipping of 2 give 20.
                 Decimal total = tv1 + tv2 + tv3 + tv4 + tv5;
 
-                c8811a6ed0d664f778f977db240476212.Text = total.ToString("n2");
+                txtTotal.Text = total.ToString("n2");
                 CalculateDiffer();
             }
             catch (Exception ex)
@@ -395,13 +395,13 @@ namespace ObveTra
         {
             try
             {
-                if (!cf.IsCurrency(c275944f91079f42c7fec059d7a575f5c.Text))
+                if (!cf.IsCurrency(txtDeposit.Text))
                 {
-                    if (c275944f91079f42c7fec059d7a575f5c.Text != "")
+                    if (txtDeposit.Text != "")
                     {
                         DialogResult result = XtraMessageBox.Show(cd790ee6f7ff907fe1cf761f78d3b12c5, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        c275944f91079f42c7fec059d7a575f5c.Text = "";
-                        c275944f91079f42c7fec059d7a575f5c.Focus();
+                        txtDeposit.Text = "";
+                        txtDeposit.Focus();
                     }
                 }
                 // Only the final balance depends on this field, so the sum is not recalculated
@@ -418,13 +418,13 @@ namespace ObveTra
         {
             try
             {
-                decimal leftover = cf.GetDecimal(c8811a6ed0d664f778f977db240476212.Text);
-                decimal discount = cf.GetDecimal(c275944f91079f42c7fec059d7a575f5c.Text);
+                decimal leftover = cf.GetDecimal(txtTotal.Text);
+                decimal discount = cf.GetDecimal(txtDeposit.Text);
 
                 // Example: a sum of 120 minus an entered 20 gives 100, and the result can be
                 // negative if the deduction is larger than the sum.
                 decimal tmp = leftover - discount;
-                c7bf6b088b075a49fd2d995d64fc6b5b4.Text = tmp.ToString("n2");
+                txtBalance.Text = tmp.ToString("n2");
             }
             catch (Exception ex)
             {

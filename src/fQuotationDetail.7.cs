@@ -75,11 +75,11 @@ namespace ObveTra
                 fLargeNote note1 = new fLargeNote();
                 // The larger editor starts from the current note, and the text is copied back only
                 // on OK, so Cancel leaves the note unchanged.
-                note1.txtNote.Text = this.c14a7c41ad1e21b179c44440d01c1c428.Text;
+                note1.txtNote.Text = this.txtRemark.Text;
                 DialogResult result1 = note1.ShowDialog();
                 if (result1 == DialogResult.OK)
                 {
-                    this.c14a7c41ad1e21b179c44440d01c1c428.Text = note1.txtNote.Text;
+                    this.txtRemark.Text = note1.txtNote.Text;
                 }
             }
             catch (Exception exception1)

@@ -58,55 +58,28 @@ namespace ObveTra
 
         // The names the other parts use for the controls and values above.
         private DataTable dtb { get { return dtbDetail; } }
-        private DataTable cadc5f6f63750b1096bd1fa4f33c11826 { get { return dtbDetail; } set { dtbDetail = value; } }
-        private int c59c0282a62802e34f7a35e3112720323 { get { return S_No; } set { S_No = value; } }
-        private decimal cef7fce5cb7b42acdfaafb7b8fddde680 { get { return decTaxPercent1; } }
-        private decimal c26ff52947c7a19eb6d1973bbdef11890 { get { return decTaxPercent2; } }
-        private decimal c394306c972dbb97876d43b06ee0074d5 { get { return decTaxPercent3; } }
         private string taxName1 { get { return strTaxName1; } }
         private string taxName2 { get { return strTaxName2; } }
         private string taxName3 { get { return strTaxName3; } }
         private DevExpress.XtraGrid.Views.Grid.GridView grvDetail { get { return gridView1; } }
-        private DevExpress.XtraGrid.Views.Grid.GridView cf26a508dfe4f9d57a22a65c417540311 { get { return gridView1; } }
-        private DevExpress.XtraGrid.GridControl c9bd9e989a492efdbf4b13a41b5de7643 { get { return gridControl1; } }
-        private BindingSource c43e9a8edd75374471889b380f4fd401e { get { return documentBindingSource; } }
         private DevExpress.XtraEditors.DateEdit dteDate { get { return dteDocDate; } }
         private DevExpress.XtraEditors.DateEdit dteQuotationDate { get { return dteDocDate; } }
-        private DevExpress.XtraEditors.DateEdit c8d3e04d5a4b658e240ea42211237fb15 { get { return dteDocDate; } }
         // The expiry date InitForm sets is the date Save and BindData keep as the quotation's ShippingDate.
         private DevExpress.XtraEditors.DateEdit dteExpiryDate { get { return dteShippingDate; } }
-        private DevExpress.XtraEditors.DateEdit cf55dde42bd85a99e5f6b2d3387c7dbaa { get { return dteShippingDate; } }
         private DevExpress.XtraEditors.ComboBoxEdit cboCurrency { get { return cmbCurrencyCode; } }
-        private DevExpress.XtraEditors.ComboBoxEdit ccb08f5f21d4b8210375eb7b29308287a { get { return cmbCurrencyCode; } }
-        private DevExpress.XtraEditors.ComboBoxEdit c9335d9fe1769250099d6b85fb1350e58 { get { return cmbUM; } }
         private DevExpress.XtraEditors.TextEdit cboPaymentTermsName { get { return txtPaymentMethod; } }
-        private DevExpress.XtraEditors.TextEdit c14b6217d234d910b8ecf483e229a0d29 { get { return txtPaymentMethod; } }
         private DevExpress.XtraEditors.TextEdit txtOrderNo { get { return txtSalesOrderNo; } }
-        private DevExpress.XtraEditors.TextEdit c033a31ae5b6022424b600a896e762601 { get { return txtSalesOrderNo; } }
         private DevExpress.XtraEditors.MemoEdit memMemo { get { return txtRemark; } }
         private DevExpress.XtraEditors.MemoEdit txtNote { get { return txtRemark; } }
-        private DevExpress.XtraEditors.MemoEdit c14a7c41ad1e21b179c44440d01c1c428 { get { return txtRemark; } }
-        private DevExpress.XtraEditors.TextEdit c501bccbf1c202154fcd97db2dac11b61 { get { return txtSubTotal; } }
         private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC { get { return txtSubTotal; } }
         private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC0 { get { return txtSubTotal; } }
         private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC5 { get { return txtSubTotal; } }
-        private DevExpress.XtraEditors.TextEdit ca473e4e54d9f97ec5f773d37dfb749cd { get { return txtDiscount; } }
-        private DevExpress.XtraEditors.TextEdit c2c8ab163d1ade3f2bae60c988b3cb720 { get { return txtTax; } }
         private DevExpress.XtraEditors.TextEdit txtTaxAmountOC { get { return txtTax; } }
-        private DevExpress.XtraEditors.TextEdit ca08783e2cf5e92db7f1494c05f33ee68 { get { return txtTax2; } }
         private DevExpress.XtraEditors.TextEdit txtTaxAmountOC0 { get { return txtTax2; } }
-        private DevExpress.XtraEditors.TextEdit c2e5032ec3cf93764f9e41cd802785c79 { get { return txtTax3; } }
         private DevExpress.XtraEditors.TextEdit txtTaxAmountOC5 { get { return txtTax3; } }
-        private DevExpress.XtraEditors.TextEdit cca669b658ed9a020cc73cf72c470bf8f { get { return txtShipping; } }
-        private DevExpress.XtraEditors.TextEdit c8811a6ed0d664f778f977db240476212 { get { return txtTotal; } }
         private DevExpress.XtraEditors.TextEdit txtTotalAmountOC { get { return txtTotal; } }
         private DevExpress.XtraEditors.TextEdit txtTotalAmountOC0 { get { return txtTotal; } }
         private DevExpress.XtraEditors.TextEdit txtTotalAmountOC5 { get { return txtTotal; } }
-        private DevExpress.XtraEditors.TextEdit c275944f91079f42c7fec059d7a575f5c { get { return txtDeposit; } }
-        private DevExpress.XtraEditors.TextEdit c7bf6b088b075a49fd2d995d64fc6b5b4 { get { return txtBalance; } }
-
-        // The item grid keeps one blank row to type into (BindQuotationGridControl's name for AddNewRow).
-        private void c7db3ffa6478cef8f8e6fa2fe7954fffd() { AddNewRow(); }
 
         private void InitInventoryGrid() { gridControl1.DataSource = documentBindingSource; }
 
