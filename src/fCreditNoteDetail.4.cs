@@ -262,7 +262,7 @@ namespace ObveTra
                     // "0" so the add-new entry does not stay selected.
                     if (this.cboCustomer.EditValue.ToString() == "0")
                     {
-                        DialogResult result1 = XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult result1 = XtraMessageBox.Show(this.selectCustomerFirstMessage, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.cboShippingCustomerContact.EditValue = "0";
                         return;
                     }
@@ -315,7 +315,7 @@ namespace ObveTra
                 {
                     if (this.cboCustomer.EditValue.ToString() == "0")
                     {
-                        XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(this.selectCustomerFirstMessage, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.cboBillingCustomerContact.EditValue = "0";
                     }
                     else

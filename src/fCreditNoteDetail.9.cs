@@ -32,7 +32,7 @@ namespace ObveTra
       {
         DialogResult Result;
         Result = XtraMessageBox.Show(
-          c2403a5bfc6d338fd9f909aff3c157b57 + Environment.NewLine + Environment.NewLine + "Credit Note: " + txtCode.Text + Environment.NewLine + Environment.NewLine,
+          saveChangesMessage + Environment.NewLine + Environment.NewLine + "Credit Note: " + txtCode.Text + Environment.NewLine + Environment.NewLine,
           questionTitle,
           MessageBoxButtons.YesNoCancel,
           MessageBoxIcon.Question
@@ -325,7 +325,7 @@ namespace ObveTra
         string name = (gvAttachment.GetFocusedRowCellValue("Name")).ToString();
         string filename = new Attachment().Get(id).FileURL;
         DialogResult Result;
-        Result = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + "Name: " + name + Environment.NewLine + Environment.NewLine,
+        Result = XtraMessageBox.Show(deleteAttachmentMessage + Environment.NewLine + Environment.NewLine + "Name: " + name + Environment.NewLine + Environment.NewLine,
         questionTitle,
         MessageBoxButtons.YesNo,
         MessageBoxIcon.Question);
@@ -380,8 +380,8 @@ namespace ObveTra
         else
         {
           DialogResult Result;
-          Result = XtraMessageBox.Show(cd18b07083890a7fb9776700bb55210c5,
-          c0271c49b1f42568fc801e72df25672e7,
+          Result = XtraMessageBox.Show(cannotOpenFileMessage,
+          openFileErrorTitle,
           MessageBoxButtons.OK,
           MessageBoxIcon.Stop);
         }
@@ -389,8 +389,8 @@ namespace ObveTra
       catch
       {
         DialogResult Result;
-        Result = XtraMessageBox.Show(cd18b07083890a7fb9776700bb55210c5,
-        c0271c49b1f42568fc801e72df25672e7,
+        Result = XtraMessageBox.Show(cannotOpenFileMessage,
+        openFileErrorTitle,
         MessageBoxButtons.OK,
         MessageBoxIcon.Stop);
       }

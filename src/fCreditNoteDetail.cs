@@ -288,9 +288,9 @@ namespace ObveTra
         private string cbMoreToolTipText = "", cbSaveText = "", cbSaveToolTipText = "", cbTextAdd = "", cbTextEdit = "", cbUploadFileToolTipText = "";
         private string colAmount = "", colItemStr = "", colTaxAmountStr = "", colUOMStr = "", lblCodeStr = "", lblDescription = "", lblOrigin = "", lblUOM = "";
         private string tsbRemovedItemsText = "", mInvalidAmount = "", mInvalidDiscAmount = "", mInvalidDiscPercent = "", mMessageTitle = "";
-        private string cbe9e59a585a01d0d9831bd8c732f873a = "", errorTitle = "", c2403a5bfc6d338fd9f909aff3c157b57 = "";
-        private string questionTitle = "", c89a5306f3dd856cad36d53c725d88971 = "", cd18b07083890a7fb9776700bb55210c5 = "";
-        private string c0271c49b1f42568fc801e72df25672e7 = "", MESSAGE_SAVE_SUCCESS = "", TEXT_SUCCESS = "";
+        private string selectCustomerFirstMessage = "", errorTitle = "", saveChangesMessage = "";
+        private string questionTitle = "", deleteAttachmentMessage = "", cannotOpenFileMessage = "";
+        private string openFileErrorTitle = "", MESSAGE_SAVE_SUCCESS = "", TEXT_SUCCESS = "";
 
         private void fCreditNoteDetail_ClientSizeChanged(object sender, EventArgs e)
         {

@@ -79,7 +79,7 @@ namespace ObveTra
             if (FormHasChanged())
             {
                 DialogResult result2;
-                result2 = XtraMessageBox.Show(c2403a5bfc6d338fd9f909aff3c157b57 + Environment.NewLine + Environment.NewLine + txtCode.Text + Environment.NewLine + Environment.NewLine, questionTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                result2 = XtraMessageBox.Show(saveChangesMessage + Environment.NewLine + Environment.NewLine + txtCode.Text + Environment.NewLine + Environment.NewLine, questionTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 switch (result2)
                 {
                     case DialogResult.Yes:
@@ -467,7 +467,7 @@ namespace ObveTra
                 string FilePath = new Attachment().Get(AttachmentID).FileURL;
 
                 DialogResult result2;
-                result2 = XtraMessageBox.Show(c89a5306f3dd856cad36d53c725d88971 + Environment.NewLine + Environment.NewLine + FileName + Environment.NewLine + Environment.NewLine, questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                result2 = XtraMessageBox.Show(deleteAttachmentMessage + Environment.NewLine + Environment.NewLine + FileName + Environment.NewLine + Environment.NewLine, questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result2 == DialogResult.Yes)
                 {
                     Attachment Item = new Attachment();
@@ -519,14 +519,14 @@ namespace ObveTra
                 else
                 {
                     DialogResult result2;
-                    result2 = XtraMessageBox.Show(cd18b07083890a7fb9776700bb55210c5, c0271c49b1f42568fc801e72df25672e7, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    result2 = XtraMessageBox.Show(cannotOpenFileMessage, openFileErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
 
             }
             catch
             {
-                XtraMessageBox.Show(cd18b07083890a7fb9776700bb55210c5, c0271c49b1f42568fc801e72df25672e7, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(cannotOpenFileMessage, openFileErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion BindAttachment

@@ -127,8 +127,8 @@ namespace ObveTra
 		string MsgUpdateConfirmation = "", SaveConfirmationCap = "", MsgSaveSuccess = "", Success = "";
 		// The number a new invoice is shown (fInvoiceDetail_Load) and a draft's code carries after "AUTO-".
 		string ToBeGenerated = "";
-		string c2403a5bfc6d338fd9f909aff3c157b57 = "", questionTitle = "", c89a5306f3dd856cad36d53c725d88971 = "";
-		string cd18b07083890a7fb9776700bb55210c5 = "", c0271c49b1f42568fc801e72df25672e7 = "";
+		string saveChangesMessage = "", questionTitle = "", deleteAttachmentMessage = "";
+		string cannotOpenFileMessage = "", openFileErrorTitle = "";
 
 		private System.ComponentModel.IContainer components;
 		private TextEdit textEdit1;

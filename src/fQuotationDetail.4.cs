@@ -178,7 +178,7 @@ namespace ObveTra
                     // the user is warned and the selection is reset.
                     if (this.cboCustomer.EditValue.ToString() == "0")
                     {
-                        DialogResult result = XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        DialogResult result = XtraMessageBox.Show(this.selectCustomerFirstMessage, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.cboShippingCustomerContact.EditValue = "0";
                     }
                     else
@@ -234,7 +234,7 @@ namespace ObveTra
                 {
                     if (this.cboCustomer.EditValue.ToString() == "0")
                     {
-                        DialogResult result = XtraMessageBox.Show(this.cbe9e59a585a01d0d9831bd8c732f873a, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        DialogResult result = XtraMessageBox.Show(this.selectCustomerFirstMessage, this.errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.cboBillingCustomerContact.EditValue = "0";
                     }
                     else

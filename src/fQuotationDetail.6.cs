@@ -332,7 +332,7 @@ namespace ObveTra
                 {
                     if (txtDiscount.Text != "")
                     {
-                        XtraMessageBox.Show(c360093435b6056027855f5d4d7754e75, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(invalidDiscountMessage, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         txtDiscount.Text = "";
                         txtDiscount.Focus();
                     }
@@ -353,7 +353,7 @@ namespace ObveTra
                 {
                     if (txtShipping.Text != "")
                     {
-                        DialogResult result = XtraMessageBox.Show(cb91a8b0cb89c6f9f18f1f04f93352666, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult result = XtraMessageBox.Show(invalidShippingMessage, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         txtShipping.Text = "";
                         txtShipping.Focus();
                     }
@@ -399,7 +399,7 @@ namespace ObveTra
                 {
                     if (txtDeposit.Text != "")
                     {
-                        DialogResult result = XtraMessageBox.Show(cd790ee6f7ff907fe1cf761f78d3b12c5, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult result = XtraMessageBox.Show(invalidDepositMessage, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         txtDeposit.Text = "";
                         txtDeposit.Focus();
                     }

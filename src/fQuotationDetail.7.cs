@@ -226,7 +226,7 @@ namespace ObveTra
                 string text2 = this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
                 // The prompt names the attachment by its text column, so the user confirms the row
                 // they see rather than the numeric id.
-                DialogResult result1 = XtraMessageBox.Show(this.c89a5306f3dd856cad36d53c725d88971 + ConstTable.Customer.GetString(26837) + text1 + ConstTable.Customer.GetString(26842), this.questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result1 = XtraMessageBox.Show(this.deleteAttachmentMessage + ConstTable.Customer.GetString(26837) + text1 + ConstTable.Customer.GetString(26842), this.questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result1 == DialogResult.Yes)
                 {
                     Attachment attachment1 = new Attachment();
@@ -272,12 +272,12 @@ namespace ObveTra
                 }
                 else
                 {
-                    DialogResult result1 = XtraMessageBox.Show(this.cd18b07083890a7fb9776700bb55210c5, this.c0271c49b1f42568fc801e72df25672e7, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    DialogResult result1 = XtraMessageBox.Show(this.cannotOpenFileMessage, this.openFileErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             catch
             {
-                DialogResult result1 = XtraMessageBox.Show(this.cd18b07083890a7fb9776700bb55210c5, this.c0271c49b1f42568fc801e72df25672e7, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                DialogResult result1 = XtraMessageBox.Show(this.cannotOpenFileMessage, this.openFileErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
     }

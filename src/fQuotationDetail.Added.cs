@@ -36,9 +36,9 @@ namespace ObveTra
         private string strCode = "", strName = "", strUOM = "", strInValidate = "", strEditInventory = "", strSetInventoryCode = "", strInventoryCode = "";
         private string strNumber = "", isVoucher1 = "", strCodeInvoice = "", strVoucherCulture = "", strTax = "", strDiscount = "", strListPrice = "";
         // Messages (hidden texts, empty).
-        private string c0271c49b1f42568fc801e72df25672e7 = "", c360093435b6056027855f5d4d7754e75 = "", questionTitle = "";
-        private string c89a5306f3dd856cad36d53c725d88971 = "", errorTitle = "", cb91a8b0cb89c6f9f18f1f04f93352666 = "";
-        private string cbe9e59a585a01d0d9831bd8c732f873a = "", cd18b07083890a7fb9776700bb55210c5 = "", cd790ee6f7ff907fe1cf761f78d3b12c5 = "";
+        private string openFileErrorTitle = "", invalidDiscountMessage = "", questionTitle = "";
+        private string deleteAttachmentMessage = "", errorTitle = "", invalidShippingMessage = "";
+        private string selectCustomerFirstMessage = "", cannotOpenFileMessage = "", invalidDepositMessage = "";
         // Taxes InitTax reads from the settings.
         private decimal decTaxPercent1, decTaxPercent2, decTaxPercent3;
         private string strTaxName1 = "", strTaxName2 = "", strTaxName3 = "";
