@@ -113,7 +113,7 @@ namespace ObveTra
                 gridControl1.DataSource = this.documentBindingSource;
 
                 // This flag is set only when loading finishes without an exception.
-                this.c5144b5ed41ada6d04fcfc00a03f254d6 = true;
+                this.isGridReady = true;
             }
             catch (Exception ex)
             {
@@ -187,7 +187,7 @@ namespace ObveTra
 
                 this.documentBindingSource.DataSource = this.tableItem;
                 gridControl1.DataSource = this.documentBindingSource;
-                this.c5144b5ed41ada6d04fcfc00a03f254d6 = true;
+                this.isGridReady = true;
             }
             catch (Exception ex)
             {
@@ -203,7 +203,7 @@ namespace ObveTra
             {
                 // This guard skips the handler while the code below sets the customer itself.
                 // Without it, that assignment would re-enter this handler.
-                if (this.c1d5e06e23673a4ce0d3b65688e542f55)
+                if (this.isSettingCustomer)
                     return;
 
                 // Choosing the add-new entry opens the add dialog. If the dialog is closed without
@@ -229,9 +229,9 @@ namespace ObveTra
                         }
                     }
 
-                    this.c1d5e06e23673a4ce0d3b65688e542f55 = true;
+                    this.isSettingCustomer = true;
                     this.cboCustomer.EditValue = f.CustomerID.ToString();
-                    this.c1d5e06e23673a4ce0d3b65688e542f55 = false;
+                    this.isSettingCustomer = false;
                 }
 
                 this.BindCustomerContact();

@@ -264,7 +264,7 @@ namespace ObveTra
         private DataTable mODI { get { return tableItem; } }
         private GridView gvListView { get { return gridView1; } }
         private int S_No = 1, mRowCount = 1, currentRowTransItem = 1;
-        private bool c5144b5ed41ada6d04fcfc00a03f254d6, c1d5e06e23673a4ce0d3b65688e542f55, insideLoop, mEditLock, isLoaded, isDataLoaded;
+        private bool isGridReady, isSettingCustomer, insideLoop, mEditLock, isLoaded, isDataLoaded;
 
         // Tax setup (InitTax) and its use by the totals and the save.
         private decimal tfTax1, tfTax2, tfTax3;

@@ -99,7 +99,7 @@ namespace ObveTra
                 this.gridControl1.DataSource = this.documentBindingSource;
                 // This flag is set only when binding gets this far. An exception leaves it
                 // unchanged.
-                this.c5144b5ed41ada6d04fcfc00a03f254d6 = true;
+                this.isGridReady = true;
             }
             catch (Exception exception)
             {
@@ -114,7 +114,7 @@ namespace ObveTra
                 Form form;
                 // The handler returns at once while the customer value is being set from code
                 // below, so it does not run twice.
-                if (this.c1d5e06e23673a4ce0d3b65688e542f55)
+                if (this.isSettingCustomer)
                 {
                     return;
                 }
@@ -145,9 +145,9 @@ namespace ObveTra
                     // The guard is raised around this assignment so the new value does not
                     // re-enter the create branch. A cancelled dialog sets "0", which clears the
                     // selection.
-                    this.c1d5e06e23673a4ce0d3b65688e542f55 = true;
+                    this.isSettingCustomer = true;
                     this.cboCustomer.EditValue = customerID.ToString();
-                    this.c1d5e06e23673a4ce0d3b65688e542f55 = false;
+                    this.isSettingCustomer = false;
                 }
                 // Contacts are rebound on every real customer change, including after a creation.
                 this.BindCustomerContact();

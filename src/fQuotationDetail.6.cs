@@ -31,7 +31,7 @@ namespace ObveTra
                 DataRow tmpRow = null;
                 // The flag is cleared while rows are removed or added and set again only once the
                 // table is consistent; on an exception it stays false.
-                c5144b5ed41ada6d04fcfc00a03f254d6 = false;
+                isGridReady = false;
                 foreach (DataRow row in dtbDetail.Rows)
                 {
                     // Only the last matching row is kept in tmpRow, so if several rows share the
@@ -44,7 +44,7 @@ namespace ObveTra
                 if (tmpRow != null)
                     dtbDetail.Rows.Remove(tmpRow);
 
-                c5144b5ed41ada6d04fcfc00a03f254d6 = true;
+                isGridReady = true;
                 CalculateTotal();
                 // When one row is left, a new blank row is appended after the removal, so the grid
                 // never sits empty.
@@ -64,7 +64,7 @@ namespace ObveTra
         {
             try
             {
-                c5144b5ed41ada6d04fcfc00a03f254d6 = false;
+                isGridReady = false;
 
                 DataRow r = dtbDetail.NewRow();
                 r["InventoryID"] = 0;
@@ -74,7 +74,7 @@ namespace ObveTra
                 S_No++;
 
                 dtbDetail.Rows.Add(r);
-                c5144b5ed41ada6d04fcfc00a03f254d6 = true;
+                isGridReady = true;
             }
             catch (Exception ex)
             {

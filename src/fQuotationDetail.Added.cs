@@ -43,7 +43,7 @@ namespace ObveTra
         private decimal decTaxPercent1, decTaxPercent2, decTaxPercent3;
         private string strTaxName1 = "", strTaxName2 = "", strTaxName3 = "";
         // Flags and counters of the item grid.
-        private bool isloading, isAddnew, BeforeUnitCellValueChanged, c5144b5ed41ada6d04fcfc00a03f254d6, c1d5e06e23673a4ce0d3b65688e542f55;
+        private bool isloading, isAddnew, BeforeUnitCellValueChanged, isGridReady, isSettingCustomer;
         private int S_No = 1;
         private DataTable dtbDetail;
         // Columns of the item table (quotationitemMN) that Save and the snapshot read.
