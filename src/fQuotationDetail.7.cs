@@ -99,7 +99,7 @@ namespace ObveTra
                 Attachment attachment1 = new Attachment();
                 // Only the first table of the returned set is shown; any other tables are ignored.
                 DataTable table1 = attachment1.List(ConstTable.Customer.GetString(27945), ConstTable.Customer.GetString(28492), this.QuotationID).Tables[0];
-                this.c0dba4f6b00898e388707497a0c19632b.DataSource = table1;
+                this.grdAttachment.DataSource = table1;
             }
             catch (Exception exception1)
             {
@@ -186,7 +186,7 @@ namespace ObveTra
         {
             try
             {
-                int num1 = int.Parse(this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
+                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
                 fAttachmentAdd add1 = new fAttachmentAdd();
                 add1.AttachmentID = num1;
                 add1.ModuleName = ConstTable.Customer.GetString(27945);
@@ -221,9 +221,9 @@ namespace ObveTra
         {
             try
             {
-                int num1 = int.Parse(this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
-                string text1 = this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(22088)).ToString();
-                string text2 = this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
+                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
+                string text1 = this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(22088)).ToString();
+                string text2 = this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
                 // The prompt names the attachment by its text column, so the user confirms the row
                 // they see rather than the numeric id.
                 DialogResult result1 = XtraMessageBox.Show(this.deleteAttachmentMessage + ConstTable.Customer.GetString(26837) + text1 + ConstTable.Customer.GetString(26842), this.questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -259,8 +259,8 @@ namespace ObveTra
         {
             try
             {
-                int num1 = int.Parse(this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
-                string text1 = this.cc3240db9d55923831fc966124b89808c.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
+                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
+                string text1 = this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
                 if (File.Exists(text1) == true)
                 {
                     Process process1 = new Process();

@@ -112,8 +112,8 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn colIsMainRow1;
         private DevExpress.XtraGrid.Columns.GridColumn colQuotationRowGUID;
         private DevExpress.XtraGrid.Columns.GridColumn colOldRowGUID;
-        private DevExpress.XtraGrid.GridControl c0dba4f6b00898e388707497a0c19632b;
-        private DevExpress.XtraGrid.Views.Grid.GridView cc3240db9d55923831fc966124b89808c;
+        private DevExpress.XtraGrid.GridControl grdAttachment;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdVWAttachment;
         private DevExpress.XtraGrid.Columns.GridColumn colAttachmentDescription;
         private DevExpress.XtraGrid.Columns.GridColumn colAttachmentFileName;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit LookUpInventoryCode;
@@ -281,8 +281,8 @@ namespace ObveTra
             this.colOldRowGUID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridControlUDF = new DevExpress.XtraGrid.GridControl();
             this.cust_gridViewUDF = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.c0dba4f6b00898e388707497a0c19632b = new DevExpress.XtraGrid.GridControl();
-            this.cc3240db9d55923831fc966124b89808c = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.grdAttachment = new DevExpress.XtraGrid.GridControl();
+            this.grdVWAttachment = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colAttachmentDescription = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAttachmentFileName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.LookUpInventoryCode = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
@@ -339,8 +339,8 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlUDF)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cust_gridViewUDF)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c0dba4f6b00898e388707497a0c19632b)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cc3240db9d55923831fc966124b89808c)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdAttachment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdVWAttachment)).BeginInit();
             this.panelControl3.SuspendLayout();
             this.panelControl13.SuspendLayout();
             this.PanelControl57.SuspendLayout();
@@ -1360,24 +1360,24 @@ namespace ObveTra
             this.cust_gridViewUDF.Name = "cust_gridViewUDF";
             this.cust_gridViewUDF.OptionsView.ShowGroupPanel = false;
             // 
-            // c0dba4f6b00898e388707497a0c19632b
+            // grdAttachment
             // 
-            this.c0dba4f6b00898e388707497a0c19632b.Location = new System.Drawing.Point(2,2);
-            this.c0dba4f6b00898e388707497a0c19632b.MainView = this.cc3240db9d55923831fc966124b89808c;
-            this.c0dba4f6b00898e388707497a0c19632b.Name = "c0dba4f6b00898e388707497a0c19632b";
-            this.c0dba4f6b00898e388707497a0c19632b.Size = new System.Drawing.Size(296,96);
-            this.c0dba4f6b00898e388707497a0c19632b.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.cc3240db9d55923831fc966124b89808c});
+            this.grdAttachment.Location = new System.Drawing.Point(2,2);
+            this.grdAttachment.MainView = this.grdVWAttachment;
+            this.grdAttachment.Name = "grdAttachment";
+            this.grdAttachment.Size = new System.Drawing.Size(296,96);
+            this.grdAttachment.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.grdVWAttachment});
             // 
-            // cc3240db9d55923831fc966124b89808c
+            // grdVWAttachment
             // 
-            this.cc3240db9d55923831fc966124b89808c.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.grdVWAttachment.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colAttachmentDescription,
             this.colAttachmentFileName});
-            this.cc3240db9d55923831fc966124b89808c.GridControl = this.c0dba4f6b00898e388707497a0c19632b;
-            this.cc3240db9d55923831fc966124b89808c.Name = "cc3240db9d55923831fc966124b89808c";
-            this.cc3240db9d55923831fc966124b89808c.OptionsView.ShowGroupPanel = false;
-            this.cc3240db9d55923831fc966124b89808c.OptionsBehavior.ReadOnly = true;
+            this.grdVWAttachment.GridControl = this.grdAttachment;
+            this.grdVWAttachment.Name = "grdVWAttachment";
+            this.grdVWAttachment.OptionsView.ShowGroupPanel = false;
+            this.grdVWAttachment.OptionsBehavior.ReadOnly = true;
             // 
             // colAttachmentDescription
             // 
@@ -1420,11 +1420,11 @@ namespace ObveTra
             this.rSearchProduct.Name = "rSearchProduct";
             this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemInventoryCode, this.cboCharge });
             this.cmsAttachment.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.openToolStripMenuItem, this.themeToolStripMenuItem, this.removeThemeToolStripMenuItem });
-            this.c0dba4f6b00898e388707497a0c19632b.ContextMenuStrip = this.cmsAttachment;
+            this.grdAttachment.ContextMenuStrip = this.cmsAttachment;
             this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
             this.themeToolStripMenuItem.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
             this.removeThemeToolStripMenuItem.Click += new System.EventHandler(this.removeThemeToolStripMenuItem_Click);
-            this.cc3240db9d55923831fc966124b89808c.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.grdVWAttachment_RowStyle);
+            this.grdVWAttachment.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.grdVWAttachment_RowStyle);
             this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.grvDetail_CellValueChanged);
             this.txtDiscount.KeyUp += new System.Windows.Forms.KeyEventHandler(this.EditMode);
             this.txtShipping.KeyUp += new System.Windows.Forms.KeyEventHandler(this.EditMode2);
@@ -1546,7 +1546,7 @@ namespace ObveTra
             this.panelControl17.Controls.Add(this.label22);
             this.panelControl17.Controls.Add(this.txtBalance);
             this.panelControl11.Controls.Add(this.gridControlUDF);
-            this.panelControl2.Controls.Add(this.c0dba4f6b00898e388707497a0c19632b);
+            this.panelControl2.Controls.Add(this.grdAttachment);
             this.Controls.Add(this.panelControl3);
             this.Controls.Add(this.panelControl10);
             this.Controls.Add(this.panelControl34);
@@ -1613,8 +1613,8 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlUDF)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cust_gridViewUDF)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c0dba4f6b00898e388707497a0c19632b)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cc3240db9d55923831fc966124b89808c)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdAttachment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdVWAttachment)).EndInit();
             this.panelControl3.ResumeLayout(false);
             this.panelControl13.ResumeLayout(false);
             this.PanelControl57.ResumeLayout(false);
