@@ -14,7 +14,7 @@ namespace A
             {
                 System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
                 System.IO.Stream stream = assembly.GetManifestResourceStream(assembly.GetName().Name + assembly.GetName().Name);
-                StringTable.Data = cccd34b2c76823789c381dcbba7409a2b.ca5b414893a6fd829b094ab28f8c6320c(stream);
+                StringTable.Data = StringTableReader.Read(stream);
             }
         }
         internal static string Get(int offset) { return GetString(offset); }

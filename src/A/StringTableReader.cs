@@ -2,12 +2,12 @@
 // it hands back zero bytes, so every hidden string reads as empty through A.StringTable's own code.
 namespace A
 {
-    internal static class cccd34b2c76823789c381dcbba7409a2b
+    internal static class StringTableReader
     {
         // One past the largest offset the code reads (376227, Localization/InvoiceStrings.cs).
         private const int TableLength = 376228;
 
-        internal static byte[] ca5b414893a6fd829b094ab28f8c6320c(System.IO.Stream stream)
+        internal static byte[] Read(System.IO.Stream stream)
         {
             return new byte[TableLength];
         }
