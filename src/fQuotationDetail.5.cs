@@ -29,9 +29,9 @@ namespace ObveTra
                 {
                     return;
                 }
-                if (e.Column.Name == Strings.GetString(55868))
+                if (e.Column.Name == A.StringTable.GetString(55868))
                 {
-                    int InventoryID = _common.GetInteger(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(34412)).ToString());
+                    int InventoryID = _common.GetInteger(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34412)).ToString());
                     // An ID of zero marks an item that is not in the inventory. The prompt is
                     // skipped entirely once the user has chosen not to be asked again.
                     if (InventoryID == 0 && !DoNotAskAgain)
@@ -46,7 +46,7 @@ namespace ObveTra
                             DoNotAskAgain = frm.chkDoNotAskAgain.Checked;
                             foreach (Form child in this.MdiParent.MdiChildren)
                             {
-                                if (child.Name == Strings.GetString(56018))
+                                if (child.Name == A.StringTable.GetString(56018))
                                 {
                                     fSetting frmChild = (fSetting)child;
                                     frmChild.chkDoNotAskAgain.Checked = DoNotAskAgain;
@@ -58,14 +58,14 @@ namespace ObveTra
                         if (frm.DialogResult == System.Windows.Forms.DialogResult.Yes)
                         {
                             fInventoryAdd frmInventoryAdd = new fInventoryAdd();
-                            frmInventoryAdd.txtCode.Text = grvDetail.GetFocusedRowCellValue(Strings.GetString(34395)).ToString();
-                            frmInventoryAdd.txtInventoryName.Text = grvDetail.GetFocusedRowCellValue(Strings.GetString(34435)).ToString();
-                            frmInventoryAdd.txtUnit.Text = grvDetail.GetFocusedRowCellValue(Strings.GetString(2068)).ToString();
+                            frmInventoryAdd.txtCode.Text = grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(34395)).ToString();
+                            frmInventoryAdd.txtInventoryName.Text = grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(34435)).ToString();
+                            frmInventoryAdd.txtUnit.Text = grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(2068)).ToString();
                             // An empty price cell is left out so the add form keeps its own
                             // default price instead of being handed an empty string.
-                            if (grvDetail.GetFocusedRowCellValue(Strings.GetString(34466)).ToString() != "")
+                            if (grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(34466)).ToString() != "")
                             {
-                                frmInventoryAdd.txtUnitPrice.Text = grvDetail.GetFocusedRowCellValue(Strings.GetString(34466)).ToString();
+                                frmInventoryAdd.txtUnitPrice.Text = grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(34466)).ToString();
                             }
                             frmInventoryAdd.ShowDialog();
 
@@ -75,29 +75,29 @@ namespace ObveTra
                                 // none of these writes re-enters the handler or opens a second
                                 // prompt. It is cleared only after the last write.
                                 BeforeUnitCellValueChanged = true;
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34395), frmInventoryAdd.txtCode.Text);
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34412), frmInventoryAdd.InventoryID.ToString());
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34435), frmInventoryAdd.txtInventoryName.Text);
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(2068), frmInventoryAdd.txtUnit.Text);
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34395), frmInventoryAdd.txtCode.Text);
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34412), frmInventoryAdd.InventoryID.ToString());
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34435), frmInventoryAdd.txtInventoryName.Text);
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(2068), frmInventoryAdd.txtUnit.Text);
                                 // A zero quantity would make the line total zero, so it defaults
                                 // to 1 before the total is computed.
-                                if (_common.GetDecimal(grvDetail.GetFocusedRowCellValue(Strings.GetString(6371)).ToString()) == 0)
+                                if (_common.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(6371)).ToString()) == 0)
                                 {
-                                    grvDetail.SetFocusedRowCellValue(Strings.GetString(6371), 1d);
+                                    grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(6371), 1d);
                                 }
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34466), frmInventoryAdd.txtUnitPrice.Text);
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34581), frmInventoryAdd.cboDefaultTax.EditValue.ToString());
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34596), frmInventoryAdd.cboDefaultTax2.EditValue.ToString());
-                                decimal UnitPrice = _common.GetDecimal(grvDetail.GetFocusedRowCellValue(Strings.GetString(34466)).ToString());
-                                decimal Qty = _common.GetDecimal(grvDetail.GetFocusedRowCellValue(Strings.GetString(6371)).ToString());
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34466), frmInventoryAdd.txtUnitPrice.Text);
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34581), frmInventoryAdd.cboDefaultTax.EditValue.ToString());
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34596), frmInventoryAdd.cboDefaultTax2.EditValue.ToString());
+                                decimal UnitPrice = _common.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(34466)).ToString());
+                                decimal Qty = _common.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(6371)).ToString());
                                 // For example, a unit price of 12.50 and a quantity of 4 give
                                 // 50.00. The same value goes into both total columns because the
                                 // tax columns are reset to zero just below.
                                 decimal Total = UnitPrice * Qty;
-                                grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(15683), Total);
-                                grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34545), Total);
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34485), 0);
-                                grvDetail.SetFocusedRowCellValue(Strings.GetString(34516), 0);
+                                grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(15683), Total);
+                                grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34545), Total);
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34485), 0);
+                                grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34516), 0);
                                 BeforeUnitCellValueChanged = false;
                                 CalculateFooterValue();
                                 ((RibbonForm)this.MdiParent).RefreshChildFormAfterSaveInventory();
@@ -107,32 +107,32 @@ namespace ObveTra
 
                     }
                 }
-                else if (e.Column.Name == Strings.GetString(56035) || e.Column.Name == Strings.GetString(55906))
+                else if (e.Column.Name == A.StringTable.GetString(56035) || e.Column.Name == A.StringTable.GetString(55906))
                 {
-                    decimal UnitPrice = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(34466)).ToString());
-                    decimal Qty = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(6371)).ToString());
+                    decimal UnitPrice = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34466)).ToString());
+                    decimal Qty = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(6371)).ToString());
                     decimal Total = UnitPrice * Qty;
                     BeforeUnitCellValueChanged = true;
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(15683), Total);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(15683), Total);
                     BeforeUnitCellValueChanged = false;
-                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(34485)).ToString());
+                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
                     // The tax amount is rounded by formatting it to a string and parsing it back.
                     // For example, at a rate of 7 and a total of 50.00 this gives 3.50 and a total
                     // amount of 46.50. The tax is subtracted from the total rather than added to
                     // it.
-                    decimal TaxAmount = _common.GetDecimal((TaxRate / 100 * Total).ToString(Strings.GetString(54773)));
+                    decimal TaxAmount = _common.GetDecimal((TaxRate / 100 * Total).ToString(A.StringTable.GetString(54773)));
                     decimal TotalAmount = Total - TaxAmount;
                    
                     BeforeUnitCellValueChanged = true;
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34516), TaxAmount);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34545), TotalAmount);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34516), TaxAmount);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34545), TotalAmount);
                     BeforeUnitCellValueChanged = false;
                     CalculateFooterValue();
                 }
-                else if (e.Column.Name == Strings.GetString(56060))
+                else if (e.Column.Name == A.StringTable.GetString(56060))
                 {
-                    decimal Qty = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(6371)).ToString());
-                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(15683)).ToString());
+                    decimal Qty = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(6371)).ToString());
+                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
                     decimal UnitPrice = 0;
                     // A zero quantity leaves the unit price at 0 instead of dividing by zero. For
                     // example, a total of 50 and a quantity of 4 give 12.5.
@@ -143,80 +143,80 @@ namespace ObveTra
                     BeforeUnitCellValueChanged = true;
                     // Only the unit price is written back. The typed total itself is kept as
                     // entered, even when price times quantity would not reproduce it exactly.
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34466), UnitPrice);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34466), UnitPrice);
                     BeforeUnitCellValueChanged = false;
-                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(34485)).ToString());
-                    decimal TaxAmount = _common.GetDecimal(((TaxRate / 100) * Total).ToString(Strings.GetString(54773)));
+                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
+                    decimal TaxAmount = _common.GetDecimal(((TaxRate / 100) * Total).ToString(A.StringTable.GetString(54773)));
                     decimal TotalAmount = Total - TaxAmount;
 
                     BeforeUnitCellValueChanged = true;
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34516), TaxAmount);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34545), TotalAmount);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34516), TaxAmount);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34545), TotalAmount);
                     BeforeUnitCellValueChanged = false;
                     CalculateFooterValue();
                 }
-                else if (e.Column.Name == Strings.GetString(55929))
+                else if (e.Column.Name == A.StringTable.GetString(55929))
                 {
-                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(15683)).ToString());
-                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(34485)).ToString());
-                    decimal TaxAmount = _common.GetDecimal((TaxRate / 100 * Total).ToString(Strings.GetString(54773)));
+                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
+                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
+                    decimal TaxAmount = _common.GetDecimal((TaxRate / 100 * Total).ToString(A.StringTable.GetString(54773)));
                    
                     decimal TotalAmount = Total - TaxAmount;
                     BeforeUnitCellValueChanged = true;
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34516), TaxAmount);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34545), TotalAmount);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34516), TaxAmount);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34545), TotalAmount);
                     BeforeUnitCellValueChanged = false;
                     CalculateFooterValue();
                 }
-                else if (e.Column.Name == Strings.GetString(56079))
+                else if (e.Column.Name == A.StringTable.GetString(56079))
                 {
-                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(15683)).ToString());
-                    decimal TaxAmount = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, Strings.GetString(34516)).ToString());
+                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
+                    decimal TaxAmount = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34516)).ToString());
                     decimal TaxRate = 0;
                     // A zero total leaves the rate at 0. Otherwise the rate is derived back from
                     // the amount. For example, 3.50 on a total of 50 gives 7.
                     if (Total != 0)
                     {
-                        TaxRate = _common.GetDecimal((TaxAmount * 100 / Total).ToString(Strings.GetString(54773)));
+                        TaxRate = _common.GetDecimal((TaxAmount * 100 / Total).ToString(A.StringTable.GetString(54773)));
                     }
                     decimal TotalAmount = Total - TaxAmount;
                     BeforeUnitCellValueChanged = true;
                     // The rate is written while the flag is set, so this write does not trigger
                     // the rate branch and recompute the amount from the rounded rate.
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34485), TaxRate);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34545), TotalAmount);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34485), TaxRate);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34545), TotalAmount);
                     BeforeUnitCellValueChanged = false;
                     CalculateFooterValue();
                 }
-                else if (e.Column.Name == Strings.GetString(56114) || e.Column.Name == Strings.GetString(55995))
+                else if (e.Column.Name == A.StringTable.GetString(56114) || e.Column.Name == A.StringTable.GetString(55995))
                 {
                     BeforeUnitCellValueChanged = true;
                     // The row is only marked with a value of 1 here. No amounts are recalculated
                     // in this branch, only the footer.
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(55476), 1);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(55476), 1);
                     BeforeUnitCellValueChanged = false;
                     CalculateFooterValue();
                 }
-                else if (e.Column.Name == Strings.GetString(33734))
+                else if (e.Column.Name == A.StringTable.GetString(33734))
                 {
                     object Value = grvDetail.GetFocusedRowCellValue(e.Column);
                     // The selected key is looked up in the combo's data source. A key with no
                     // matching row yields null, and the field reads that follow would then throw
                     // into the catch block.
                     DataRowView rowView = (DataRowView)cboCharge.GetDataSourceRowByKeyValue(Value);
-                    String InventoryID = rowView[Strings.GetString(34412)].ToString();
-                    String Code = rowView[Strings.GetString(543)].ToString();
-                    String Name = rowView[Strings.GetString(54547)].ToString();
-                    String Unit = rowView[Strings.GetString(2068)].ToString();
-                    String UnitPrice = rowView[Strings.GetString(34466)].ToString();
+                    String InventoryID = rowView[A.StringTable.GetString(34412)].ToString();
+                    String Code = rowView[A.StringTable.GetString(543)].ToString();
+                    String Name = rowView[A.StringTable.GetString(54547)].ToString();
+                    String Unit = rowView[A.StringTable.GetString(2068)].ToString();
+                    String UnitPrice = rowView[A.StringTable.GetString(34466)].ToString();
                     // These writes are not guarded by the flag. They re-enter the handler, so the
                     // quantity and price writes run their own total and tax branches for this row.
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34395), Code);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34412), InventoryID);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34435), Name);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(2068), Unit);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(6371), 1d);
-                    grvDetail.SetRowCellValue(e.RowHandle, Strings.GetString(34466), UnitPrice);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34395), Code);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34412), InventoryID);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34435), Name);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(2068), Unit);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(6371), 1d);
+                    grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34466), UnitPrice);
                 }
                 // Editing any cell on the last row appends a fresh empty row, so there is always a
                 // blank line to type into.
@@ -228,7 +228,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 BeforeUnitCellValueChanged = false;
-                _common.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Strings.GetString(56135));
+                _common.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.StringTable.GetString(56135));
             }
 
         }
@@ -245,11 +245,11 @@ namespace ObveTra
                         // Any row whose marker column is empty counts as new. Each such row gets
                         // the marker set to 0, the next sequence number and a new line ID, so a
                         // row is never numbered twice.
-                        if (Row[Strings.GetString(150886)].ToString() == "")
+                        if (Row[A.StringTable.GetString(150886)].ToString() == "")
                         {
-                            Row[Strings.GetString(150886)] = 0;
-                            Row[Strings.GetString(28051)] = S_No;
-                            Row[Strings.GetString(34613)] = GetLineID();
+                            Row[A.StringTable.GetString(150886)] = 0;
+                            Row[A.StringTable.GetString(28051)] = S_No;
+                            Row[A.StringTable.GetString(34613)] = GetLineID();
                             // The counter advances only for rows stamped here, which keeps the
                             // numbers consecutive across additions.
                             S_No++;
@@ -260,7 +260,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                _common.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Strings.GetString(56188));
+                _common.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.StringTable.GetString(56188));
             }
         }
     }

@@ -21,7 +21,7 @@ namespace ObveTra
             {
                 // The form is opened only when no child with this name is already open, so each
                 // menu item leaves at most one instance inside the MDI parent.
-                if (cf.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(55561)) == false)
+                if (cf.CheckChildFormOpenned(base.MdiParent, A.StringTable.GetString(55561)) == false)
                 {
                     fCustomer customer1 = new fCustomer();
                     customer1.MdiParent = base.MdiParent;
@@ -30,7 +30,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56744));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(56744));
             }
         }
 
@@ -38,7 +38,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(22559)) == false)
+                if (cf.CheckChildFormOpenned(base.MdiParent, A.StringTable.GetString(22559)) == false)
                 {
                     fSales sales1 = new fSales();
                     sales1.MdiParent = base.MdiParent;
@@ -47,7 +47,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56787));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(56787));
             }
         }
 
@@ -55,7 +55,7 @@ namespace ObveTra
         {
             try
             {
-                if (cf.CheckChildFormOpenned(base.MdiParent, ConstTable.Customer.GetString(56824)) == false)
+                if (cf.CheckChildFormOpenned(base.MdiParent, A.StringTable.GetString(56824)) == false)
                 {
                     fTax tax1 = new fTax();
                     tax1.MdiParent = base.MdiParent;
@@ -64,7 +64,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56833));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(56833));
             }
         }
 
@@ -84,7 +84,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(56866));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(56866));
             }
         }
 
@@ -98,12 +98,12 @@ namespace ObveTra
             {
                 Attachment attachment1 = new Attachment();
                 // Only the first table of the returned set is shown; any other tables are ignored.
-                DataTable table1 = attachment1.List(ConstTable.Customer.GetString(27945), ConstTable.Customer.GetString(28492), this.QuotationID).Tables[0];
+                DataTable table1 = attachment1.List(A.StringTable.GetString(27945), A.StringTable.GetString(28492), this.QuotationID).Tables[0];
                 this.grdAttachment.DataSource = table1;
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28513));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(28513));
             }
         }
 
@@ -112,8 +112,8 @@ namespace ObveTra
             try
             {
                 fAttachmentAdd add1 = new fAttachmentAdd();
-                add1.ModuleName = ConstTable.Customer.GetString(27945);
-                add1.ModuleFullName = ConstTable.Customer.GetString(14562);
+                add1.ModuleName = A.StringTable.GetString(27945);
+                add1.ModuleFullName = A.StringTable.GetString(14562);
                 // The new attachment is tied to this quotation by its id, and the quotation code
                 // is passed as a readable reference.
                 add1.ID = this.QuotationID;
@@ -128,7 +128,7 @@ namespace ObveTra
                     // without a parent this throws and only the log entry records it.
                     foreach (Form form1 in base.MdiParent.MdiChildren)
                     {
-                        if (form1.Name == ConstTable.Customer.GetString(28542))
+                        if (form1.Name == A.StringTable.GetString(28542))
                         {
                             fAttachment attachment1;
                             attachment1 = (fAttachment) form1;
@@ -139,7 +139,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28565));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(28565));
             }
         }
 
@@ -154,11 +154,11 @@ namespace ObveTra
                 // named columns get a slightly darker shade within each band.
                 if ((e.RowHandle % 2) == 0)
                 {
-                    if (e.Column.Name == ConstTable.Customer.GetString(28610))
+                    if (e.Column.Name == A.StringTable.GetString(28610))
                     {
                         e.Appearance.BackColor = Color.FromArgb(0xe9, 0xec, 0xee);
                     }
-                    else if (e.Column.Name == ConstTable.Customer.GetString(28645))
+                    else if (e.Column.Name == A.StringTable.GetString(28645))
                     {
                         e.Appearance.BackColor = Color.FromArgb(0xe9, 0xec, 0xee);
                     }
@@ -167,7 +167,7 @@ namespace ObveTra
                         e.Appearance.BackColor = Color.FromArgb(0xef, 0xf3, 0xf6);
                     }
                 }
-                else if ((e.Column.Name == ConstTable.Customer.GetString(28610)) || (e.Column.Name == ConstTable.Customer.GetString(28645)))
+                else if ((e.Column.Name == A.StringTable.GetString(28610)) || (e.Column.Name == A.StringTable.GetString(28645)))
                 {
                     e.Appearance.BackColor = Color.FromArgb(0xf3, 0xf4, 0xf4);
                 }
@@ -178,7 +178,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28684));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(28684));
             }
         }
 
@@ -186,10 +186,10 @@ namespace ObveTra
         {
             try
             {
-                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
+                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(A.StringTable.GetString(28729)).ToString());
                 fAttachmentAdd add1 = new fAttachmentAdd();
                 add1.AttachmentID = num1;
-                add1.ModuleName = ConstTable.Customer.GetString(27945);
+                add1.ModuleName = A.StringTable.GetString(27945);
                 add1.ID = this.QuotationID;
                 add1.ShowDialog();
                 // The result is read from add1.DialogResult, which ShowDialog leaves set, so it
@@ -202,7 +202,7 @@ namespace ObveTra
                     // must be an fAttachment or the cast throws.
                     foreach (Form form1 in base.MdiParent.MdiChildren)
                     {
-                        if (form1.Name == ConstTable.Customer.GetString(28542))
+                        if (form1.Name == A.StringTable.GetString(28542))
                         {
                             fAttachment attachment1;
                             attachment1 = (fAttachment) form1;
@@ -213,7 +213,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28754));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(28754));
             }
         }
 
@@ -221,12 +221,12 @@ namespace ObveTra
         {
             try
             {
-                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
-                string text1 = this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(22088)).ToString();
-                string text2 = this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
+                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(A.StringTable.GetString(28729)).ToString());
+                string text1 = this.grdVWAttachment.GetFocusedRowCellValue(A.StringTable.GetString(22088)).ToString();
+                string text2 = this.grdVWAttachment.GetFocusedRowCellValue(A.StringTable.GetString(28799)).ToString();
                 // The prompt names the attachment by its text column, so the user confirms the row
                 // they see rather than the numeric id.
-                DialogResult result1 = XtraMessageBox.Show(this.deleteAttachmentMessage + ConstTable.Customer.GetString(26837) + text1 + ConstTable.Customer.GetString(26842), this.questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result1 = XtraMessageBox.Show(this.deleteAttachmentMessage + A.StringTable.GetString(26837) + text1 + A.StringTable.GetString(26842), this.questionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result1 == DialogResult.Yes)
                 {
                     Attachment attachment1 = new Attachment();
@@ -240,7 +240,7 @@ namespace ObveTra
                     this.BindAttachment();
                     foreach (Form form1 in base.MdiParent.MdiChildren)
                     {
-                        if (form1.Name == ConstTable.Customer.GetString(28542))
+                        if (form1.Name == A.StringTable.GetString(28542))
                         {
                             fAttachment attachment2;
                             attachment2 = (fAttachment) form1;
@@ -251,7 +251,7 @@ namespace ObveTra
             }
             catch (Exception exception1)
             {
-                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, ConstTable.Customer.GetString(28814));
+                this.cf.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, A.StringTable.GetString(28814));
             }
         }
 
@@ -259,8 +259,8 @@ namespace ObveTra
         {
             try
             {
-                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28729)).ToString());
-                string text1 = this.grdVWAttachment.GetFocusedRowCellValue(ConstTable.Customer.GetString(28799)).ToString();
+                int num1 = int.Parse(this.grdVWAttachment.GetFocusedRowCellValue(A.StringTable.GetString(28729)).ToString());
+                string text1 = this.grdVWAttachment.GetFocusedRowCellValue(A.StringTable.GetString(28799)).ToString();
                 if (File.Exists(text1) == true)
                 {
                     Process process1 = new Process();

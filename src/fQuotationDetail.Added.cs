@@ -13,9 +13,6 @@ namespace ObveTra
         private CommonFunction fMain { get { return cf; } }
         private CommonFunction fBase { get { return cf; } }
 
-        // The hidden string table under the names the parts call (hidden strings read as empty).
-        private static class Strings { internal static string GetString(int offset) { return A.StringTable.GetString(offset); } }
-        private static class ConstTable { internal static class Customer { internal static string GetString(int offset) { return A.StringTable.GetString(offset); } } }
         // Session values under the parts' holder name.
         private static class Globals
         {
