@@ -114,7 +114,7 @@ namespace ObveTra
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"初始化税错误");
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"初始化税错误");
    }
   }
 
@@ -122,7 +122,7 @@ namespace ObveTra
   {//周期验证
    try
    {
-    System.Data.DataTable dt=fBase.GenerateTimeDataTable();
+    System.Data.DataTable dt=cf.GenerateTimeDataTable();
     this.cboDateTime.Properties.DataSource=dt;
     this.cboDateTime.Properties.PopulateColumns();
     // The first column is hidden so the list shows only the Text while the stored value stays
@@ -157,7 +157,7 @@ namespace ObveTra
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"报价单周期验证错误");
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"报价单周期验证错误");
    }    
   }
 
@@ -288,7 +288,7 @@ namespace ObveTra
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"调整高度错误");
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"调整高度错误");
    }
   }
 
@@ -299,11 +299,11 @@ namespace ObveTra
     Customer oCustomer=new Customer();
     // Two empty arguments ask for the list with no filter, so every customer is loaded.
     System.Data.DataSet ds=oCustomer.List("","");  
-    fBase.PopulateComboBox(this.cboCustomer,ds,"CustomerName","CustomerID",true,true);     
+    cf.PopulateComboBox(this.cboCustomer,ds,"CustomerName","CustomerID",true,true);     
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定客户错误");    }
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定客户错误");    }
   }
   public void BindCustomerContact()
   {//绑定客户联系人
@@ -312,13 +312,13 @@ namespace ObveTra
     CustomerContact oCustomerContact=new CustomerContact();
     // Needs a customer to be chosen first; if EditValue is null, ToString throws, and the catch
     // below logs the error without filling the contact lists.
-    System.Data.DataSet ds=oCustomerContact.List(fBase.GetInteger(this.cboCustomer.EditValue.ToString()));  
-    fBase.PopulateComboBox(this.cboBillingCustomerContact,ds,"Name","CustomerContactID",true,true);     
-    fBase.PopulateComboBox(this.cboShippingCustomerContact,ds,"Name","CustomerContactID",true,true);     
+    System.Data.DataSet ds=oCustomerContact.List(cf.GetInteger(this.cboCustomer.EditValue.ToString()));  
+    cf.PopulateComboBox(this.cboBillingCustomerContact,ds,"Name","CustomerContactID",true,true);     
+    cf.PopulateComboBox(this.cboShippingCustomerContact,ds,"Name","CustomerContactID",true,true);     
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定客户联系人错误");    }
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定客户联系人错误");    }
   }
   public void BindSales()
   {//绑定销售员
@@ -326,11 +326,11 @@ namespace ObveTra
    {    
     Sales oSales=new Sales();
     System.Data.DataSet ds=oSales.List("","");  
-    fBase.PopulateComboBox(this.cboSales,ds,"name","sales_id",true,true);     
+    cf.PopulateComboBox(this.cboSales,ds,"name","sales_id",true,true);     
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定销售员错误");    }
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定销售员错误");    }
   }
   public void BindPaymentTerms()
   {//绑定付款类型
@@ -338,11 +338,11 @@ namespace ObveTra
    {    
     PaymentTerms oPaymentTerms=new PaymentTerms();
     System.Data.DataSet ds=oPaymentTerms.List();  
-    fBase.PopulateComboBox(this.cboPaymentTerms,ds,"Description","PaymentTermsID",true,true);     
+    cf.PopulateComboBox(this.cboPaymentTerms,ds,"Description","PaymentTermsID",true,true);     
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定付款类型错误");    }
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"绑定付款类型错误");    }
   }
 
   private void EditPaymentTermsClick(object sender, System.EventArgs e)
@@ -356,7 +356,7 @@ namespace ObveTra
    }
    catch(Exception ex)
    {
-    fBase.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"弹出付款类型编辑窗口错误");
+    cf.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"弹出付款类型编辑窗口错误");
    }
   }
  }

@@ -137,7 +137,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				Function.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"InitTax");
+				commonFunction.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"InitTax");
 			}
 		}
        
@@ -147,7 +147,7 @@ namespace ObveTra
 		{
 			try
 			{
-				DataTable tbl = Function.GenerateTimeDataTable();
+				DataTable tbl = commonFunction.GenerateTimeDataTable();
 				this.cboDateTime.Properties.DataSource = tbl;
 				this.cboDateTime.Properties.PopulateColumns();
 				this.cboDateTime.Properties.Columns[0].Visible = false;
@@ -185,7 +185,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				Function.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"PopulateTime");
+				commonFunction.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"PopulateTime");
 			}
 		}
 
@@ -340,7 +340,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				Function.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"ResizeControl");
+				commonFunction.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"ResizeControl");
 			}
 		}
 
@@ -351,11 +351,11 @@ namespace ObveTra
 				// bind Customer
 				Customer oCustomer = new Customer();
 				DataSet ds = oCustomer.List("","Code");
-				Function.PopulateComboBox(cboCustomer,ds,"CustomerName","CustomerID",true,true);
+				commonFunction.PopulateComboBox(cboCustomer,ds,"CustomerName","CustomerID",true,true);
 			}
 			catch(Exception ex)
 			{
-				Function.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindCustomer");
+				commonFunction.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindCustomer");
 			}
 		}
 
@@ -367,13 +367,13 @@ namespace ObveTra
 				CustomerContact oCustomerContact = new CustomerContact();
 				// This reads the selected customer; if the combo has no value, the ToString call
 				// throws and is only logged, so both contact lists keep their old data.
-				DataSet ds = oCustomerContact.List(Function.GetInteger(cboCustomer.EditValue.ToString()));
-				Function.PopulateComboBox(cboBillingCustomerContact,ds,"Name","CustomerContactID",true,true);
-				Function.PopulateComboBox(cboShippingCustomerContact,ds,"Name","CustomerContactID",true,true);
+				DataSet ds = oCustomerContact.List(commonFunction.GetInteger(cboCustomer.EditValue.ToString()));
+				commonFunction.PopulateComboBox(cboBillingCustomerContact,ds,"Name","CustomerContactID",true,true);
+				commonFunction.PopulateComboBox(cboShippingCustomerContact,ds,"Name","CustomerContactID",true,true);
 			}
 			catch(Exception ex)
 			{
-				Function.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindCustomerContact");
+				commonFunction.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindCustomerContact");
 			}
 		}
 
@@ -384,11 +384,11 @@ namespace ObveTra
 				// bind sales
 				Sales oSales = new Sales();
 				DataSet ds = oSales.List("","Code");
-				Function.PopulateComboBox(cboSales,ds,"name","sales_id",true,true);
+				commonFunction.PopulateComboBox(cboSales,ds,"name","sales_id",true,true);
 			}
 			catch(Exception ex)
 			{
-				Function.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindSales");
+				commonFunction.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindSales");
 			}
 		}
 
@@ -399,12 +399,12 @@ namespace ObveTra
 				// bind payment terms
 				PaymentTerms oPaymentTerms = new PaymentTerms();
 				DataSet ds = oPaymentTerms.List();
-				Function.PopulateComboBox(cboPaymentTerms,ds,"Description","PaymentTermsID",true,true);
+				commonFunction.PopulateComboBox(cboPaymentTerms,ds,"Description","PaymentTermsID",true,true);
 
 			}
 			catch(Exception ex)
 			{
-				Function.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindPaymentTerms");
+				commonFunction.ErrorLog(ex.Message,ex.StackTrace,this.GetType().Name,"BindPaymentTerms");
 
 			}
 		}

@@ -25,8 +25,8 @@ namespace ObveTra
                     return;
                 }
 
-                int lID = m.GetInteger(gvListView.GetFocusedRowCellValue("ODItemID").ToString());
-                int lRowIndex = m.GetInteger(gvListView.GetFocusedRowCellValue("ODLevelID").ToString());
+                int lID = commonFunction.GetInteger(gvListView.GetFocusedRowCellValue("ODItemID").ToString());
+                int lRowIndex = commonFunction.GetInteger(gvListView.GetFocusedRowCellValue("ODLevelID").ToString());
 
                 DataRow lRow = null;
 
@@ -39,9 +39,9 @@ namespace ObveTra
                 // one found is removed.
                 foreach (DataRow fRow in mODI.Rows)
                 {
-                    if (m.GetInteger(fRow["ODItemID"].ToString()) == lID)
+                    if (commonFunction.GetInteger(fRow["ODItemID"].ToString()) == lID)
                     {
-                        if (m.GetInteger(fRow["ODLevelID"].ToString()) == lRowIndex)
+                        if (commonFunction.GetInteger(fRow["ODLevelID"].ToString()) == lRowIndex)
                         {
                             lRow = fRow;
                         }
@@ -67,7 +67,7 @@ namespace ObveTra
             {
                 // Exceptions in these handlers are logged and not rethrown, so the form stays open
                 // with whatever values were already set.
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvListView_RowCellClick");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvListView_RowCellClick");
             }
         }
         private void AddNewODI()
@@ -95,7 +95,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " AddNewODI");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " AddNewODI");
             }
         }
 
@@ -117,14 +117,14 @@ namespace ObveTra
                     // later use of that view sees rows ordered by ODLevelID.
                     lODIDSView.Sort = "ODLevelID";
 
-                    lODIPId = m.GetInteger(lODIDSView[lODIDSView.Count - 1]["ODRPId"].ToString());
+                    lODIPId = commonFunction.GetInteger(lODIDSView[lODIDSView.Count - 1]["ODRPId"].ToString());
                 }
 
                 return lODIPId + 1;
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " GetODIPId");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " GetODIPId");
                 return 0;
             }
         }
@@ -138,7 +138,7 @@ namespace ObveTra
                     return;
                 }
 
-                int lRowIndex = m.GetInteger(gvListView.GetFocusedRowCellValue("COL_CREDIT_NOTE_ITEM_ID").ToString());
+                int lRowIndex = commonFunction.GetInteger(gvListView.GetFocusedRowCellValue("COL_CREDIT_NOTE_ITEM_ID").ToString());
 
                 fInventoryFind fInventory = new fInventoryFind();
 
@@ -221,7 +221,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " gvListView_RowCellClick_1");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " gvListView_RowCellClick_1");
             }
         }
 
@@ -238,7 +238,7 @@ namespace ObveTra
                 decimal lAmt = new decimal(0);
                 foreach (DataRow lRow in mODI.Rows)
                 {
-                    lAmt = lAmt + m.GetDecimal(lRow["COL_AMOUNT"].ToString());
+                    lAmt = lAmt + commonFunction.GetDecimal(lRow["COL_AMOUNT"].ToString());
                 }
 
                 txtTotalSalesAmtVATExc.Text = lAmt.ToString("#0.00");
@@ -249,7 +249,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " CalculateTotal");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " CalculateTotal");
             }
 
         }
@@ -261,14 +261,14 @@ namespace ObveTra
                 decimal lAmt = new decimal(0);
                 foreach (DataRow lRow in mODI.Rows)
                 {
-                    lAmt = lAmt + m.GetDecimal(lRow["COL_FINAL_AMOUNT"].ToString());
+                    lAmt = lAmt + commonFunction.GetDecimal(lRow["COL_FINAL_AMOUNT"].ToString());
                 }
 
                 txtItemTotalDisc.Text = lAmt.ToString("#0.00");
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateItemTotalDisc");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateItemTotalDisc");
             }
         }
 
@@ -288,11 +288,11 @@ namespace ObveTra
 
                 foreach (DataRow lRow in mODI.Rows)
                 {
-                    decimal fLineTotalAmt = m.GetDecimal(lRow["COL_FINAL_AMOUNT"].ToString());
+                    decimal fLineTotalAmt = commonFunction.GetDecimal(lRow["COL_FINAL_AMOUNT"].ToString());
                     // Both option values are converted through their text form, so a blank cell
                     // comes through as whatever GetInteger returns for an empty string.
-                    int lTaxOption1 = m.GetInteger(lRow["COL_TAX_CODE"].ToString());
-                    int lTaxOption2 = m.GetInteger(lRow["COL_TAX_CODE2"].ToString());
+                    int lTaxOption1 = commonFunction.GetInteger(lRow["COL_TAX_CODE"].ToString());
+                    int lTaxOption2 = commonFunction.GetInteger(lRow["COL_TAX_CODE2"].ToString());
 
                     decimal fODItemTaxAmt = new decimal(0);
 
@@ -340,7 +340,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " CalculateTax");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " CalculateTax");
             }
         }
 
@@ -353,12 +353,12 @@ namespace ObveTra
             try
             {
                 TextEdit lval = (TextEdit)sender;
-                decimal amt = m.GetDecimal(lval.Text);
+                decimal amt = commonFunction.GetDecimal(lval.Text);
                 lval.Text = amt.ToString("#0.00");
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "txt_Leave");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "txt_Leave");
             }
         }
 
@@ -368,7 +368,7 @@ namespace ObveTra
             {
                 // An empty box is not reported. Only non-empty text that fails the currency check
                 // shows the message and is cleared.
-                if (!m.IsCurrency(txtTotalSalesAmtVATExc.Text))
+                if (!commonFunction.IsCurrency(txtTotalSalesAmtVATExc.Text))
                 {
                     if (txtTotalSalesAmtVATExc.Text != "")
                     {
@@ -384,7 +384,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "txtDiscPer_KeyDown");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "txtDiscPer_KeyDown");
             }
         }
 
@@ -394,7 +394,7 @@ namespace ObveTra
             {
                 // An empty amount passes silently and counts as GetDecimal of an empty string in
                 // the net payable.
-                if (!m.IsCurrency(txtDiscAmt.Text))
+                if (!commonFunction.IsCurrency(txtDiscAmt.Text))
                 {
                     if (txtDiscAmt.Text != "")
                     {
@@ -408,7 +408,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "txtDiscAmt_KeyDown");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "txtDiscAmt_KeyDown");
             }
         }
 
@@ -418,11 +418,11 @@ namespace ObveTra
             {
                 // These inputs are the two-decimal text written by the Calculate methods, so the
                 // net is a sum of already-rounded figures.
-                decimal Tax = m.GetDecimal(txtTax.Text);
-                decimal Tax2 = m.GetDecimal(txtTax2.Text);
-                decimal Tax3 = m.GetDecimal(txtTax3.Text);
-                decimal ItemTotalDisc = m.GetDecimal(txtItemTotalDisc.Text);
-                decimal DiscAmt = m.GetDecimal(txtDiscAmt.Text);
+                decimal Tax = commonFunction.GetDecimal(txtTax.Text);
+                decimal Tax2 = commonFunction.GetDecimal(txtTax2.Text);
+                decimal Tax3 = commonFunction.GetDecimal(txtTax3.Text);
+                decimal ItemTotalDisc = commonFunction.GetDecimal(txtItemTotalDisc.Text);
+                decimal DiscAmt = commonFunction.GetDecimal(txtDiscAmt.Text);
 
                 // The discount amount is the Shipping box. For example, item discount total 100.00,
                 // tax 15.00 and shipping 0.00 give 115.00.
@@ -436,7 +436,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateNetPayable");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateNetPayable");
             }
         }
 
@@ -444,7 +444,7 @@ namespace ObveTra
         {
             try
             {
-                if (!m.IsCurrency(txtSaleAmt.Text))
+                if (!commonFunction.IsCurrency(txtSaleAmt.Text))
                 {
                     if (txtSaleAmt.Text != "")
                     {
@@ -460,7 +460,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SaleAmt_KeyDown");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SaleAmt_KeyDown");
             }
         }
 
@@ -468,8 +468,8 @@ namespace ObveTra
         {
             try
             {
-                decimal NetAmt = m.GetDecimal(txtNetPayable.Text);
-                decimal SaleAmt = m.GetDecimal(txtSaleAmt.Text);
+                decimal NetAmt = commonFunction.GetDecimal(txtNetPayable.Text);
+                decimal SaleAmt = commonFunction.GetDecimal(txtSaleAmt.Text);
 
                 // For example, net payable 115.00 less a sale amount of 100.00 leaves 15.00. A
                 // payment larger than the net gives a negative balance.
@@ -479,7 +479,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                m.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateBalance");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateBalance");
             }
         }
     }

@@ -70,37 +70,37 @@ namespace ObveTra
                     }
                     tCreditNoteInfo.Code = txtCode.Text;
                     tCreditNoteInfo.CurrencyCode = cboCurrency.Text;
-                    tCreditNoteInfo.CustomerID = cboCustomer.EditValue == null ? 0 : TextTool.GetInteger(cboCustomer.EditValue.ToString());
-                    tCreditNoteInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : TextTool.GetInteger(cboBillingCustomerContact.EditValue.ToString());
-                    tCreditNoteInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : TextTool.GetInteger(cboShippingCustomerContact.EditValue.ToString());
-                    tCreditNoteInfo.Date = TextTool.GenerateDateTimeValue(dtDateTime.DateTime, cboDateTime.EditValue.ToString());
+                    tCreditNoteInfo.CustomerID = cboCustomer.EditValue == null ? 0 : commonFunction.GetInteger(cboCustomer.EditValue.ToString());
+                    tCreditNoteInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : commonFunction.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                    tCreditNoteInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : commonFunction.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                    tCreditNoteInfo.Date = commonFunction.GenerateDateTimeValue(dtDateTime.DateTime, cboDateTime.EditValue.ToString());
                     // DueBy is always set equal to Date, so payment terms do not shift it here.
                     tCreditNoteInfo.DueBy = tCreditNoteInfo.Date;
-                    tCreditNoteInfo.ShippingDate = TextTool.GenerateDateTimeValue(dtShippingDateTime.DateTime, cboShippingDateTime.EditValue.ToString());
+                    tCreditNoteInfo.ShippingDate = commonFunction.GenerateDateTimeValue(dtShippingDateTime.DateTime, cboShippingDateTime.EditValue.ToString());
                     tCreditNoteInfo.ShippingTerms = txtShippingTerms.Text;
                     tCreditNoteInfo.OrderNo = txtOrderNo.Text;
-                    tCreditNoteInfo.PaymentTermsID = TextTool.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    tCreditNoteInfo.PaymentTermsID = commonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
                     tCreditNoteInfo.PaymentMethod = cboPaymentMethod.Text;
-                    tCreditNoteInfo.SubTotal = TextTool.GetDecimal(txtSubTotal.Text);
+                    tCreditNoteInfo.SubTotal = commonFunction.GetDecimal(txtSubTotal.Text);
                     // Cost and profit start at zero because they depend on the item lines, which
                     // are written after the header. They are filled in by UpdateCostProfit once
                     // the loop below has summed them.
                     tCreditNoteInfo.TotalCost = 0;
                     tCreditNoteInfo.TotalProfit = 0;
-                    tCreditNoteInfo.Discount = TextTool.GetDecimal(txtDiscount.Text);
+                    tCreditNoteInfo.Discount = commonFunction.GetDecimal(txtDiscount.Text);
                     tCreditNoteInfo.TaxName1 = txtTax1Name;
-                    tCreditNoteInfo.TotalTax1 = TextTool.GetDecimal(txtTax1.Text);
+                    tCreditNoteInfo.TotalTax1 = commonFunction.GetDecimal(txtTax1.Text);
                     tCreditNoteInfo.TaxName2 = txtTax2Name;
-                    tCreditNoteInfo.TotalTax2 = TextTool.GetDecimal(txtTax2.Text);
+                    tCreditNoteInfo.TotalTax2 = commonFunction.GetDecimal(txtTax2.Text);
                     tCreditNoteInfo.TaxName3 = txtTax3Name;
-                    tCreditNoteInfo.TotalTax3 = TextTool.GetDecimal(txtTax3.Text);
-                    tCreditNoteInfo.Shipping = TextTool.GetDecimal(txtShipping.Text);
-                    tCreditNoteInfo.Total = TextTool.GetDecimal(txtTotal.Text);
-                    tCreditNoteInfo.Deposit = TextTool.GetDecimal(txtDeposit.Text);
-                    tCreditNoteInfo.Balance = TextTool.GetDecimal(txtBalance.Text);
+                    tCreditNoteInfo.TotalTax3 = commonFunction.GetDecimal(txtTax3.Text);
+                    tCreditNoteInfo.Shipping = commonFunction.GetDecimal(txtShipping.Text);
+                    tCreditNoteInfo.Total = commonFunction.GetDecimal(txtTotal.Text);
+                    tCreditNoteInfo.Deposit = commonFunction.GetDecimal(txtDeposit.Text);
+                    tCreditNoteInfo.Balance = commonFunction.GetDecimal(txtBalance.Text);
                     tCreditNoteInfo.Note = txtNote.Text;
                     tCreditNoteInfo.IsDraft = pIsDraft;
-                    tCreditNoteInfo.SalesID = cboSales.EditValue == null ? 0 : TextTool.GetInteger(cboSales.EditValue.ToString());
+                    tCreditNoteInfo.SalesID = cboSales.EditValue == null ? 0 : commonFunction.GetInteger(cboSales.EditValue.ToString());
                     // Add assigns the ID that the item lines and the recent-documents entry need,
                     // so the header must be saved before either.
                     if (CreditNoteID == 0)
@@ -122,7 +122,7 @@ namespace ObveTra
                         tAttachmentInfo.ID = CreditNoteID;
                         tAttachment.UpdateReference(tAttachmentInfo);
                     }
-                    TextTool.AddRecentDocument(CaptionString.MODULE_CREDIT_NOTE, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
+                    commonFunction.AddRecentDocument(CaptionString.MODULE_CREDIT_NOTE, CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
                     CreditNoteItem tCreditNoteItem = new CreditNoteItem();
                     // One info object is reused for every row.
                     CreditNoteItemInfo tCreditNoteItemInfo = new CreditNoteItemInfo();
@@ -137,19 +137,19 @@ namespace ObveTra
                     decimal tTotalProfit = 0;
                     foreach (DataRow dr in ((DataTable)tableItem).Rows)
                     {
-                        int tID = TextTool.GetInteger(dr["COL_CREDIT_NOTE_ITEM_ID"].ToString());
+                        int tID = commonFunction.GetInteger(dr["COL_CREDIT_NOTE_ITEM_ID"].ToString());
 
                         tCreditNoteItemInfo.CreditNoteID = CreditNoteID;
                         tCreditNoteItemInfo.ItemCode = dr["COL_ITEM_CODE"].ToString();
-                        tCreditNoteItemInfo.InventoryID = TextTool.GetInteger(dr["COL_INVENTORY_ID"].ToString());
+                        tCreditNoteItemInfo.InventoryID = commonFunction.GetInteger(dr["COL_INVENTORY_ID"].ToString());
                         tCreditNoteItemInfo.ItemDescription = dr["COL_ITEM_DESCRIPTION"].ToString();
                         tCreditNoteItemInfo.Unit = dr["COL_UNIT"].ToString();
-                        tCreditNoteItemInfo.UnitPrice = TextTool.GetDecimal(dr["COL_UNIT_PRICE"].ToString());
-                        tCreditNoteItemInfo.Quantity = TextTool.GetDecimal(dr["COL_QUANTITY"].ToString());
-                        tCreditNoteItemInfo.Amount = TextTool.GetDecimal(dr["COL_AMOUNT"].ToString());
-                        tCreditNoteItemInfo.DiscountAmount = TextTool.GetDecimal(dr["COL_DISCOUNT_AMOUNT"].ToString());
-                        tCreditNoteItemInfo.DiscountPercent = TextTool.GetDecimal(dr["COL_DISCOUNT_PERCENT"].ToString());
-                        tCreditNoteItemInfo.FinalAmount = TextTool.GetDecimal(dr["COL_FINAL_AMOUNT"].ToString());
+                        tCreditNoteItemInfo.UnitPrice = commonFunction.GetDecimal(dr["COL_UNIT_PRICE"].ToString());
+                        tCreditNoteItemInfo.Quantity = commonFunction.GetDecimal(dr["COL_QUANTITY"].ToString());
+                        tCreditNoteItemInfo.Amount = commonFunction.GetDecimal(dr["COL_AMOUNT"].ToString());
+                        tCreditNoteItemInfo.DiscountAmount = commonFunction.GetDecimal(dr["COL_DISCOUNT_AMOUNT"].ToString());
+                        tCreditNoteItemInfo.DiscountPercent = commonFunction.GetDecimal(dr["COL_DISCOUNT_PERCENT"].ToString());
+                        tCreditNoteItemInfo.FinalAmount = commonFunction.GetDecimal(dr["COL_FINAL_AMOUNT"].ToString());
 
                         // A line with no inventory link counts as pure profit. For example, Amount
                         // 50 with no InventoryID gives cost 0 and profit 50.
@@ -178,10 +178,10 @@ namespace ObveTra
                         tCreditNoteItemInfo.Profit = tItemProfit;
 
                         // An empty tax code cell is stored as 0.
-                        tCreditNoteItemInfo.TaxCode = dr["COL_TAX_CODE"].ToString() == "" ? 0 : TextTool.GetInteger(dr["COL_TAX_CODE"].ToString());
-                        tCreditNoteItemInfo.TaxCode2 = dr["COL_TAX_CODE2"].ToString() == "" ? 0 : TextTool.GetInteger(dr["COL_TAX_CODE2"].ToString());
-                        tCreditNoteItemInfo.Seq = TextTool.GetInteger(dr["COL_SEQ"].ToString());
-                        int tInventoryID = TextTool.GetInteger(dr["COL_INVENTORY_ID"].ToString());
+                        tCreditNoteItemInfo.TaxCode = dr["COL_TAX_CODE"].ToString() == "" ? 0 : commonFunction.GetInteger(dr["COL_TAX_CODE"].ToString());
+                        tCreditNoteItemInfo.TaxCode2 = dr["COL_TAX_CODE2"].ToString() == "" ? 0 : commonFunction.GetInteger(dr["COL_TAX_CODE2"].ToString());
+                        tCreditNoteItemInfo.Seq = commonFunction.GetInteger(dr["COL_SEQ"].ToString());
+                        int tInventoryID = commonFunction.GetInteger(dr["COL_INVENTORY_ID"].ToString());
 
                         // A row counts as blank, and is skipped, only when code, description and
                         // unit are all empty and unit price, quantity and amount are all zero.
@@ -189,9 +189,9 @@ namespace ObveTra
                             dr["COL_ITEM_CODE"].ToString() == "" &&
                             dr["COL_ITEM_DESCRIPTION"].ToString() == "" &&
                             dr["COL_UNIT"].ToString() == "" &&
-                            TextTool.GetDecimal(dr["COL_UNIT_PRICE"].ToString()) == 0 &&
-                            TextTool.GetDecimal(dr["COL_QUANTITY"].ToString()) == 0 &&
-                            TextTool.GetDecimal(dr["COL_AMOUNT"].ToString()) == 0
+                            commonFunction.GetDecimal(dr["COL_UNIT_PRICE"].ToString()) == 0 &&
+                            commonFunction.GetDecimal(dr["COL_QUANTITY"].ToString()) == 0 &&
+                            commonFunction.GetDecimal(dr["COL_AMOUNT"].ToString()) == 0
                             ))
                         {
                             tCreditNoteItem.Add(tCreditNoteItemInfo);
@@ -241,7 +241,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                TextTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save");
                 return 0;
             }
         }
@@ -257,15 +257,15 @@ namespace ObveTra
                 oldCboCurrency = cboCurrency.Text;
                 oldDtDateTime = dtDateTime.DateTime;
                 oldCboDateTime = cboDateTime.EditValue.ToString();
-                OldCustomerID = TextTool.GetInteger(cboCustomer.EditValue.ToString());
+                OldCustomerID = commonFunction.GetInteger(cboCustomer.EditValue.ToString());
                 oldTxtOrderNo = txtOrderNo.Text;
-                OldSalesID = TextTool.GetInteger(cboSales.EditValue.ToString());
-                oldSCustomerContactID = TextTool.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                OldSalesID = commonFunction.GetInteger(cboSales.EditValue.ToString());
+                oldSCustomerContactID = commonFunction.GetInteger(cboShippingCustomerContact.EditValue.ToString());
                 oldDtShippingDateTime = dtShippingDateTime.DateTime;
                 oldCboShippingDateTime = cboShippingDateTime.EditValue.ToString();
                 oldTxtShippingTerms = txtShippingTerms.Text;
-                oldBCustomerContactID = TextTool.GetInteger(cboBillingCustomerContact.EditValue.ToString());
-                oldPaymentTermsID = TextTool.GetInteger(cboPaymentTerms.EditValue.ToString());
+                oldBCustomerContactID = commonFunction.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                oldPaymentTermsID = commonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
                 oldCboPaymentMethod = cboPaymentMethod.Text;
                 // The item grid is stored as one concatenated string rather than row by row.
                 oldItem = GetAllItem();
@@ -282,7 +282,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                TextTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SetBeforeSaveValue");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SetBeforeSaveValue");
             }
         }
         /// <summary>
@@ -300,25 +300,25 @@ namespace ObveTra
                 {
                     // Text fields are trimmed, so whitespace-only edits do not count as changes.
                     string tItemCode = dr["COL_ITEM_CODE"].ToString().Trim();
-                    int tInventoryID = TextTool.GetInteger(dr["COL_INVENTORY_ID"].ToString());
+                    int tInventoryID = commonFunction.GetInteger(dr["COL_INVENTORY_ID"].ToString());
                     string tItemDescription = dr["COL_ITEM_DESCRIPTION"].ToString().Trim();
                     string tUnit = dr["COL_UNIT"].ToString().Trim();
-                    decimal tUnitPrice = TextTool.GetDecimal(dr["COL_UNIT_PRICE"].ToString());
-                    decimal tQuantity = TextTool.GetDecimal(dr["COL_QUANTITY"].ToString());
-                    decimal tAmount = TextTool.GetDecimal(dr["COL_AMOUNT"].ToString());
-                    decimal tDiscountPercent = TextTool.GetDecimal(dr["COL_DISCOUNT_PERCENT"].ToString());
-                    decimal tDiscountAmount = TextTool.GetDecimal(dr["COL_DISCOUNT_AMOUNT"].ToString());
-                    decimal tFinalTotal = TextTool.GetDecimal(dr["COL_FINAL_AMOUNT"].ToString());
-                    int tTaxCode = TextTool.GetInteger(dr["COL_TAX_CODE"].ToString());
-                    int tTaxCode2 = TextTool.GetInteger(dr["COL_TAX_CODE2"].ToString());
-                    int tSeq = TextTool.GetInteger(dr["COL_SEQ"].ToString());
+                    decimal tUnitPrice = commonFunction.GetDecimal(dr["COL_UNIT_PRICE"].ToString());
+                    decimal tQuantity = commonFunction.GetDecimal(dr["COL_QUANTITY"].ToString());
+                    decimal tAmount = commonFunction.GetDecimal(dr["COL_AMOUNT"].ToString());
+                    decimal tDiscountPercent = commonFunction.GetDecimal(dr["COL_DISCOUNT_PERCENT"].ToString());
+                    decimal tDiscountAmount = commonFunction.GetDecimal(dr["COL_DISCOUNT_AMOUNT"].ToString());
+                    decimal tFinalTotal = commonFunction.GetDecimal(dr["COL_FINAL_AMOUNT"].ToString());
+                    int tTaxCode = commonFunction.GetInteger(dr["COL_TAX_CODE"].ToString());
+                    int tTaxCode2 = commonFunction.GetInteger(dr["COL_TAX_CODE2"].ToString());
+                    int tSeq = commonFunction.GetInteger(dr["COL_SEQ"].ToString());
                     rAllDetail = rAllDetail + tItemCode + tInventoryID + tItemDescription + tUnit + tUnitPrice + tQuantity + tAmount + tDiscountPercent + tDiscountAmount + tFinalTotal + tTaxCode + tTaxCode2 + tSeq;
                 }
                 return rAllDetail;
             }
             catch (Exception ex)
             {
-                TextTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetAllItem");
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetAllItem");
                 return "";
             }
         }
@@ -335,15 +335,15 @@ namespace ObveTra
             // combo's value.
             if (oldDtDateTime != dtDateTime.DateTime) return true;
             if (oldCboDateTime != cboDateTime.EditValue.ToString()) return true;
-            if (OldCustomerID != TextTool.GetInteger(cboCustomer.EditValue.ToString())) return true;
+            if (OldCustomerID != commonFunction.GetInteger(cboCustomer.EditValue.ToString())) return true;
             if (oldTxtOrderNo != txtOrderNo.Text) return true;
-            if (OldSalesID != TextTool.GetInteger(cboSales.EditValue.ToString())) return true;
-            if (oldSCustomerContactID != TextTool.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
+            if (OldSalesID != commonFunction.GetInteger(cboSales.EditValue.ToString())) return true;
+            if (oldSCustomerContactID != commonFunction.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
             if (oldDtShippingDateTime != dtShippingDateTime.DateTime) return true;
             if (oldCboShippingDateTime != cboShippingDateTime.EditValue.ToString()) return true;
             if (oldTxtShippingTerms != txtShippingTerms.Text) return true;
-            if (oldBCustomerContactID != TextTool.GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
-            if (oldPaymentTermsID != TextTool.GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
+            if (oldBCustomerContactID != commonFunction.GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
+            if (oldPaymentTermsID != commonFunction.GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
             if (oldCboPaymentMethod != cboPaymentMethod.Text) return true;
             if (oldTxtNote != txtNote.Text) return true;
             if (oldTxtTax1 != txtTax1.Text) return true;

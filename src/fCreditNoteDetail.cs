@@ -235,10 +235,6 @@ namespace ObveTra
         private string printerName = "";
         private string reportTitle = "";
         private string emailBody = "";
-        // The form's CommonFunction under the names its pieces use.
-        private CommonFunction TextTool { get { return commonFunction; } }
-        private CommonFunction Function { get { return commonFunction; } }
-        private CommonFunction m { get { return commonFunction; } }
         static class BaseClass
         {
             public static CommonFunction GetInstance() { return new CommonFunction(); }

@@ -128,7 +128,7 @@ namespace ObveTra
             {
                 // Errors in setup are logged and swallowed, so the form still opens with whatever
                 // was set up before the failure.
-                baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "InitTax");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "InitTax");
             }
         }
 
@@ -136,7 +136,7 @@ namespace ObveTra
         {
           try
 		  {
-              System.Data.DataTable timeDB = baseForm.GenerateTimeDataTable();
+              System.Data.DataTable timeDB = cmf.GenerateTimeDataTable();
               cboDateTime.Properties.DataSource = timeDB;
               this.cboDateTime.Properties.PopulateColumns();
               // Column 0 of the generated time table is hidden in the dropdown; the value member
@@ -175,7 +175,7 @@ namespace ObveTra
 		  }
 		  catch(Exception ex)
 		  {
-		      baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindDateTime");
+		      cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindDateTime");
 		  }		
         }
 
@@ -310,7 +310,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SetPanelWidth");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SetPanelWidth");
             }
         }
 
@@ -320,7 +320,7 @@ namespace ObveTra
             {
                 Customer item = new Customer();
                 DataSet ds = item.List("", "");
-                baseForm.PopulateComboBox(this.cboCustomer
+                cmf.PopulateComboBox(this.cboCustomer
                           , ds
                           , "CustomerName"
                           , "CustomerID"
@@ -328,7 +328,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindCustomer");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindCustomer");
             }
         }
 
@@ -339,14 +339,14 @@ namespace ObveTra
                 CustomerContact item = new CustomerContact();
                 // Contacts are listed for the customer currently selected, so cboCustomer must
                 // already have an EditValue; a null value throws here and is only logged.
-                DataSet ds = item.List(baseForm.GetInteger(this.cboCustomer.EditValue.ToString()));
-                baseForm.PopulateComboBox(this.cboBillingCustomerContact
+                DataSet ds = item.List(cmf.GetInteger(this.cboCustomer.EditValue.ToString()));
+                cmf.PopulateComboBox(this.cboBillingCustomerContact
                           , ds
                           , "Name"
                           , "CustomerContactID"
                           , true, true);
                 // Billing and shipping contact lists are filled from the same DataSet.
-                baseForm.PopulateComboBox(this.cboShippingCustomerContact
+                cmf.PopulateComboBox(this.cboShippingCustomerContact
                           , ds
                           , "Name"
                           , "CustomerContactID"
@@ -354,7 +354,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindCustomerContact");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindCustomerContact");
             }
         }
 
@@ -365,7 +365,7 @@ namespace ObveTra
                 Sales item = new Sales();
                 DataSet ds = item.List("", "");
                 // The salesperson name serves as both the value and the text shown.
-                baseForm.PopulateComboBox(this.cboSales
+                cmf.PopulateComboBox(this.cboSales
                           , ds
                           , "name"
                           , "sales_id"
@@ -373,7 +373,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindSales");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindSales");
             }
         }
 
@@ -383,7 +383,7 @@ namespace ObveTra
             {
                 PaymentTerms item = new PaymentTerms();
                 DataSet ds = item.List();
-                baseForm.PopulateComboBox(this.cboPaymentTerms
+                cmf.PopulateComboBox(this.cboPaymentTerms
                           , ds
                           , "Description"
                           , "PaymentTermsID"
@@ -391,7 +391,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindPaymentTerms");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindPaymentTerms");
             }
         }
 
@@ -407,7 +407,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                baseForm.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "lkPaymentTerms_Click");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "lkPaymentTerms_Click");
             }
         }
   

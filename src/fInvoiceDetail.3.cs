@@ -54,29 +54,29 @@ namespace ObveTra
                     this.txtDate.DateTime = cInvoiceInfo.Date;
                     // The time part goes into a separate combo as text, matched against the
                     // combo's values by SetComboBoxValue.
-                    commonFunction.SetComboBoxValue(cboDateTime, cInvoiceInfo.Date.ToString("HH:mm"));
+                    cmf.SetComboBoxValue(cboDateTime, cInvoiceInfo.Date.ToString("HH:mm"));
                     this.dtShippingDate.DateTime = cInvoiceInfo.ShippingDate;
-                    commonFunction.SetComboBoxValue(cboShippingDateTime, cInvoiceInfo.ShippingDate.ToString("HH:mm"));
+                    cmf.SetComboBoxValue(cboShippingDateTime, cInvoiceInfo.ShippingDate.ToString("HH:mm"));
                 }
                 this.cboCurrency.Text = cInvoiceInfo.CurrencyCode;
                 // The customer has to be set before BindCustomerContact, because the contact lists
                 // are loaded for the selected customer. The billing and shipping contact IDs can
                 // only be matched after that reload.
-                commonFunction.SetComboBoxValue(cboCustomer, cInvoiceInfo.CustomerID.ToString());
+                cmf.SetComboBoxValue(cboCustomer, cInvoiceInfo.CustomerID.ToString());
                 BindCustomerContact();
-                commonFunction.SetComboBoxValue(cboBillingCustomerContact, cInvoiceInfo.BillingCustomerContactID.ToString());
-                commonFunction.SetComboBoxValue(cboShippingCustomerContact, cInvoiceInfo.ShippingCustomerContactID.ToString());
-                commonFunction.SetComboBoxValue(cboPaymentTerms, cInvoiceInfo.PaymentTermsID.ToString());
+                cmf.SetComboBoxValue(cboBillingCustomerContact, cInvoiceInfo.BillingCustomerContactID.ToString());
+                cmf.SetComboBoxValue(cboShippingCustomerContact, cInvoiceInfo.ShippingCustomerContactID.ToString());
+                cmf.SetComboBoxValue(cboPaymentTerms, cInvoiceInfo.PaymentTermsID.ToString());
                 // Due date is left alone for a copy, as with the other dates above.
                 if (!IsCopy)
                 {
                     this.dtDueBy.DateTime = cInvoiceInfo.DueBy;
-                    commonFunction.SetComboBoxValue(cboDueByTime, cInvoiceInfo.DueBy.ToString("HH:mm"));
+                    cmf.SetComboBoxValue(cboDueByTime, cInvoiceInfo.DueBy.ToString("HH:mm"));
                 }
                 this.txtPaymentMethod.Text = cInvoiceInfo.PaymentMethod;
                 this.txtShippingTerms.Text = cInvoiceInfo.ShippingTerms;
                 this.txtOrderNo.Text = cInvoiceInfo.OrderNo;
-                commonFunction.SetComboBoxValue(cboSales, cInvoiceInfo.SalesID.ToString());
+                cmf.SetComboBoxValue(cboSales, cInvoiceInfo.SalesID.ToString());
                 // The format shows up to six decimals without trailing zeros and groups thousands
                 // by the current culture. For example, 1234567.5 becomes "1,234,567.5" and 0
                 // becomes "0".
@@ -99,7 +99,7 @@ namespace ObveTra
             {
                 // Errors are only logged, so the form stays open, possibly with some fields filled
                 // and the rest unchanged.
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -142,7 +142,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -167,19 +167,19 @@ namespace ObveTra
                 cQuotationInfo = cQuotation.Get(pQuotationID);
 
                 this.cboCurrency.Text = cQuotationInfo.CurrencyCode;
-                commonFunction.SetComboBoxValue(cboCustomer, cQuotationInfo.CustomerID.ToString());
+                cmf.SetComboBoxValue(cboCustomer, cQuotationInfo.CustomerID.ToString());
                 // Unlike BindData, this does not call BindCustomerContact before setting the
                 // contact IDs. The contacts are matched against whatever lists the combos hold at
                 // this point.
-                commonFunction.SetComboBoxValue(cboBillingCustomerContact, cQuotationInfo.BillingCustomerContactID.ToString());
-                commonFunction.SetComboBoxValue(cboShippingCustomerContact, cQuotationInfo.ShippingCustomerContactID.ToString());
-                commonFunction.SetComboBoxValue(cboPaymentTerms, cQuotationInfo.PaymentTermsID.ToString());
+                cmf.SetComboBoxValue(cboBillingCustomerContact, cQuotationInfo.BillingCustomerContactID.ToString());
+                cmf.SetComboBoxValue(cboShippingCustomerContact, cQuotationInfo.ShippingCustomerContactID.ToString());
+                cmf.SetComboBoxValue(cboPaymentTerms, cQuotationInfo.PaymentTermsID.ToString());
                 this.txtPaymentMethod.Text = cQuotationInfo.PaymentMethod;
                 this.dtShippingDate.DateTime = cQuotationInfo.ShippingDate;
-                commonFunction.SetComboBoxValue(cboShippingDateTime, cQuotationInfo.ShippingDate.ToString("HH:mm"));
+                cmf.SetComboBoxValue(cboShippingDateTime, cQuotationInfo.ShippingDate.ToString("HH:mm"));
                 this.txtShippingTerms.Text = cQuotationInfo.ShippingTerms;
                 this.txtOrderNo.Text = cQuotationInfo.OrderNo;
-                commonFunction.SetComboBoxValue(cboSales, cQuotationInfo.SalesID.ToString());
+                cmf.SetComboBoxValue(cboSales, cQuotationInfo.SalesID.ToString());
                 this.txtSubTotal.Text = cQuotationInfo.SubTotal.ToString("###,###,###,##0.######");
                 this.txtDiscount.Text = cQuotationInfo.Discount.ToString("###,###,###,##0.######");
                 this.txtTax1.Text = cQuotationInfo.TotalTax1.ToString("###,###,###,##0.######");
@@ -194,7 +194,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -224,7 +224,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -275,17 +275,17 @@ namespace ObveTra
                 // added customer.
                 BindCustomerContact();
                 //Set Default PaymentTerm by Customer
-                if (commonFunction.GetInteger(this.cboCustomer.EditValue.ToString()) != 0)
+                if (cmf.GetInteger(this.cboCustomer.EditValue.ToString()) != 0)
                 {
                     Customer cCustomer = new Customer();
                     CustomerInfo cCustomerInfo;
-                    cCustomerInfo = cCustomer.Get(commonFunction.GetInteger(this.cboCustomer.EditValue.ToString()));
-                    commonFunction.SetComboBoxValue(cboPaymentTerms, cCustomerInfo.PaymentTermsID.ToString());
+                    cCustomerInfo = cCustomer.Get(cmf.GetInteger(this.cboCustomer.EditValue.ToString()));
+                    cmf.SetComboBoxValue(cboPaymentTerms, cCustomerInfo.PaymentTermsID.ToString());
                 }
             }
             catch (Exception ex)
             {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace ObveTra
                         this.cboShippingCustomerContact.EditValue = "";
                         return;
                     }
-                    int pCustomerID = commonFunction.GetInteger(this.cboCustomer.EditValue.ToString());
+                    int pCustomerID = cmf.GetInteger(this.cboCustomer.EditValue.ToString());
                     fCustomerContactAdd fccadd = new fCustomerContactAdd();
                     fccadd.CustomerID = pCustomerID;
                     fccadd.txtCustomerName.Text = this.cboCustomer.Text;
@@ -320,7 +320,7 @@ namespace ObveTra
                         // is saved first and put back afterwards.
                         string pBillingCustomerContactID = this.cboBillingCustomerContact.EditValue.ToString();
                         BindCustomerContact();
-                        commonFunction.SetComboBoxValue(cboBillingCustomerContact, pBillingCustomerContactID);
+                        cmf.SetComboBoxValue(cboBillingCustomerContact, pBillingCustomerContactID);
                         // Only an open detail form showing this same customer gets its contact
                         // list refreshed.
                         foreach (Form childForm in this.MdiParent.MdiChildren)
@@ -342,7 +342,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -360,7 +360,7 @@ namespace ObveTra
                         this.cboBillingCustomerContact.EditValue = "";
                         return;
                     }
-                    int pCustomerID = commonFunction.GetInteger(this.cboCustomer.EditValue.ToString());
+                    int pCustomerID = cmf.GetInteger(this.cboCustomer.EditValue.ToString());
                     fCustomerContactAdd fccadd = new fCustomerContactAdd();
                     fccadd.CustomerID = pCustomerID;
                     fccadd.txtCustomerName.Text = this.cboCustomer.Text;
@@ -373,7 +373,7 @@ namespace ObveTra
                         // the contact reload.
                         string pShippingCustomerContactID = this.cboShippingCustomerContact.EditValue.ToString();
                         BindCustomerContact();
-                        commonFunction.SetComboBoxValue(cboShippingCustomerContact, pShippingCustomerContactID);
+                        cmf.SetComboBoxValue(cboShippingCustomerContact, pShippingCustomerContactID);
                         foreach (Form childForm in this.MdiParent.MdiChildren)
                         {
                             if (childForm.Name == "fCustomerDetail")
@@ -393,7 +393,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -431,7 +431,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -501,7 +501,7 @@ namespace ObveTra
             {
                 // A styling error is only logged, so the cell is drawn with whatever appearance
                 // was set before the failure.
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
     }

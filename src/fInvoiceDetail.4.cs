@@ -47,7 +47,7 @@ namespace ObveTra
 
                 if (e.Column.Name == gridView1.Columns["ItemCode"].Name)
                 {
-                    int id = myCommonFunction.GetInteger(this.gridView1.GetRowCellValue(e.RowHandle, "InventoryID").ToString());
+                    int id = cmf.GetInteger(this.gridView1.GetRowCellValue(e.RowHandle, "InventoryID").ToString());
                     // An InventoryID of 0 means the line names no known item. The prompt is
                     // skipped once the user has ticked do-not-ask.
                     if (id == 0 && !DoNotAskAgain)
@@ -94,15 +94,15 @@ namespace ObveTra
                                 this.gridView1.SetFocusedRowCellValue("Unit", fInven.txtUnit.Text);
                                 // A line with no quantity gets 1, so the new item's line total is
                                 // not zero. For example, price 12.50 with quantity 1 gives 12.50.
-                                if (myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("Quantity").ToString()) == 0)
+                                if (cmf.GetDecimal(this.gridView1.GetFocusedRowCellValue("Quantity").ToString()) == 0)
                                 {
                                     this.gridView1.SetFocusedRowCellValue("Quantity", 1d);
                                 }
                                 this.gridView1.SetFocusedRowCellValue("UnitPrice", fInven.txtUnitPrice.Text);
                                 this.gridView1.SetFocusedRowCellValue("TaxCode", fInven.cboDefaultTax.EditValue.ToString());
                                 this.gridView1.SetFocusedRowCellValue("TaxCode2", fInven.cboDefaultTax2.EditValue.ToString());
-                                decimal price = myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("UnitPrice").ToString());
-                                decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetFocusedRowCellValue("Quantity").ToString());
+                                decimal price = cmf.GetDecimal(this.gridView1.GetFocusedRowCellValue("UnitPrice").ToString());
+                                decimal qty = cmf.GetDecimal(this.gridView1.GetFocusedRowCellValue("Quantity").ToString());
                                 decimal totalafter = price * qty;
                                 this.gridView1.SetRowCellValue(e.RowHandle, "Amount", totalafter);
                                 this.gridView1.SetRowCellValue(e.RowHandle, "FinalAmount", totalafter);
@@ -125,19 +125,19 @@ namespace ObveTra
                 // total after discount is 54.00.
                 if (e.Column.Name == gridView1.Columns["Quantity"].Name || e.Column.Name == gridView1.Columns["UnitPrice"].Name)
                 {
-                    decimal price = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "UnitPrice").ToString());
-                    decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Quantity").ToString());
+                    decimal price = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "UnitPrice").ToString());
+                    decimal qty = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Quantity").ToString());
                     decimal totalafter = price * qty;
                     // This write is guarded because TotalBeforeDiscountFC is itself an input to
                     // other branches.
                     FlagProcessing = true;
                     this.gridView1.SetRowCellValue(e.RowHandle, "Amount", totalafter);
                     FlagProcessing = false;
-                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
+                    decimal discountpercent = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
                     // The discount amount is rounded through the amount format before it is
                     // subtracted, so the stored amount and the total after discount agree to the
                     // displayed precision.
-                    decimal discountamount = myCommonFunction.GetDecimal((discountpercent / 100 * totalafter).ToString(BaseInfo.AmountFomart));
+                    decimal discountamount = cmf.GetDecimal((discountpercent / 100 * totalafter).ToString(BaseInfo.AmountFomart));
                     decimal totalafterdiscount = totalafter - discountamount;
                     FlagProcessing = true;
                     this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmount", discountamount);
@@ -153,8 +153,8 @@ namespace ObveTra
                 {
                     // The value read here is TotalBeforeDiscountFC, not a unit price, despite the
                     // local's name.
-                    decimal price = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
-                    decimal qty = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Quantity").ToString());
+                    decimal price = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal qty = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Quantity").ToString());
                     decimal unitprice = new decimal();
                     if (qty != 0)
                     {
@@ -163,10 +163,10 @@ namespace ObveTra
                     FlagProcessing = true;
                     this.gridView1.SetRowCellValue(e.RowHandle, "UnitPrice", unitprice);
                     FlagProcessing = false;
-                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
+                    decimal discountpercent = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
                     // The discount percent is applied to the line total read above, as in the
                     // Qty/Price branch.
-                    decimal discountamount = myCommonFunction.GetDecimal((discountpercent / 100 * price).ToString(BaseInfo.AmountFomart));
+                    decimal discountamount = cmf.GetDecimal((discountpercent / 100 * price).ToString(BaseInfo.AmountFomart));
                     decimal totalafterdiscount = price - discountamount;
                     FlagProcessing = true;
                     this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmount", discountamount);
@@ -179,9 +179,9 @@ namespace ObveTra
                 // leaving 170.00.
                 if (e.Column.Name == gridView1.Columns["DiscountPercent"].Name)
                 {
-                    decimal totalafter = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
-                    decimal discountpercent = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
-                    decimal discountamount = myCommonFunction.GetDecimal((discountpercent / 100 * totalafter).ToString(BaseInfo.AmountFomart));
+                    decimal totalafter = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal discountpercent = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountPercent").ToString());
+                    decimal discountamount = cmf.GetDecimal((discountpercent / 100 * totalafter).ToString(BaseInfo.AmountFomart));
                     decimal totalafterdiscount = totalafter - discountamount;
                     FlagProcessing = true;
                     this.gridView1.SetRowCellValue(e.RowHandle, "DiscountAmount", discountamount);
@@ -195,12 +195,12 @@ namespace ObveTra
                 // division happens.
                 if (e.Column.Name == gridView1.Columns["DiscountAmount"].Name)
                 {
-                    decimal totalafter = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
-                    decimal discountamount = myCommonFunction.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountAmount").ToString());
+                    decimal totalafter = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal discountamount = cmf.GetDecimal(this.gridView1.GetRowCellValue(e.RowHandle, "DiscountAmount").ToString());
                     decimal discountpercent = new decimal();
                     if (totalafter != 0)
                     {
-                        discountpercent = myCommonFunction.GetDecimal((discountamount * 100 / totalafter).ToString(BaseInfo.AmountFomart));
+                        discountpercent = cmf.GetDecimal((discountamount * 100 / totalafter).ToString(BaseInfo.AmountFomart));
                     }
                     decimal totalafterdiscount = totalafter - discountamount;
                     FlagProcessing = true;
@@ -261,7 +261,7 @@ namespace ObveTra
             catch (Exception er)
             {
                 FlagProcessing = false;
-                myCommonFunction.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
+                cmf.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
             }
         }
 
@@ -315,7 +315,7 @@ namespace ObveTra
             }
             catch (Exception er)
             {
-                myCommonFunction.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "gridView1_RowCountChanged");
+                cmf.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "gridView1_RowCountChanged");
             }
         }
 
@@ -332,8 +332,8 @@ namespace ObveTra
                 {
                     return;
                 }
-                int salesDetailID = myCommonFunction.GetInteger(this.gridView1.GetFocusedRowCellValue("SalesDetailID").ToString());
-                int rowNumber = myCommonFunction.GetInteger(this.gridView1.GetFocusedRowCellValue("RowNumber").ToString());
+                int salesDetailID = cmf.GetInteger(this.gridView1.GetFocusedRowCellValue("SalesDetailID").ToString());
+                int rowNumber = cmf.GetInteger(this.gridView1.GetFocusedRowCellValue("RowNumber").ToString());
                 DataRow dr = null;
                 // The flag is cleared so that removing the row does not make RowCountChanged
                 // renumber rows halfway through the delete.
@@ -342,9 +342,9 @@ namespace ObveTra
                 {
                     // Both keys are needed, because every unsaved row has SalesDetailID 0. If
                     // several rows match, the last match is the one removed.
-                    if (myCommonFunction.GetInteger(rw["SalesDetailID"].ToString()) == salesDetailID)
+                    if (cmf.GetInteger(rw["SalesDetailID"].ToString()) == salesDetailID)
                     {
-                        if (myCommonFunction.GetInteger(rw["RowNumber"].ToString()) == rowNumber)
+                        if (cmf.GetInteger(rw["RowNumber"].ToString()) == rowNumber)
                         {
                             dr = rw;
                         }
@@ -365,7 +365,7 @@ namespace ObveTra
             }
             catch (Exception er)
             {
-                myCommonFunction.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "gridView1_RowDeleted");
+                cmf.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "gridView1_RowDeleted");
             }
         }
     }

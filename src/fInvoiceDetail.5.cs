@@ -46,7 +46,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "AddRow");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "AddRow");
             }
         }
 
@@ -66,13 +66,13 @@ namespace ObveTra
                     // Setting Sort changes the table's DefaultView for every other user of that
                     // view, not just this lookup.
                     dv.Sort = "Line";
-                    lineNo = _fun.GetInteger(dv[dv.Count - 1]["No"].ToString());
+                    lineNo = cmf.GetInteger(dv[dv.Count - 1]["No"].ToString());
                 }
                 return lineNo + 1;
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "getLineNo");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "getLineNo");
                 return 0;
             }
         }
@@ -90,7 +90,7 @@ namespace ObveTra
                 // With no ID value on the focused row there is nothing to fill, so the click is
                 // ignored.
                 if (gridView1.GetFocusedRowCellValue(colID) == null) return;
-                int inventoryId = _fun.GetInteger(gridView1.GetFocusedRowCellValue(colID).ToString());
+                int inventoryId = cmf.GetInteger(gridView1.GetFocusedRowCellValue(colID).ToString());
 
                 //Add new inventory
                 fInventoryFind fInv = new fInventoryFind();
@@ -161,7 +161,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "gridView1_Click");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "gridView1_Click");
             }
         }
 
@@ -178,11 +178,11 @@ namespace ObveTra
                 foreach (DataRow dr in _dtbl.Rows)
                 {
                     // Null or unparsable totals go through GetDecimal, and the sum is shown
-                    // rounded to Common.vReportRoundNumberAmount decimals.
-                    amount += _fun.GetDecimal(dr[Trandetail.TOTAL].ToString());
+                    // rounded to cmf.vReportRoundNumberAmount decimals.
+                    amount += cmf.GetDecimal(dr[Trandetail.TOTAL].ToString());
                 }
                 // Tinh tong tien
-                txtAmountOC.Text = amount.ToString("n" + Common.vReportRoundNumberAmount);
+                txtAmountOC.Text = amount.ToString("n" + cmf.vReportRoundNumberAmount);
 
                 //Tinh tax
                 calculateAmount2();
@@ -191,7 +191,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateAmount");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateAmount");
             }
         }
 
@@ -202,14 +202,14 @@ namespace ObveTra
                 decimal amount2 = 0;
                 foreach (DataRow dr in _dtbl.Rows)
                 {
-                    amount2 += _fun.GetDecimal(dr[Trandetail.TOTAL].ToString());
+                    amount2 += cmf.GetDecimal(dr[Trandetail.TOTAL].ToString());
                 }
                 // Tinh tong tien
-                txtAmountOC2.Text = amount2.ToString("n" + Common.vReportRoundNumberAmount);
+                txtAmountOC2.Text = amount2.ToString("n" + cmf.vReportRoundNumberAmount);
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateAmount2");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateAmount2");
             }
         }
 
@@ -226,9 +226,9 @@ namespace ObveTra
                 decimal tax1 = 0, tax2 = 0, tax3 = 0;
                 foreach (DataRow dr in _dtbl.Rows)
                 {
-                    decimal colTotal = _fun.GetDecimal(dr[Trandetail.TOTAL].ToString());
-                    int colTax = _fun.GetInteger(dr[Trandetail.TAX].ToString());
-                    int colTax2 = _fun.GetInteger(dr[Trandetail.TAX2].ToString());
+                    decimal colTotal = cmf.GetDecimal(dr[Trandetail.TOTAL].ToString());
+                    int colTax = cmf.GetInteger(dr[Trandetail.TAX].ToString());
+                    int colTax2 = cmf.GetInteger(dr[Trandetail.TAX2].ToString());
                     decimal colTaxAmount = 0;
 
                     switch (colTax)
@@ -250,13 +250,13 @@ namespace ObveTra
                 }
                 // The three sums are written to the text boxes that calculateBalanceAmountAfterTax
                 // reads back, so changing which box gets which sum changes the grand total.
-                txtInterestAmountOC.Text = tax1.ToString("n" + Common.vReportRoundNumberAmount);
-                txtInterestAmountOC2.Text = tax2.ToString("n" + Common.vReportRoundNumberAmount);
-                marketingFeesAmount.Text = tax3.ToString("n" + Common.vReportRoundNumberAmount);
+                txtInterestAmountOC.Text = tax1.ToString("n" + cmf.vReportRoundNumberAmount);
+                txtInterestAmountOC2.Text = tax2.ToString("n" + cmf.vReportRoundNumberAmount);
+                marketingFeesAmount.Text = tax3.ToString("n" + cmf.vReportRoundNumberAmount);
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "CalculateTax");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "CalculateTax");
             }
         }
 
@@ -269,12 +269,12 @@ namespace ObveTra
             try
             {
                 TextEdit tx = (TextEdit)sender;
-                decimal amount = _fun.GetDecimal(tx.Text);
-                tx.Text = amount.ToString("n" + Common.vReportRoundNumberAmount);
+                decimal amount = cmf.GetDecimal(tx.Text);
+                tx.Text = amount.ToString("n" + cmf.vReportRoundNumberAmount);
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "marketingFeesPercent_LostFocus");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "marketingFeesPercent_LostFocus");
             }
         }
 
@@ -286,7 +286,7 @@ namespace ObveTra
         {
             try
             {
-                if (_fun.IsCurrency(txtAmountOC.Text) == false)
+                if (cmf.IsCurrency(txtAmountOC.Text) == false)
                 {
                     if (txtAmountOC.Text != "")
                     {
@@ -299,7 +299,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "interestPercentOC_KeyUp");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "interestPercentOC_KeyUp");
             }
         }
 
@@ -307,7 +307,7 @@ namespace ObveTra
         {
             try
             {
-                if (_fun.IsCurrency(txtDiscountAmountOC.Text) == false)
+                if (cmf.IsCurrency(txtDiscountAmountOC.Text) == false)
                 {
                     if (txtDiscountAmountOC.Text != "")
                     {
@@ -320,7 +320,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "interestPercent2OC_KeyUp");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "interestPercent2OC_KeyUp");
             }
         }
 
@@ -329,21 +329,21 @@ namespace ObveTra
         {
             try
             {
-                decimal amount = _fun.GetDecimal(txtAmountOC2.Text);
-                decimal marketingFee = _fun.GetDecimal(txtInterestAmountOC.Text);
-                decimal interestAMount = _fun.GetDecimal(txtInterestAmountOC2.Text);
-                decimal interestAMount1 = _fun.GetDecimal(marketingFeesAmount.Text);
-                decimal discountAmount = _fun.GetDecimal(txtDiscountAmountOC.Text);
+                decimal amount = cmf.GetDecimal(txtAmountOC2.Text);
+                decimal marketingFee = cmf.GetDecimal(txtInterestAmountOC.Text);
+                decimal interestAMount = cmf.GetDecimal(txtInterestAmountOC2.Text);
+                decimal interestAMount1 = cmf.GetDecimal(marketingFeesAmount.Text);
+                decimal discountAmount = cmf.GetDecimal(txtDiscountAmountOC.Text);
 
                 decimal totalAmt = amount + marketingFee + interestAMount + interestAMount1 + discountAmount;
-                txtTotalAmountOC.Text = totalAmt.ToString("n" + Common.vReportRoundNumberAmount);
+                txtTotalAmountOC.Text = totalAmt.ToString("n" + cmf.vReportRoundNumberAmount);
 
                 // The balance depends on the total just written, so it is always refreshed last.
                 calculateBalanceAmountAfterDiscount();
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateBalanceAmountAfterTax");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateBalanceAmountAfterTax");
             }
         }
 
@@ -355,7 +355,7 @@ namespace ObveTra
         {
             try
             {
-                if (_fun.IsCurrency(txtDepositAmountOC.Text) == false)
+                if (cmf.IsCurrency(txtDepositAmountOC.Text) == false)
                 {
                     if (txtDepositAmountOC.Text != "")
                     {
@@ -368,7 +368,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "depositAmountOC_KeyUp");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "depositAmountOC_KeyUp");
             }
 
         }
@@ -381,14 +381,14 @@ namespace ObveTra
         {
             try
             {
-                decimal totalAmount = _fun.GetDecimal(txtTotalAmountOC.Text);
-                decimal depositAmount = _fun.GetDecimal(txtDepositAmountOC.Text);
+                decimal totalAmount = cmf.GetDecimal(txtTotalAmountOC.Text);
+                decimal depositAmount = cmf.GetDecimal(txtDepositAmountOC.Text);
                 decimal balance = totalAmount - depositAmount;
-                txtBalanceAmountOC.Text = balance.ToString("n" + Common.vReportRoundNumberAmount);
+                txtBalanceAmountOC.Text = balance.ToString("n" + cmf.vReportRoundNumberAmount);
             }
             catch (Exception Ex)
             {
-                _fun.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateBalanceAmountAfterDiscount");
+                cmf.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "calculateBalanceAmountAfterDiscount");
             }
         }
 

@@ -74,37 +74,37 @@ namespace ObveTra
                     lInvoiceInfo.Code = txtCode.Text;
                     lInvoiceInfo.DOCode = txtDOCode.Text;
                     lInvoiceInfo.CurrencyCode = cboCurrency.Text;                    
-                    lInvoiceInfo.CustomerID = (cboCustomer.EditValue) == null ? 0 : Common.GetInteger(cboCustomer.EditValue.ToString());
-                    lInvoiceInfo.BillingCustomerContactID = (cboBillingCustomerContact.EditValue == null ? 0 : Common.GetInteger(cboBillingCustomerContact.EditValue.ToString()));
-                    lInvoiceInfo.ShippingCustomerContactID = (cboShippingCustomerContact.EditValue == null ? 0 : Common.GetInteger(cboShippingCustomerContact.EditValue.ToString()));
+                    lInvoiceInfo.CustomerID = (cboCustomer.EditValue) == null ? 0 : cmf.GetInteger(cboCustomer.EditValue.ToString());
+                    lInvoiceInfo.BillingCustomerContactID = (cboBillingCustomerContact.EditValue == null ? 0 : cmf.GetInteger(cboBillingCustomerContact.EditValue.ToString()));
+                    lInvoiceInfo.ShippingCustomerContactID = (cboShippingCustomerContact.EditValue == null ? 0 : cmf.GetInteger(cboShippingCustomerContact.EditValue.ToString()));
                     // Each date is joined with the time picked in its paired combo box. A null
                     // EditValue there throws, and the catch turns it into a return of 0.
-                    lInvoiceInfo.Date = Common.GenerateDateTimeValue(txtDate.DateTime, cboDateTime.EditValue.ToString());
-                    lInvoiceInfo.DueBy = Common.GenerateDateTimeValue(dtDueBy.DateTime, cboDueByTime.EditValue.ToString());
-                    lInvoiceInfo.ShippingDate = Common.GenerateDateTimeValue(dtShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());                   
+                    lInvoiceInfo.Date = cmf.GenerateDateTimeValue(txtDate.DateTime, cboDateTime.EditValue.ToString());
+                    lInvoiceInfo.DueBy = cmf.GenerateDateTimeValue(dtDueBy.DateTime, cboDueByTime.EditValue.ToString());
+                    lInvoiceInfo.ShippingDate = cmf.GenerateDateTimeValue(dtShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());                   
                     lInvoiceInfo.ShippingTerms = txtShippingTerms.Text;
                     lInvoiceInfo.OrderNo = txtOrderNo.Text;
-                    lInvoiceInfo.PaymentTermsID = Common.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    lInvoiceInfo.PaymentTermsID = cmf.GetInteger(cboPaymentTerms.EditValue.ToString());
                     lInvoiceInfo.PaymentMethod = txtPaymentMethod.Text;
-                    lInvoiceInfo.SubTotal = Common.GetDecimal(txtSubTotal.Text);
+                    lInvoiceInfo.SubTotal = cmf.GetDecimal(txtSubTotal.Text);
                     lInvoiceInfo.TotalCost = 0;
                     lInvoiceInfo.TotalProfit = 0;
-                    lInvoiceInfo.Discount = Common.GetDecimal(txtDiscount.Text);
+                    lInvoiceInfo.Discount = cmf.GetDecimal(txtDiscount.Text);
                     lInvoiceInfo.TaxName1 = Tax1Name;
-                    lInvoiceInfo.TotalTax1 = Common.GetDecimal(txtTax1.Text);
+                    lInvoiceInfo.TotalTax1 = cmf.GetDecimal(txtTax1.Text);
                     lInvoiceInfo.TaxName2 = Tax2Name;
-                    lInvoiceInfo.TotalTax2 = Common.GetDecimal(txtTax2.Text);
+                    lInvoiceInfo.TotalTax2 = cmf.GetDecimal(txtTax2.Text);
                     lInvoiceInfo.TaxName3 = Tax3Name;
-                    lInvoiceInfo.TotalTax3 = Common.GetDecimal(txtTax3.Text);
-                    lInvoiceInfo.Shipping = Common.GetDecimal(txtShipping.Text);
-                    lInvoiceInfo.Total = Common.GetDecimal(txtTotal.Text);
-                    lInvoiceInfo.Deposit = Common.GetDecimal(txtDeposit.Text);
-                    lInvoiceInfo.Balance = Common.GetDecimal(txtBalance.Text);                    
+                    lInvoiceInfo.TotalTax3 = cmf.GetDecimal(txtTax3.Text);
+                    lInvoiceInfo.Shipping = cmf.GetDecimal(txtShipping.Text);
+                    lInvoiceInfo.Total = cmf.GetDecimal(txtTotal.Text);
+                    lInvoiceInfo.Deposit = cmf.GetDecimal(txtDeposit.Text);
+                    lInvoiceInfo.Balance = cmf.GetDecimal(txtBalance.Text);                    
                     lInvoiceInfo.Note = txtNote.Text;
                     // Only Draft or Invoiced can be set here. Void is set only through
                     // VoidInvoice.
                     lInvoiceInfo.Status = (pIsDraft ? (int)InvoiceStatus.Draft : (int)InvoiceStatus.Invoiced); 
-                    lInvoiceInfo.SalesID = (cboSales.EditValue == null ? 0 : Common.GetInteger(cboSales.EditValue.ToString()));
+                    lInvoiceInfo.SalesID = (cboSales.EditValue == null ? 0 : cmf.GetInteger(cboSales.EditValue.ToString()));
                                      
                     if (InvoiceID == 0)
                     {
@@ -129,7 +129,7 @@ namespace ObveTra
                     // Deposit may have changed; a draft keeps its draft status.
                     if (!pIsDraft) lInvoice.UpdatePaymentStatus(InvoiceID);
 
-                    Common.AddRecentDocument(CaptionString.MODULE_INVOICE, InvoiceID, txtCode.Text, (RibbonForm)this.MdiParent);
+                    cmf.AddRecentDocument(CaptionString.MODULE_INVOICE, InvoiceID, txtCode.Text, (RibbonForm)this.MdiParent);
 
                     InvoiceItem lInvoiceItem = new InvoiceItem();
                     InvoiceItemInfo lInvoiceItemInfo = new InvoiceItemInfo();
@@ -151,19 +151,19 @@ namespace ObveTra
                     // fields.
                     foreach (DataRow lRow in dtbItem.Rows)
                     {
-                        int lItemID = Common.GetInteger(lRow["InventoryID"].ToString());
+                        int lItemID = cmf.GetInteger(lRow["InventoryID"].ToString());
 
                         lInvoiceItemInfo.InvoiceID = InvoiceID;
                         lInvoiceItemInfo.ItemCode = lRow["ItemCode"].ToString();
-                        lInvoiceItemInfo.InventoryID = Common.GetInteger(lRow["InventoryID"].ToString());
+                        lInvoiceItemInfo.InventoryID = cmf.GetInteger(lRow["InventoryID"].ToString());
                         lInvoiceItemInfo.ItemDescription = lRow["ItemDescription"].ToString();
                         lInvoiceItemInfo.Unit = lRow["Unit"].ToString();
-                        lInvoiceItemInfo.UnitPrice = Common.GetDecimal(lRow["UnitPrice"].ToString());
-                        lInvoiceItemInfo.Quantity = Common.GetDecimal(lRow["Quantity"].ToString());
-                        lInvoiceItemInfo.Amount = Common.GetDecimal(lRow["Amount"].ToString());
-                        lInvoiceItemInfo.DiscountAmount = Common.GetDecimal(lRow["DiscountAmount"].ToString());
-                        lInvoiceItemInfo.DiscountPercent = Common.GetDecimal(lRow["DiscountPercent"].ToString());
-                        lInvoiceItemInfo.FinalAmount = Common.GetDecimal(lRow["FinalAmount"].ToString());
+                        lInvoiceItemInfo.UnitPrice = cmf.GetDecimal(lRow["UnitPrice"].ToString());
+                        lInvoiceItemInfo.Quantity = cmf.GetDecimal(lRow["Quantity"].ToString());
+                        lInvoiceItemInfo.Amount = cmf.GetDecimal(lRow["Amount"].ToString());
+                        lInvoiceItemInfo.DiscountAmount = cmf.GetDecimal(lRow["DiscountAmount"].ToString());
+                        lInvoiceItemInfo.DiscountPercent = cmf.GetDecimal(lRow["DiscountPercent"].ToString());
+                        lInvoiceItemInfo.FinalAmount = cmf.GetDecimal(lRow["FinalAmount"].ToString());
 
                         // A line with no inventory link has no stock cost, so its whole Amount
                         // counts as profit. For example, Amount 50 gives cost 0 and profit 50.
@@ -191,9 +191,9 @@ namespace ObveTra
 
                         lInvoiceItemInfo.Cost = lAmountCost;
                         lInvoiceItemInfo.Profit = lAmountProfit;
-                          lInvoiceItemInfo.TaxCode = (lRow["TaxCode"].ToString() == "0" ? 0 : Common.GetInteger(lRow["TaxCode"].ToString()));
-                        lInvoiceItemInfo.TaxCode2 = (lRow["TaxCode2"].ToString() == "0" ? 0 : Common.GetInteger(lRow["TaxCode2"].ToString()));                        
-                        lInvoiceItemInfo.Seq = Common.GetInteger(lRow["Seq"].ToString());
+                          lInvoiceItemInfo.TaxCode = (lRow["TaxCode"].ToString() == "0" ? 0 : cmf.GetInteger(lRow["TaxCode"].ToString()));
+                        lInvoiceItemInfo.TaxCode2 = (lRow["TaxCode2"].ToString() == "0" ? 0 : cmf.GetInteger(lRow["TaxCode2"].ToString()));                        
+                        lInvoiceItemInfo.Seq = cmf.GetInteger(lRow["Seq"].ToString());
                         
 
                         // A row counts as blank only when every one of these six values is empty
@@ -201,9 +201,9 @@ namespace ObveTra
                         if (!(lRow["ItemCode"].ToString() == "" && 
                             lRow["ItemDescription"].ToString() == "" && 
                             lRow["Unit"].ToString() == "" && 
-                            Common.GetDecimal(lRow["UnitPrice"].ToString()) == 0 && 
-                            Common.GetDecimal(lRow["Quantity"].ToString()) == 0 && 
-                            Common.GetDecimal(lRow["Amount"].ToString()) == 0))
+                            cmf.GetDecimal(lRow["UnitPrice"].ToString()) == 0 && 
+                            cmf.GetDecimal(lRow["Quantity"].ToString()) == 0 && 
+                            cmf.GetDecimal(lRow["Amount"].ToString()) == 0))
                         {
                             // All stored lines were deleted above, so every line is added again.
                             lInvoiceItem.Add(lInvoiceItemInfo);
@@ -218,7 +218,7 @@ namespace ObveTra
                     lInvoiceInfo.TotalProfit = lTotalProfit;
                     lInvoice.UpdateCostProfit(lInvoiceInfo);
 
-                    int lCustomerID = Common.GetInteger(cboCustomer.EditValue.ToString());
+                    int lCustomerID = cmf.GetInteger(cboCustomer.EditValue.ToString());
                     Customer lCustomer = new Customer();
 
 
@@ -263,7 +263,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save");
                 return 0;
             }
         }
@@ -306,7 +306,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "VoidInvoice");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "VoidInvoice");
             }
         }
 
@@ -341,7 +341,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "VoidInvoice");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "VoidInvoice");
             }
         }
 
@@ -372,13 +372,13 @@ namespace ObveTra
                 DataDateTime = cboDateTime.EditValue.ToString();
                 DataDueByDate = dtDueBy.DateTime;
                 DataDueByTime = cboDueByTime.EditValue.ToString();
-                DataCustomerID = Common.GetInteger(cboCustomer.EditValue.ToString());
+                DataCustomerID = cmf.GetInteger(cboCustomer.EditValue.ToString());
                 DataOrderNo = txtOrderNo.Text;
-                DataSalesID = Common.GetInteger(cboSales.EditValue.ToString());
+                DataSalesID = cmf.GetInteger(cboSales.EditValue.ToString());
 
                 if (cboShippingCustomerContact.EditValue != null)
                 {
-                    DataShippingCustomerContactID = Common.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                    DataShippingCustomerContactID = cmf.GetInteger(cboShippingCustomerContact.EditValue.ToString());
                 }
 
                 DataShippingDateDate = dtShippingDate.DateTime;
@@ -387,12 +387,12 @@ namespace ObveTra
 
                 if (cboBillingCustomerContact.EditValue != null)
                 {
-                    DataBillingCustomerContactID = Common.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                    DataBillingCustomerContactID = cmf.GetInteger(cboBillingCustomerContact.EditValue.ToString());
                 }
                
                 if (cboPaymentTerms.EditValue != null)
                 {                    
-                    DataPaymentTermsID = Common.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    DataPaymentTermsID = cmf.GetInteger(cboPaymentTerms.EditValue.ToString());
                 }
  
                 DataPaymentMethod = txtPaymentMethod.Text;
@@ -413,7 +413,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "StoreData");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "StoreData");
             }
         }
 
@@ -431,18 +431,18 @@ namespace ObveTra
                 foreach (DataRow lRow in dtbItem.Rows)
                 {
                     string lItemCode = lRow["ItemCode"].ToString().Trim();
-                    int lInventoryID = Common.GetInteger(lRow["InventoryID"].ToString());
+                    int lInventoryID = cmf.GetInteger(lRow["InventoryID"].ToString());
                     string lItemDescription = lRow["ItemDescription"].ToString().Trim();
                     string lUnit = lRow["Unit"].ToString().Trim();
-                    decimal lUnitPrice = Common.GetDecimal(lRow["UnitPrice"].ToString());
-                    decimal lQuantity = Common.GetDecimal(lRow["Quantity"].ToString());
-                    decimal lAmount = Common.GetDecimal(lRow["Amount"].ToString());
-                    decimal lDiscountPercent = Common.GetDecimal(lRow["DiscountPercent"].ToString());
-                    decimal lDiscountAmount = Common.GetDecimal(lRow["DiscountAmount"].ToString());
-                    decimal lFinalAmount = Common.GetDecimal(lRow["FinalAmount"].ToString());
-                    int lTaxCode = Common.GetInteger(lRow["TaxCode"].ToString());
-                    int lTaxCode2 = Common.GetInteger(lRow["TaxCode2"].ToString());
-                    int lSeq = Common.GetInteger(lRow["Seq"].ToString());
+                    decimal lUnitPrice = cmf.GetDecimal(lRow["UnitPrice"].ToString());
+                    decimal lQuantity = cmf.GetDecimal(lRow["Quantity"].ToString());
+                    decimal lAmount = cmf.GetDecimal(lRow["Amount"].ToString());
+                    decimal lDiscountPercent = cmf.GetDecimal(lRow["DiscountPercent"].ToString());
+                    decimal lDiscountAmount = cmf.GetDecimal(lRow["DiscountAmount"].ToString());
+                    decimal lFinalAmount = cmf.GetDecimal(lRow["FinalAmount"].ToString());
+                    int lTaxCode = cmf.GetInteger(lRow["TaxCode"].ToString());
+                    int lTaxCode2 = cmf.GetInteger(lRow["TaxCode2"].ToString());
+                    int lSeq = cmf.GetInteger(lRow["Seq"].ToString());
                     
                     lItem += lItemCode + lInventoryID + lItemDescription + lUnit + lUnitPrice + lQuantity + lAmount + lDiscountPercent + lDiscountAmount + lFinalAmount + lTaxCode + lTaxCode2 + lSeq;
                     
@@ -452,7 +452,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "GenerateDataValue");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "GenerateDataValue");
                 return "";
             }
         }

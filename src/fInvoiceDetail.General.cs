@@ -167,7 +167,7 @@ namespace ObveTra
             {
                 // Any error is logged and not rethrown, so the form still opens, possibly half set
                 // up.
-                Util.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fInvoiceDetail_Load");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fInvoiceDetail_Load");
             }
         }
 
@@ -350,7 +350,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Util.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
             }
         }
 
@@ -374,7 +374,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Util.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
+                cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
             }
         }
     }

@@ -84,14 +84,6 @@ namespace ObveTra
 
 		private const string ModuleName = DocumentName;
 
-		// The form's CommonFunction under the names its pieces use.
-		CommonFunction baseForm { get { return cmf; } }
-		CommonFunction commonFunction { get { return cmf; } }
-		CommonFunction myCommonFunction { get { return cmf; } }
-		CommonFunction _fun { get { return cmf; } }
-		CommonFunction Common { get { return cmf; } }
-		CommonFunction Util { get { return cmf; } }
-
 		// The invoice lines, under the names the pieces use.
 		DataTable dtbItem;
 		DataTable dtInventory { get { return dtbItem; } }

@@ -34,7 +34,7 @@ namespace ObveTra {
                     Text = strFormTitleEdit + Resources.fSOHEdit7 + txtCode.Text;
                     // The loaded values are the baseline that closing compares with.
                     ClearChanged();
-                    fMain.AddRecentDocument("Quotation", QuotationID, txtCode.Text, (RibbonForm)this.MdiParent);
+                    cf.AddRecentDocument("Quotation", QuotationID, txtCode.Text, (RibbonForm)this.MdiParent);
                 } else {
                     this.Text = strFormTitleNew;
                     if (IsCopy) {
@@ -48,7 +48,7 @@ namespace ObveTra {
                 // closing the form would prompt about unsaved changes.
                 ClearChanged();
             } catch (Exception ex) {
-                fMain.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources.ErrorInLoad);
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources.ErrorInLoad);
             }
         }
 
@@ -163,7 +163,7 @@ namespace ObveTra {
                 txtSubTotalAmountOC5.Text = str; //thanh tien
                 txtTotalAmountOC5.Text = str; //tong
             } catch (Exception ex) {
-                fMain.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources.ErrorInInit);
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources.ErrorInInit);
             }
         }
 
@@ -273,7 +273,7 @@ namespace ObveTra {
             } catch (Exception ex) {
                 // Any failure stops the remaining captions from loading. Everything already
                 // assigned stays as it is.
-                fMain.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources_Layout.ErrorInLanguage);
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources_Layout.ErrorInLanguage);
             }
         }
 
@@ -289,7 +289,7 @@ namespace ObveTra {
                     this.Text = strFormTitleNew;
                 }
             } catch (Exception ex) {
-                fMain.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources.ErrorInLanguage);
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources.ErrorInLanguage);
             }
         }
     }

@@ -31,7 +31,7 @@ namespace ObveTra
                 }
                 if (e.Column.Name == A.StringTable.GetString(55868))
                 {
-                    int InventoryID = _common.GetInteger(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34412)).ToString());
+                    int InventoryID = cf.GetInteger(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34412)).ToString());
                     // An ID of zero marks an item that is not in the inventory. The prompt is
                     // skipped entirely once the user has chosen not to be asked again.
                     if (InventoryID == 0 && !DoNotAskAgain)
@@ -81,15 +81,15 @@ namespace ObveTra
                                 grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(2068), frmInventoryAdd.txtUnit.Text);
                                 // A zero quantity would make the line total zero, so it defaults
                                 // to 1 before the total is computed.
-                                if (_common.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(6371)).ToString()) == 0)
+                                if (cf.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(6371)).ToString()) == 0)
                                 {
                                     grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(6371), 1d);
                                 }
                                 grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34466), frmInventoryAdd.txtUnitPrice.Text);
                                 grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34581), frmInventoryAdd.cboDefaultTax.EditValue.ToString());
                                 grvDetail.SetFocusedRowCellValue(A.StringTable.GetString(34596), frmInventoryAdd.cboDefaultTax2.EditValue.ToString());
-                                decimal UnitPrice = _common.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(34466)).ToString());
-                                decimal Qty = _common.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(6371)).ToString());
+                                decimal UnitPrice = cf.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(34466)).ToString());
+                                decimal Qty = cf.GetDecimal(grvDetail.GetFocusedRowCellValue(A.StringTable.GetString(6371)).ToString());
                                 // For example, a unit price of 12.50 and a quantity of 4 give
                                 // 50.00. The same value goes into both total columns because the
                                 // tax columns are reset to zero just below.
@@ -109,18 +109,18 @@ namespace ObveTra
                 }
                 else if (e.Column.Name == A.StringTable.GetString(56035) || e.Column.Name == A.StringTable.GetString(55906))
                 {
-                    decimal UnitPrice = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34466)).ToString());
-                    decimal Qty = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(6371)).ToString());
+                    decimal UnitPrice = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34466)).ToString());
+                    decimal Qty = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(6371)).ToString());
                     decimal Total = UnitPrice * Qty;
                     BeforeUnitCellValueChanged = true;
                     grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(15683), Total);
                     BeforeUnitCellValueChanged = false;
-                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
+                    decimal TaxRate = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
                     // The tax amount is rounded by formatting it to a string and parsing it back.
                     // For example, at a rate of 7 and a total of 50.00 this gives 3.50 and a total
                     // amount of 46.50. The tax is subtracted from the total rather than added to
                     // it.
-                    decimal TaxAmount = _common.GetDecimal((TaxRate / 100 * Total).ToString(A.StringTable.GetString(54773)));
+                    decimal TaxAmount = cf.GetDecimal((TaxRate / 100 * Total).ToString(A.StringTable.GetString(54773)));
                     decimal TotalAmount = Total - TaxAmount;
                    
                     BeforeUnitCellValueChanged = true;
@@ -131,8 +131,8 @@ namespace ObveTra
                 }
                 else if (e.Column.Name == A.StringTable.GetString(56060))
                 {
-                    decimal Qty = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(6371)).ToString());
-                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
+                    decimal Qty = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(6371)).ToString());
+                    decimal Total = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
                     decimal UnitPrice = 0;
                     // A zero quantity leaves the unit price at 0 instead of dividing by zero. For
                     // example, a total of 50 and a quantity of 4 give 12.5.
@@ -145,8 +145,8 @@ namespace ObveTra
                     // entered, even when price times quantity would not reproduce it exactly.
                     grvDetail.SetRowCellValue(e.RowHandle, A.StringTable.GetString(34466), UnitPrice);
                     BeforeUnitCellValueChanged = false;
-                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
-                    decimal TaxAmount = _common.GetDecimal(((TaxRate / 100) * Total).ToString(A.StringTable.GetString(54773)));
+                    decimal TaxRate = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
+                    decimal TaxAmount = cf.GetDecimal(((TaxRate / 100) * Total).ToString(A.StringTable.GetString(54773)));
                     decimal TotalAmount = Total - TaxAmount;
 
                     BeforeUnitCellValueChanged = true;
@@ -157,9 +157,9 @@ namespace ObveTra
                 }
                 else if (e.Column.Name == A.StringTable.GetString(55929))
                 {
-                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
-                    decimal TaxRate = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
-                    decimal TaxAmount = _common.GetDecimal((TaxRate / 100 * Total).ToString(A.StringTable.GetString(54773)));
+                    decimal Total = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
+                    decimal TaxRate = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34485)).ToString());
+                    decimal TaxAmount = cf.GetDecimal((TaxRate / 100 * Total).ToString(A.StringTable.GetString(54773)));
                    
                     decimal TotalAmount = Total - TaxAmount;
                     BeforeUnitCellValueChanged = true;
@@ -170,14 +170,14 @@ namespace ObveTra
                 }
                 else if (e.Column.Name == A.StringTable.GetString(56079))
                 {
-                    decimal Total = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
-                    decimal TaxAmount = _common.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34516)).ToString());
+                    decimal Total = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(15683)).ToString());
+                    decimal TaxAmount = cf.GetDecimal(grvDetail.GetRowCellValue(e.RowHandle, A.StringTable.GetString(34516)).ToString());
                     decimal TaxRate = 0;
                     // A zero total leaves the rate at 0. Otherwise the rate is derived back from
                     // the amount. For example, 3.50 on a total of 50 gives 7.
                     if (Total != 0)
                     {
-                        TaxRate = _common.GetDecimal((TaxAmount * 100 / Total).ToString(A.StringTable.GetString(54773)));
+                        TaxRate = cf.GetDecimal((TaxAmount * 100 / Total).ToString(A.StringTable.GetString(54773)));
                     }
                     decimal TotalAmount = Total - TaxAmount;
                     BeforeUnitCellValueChanged = true;
@@ -228,7 +228,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 BeforeUnitCellValueChanged = false;
-                _common.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.StringTable.GetString(56135));
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.StringTable.GetString(56135));
             }
 
         }
@@ -260,7 +260,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                _common.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.StringTable.GetString(56188));
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.StringTable.GetString(56188));
             }
         }
     }

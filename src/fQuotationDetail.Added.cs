@@ -7,12 +7,6 @@ namespace ObveTra
 {
     public partial class fQuotationDetail
     {
-        // The parts' names for the form's one CommonFunction.
-        private CommonFunction Generic { get { return cf; } }
-        private CommonFunction _common { get { return cf; } }
-        private CommonFunction fMain { get { return cf; } }
-        private CommonFunction fBase { get { return cf; } }
-
         // Session values under the parts' holder name.
         private static class Globals
         {

@@ -82,36 +82,36 @@ namespace ObveTra
                     quotationInfo.Code = txtCode.Text;
                     quotationInfo.CurrencyCode = cmbCurrencyCode.Text;
                     quotationInfo.CustomerID = cboCustomer.EditValue == null ? 0 :
-                        Generic.GetInteger(cboCustomer.EditValue.ToString());
+                        cf.GetInteger(cboCustomer.EditValue.ToString());
                     quotationInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 :
-                        Generic.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                        cf.GetInteger(cboBillingCustomerContact.EditValue.ToString());
                     quotationInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 :
-                        Generic.GetInteger(cboShippingCustomerContact.EditValue.ToString());
-                    quotationInfo.Date = Generic.GenerateDateTimeValue(dteDate.DateTime, cboDateTime.EditValue.ToString());
+                        cf.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                    quotationInfo.Date = cf.GenerateDateTimeValue(dteDate.DateTime, cboDateTime.EditValue.ToString());
                     // DueBy is always set to the quotation date; the form has no separate due-date
                     // input here.
                     quotationInfo.DueBy = quotationInfo.Date;
-                    quotationInfo.ShippingDate = Generic.GenerateDateTimeValue(dteShippingDate.DateTime,
+                    quotationInfo.ShippingDate = cf.GenerateDateTimeValue(dteShippingDate.DateTime,
                         cboShippingDateTime.EditValue.ToString());
                     quotationInfo.ShippingTerms = cmbUM.Text;
                     quotationInfo.OrderNo = txtOrderNo.Text;
-                    quotationInfo.PaymentTermsID = Generic.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    quotationInfo.PaymentTermsID = cf.GetInteger(cboPaymentTerms.EditValue.ToString());
                     quotationInfo.PaymentMethod = txtPaymentMethod.Text;
-                    quotationInfo.SubTotal = Generic.GetDecimal(txtSubTotal.Text);
-                    quotationInfo.Discount = Generic.GetDecimal(txtDiscount.Text);
+                    quotationInfo.SubTotal = cf.GetDecimal(txtSubTotal.Text);
+                    quotationInfo.Discount = cf.GetDecimal(txtDiscount.Text);
                     quotationInfo.TaxName1 = taxName1;
-                    quotationInfo.TotalTax1 = Generic.GetDecimal(txtTax.Text);
+                    quotationInfo.TotalTax1 = cf.GetDecimal(txtTax.Text);
                     quotationInfo.TaxName2 = taxName2;
-                    quotationInfo.TotalTax2 = Generic.GetDecimal(txtTax2.Text);
+                    quotationInfo.TotalTax2 = cf.GetDecimal(txtTax2.Text);
                     quotationInfo.TaxName3 = taxName3;
-                    quotationInfo.TotalTax3 = Generic.GetDecimal(txtTax3.Text);
-                    quotationInfo.Shipping = Generic.GetDecimal(txtShipping.Text);
-                    quotationInfo.Total = Generic.GetDecimal(txtTotal.Text);
-                    quotationInfo.Deposit = Generic.GetDecimal(txtDeposit.Text);
-                    quotationInfo.Balance = Generic.GetDecimal(txtBalance.Text);
+                    quotationInfo.TotalTax3 = cf.GetDecimal(txtTax3.Text);
+                    quotationInfo.Shipping = cf.GetDecimal(txtShipping.Text);
+                    quotationInfo.Total = cf.GetDecimal(txtTotal.Text);
+                    quotationInfo.Deposit = cf.GetDecimal(txtDeposit.Text);
+                    quotationInfo.Balance = cf.GetDecimal(txtBalance.Text);
                     quotationInfo.Note = memMemo.Text;
                     quotationInfo.IsDraft = pIsDraft;
-                    quotationInfo.SalesID = cboSales.EditValue == null ? 0 : Generic.GetInteger(cboSales.EditValue.ToString());
+                    quotationInfo.SalesID = cboSales.EditValue == null ? 0 : cf.GetInteger(cboSales.EditValue.ToString());
 
                     // A new quotation gets its ID from Add, and QuotationID is set before the
                     // items, the recent-document entry and the attachment reference use it.
@@ -136,7 +136,7 @@ namespace ObveTra
                         attachment.UpdateReference(attachmentInfo);
                     }
 
-                    Generic.AddRecentDocument
+                    cf.AddRecentDocument
                     (
                         "Quotation",
                         QuotationID,
@@ -156,34 +156,34 @@ namespace ObveTra
 
                     foreach (DataRow row in dtb.Rows)
                     {
-                        itemID = Generic.GetInteger(row[u_rowid].ToString());
+                        itemID = cf.GetInteger(row[u_rowid].ToString());
 
                         quotationItemInfo.QuotationID = QuotationID;
                         quotationItemInfo.ItemCode = row[u_code].ToString();
-                        quotationItemInfo.InventoryID = Generic.GetInteger(row[u_invid].ToString());
+                        quotationItemInfo.InventoryID = cf.GetInteger(row[u_invid].ToString());
                         quotationItemInfo.ItemDescription = row[u_description].ToString();
                         quotationItemInfo.Unit = row[u_unit].ToString();
-                        quotationItemInfo.UnitPrice = Generic.GetDecimal(row[u_rate].ToString());
-                        quotationItemInfo.Quantity = Generic.GetDecimal(row[u_qty].ToString());
-                        quotationItemInfo.Amount = Generic.GetDecimal(row[u_amt].ToString());
-                        quotationItemInfo.DiscountAmount = Generic.GetDecimal(row[u_disc1amt].ToString());
-                        quotationItemInfo.DiscountPercent = Generic.GetDecimal(row[u_disc1prct].ToString());
-                        quotationItemInfo.FinalAmount = Generic.GetDecimal(row[u_finamt].ToString());
+                        quotationItemInfo.UnitPrice = cf.GetDecimal(row[u_rate].ToString());
+                        quotationItemInfo.Quantity = cf.GetDecimal(row[u_qty].ToString());
+                        quotationItemInfo.Amount = cf.GetDecimal(row[u_amt].ToString());
+                        quotationItemInfo.DiscountAmount = cf.GetDecimal(row[u_disc1amt].ToString());
+                        quotationItemInfo.DiscountPercent = cf.GetDecimal(row[u_disc1prct].ToString());
+                        quotationItemInfo.FinalAmount = cf.GetDecimal(row[u_finamt].ToString());
                         quotationItemInfo.TaxCode = row[u_taxcd].ToString() == DBNull.Value.ToString() ?
-                            0 : Generic.GetInteger(row[u_taxcd].ToString());
+                            0 : cf.GetInteger(row[u_taxcd].ToString());
                         quotationItemInfo.TaxCode2 = row[u_taxcd2].ToString() == DBNull.Value.ToString() ?
-                            0 : Generic.GetInteger(row[u_taxcd2].ToString());
-                        quotationItemInfo.Seq = Generic.GetInteger(row[u_seq].ToString());
+                            0 : cf.GetInteger(row[u_taxcd2].ToString());
+                        quotationItemInfo.Seq = cf.GetInteger(row[u_seq].ToString());
 
-                        int invdtlid = Generic.GetInteger(row[u_invdtlid].ToString());
+                        int invdtlid = cf.GetInteger(row[u_invdtlid].ToString());
 
                         // A row whose code, description and unit are empty and whose rate,
                         // quantity and amount are all zero is treated as a blank grid line and is
                         // not saved. A row with only a discount or tax code filled in still counts
                         // as blank.
                         if ((row[u_code].ToString() == "") & (row[u_description].ToString() == "") &
-                            (row[u_unit].ToString() == "") & (Generic.GetDecimal(row[u_rate].ToString()) == 0) &
-                            (Generic.GetDecimal(row[u_qty].ToString()) == 0) & Generic.GetDecimal(row[u_amt].ToString()) == 0)
+                            (row[u_unit].ToString() == "") & (cf.GetDecimal(row[u_rate].ToString()) == 0) &
+                            (cf.GetDecimal(row[u_qty].ToString()) == 0) & cf.GetDecimal(row[u_amt].ToString()) == 0)
                         { }
                         else
                         {
@@ -218,7 +218,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Generic.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save");
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save");
                 return 0;
             }
         }
@@ -236,18 +236,18 @@ namespace ObveTra
                 snapCurrencyCode = cmbCurrencyCode.Text;
                 snapDate = dteDate.DateTime;
                 snapDateTime = cboDateTime.EditValue.ToString();
-                snapCustomerID = Generic.GetInteger
+                snapCustomerID = cf.GetInteger
                     (cboCustomer.EditValue.ToString());
                 snapOrderNo = txtOrderNo.Text;
-                snapSalesID = Generic.GetInteger(cboSales.EditValue.ToString());
-                snapShippingCustomerContactID = Generic.GetInteger
+                snapSalesID = cf.GetInteger(cboSales.EditValue.ToString());
+                snapShippingCustomerContactID = cf.GetInteger
                     (cboShippingCustomerContact.EditValue.ToString());
                 snapShippingDate = dteShippingDate.DateTime;
                 snapShippingDateTime = cboShippingDateTime.EditValue.ToString();
                 snapShippingTerms = cmbUM.Text;
-                snapBillingCustomerContactID = Generic.GetInteger
+                snapBillingCustomerContactID = cf.GetInteger
                     (cboBillingCustomerContact.EditValue.ToString());
-                snapPaymentTermsID = Generic.GetInteger(cboPaymentTerms.EditValue.ToString());
+                snapPaymentTermsID = cf.GetInteger(cboPaymentTerms.EditValue.ToString());
                 snapPaymentMethod = txtPaymentMethod.Text;
                 snapItemData = GetItemDataSnapshot();
                 snapMemo = memMemo.Text;
@@ -263,7 +263,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Generic.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetSnapshot");
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetSnapshot");
             }
         }
 
@@ -281,18 +281,18 @@ namespace ObveTra
                 foreach (DataRow dr in dtb.Rows)
                 {
                     string t_code = dr[u_code].ToString().Trim();
-                    int t_invid = Generic.GetInteger(dr[u_invid].ToString());
+                    int t_invid = cf.GetInteger(dr[u_invid].ToString());
                     string t_description = dr[u_description].ToString().Trim();
                     string t_unit = dr[u_unit].ToString().Trim();
-                    decimal t_rate = Generic.GetDecimal(dr[u_rate].ToString());
-                    decimal t_qty = Generic.GetDecimal(dr[u_qty].ToString());
-                    decimal t_amt = Generic.GetDecimal(dr[u_amt].ToString());
-                    decimal t_disc1prct = Generic.GetDecimal(dr[u_disc1prct].ToString());
-                    decimal t_disc1amt = Generic.GetDecimal(dr[u_disc1amt].ToString());
-                    decimal t_finamt = Generic.GetDecimal(dr[u_finamt].ToString());
-                    int t_taxcd = Generic.GetInteger(dr[u_taxcd].ToString());
-                    int t_taxcd2 = Generic.GetInteger(dr[u_taxcd2].ToString());
-                    int t_seq = Generic.GetInteger(dr[u_seq].ToString());
+                    decimal t_rate = cf.GetDecimal(dr[u_rate].ToString());
+                    decimal t_qty = cf.GetDecimal(dr[u_qty].ToString());
+                    decimal t_amt = cf.GetDecimal(dr[u_amt].ToString());
+                    decimal t_disc1prct = cf.GetDecimal(dr[u_disc1prct].ToString());
+                    decimal t_disc1amt = cf.GetDecimal(dr[u_disc1amt].ToString());
+                    decimal t_finamt = cf.GetDecimal(dr[u_finamt].ToString());
+                    int t_taxcd = cf.GetInteger(dr[u_taxcd].ToString());
+                    int t_taxcd2 = cf.GetInteger(dr[u_taxcd2].ToString());
+                    int t_seq = cf.GetInteger(dr[u_seq].ToString());
 
                     // Values are joined with no separator, so two different rows can produce the
                     // same string, for example code "A1" with inventory 2 and code "A" with
@@ -304,7 +304,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Generic.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetItemDataSnapshot");
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetItemDataSnapshot");
                 return "";
             }
         }
@@ -321,17 +321,17 @@ namespace ObveTra
             if (snapCurrencyCode != cmbCurrencyCode.Text) return true;
             if (snapDate != dteDate.DateTime) return true;
             if (snapDateTime != cboDateTime.EditValue.ToString()) return true;
-            if (snapCustomerID != Generic.GetInteger(cboCustomer.EditValue.ToString())) return true;
+            if (snapCustomerID != cf.GetInteger(cboCustomer.EditValue.ToString())) return true;
             if (snapOrderNo != txtOrderNo.Text) return true;
-            if (snapSalesID != Generic.GetInteger(cboSales.EditValue.ToString())) return true;
+            if (snapSalesID != cf.GetInteger(cboSales.EditValue.ToString())) return true;
             if (snapShippingCustomerContactID !=
-                Generic.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
+                cf.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
             if (snapShippingDate != dteShippingDate.DateTime) return true;
             if (snapShippingDateTime != cboShippingDateTime.EditValue.ToString()) return true;
             if (snapShippingTerms != cmbUM.Text) return true;
             if (snapBillingCustomerContactID !=
-                Generic.GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
-            if (snapPaymentTermsID != Generic.GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
+                cf.GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
+            if (snapPaymentTermsID != cf.GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
             if (snapPaymentMethod != txtPaymentMethod.Text) return true;
             if (snapMemo != memMemo.Text) return true;
             if (snapSubTotal != txtSubTotal.Text) return true;
@@ -377,7 +377,7 @@ namespace ObveTra
                         iSaveResult = Save(true, false);
                         // The sales ID is read after Save, which reloads the form, so it reflects
                         // the stored value used to refresh the matching sales window.
-                        tSalesID = Generic.GetInteger(cboSales.EditValue.ToString());
+                        tSalesID = cf.GetInteger(cboSales.EditValue.ToString());
 
                         if (iSaveResult != 0)
                         {
@@ -430,7 +430,7 @@ namespace ObveTra
         {
             try
             {
-                if (!Generic.CheckChildFormOpenned(MdiParent, "fRefCode"))
+                if (!cf.CheckChildFormOpenned(MdiParent, "fRefCode"))
                 {
                     fRefCode f = new fRefCode();
                     f.MdiParent = MdiParent;
@@ -439,7 +439,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Generic.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Quotation_Click");
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Quotation_Click");
             }
         }
     }
