@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace ObveTra
 {
-    // biCloseTab / biSave (RibbonForm.4.cs)
+    // biCloseTab / biSave (RibbonForm.SaveAndClose.cs)
     public static class C
     {
         public const string Q_HOME_FORM_NAME = "fHome";
@@ -39,7 +39,7 @@ namespace ObveTra
         public const string Q_BACKUP_FORM_NAME = "fBackupRestore";
     }
 
-    // bbiEdit / bbiDelete / RefreshChildFormAfterSave* (RibbonForm.5.cs)
+    // bbiEdit / bbiDelete / RefreshChildFormAfterSave* (RibbonForm.RefreshEditDelete.cs)
     public static class ScreenName
     {
         public const string Quotation = "fQuotation";
@@ -69,7 +69,7 @@ namespace ObveTra
         public const string CreditNote = "CreditNote";
     }
 
-    // xtraTabbedMdiManager1_SelectedPageChanged (RibbonForm.10.cs); names no form of this program has are kept as written
+    // xtraTabbedMdiManager1_SelectedPageChanged (RibbonForm.SelectedTab.cs); names no form of this program has are kept as written
     public static class SC
     {
         public const string strQuotation = "fQuotation";

@@ -271,7 +271,7 @@ namespace ObveTra
         // Invoice.Status values (Invoice.cs: 0 draft, 1 open, 2 partially paid, 3 paid, 4 void).
         enum InvoiceStatus { Draft = 0, Invoiced = 1, Void = 4 }
 
-        // RefCodes row 2 numbers both: Prefix for the invoice, Prefix2 for its DO, as the ribbon's finalise does (RibbonForm.7.cs).
+        // RefCodes row 2 numbers both: Prefix for the invoice, Prefix2 for its DO, as the ribbon's finalise does (RibbonForm.InvoiceMenu.cs).
         static class RefCodeModuleType
         {
             public const int DO = 2, Invoice = 2;

@@ -21,7 +21,7 @@
 -- Owner: Company.cs (Add/Get/GetActive/HasSet/Set/SetActive/Update*/List/Count/Delete).
 -- Also read by: StartUp.cs (Get(1), GetActive, UpdateTrialDate), CommonFunction.cs
 -- (ErrorLog -> Get), fBackupRestore.cs, fWizard.2/.4.cs, About.cs, fUpgrade.cs,
--- Common/AppInfo.cs, fSendFax.Designer.cs, fFeedback.cs, RibbonForm.3/.8.cs,
+-- Common/AppInfo.cs, fSendFax.Designer.cs, fFeedback.cs, RibbonForm.RecurringAndSetup/.Language.cs,
 -- *PrintSample in Invoice/Quotation/CreditNote/Customer.cs.
 -- Read as "Company" by Quotation.cs:332-335 Print (Name, TaxNo, HomeAddress1-4).
 -- Read as tCompany (Customer.cs) and CompanyProfile (ReportClass.cs) through views.
@@ -118,10 +118,10 @@ CREATE INDEX ix_tblSetting_Company ON tblSetting(CompanyID);
 
 -- ---------------------------------------------------------------------
 -- RefCodes: document-number generators, ids 1=Quotation, 2=Sales invoice (Prefix2: its DO,
--- RibbonForm.7.cs), 3=Credit note (fCreditNoteDetail.8.cs).
+-- RibbonForm.InvoiceMenu.cs), 3=Credit note (fCreditNoteDetail.8.cs).
 -- Owner: RefCode.cs. Rows come from CommonFunction.NewCompanyDefaultData.
 -- Also used by fWizard.3/.4.cs, fRefCode.cs, fRefCodeReset.cs, fInvoiceDetail.6.cs,
--- fQuotationDetail_DataManupilation.cs, RibbonForm.6/.7.cs.
+-- fQuotationDetail_DataManupilation.cs, RibbonForm.QuotationMenu/.InvoiceMenu.cs.
 -- RefCodeID is supplied by the caller (not an identity column).
 -- ---------------------------------------------------------------------
 CREATE TABLE RefCodes (
@@ -264,7 +264,7 @@ CREATE TABLE invoice_doc_user_mapping (
 -- ---------------------------------------------------------------------
 -- Invoice. Owner: Invoice.cs. Also written as "invoice" (Receive.cs:80/88: invoice_id,
 -- invoice.date, invoice.total, invoice.deposit). Used by fInvoiceDetail*.cs, InvoiceForm.cs,
--- DeliveryNoteForm.cs, fReceive.cs, fRecurringSet.cs, RibbonForm.3/.5/.7.cs, StatementForm.cs,
+-- DeliveryNoteForm.cs, fReceive.cs, fRecurringSet.cs, RibbonForm.RecurringAndSetup/.RefreshEditDelete/.InvoiceMenu.cs, StatementForm.cs,
 -- fCreditNoteDetail.4.cs, CommonFunction.Get*TemplateID.
 -- Status: 0 draft, 1 open, 2 partially paid, 3 paid, 4 void (Invoice.cs:123,435-470).
 -- Do NOT give this table a column named "Customer" (Invoice.List selects [Customer] unqualified).
@@ -319,22 +319,22 @@ CREATE TABLE Invoice (
     RecurringNextDate         DATETIME,
     RecurringStopAfter        INT     NOT NULL DEFAULT 0,  -- int.Parse(ToString()) -> NOT NULL
     RecurringNumber           INT     NOT NULL DEFAULT 0,  -- ISNULL(RecurringNumber,0)+1
-    -- columns that only RibbonForm.3.cs:72-94 reads, through ListRecurring's SELECT *
+    -- columns that only RibbonForm.RecurringAndSetup.cs:72-94 reads, through ListRecurring's SELECT *
     RecurringPeriod           TEXT GENERATED ALWAYS AS (CASE RecurringFrequency WHEN 1 THEN 'Daily' WHEN 2 THEN 'Weekly' WHEN 3 THEN 'Monthly' WHEN 4 THEN 'Bi-Monthly' WHEN 5 THEN 'Quaterly' WHEN 6 THEN 'Half-Yearly' END) VIRTUAL,  -- RecurringFrequency under the name the recurring prompt reads
     AutoBilling               BIT     NOT NULL DEFAULT 0,
     CustomerCompany           TEXT COLLATE NOCASE,
     Email                     TEXT COLLATE NOCASE,
     invoice_id          INT      GENERATED ALWAYS AS (InvoiceID) VIRTUAL,          -- Receive.cs:80,88
-    RecurInvoiceID      INT      GENERATED ALWAYS AS (InvoiceID) VIRTUAL,          -- RibbonForm.3.cs:84
-    InvoiceNumber       TEXT COLLATE NOCASE     GENERATED ALWAYS AS (InvoiceCode) VIRTUAL,        -- RibbonForm.3.cs:90
-    NextRecurDT         DATETIME GENERATED ALWAYS AS (RecurringNextDate) VIRTUAL,  -- RibbonForm.3.cs:91
-    RecurredTimesSofar  DATETIME GENERATED ALWAYS AS (RecurringNextDate) VIRTUAL,  -- RibbonForm.3.cs:72,92 (a date; mapping is a guess)
-    RecurredTimes       INT      GENERATED ALWAYS AS (RecurringNumber) VIRTUAL,    -- RibbonForm.3.cs:74,93
-    TimesToRecur        INT      GENERATED ALWAYS AS (RecurringStopAfter) VIRTUAL  -- RibbonForm.3.cs:75,94
+    RecurInvoiceID      INT      GENERATED ALWAYS AS (InvoiceID) VIRTUAL,          -- RibbonForm.RecurringAndSetup.cs:84
+    InvoiceNumber       TEXT COLLATE NOCASE     GENERATED ALWAYS AS (InvoiceCode) VIRTUAL,        -- RibbonForm.RecurringAndSetup.cs:90
+    NextRecurDT         DATETIME GENERATED ALWAYS AS (RecurringNextDate) VIRTUAL,  -- RibbonForm.RecurringAndSetup.cs:91
+    RecurredTimesSofar  DATETIME GENERATED ALWAYS AS (RecurringNextDate) VIRTUAL,  -- RibbonForm.RecurringAndSetup.cs:72,92 (a date; mapping is a guess)
+    RecurredTimes       INT      GENERATED ALWAYS AS (RecurringNumber) VIRTUAL,    -- RibbonForm.RecurringAndSetup.cs:74,93
+    TimesToRecur        INT      GENERATED ALWAYS AS (RecurringStopAfter) VIRTUAL  -- RibbonForm.RecurringAndSetup.cs:75,94
 );
 CREATE INDEX ix_Invoice_Customer ON Invoice(CustomerID);
 CREATE INDEX ix_Invoice_Company  ON Invoice(CompanyID);
--- the recurring prompt's customer and e-mail columns (RibbonForm.3.cs:81,83), kept from the invoice's customer
+-- the recurring prompt's customer and e-mail columns (RibbonForm.RecurringAndSetup.cs:81,83), kept from the invoice's customer
 CREATE TRIGGER Invoice_customer_ai AFTER INSERT ON Invoice BEGIN
     UPDATE Invoice SET CustomerID = NEW.CustomerID WHERE InvoiceID = NEW.InvoiceID;   -- runs _au
 END;
@@ -371,7 +371,7 @@ CREATE INDEX ix_rw_invoiceitem_Invoice ON rw_invoiceitem(invoiceid);
 
 -- ---------------------------------------------------------------------
 -- Quotation. Owner: Quotation.cs. Used by fQuotationDetail*.cs, QuotationForm.cs,
--- RibbonForm.5/.6.cs, fInvoiceDetail.3.cs (convert), fCustomerDetail.4.cs,
+-- RibbonForm.RefreshEditDelete/.QuotationMenu.cs, fInvoiceDetail.3.cs (convert), fCustomerDetail.4.cs,
 -- CommonFunction.GetQuotationTemplateID.
 -- Status is TEXT here ('Draft','Unsent','Generated'), unlike Invoice.Status.
 -- ---------------------------------------------------------------------
@@ -442,7 +442,7 @@ CREATE TABLE QuotationTemplate (
 
 -- ---------------------------------------------------------------------
 -- CreditNote. Owner: CreditNote.cs. Used by fCreditNote.cs, fCreditNoteDetail*.cs,
--- CreditNoteForm.cs, RibbonForm.5.cs, fCustomerDetail.4.cs, CommonFunction.cs:2355 (backfill).
+-- CreditNoteForm.cs, RibbonForm.RefreshEditDelete.cs, fCustomerDetail.4.cs, CommonFunction.cs:2355 (backfill).
 -- ---------------------------------------------------------------------
 CREATE TABLE CreditNote (
     CreditNoteID              INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -586,7 +586,7 @@ CREATE TABLE inventoryCategory (
 
 -- ---------------------------------------------------------------------
 -- tblAttachment. Owner: Attachment.cs. Used by fQuotationDetail.7.cs, fInvoiceDetail.6/.7.cs,
--- fCreditNoteDetail.8/.9.cs, RibbonForm.5.cs, fCompanyDetail.cs, fCustomerDetail.4.cs.
+-- fCreditNoteDetail.8/.9.cs, RibbonForm.RefreshEditDelete.cs, fCompanyDetail.cs, fCustomerDetail.4.cs.
 -- ---------------------------------------------------------------------
 CREATE TABLE tblAttachment (
     AttachmentID       INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -615,7 +615,7 @@ CREATE TABLE CustomReport (
 -- ---------------------------------------------------------------------
 -- CustomTemplate: user-designed report layouts. Owner: CustomTemplate.cs. Used by
 -- CommonFunction.cs (Get*TemplateID, DataTableCheckFileExist, PopulateComboBoxTemplate*),
--- fTemplate.cs, fTemplateOption.cs, fCustomerDetail.3.cs, RibbonForm.6/.7.cs, *Form.cs.
+-- fTemplate.cs, fTemplateOption.cs, fCustomerDetail.3.cs, RibbonForm.QuotationMenu/.InvoiceMenu.cs, *Form.cs.
 -- The last six columns are read only by CommonFunction.DataTableCheckFileExist/
 -- PopulateComboBoxTemplate (CommonFunction.cs:1073-1099, 418-420).
 -- ---------------------------------------------------------------------
@@ -1111,7 +1111,7 @@ WHERE i.CompanyID = (SELECT CompanyID FROM company WHERE Active = 1);
 
 -- company 1, active. Company.Get(1) and GetActive() both throw when no row matches,
 -- and Timer2_Tick then stops before the main window opens.
--- Active must be 1 here. The first-run wizard (RibbonForm.3.cs RunSetupWizard) only runs
+-- Active must be 1 here. The first-run wizard (RibbonForm.RecurringAndSetup.cs RunSetupWizard) only runs
 -- when HasSet() is false, but then GetActive() has already failed. A fresh database
 -- therefore cannot both start up and show the wizard.
 -- PackageID 3: the package a new install starts with (package.package_id's first value; About and fUpgrade treat 1-5 as unregistered).

@@ -403,7 +403,7 @@ namespace ObveTra
 
         #endregion
 
-        #region credit note and statement templates, as for quotations (RibbonForm.6.cs)
+        #region credit note and statement templates, as for quotations (RibbonForm.QuotationMenu.cs)
 
         // The custom report layouts are listed in the template menus of their document type.
         public void LoadInvoiceCustomReport() { LoadInvoiceTemplatePopup(); }
@@ -525,7 +525,7 @@ namespace ObveTra
 
         #endregion
 
-        #region deletes called by bbiDelete, as DeleteQuotation (RibbonForm.5.cs)
+        #region deletes called by bbiDelete, as DeleteQuotation (RibbonForm.RefreshEditDelete.cs)
 
         private void DeleteCustomer(int pCustomerID, string pCustomerName)
         {
