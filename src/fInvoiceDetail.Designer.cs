@@ -112,7 +112,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtTotal;
         private DevExpress.XtraEditors.TextEdit txtDeposit;
         private DevExpress.XtraEditors.TextEdit txtBalance;
-        // The totals code (fInvoiceDetail.5.cs) names the total boxes by these names.
+        // The totals code (fInvoiceDetail.Totals.cs) names the total boxes by these names.
         private DevExpress.XtraEditors.TextEdit txtAmountOC => this.txtSubTotal;
         private DevExpress.XtraEditors.TextEdit txtAmountOC2 => this.txtSubTotal;
         private DevExpress.XtraEditors.TextEdit txtInterestAmountOC => this.txtTax1;

@@ -8,13 +8,13 @@ namespace ObveTra
         // The form's CommonFunction.
         private CommonFunction cf = new CommonFunction();
 
-        // The string table under the name fWizard.4.cs calls.
+        // The string table under the name fWizard.Finish.cs calls.
         private static class StringResources
         {
             public static string Get(int offset) { return A.StringTable.GetString(offset); }
         }
 
-        // fWizard.4.cs's name for the session values and the five default e-mail templates (in NewCompanyDefaultData's order).
+        // fWizard.Finish.cs's name for the session values and the five default e-mail templates (in NewCompanyDefaultData's order).
         private static class GlobalVariables
         {
             public static int CompanyID { get { return GlobalVariableInfo.CompanyID; } }

@@ -20,7 +20,7 @@
 -- company
 -- Owner: Company.cs (Add/Get/GetActive/HasSet/Set/SetActive/Update*/List/Count/Delete).
 -- Also read by: StartUp.cs (Get(1), GetActive, UpdateTrialDate), CommonFunction.cs
--- (ErrorLog -> Get), fBackupRestore.cs, fWizard.2/.4.cs, About.cs, fUpgrade.cs,
+-- (ErrorLog -> Get), fBackupRestore.cs, fWizard.LanguageAndData/.Finish.cs, About.cs, fUpgrade.cs,
 -- Common/AppInfo.cs, fSendFax.Designer.cs, fFeedback.cs, RibbonForm.RecurringAndSetup/.Language.cs,
 -- *PrintSample in Invoice/Quotation/CreditNote/Customer.cs.
 -- Read as "Company" by Quotation.cs:332-335 Print (Name, TaxNo, HomeAddress1-4).
@@ -118,9 +118,9 @@ CREATE INDEX ix_tblSetting_Company ON tblSetting(CompanyID);
 
 -- ---------------------------------------------------------------------
 -- RefCodes: document-number generators, ids 1=Quotation, 2=Sales invoice (Prefix2: its DO,
--- RibbonForm.InvoiceMenu.cs), 3=Credit note (fCreditNoteDetail.8.cs).
+-- RibbonForm.InvoiceMenu.cs), 3=Credit note (fCreditNoteDetail.Save.cs).
 -- Owner: RefCode.cs. Rows come from CommonFunction.NewCompanyDefaultData.
--- Also used by fWizard.3/.4.cs, fRefCode.cs, fRefCodeReset.cs, fInvoiceDetail.6.cs,
+-- Also used by fWizard.OptionsAndNumbering/.Finish.cs, fRefCode.cs, fRefCodeReset.cs, fInvoiceDetail.Save.cs,
 -- fQuotationDetail_DataManupilation.cs, RibbonForm.QuotationMenu/.InvoiceMenu.cs.
 -- RefCodeID is supplied by the caller (not an identity column).
 -- ---------------------------------------------------------------------
@@ -186,8 +186,8 @@ CREATE TABLE tCustomer (
 
 -- ---------------------------------------------------------------------
 -- tblCustomerContact. Owner: CustomerContact.cs. Read as "CustomerContact" by
--- Quotation.cs (List/Print) through a view. Used by fCustomerDetail.3/.4.cs,
--- fInvoiceDetail.2.cs, fCreditNoteDetail.3.cs, FQuotationDetailLang.cs, fImportFromExcel.cs,
+-- Quotation.cs (List/Print) through a view. Used by fCustomerDetail.BindData/.TabsAndSave.cs,
+-- fInvoiceDetail.Lookups.cs, fCreditNoteDetail.Lookups.cs, FQuotationDetailLang.cs, fImportFromExcel.cs,
 -- fSendFax/fSendEmailMore.
 -- ---------------------------------------------------------------------
 CREATE TABLE tblCustomerContact (
@@ -231,7 +231,7 @@ CREATE TABLE PaymentTerms (
 -- ---------------------------------------------------------------------
 -- sales (salespeople). Owner: ZalriNor.Sales.cs. Invoice.cs:85 joins Sales.SalesID / Sales.Name.
 -- Quotation.cs:268,273 joins Sales.ID / FirstName / LastName.
--- Used by fSales.cs, fInvoiceDetail.2.cs, fCreditNoteDetail.3.cs, Report9/10/16.cs.
+-- Used by fSales.cs, fInvoiceDetail.Lookups.cs, fCreditNoteDetail.Lookups.cs, Report9/10/16.cs.
 -- ---------------------------------------------------------------------
 CREATE TABLE sales (
     sales_id      INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -265,7 +265,7 @@ CREATE TABLE invoice_doc_user_mapping (
 -- Invoice. Owner: Invoice.cs. Also written as "invoice" (Receive.cs:80/88: invoice_id,
 -- invoice.date, invoice.total, invoice.deposit). Used by fInvoiceDetail*.cs, InvoiceForm.cs,
 -- DeliveryNoteForm.cs, fReceive.cs, fRecurringSet.cs, RibbonForm.RecurringAndSetup/.RefreshEditDelete/.InvoiceMenu.cs, StatementForm.cs,
--- fCreditNoteDetail.4.cs, CommonFunction.Get*TemplateID.
+-- fCreditNoteDetail.BindData.cs, CommonFunction.Get*TemplateID.
 -- Status: 0 draft, 1 open, 2 partially paid, 3 paid, 4 void (Invoice.cs:123,435-470).
 -- Do NOT give this table a column named "Customer" (Invoice.List selects [Customer] unqualified).
 -- ---------------------------------------------------------------------
@@ -345,8 +345,8 @@ CREATE TRIGGER Invoice_customer_au AFTER UPDATE OF CustomerID ON Invoice BEGIN
 END;
 
 -- ---------------------------------------------------------------------
--- rw_invoiceitem: invoice lines. Owner: InvoiceItem.cs. Also read by fInvoiceDetail.3/.6.cs
--- and fCreditNoteDetail.4.cs. Invoice.cs reads the same lines as "InvoiceDetail" through a view.
+-- rw_invoiceitem: invoice lines. Owner: InvoiceItem.cs. Also read by fInvoiceDetail.BindData/.Save.cs
+-- and fCreditNoteDetail.BindData.cs. Invoice.cs reads the same lines as "InvoiceDetail" through a view.
 -- ---------------------------------------------------------------------
 CREATE TABLE rw_invoiceitem (
     invoiceitemid   INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -371,7 +371,7 @@ CREATE INDEX ix_rw_invoiceitem_Invoice ON rw_invoiceitem(invoiceid);
 
 -- ---------------------------------------------------------------------
 -- Quotation. Owner: Quotation.cs. Used by fQuotationDetail*.cs, QuotationForm.cs,
--- RibbonForm.RefreshEditDelete/.QuotationMenu.cs, fInvoiceDetail.3.cs (convert), fCustomerDetail.4.cs,
+-- RibbonForm.RefreshEditDelete/.QuotationMenu.cs, fInvoiceDetail.BindData.cs (convert), fCustomerDetail.TabsAndSave.cs,
 -- CommonFunction.GetQuotationTemplateID.
 -- Status is TEXT here ('Draft','Unsent','Generated'), unlike Invoice.Status.
 -- ---------------------------------------------------------------------
@@ -414,7 +414,7 @@ CREATE TABLE Quotation (
     ID                        INT GENERATED ALWAYS AS (QuotationID) VIRTUAL  -- Quotation.cs:293,310 "SELECT Quotation.ID"
 );
 
--- quotationitemMN: quotation lines. Owner: QuotationItem.cs. Used by fQuotationDetail*.cs, fInvoiceDetail.3.cs.
+-- quotationitemMN: quotation lines. Owner: QuotationItem.cs. Used by fQuotationDetail*.cs, fInvoiceDetail.BindData.cs.
 CREATE TABLE quotationitemMN (
     QuotationItemID INTEGER PRIMARY KEY AUTOINCREMENT,
     QuotationID     INT     NOT NULL,
@@ -442,7 +442,7 @@ CREATE TABLE QuotationTemplate (
 
 -- ---------------------------------------------------------------------
 -- CreditNote. Owner: CreditNote.cs. Used by fCreditNote.cs, fCreditNoteDetail*.cs,
--- CreditNoteForm.cs, RibbonForm.RefreshEditDelete.cs, fCustomerDetail.4.cs, CommonFunction.cs:2355 (backfill).
+-- CreditNoteForm.cs, RibbonForm.RefreshEditDelete.cs, fCustomerDetail.TabsAndSave.cs, CommonFunction.cs:2355 (backfill).
 -- ---------------------------------------------------------------------
 CREATE TABLE CreditNote (
     CreditNoteID              INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -502,7 +502,7 @@ CREATE TRIGGER CreditNote_customer_au AFTER UPDATE OF CustomerID ON CreditNote B
     WHERE CreditNoteID = NEW.CreditNoteID;
 END;
 
--- CREDIT_NOTE_ITEM: credit-note lines. Owner: CreditNoteItem.cs. Used by fCreditNoteDetail.4/.8.cs.
+-- CREDIT_NOTE_ITEM: credit-note lines. Owner: CreditNoteItem.cs. Used by fCreditNoteDetail.BindData/.Save.cs.
 CREATE TABLE CREDIT_NOTE_ITEM (
     COL_CREDIT_NOTE_ITEM_ID INTEGER PRIMARY KEY AUTOINCREMENT,
     COL_CREDIT_NOTE_ID      INT     NOT NULL,
@@ -553,8 +553,8 @@ CREATE TRIGGER receive_ad AFTER DELETE ON receive BEGIN
 END;
 
 -- ---------------------------------------------------------------------
--- Inventory (items). Owner: Inventory.cs. Used by fImportFromExcel.cs, fCreditNoteDetail.2/.8.cs,
--- fInvoiceDetail.General/.6.cs, fQuotationDetail.3.cs. Read as rw_inventory by InvoiceItem.cs (view).
+-- Inventory (items). Owner: Inventory.cs. Used by fImportFromExcel.cs, fCreditNoteDetail.LoadAndLanguage/.Save.cs,
+-- fInvoiceDetail.General/.Save.cs, fQuotationDetail.LoadAndLanguage.cs. Read as rw_inventory by InvoiceItem.cs (view).
 -- ---------------------------------------------------------------------
 CREATE TABLE Inventory (
     InventoryID   INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -585,8 +585,8 @@ CREATE TABLE inventoryCategory (
 );
 
 -- ---------------------------------------------------------------------
--- tblAttachment. Owner: Attachment.cs. Used by fQuotationDetail.7.cs, fInvoiceDetail.6/.7.cs,
--- fCreditNoteDetail.8/.9.cs, RibbonForm.RefreshEditDelete.cs, fCompanyDetail.cs, fCustomerDetail.4.cs.
+-- tblAttachment. Owner: Attachment.cs. Used by fQuotationDetail.MenusAndAttachments.cs, fInvoiceDetail.Save/.ButtonsAndAttachments.cs,
+-- fCreditNoteDetail.Save/.ButtonsAndAttachments.cs, RibbonForm.RefreshEditDelete.cs, fCompanyDetail.cs, fCustomerDetail.TabsAndSave.cs.
 -- ---------------------------------------------------------------------
 CREATE TABLE tblAttachment (
     AttachmentID       INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -615,7 +615,7 @@ CREATE TABLE CustomReport (
 -- ---------------------------------------------------------------------
 -- CustomTemplate: user-designed report layouts. Owner: CustomTemplate.cs. Used by
 -- CommonFunction.cs (Get*TemplateID, DataTableCheckFileExist, PopulateComboBoxTemplate*),
--- fTemplate.cs, fTemplateOption.cs, fCustomerDetail.3.cs, RibbonForm.QuotationMenu/.InvoiceMenu.cs, *Form.cs.
+-- fTemplate.cs, fTemplateOption.cs, fCustomerDetail.BindData.cs, RibbonForm.QuotationMenu/.InvoiceMenu.cs, *Form.cs.
 -- The last six columns are read only by CommonFunction.DataTableCheckFileExist/
 -- PopulateComboBoxTemplate (CommonFunction.cs:1073-1099, 418-420).
 -- ---------------------------------------------------------------------
@@ -648,7 +648,7 @@ CREATE TABLE template (
     PRIMARY KEY (template_id, type)
 );
 
--- EmailTemplate. Owner: EmailTemplate.cs. Rows come from NewCompanyDefaultData, fWizard.cs and fWizard.4.cs.
+-- EmailTemplate. Owner: EmailTemplate.cs. Rows come from NewCompanyDefaultData, fWizard.cs and fWizard.Finish.cs.
 -- Used by fEmailTemplate.cs and *Form.cs.
 CREATE TABLE EmailTemplate (
     EmailTemplateID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -875,7 +875,7 @@ SELECT InventoryID AS inventoryid, InventoryName AS inventoryname, Code AS code 
 -- InvoiceDetail  [guess]. Invoice.cs reads it as the invoice lines: UpdatePaymentStatus :429,
 -- ListReceiveByDate :105, UpdateRecurringAfterGenerated :528 (INSERT...SELECT).
 -- InvoiceItem.cs writes the real lines to rw_invoiceitem. If InvoiceDetail were its own table it
--- would stay empty, and UpdatePaymentStatus (called when an invoice is saved, fInvoiceDetail.6.cs:130)
+-- would stay empty, and UpdatePaymentStatus (called when an invoice is saved, fInvoiceDetail.Save.cs:130)
 -- would throw on the missing row.
 -- Discount is the line's discount (UpdateRecurringAfterGenerated copies it); ListReceiveByDate reads it as ID.[Discount].
 CREATE VIEW InvoiceDetail AS
@@ -1105,7 +1105,7 @@ WHERE i.CompanyID = (SELECT CompanyID FROM company WHERE Active = 1);
 --   Timer1_Tick  -> Security.Get(), then RibbonForm
 -- Most of the rows below copy what CommonFunction.NewCompanyDefaultData(1)
 -- (CommonFunction.cs:1835-2223) inserts for a new company. The start-up
--- wizard (fWizard.4.cs, CreateNewCompany = false) only UPDATEs these rows;
+-- wizard (fWizard.Finish.cs, CreateNewCompany = false) only UPDATEs these rows;
 -- it never inserts them.
 -- =====================================================================
 
