@@ -275,7 +275,7 @@ namespace ObveTra.Reports {
     }
 }
 namespace DevExpressLib {
-    // The DSReport.3 pieces take their exception text from this hidden value; like the other hidden strings it reads as empty.
+    // The rows in DSReport.InvoiceRowsAndEvents.Designer.cs take their exception text from this hidden value; like the other hidden strings it reads as empty.
     internal static class lbl {
         internal static readonly string _ = string.Empty;
     }
