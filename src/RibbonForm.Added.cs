@@ -309,7 +309,7 @@ namespace ObveTra
                 item.Enabled = true;
         }
 
-        // J15: the ribbon items can be shown or hidden; the choice lasts for the session.
+        // The ribbon items can be shown or hidden; the choice lasts for the session.
         private void CustomizeMenu(bool pShowDialog)
         {
             if (!pShowDialog) return;
@@ -340,7 +340,6 @@ namespace ObveTra
 
         #region skin, language, recent documents
 
-        // J14
         private void galleryImages_ItemClick(object sender, GalleryItemClickEventArgs e)
         {
             try
@@ -356,7 +355,7 @@ namespace ObveTra
             }
         }
 
-        // J13: one entry per language the program knows; the active one is marked.
+        // One entry per language the program knows; the active one is marked.
         private void LoadRibbonMultiLanguage()
         {
             popupLanguage.ClearLinks();
@@ -374,7 +373,7 @@ namespace ObveTra
 
         private void Language_ItemClick(object sender, ItemClickEventArgs e) { LoadLanguage(e.Item.Name); }
 
-        // J12: RecentDocument.List's SQL and column names are hidden strings, so the list comes back empty here.
+        // RecentDocument.List's SQL and column names are hidden strings, so the list comes back empty here.
         public void LoadRecentDocumentPopup()
         {
             try

@@ -215,7 +215,7 @@ namespace ObveTra {
             this.biNewCompany.ItemClick += new ItemClickEventHandler(this.biNewCompany_ItemClick);
             this.biPrintStatement.ItemClick += new ItemClickEventHandler(this.biPrintStatement_ItemClick);
             // 
-            // galleryImages: the skins (J14)
+            // galleryImages: the skins
             // 
             this.galleryImages.Caption = "Skin";
             this.galleryImages.Name = "galleryImages";
@@ -334,7 +334,7 @@ namespace ObveTra {
             this.buttonPane.Visible = false;
             this.panel1.Controls.Add(this.buttonPane);
             // 
-            // panel2 / lblMessage: the scrolling date banner (J9)
+            // panel2 / lblMessage: the scrolling date banner
             // 
             this.panel2.Controls.Add(this.lblMessage);
             this.panel2.Dock = DockStyle.Bottom;
@@ -410,7 +410,7 @@ namespace ObveTra {
             barButtonItem21, barButtonItem22, barButtonItem23, barButtonItem24, barButtonItem25, barButtonItem26, barButtonItem27, barButtonItem28, barButtonItem29, barButtonItem30, barButtonItem31, barButtonItem32, barButtonItem33, barButtonItem34, barButtonItem35,
             barButtonItem36, barButtonItem37, barButtonItem38, barButtonItem39, barButtonItem40, barButtonItem41, barButtonItem42, barButtonItem43, barButtonItem44, barButtonItem45, barButtonItem46, barButtonItem47, barButtonItem48, barButtonItem49, barButtonItem50,
             barButtonItem51, barButtonItem52, barButtonItem53, barButtonItem54, barButtonItem55, barButtonItem56, barButtonItem57, barButtonItem58, barButtonItem59;
-        // named by the constructor's customized-edition block; no job, on no page
+        // named by the constructor's customized-edition block; on no page
         private DevExpress.XtraBars.BarButtonItem barButtonItem72, barButtonItem85;
         // biReport_ItemClick's report buttons (not on the ribbon)
         private DevExpress.XtraBars.BarButtonItem biAllocationReport, biCustOutstandReport, biInvoiceReport, biInvoiceReceiptReport, biLocalReceiptDetailReport, biSkyPaymentReceiptReport,
