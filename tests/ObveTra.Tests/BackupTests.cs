@@ -36,7 +36,7 @@ namespace ObveTra.Tests
             Call(f, "BackupClick", null, EventArgs.Empty);
         }
 
-        // J64: the archive lands at the chosen path, needs the password and holds the database.
+        // The archive lands at the chosen path, needs the password and holds the database.
         [Fact]
         public void Backup_WritesPasswordedZipHoldingTheDatabase()
         {
@@ -69,7 +69,7 @@ namespace ObveTra.Tests
 
         static int Customers() => new DbAdapter().GetDataSet("SELECT * FROM Customer").Tables[0].Rows.Count;
 
-        // J65: a customer added after the backup is gone once the backup is restored; a wrong password
+        // A customer added after the backup is gone once the backup is restored; a wrong password
         // leaves the data and says so in a second box after the confirmation.
         [Fact]
         public void Restore_BringsBackTheBackedUpData()

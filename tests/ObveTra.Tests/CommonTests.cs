@@ -9,7 +9,7 @@ using static ObveTra.Tests.ProgramFixture;
 
 namespace ObveTra.Tests
 {
-    /// <summary>Company, settings and numbering jobs (J63, J74-J77), and the combo boxes the detail forms fill.</summary>
+    /// <summary>Company, settings and numbering jobs, and the combo boxes the detail forms fill.</summary>
     [Collection("Program")]
     public class CommonTests : IDisposable
     {
@@ -63,9 +63,9 @@ namespace ObveTra.Tests
 
         }
 
-        // J74: the company opened from the company list is saved under its own ID.
+        // The company opened from the company list is saved under its own ID.
         [Fact]
-        public void J74_CompanyDetailsAreSaved()
+        public void CompanyDetailsAreSaved()
         {
             var list = Open<fCompany>("barButtonItem57");
             Assert.Equal(1, list.RecordCount);
@@ -82,9 +82,9 @@ namespace ObveTra.Tests
             detail.Dispose();
         }
 
-        // J75: a new company gets its row and the default data a company needs (settings, numbering).
+        // A new company gets its row and the default data a company needs (settings, numbering).
         [Fact]
-        public void J75_NewCompanyIsAddedWithDefaults()
+        public void NewCompanyIsAddedWithDefaults()
         {
             Click(Field<BarButtonItem>(main, "biNewCompany"));
             var detail = main.MdiChildren.OfType<fCompanyDetail>().Single();
@@ -100,9 +100,9 @@ namespace ObveTra.Tests
             detail.Dispose();
         }
 
-        // J76: the company chosen in the switch window becomes the active one, with its own date format.
+        // The company chosen in the switch window becomes the active one, with its own date format.
         [Fact]
-        public void J76_SwitchActiveCompany()
+        public void SwitchActiveCompany()
         {
             new CommonFunction().NewCompanyDefaultData(new Company().Add(new CompanyInfo { CompanyName = "Second Branch" }));
             new DbAdapter().ExecuteNonQuery("UPDATE tblSetting SET DateFormat = 'dd.MM.yyyy' WHERE CompanyID = 2");
@@ -120,9 +120,9 @@ namespace ObveTra.Tests
             GlobalVariableInfo.DateFormat = "d";
         }
 
-        // J77: general settings saved from the settings window are read back and applied.
+        // General settings saved from the settings window are read back and applied.
         [Fact]
-        public void J77_GeneralSettingsAreSaved()
+        public void GeneralSettingsAreSaved()
         {
             var f = Open<fSetting>("barButtonItem55");
             Field<TextEdit>(f, "txtCurrencyCode").Text = "EUR";
@@ -145,9 +145,9 @@ namespace ObveTra.Tests
             GlobalVariableInfo.DateFormat = "d";
         }
 
-        // J78: a password set in the security window is saved by the ribbon's Save.
+        // A password set in the security window is saved by the ribbon's Save.
         [Fact]
-        public void J78_PasswordIsSavedByRibbonSave()
+        public void PasswordIsSavedByRibbonSave()
         {
             var f = Open<fSecurity>("barButtonItem22");
             Field<CheckEdit>(f, "chkEnableSecurity").Checked = true;
@@ -162,10 +162,10 @@ namespace ObveTra.Tests
             Assert.Equal("secret", s.Password);
         }
 
-        // J5: with the first company not active the wizard runs on the company in use, and Finish writes
+        // With the first company not active the wizard runs on the company in use, and Finish writes
         // its details, logo, settings, taxes and numbering for that company only.
         [Fact]
-        public void J5_SetupWizardWritesTheCompanyInUse()
+        public void SetupWizardWritesTheCompanyInUse()
         {
             new Company().Add(new CompanyInfo { CompanyName = "Second Branch" });
             new CommonFunction().NewCompanyDefaultData(2);
@@ -206,10 +206,10 @@ namespace ObveTra.Tests
             Assert.Equal(1, Rows("SELECT * FROM RefCodes WHERE CompanyID = 2 AND RefCodeID = 1 AND Prefix = 'WQ'"));
         }
 
-        // J5: Finish with a logo file that isn't there says so and keeps the wizard open; with the box cleared, Finish
+        // Finish with a logo file that isn't there says so and keeps the wizard open; with the box cleared, Finish
         // saves every page and closes it.
         [Fact]
-        public void J5_FailedFinishKeepsTheWizardOpen()
+        public void FailedFinishKeepsTheWizardOpen()
         {
             new DbAdapter().ExecuteNonQuery("UPDATE Company SET Active = 0"); // first use: the wizard runs
             bool keptOpen = false;
@@ -235,10 +235,10 @@ namespace ObveTra.Tests
             Assert.Equal("yyyy-MM-dd", new Setting().Get().DateFormat);
         }
 
-        // J3: registration encrypts what was typed and goes on to the registration service, whose address is
+        // Registration encrypts what was typed and goes on to the registration service, whose address is
         // hidden: the window says it failed and nothing is registered.
         [Fact]
-        public void J3_RegistrationReachesTheServiceAndFails()
+        public void RegistrationReachesTheServiceAndFails()
         {
             System.Net.ServicePointManager.Expect100Continue = true;
             int boxes = 0;
@@ -257,11 +257,11 @@ namespace ObveTra.Tests
             Assert.NotEqual(8, new Company().Get(1).PackageID);
         }
 
-        // J6: About shows its registration captions from the x_MessageString resource, its title and OK from
+        // About shows its registration captions from the x_MessageString resource, its title and OK from
         // x_ButtonAndFieldString, and its two links
         // open their pages through the launcher stand-in.
         [Fact]
-        public void J6_AboutShowsRegistrationCaptionsAndOpensItsLinks()
+        public void AboutShowsRegistrationCaptionsAndOpensItsLinks()
         {
             string log = LaunchLog("obvetra-about-"), status = null, serial = null, title = null;
             WhenShown<About>(a =>
@@ -295,9 +295,9 @@ namespace ObveTra.Tests
             return log;
         }
 
-        // J7: Download Update asks first, then starts the upgrader and ends the program.
+        // Download Update asks first, then starts the upgrader and ends the program.
         [Fact]
-        public void J7_DownloadUpdateStartsTheUpgrader()
+        public void DownloadUpdateStartsTheUpgrader()
         {
             string log = LaunchLog("obvetra-upgrade-");
 
@@ -310,10 +310,10 @@ namespace ObveTra.Tests
             System.IO.File.Delete(log);
         }
 
-        // J10: a rating goes to the feedback service, whose address is hidden: the send throws before the
+        // A rating goes to the feedback service, whose address is hidden: the send throws before the
         // company is marked; No Comment closes with OK and sends nothing.
         [Fact]
-        public void J10_FeedbackStopsAtTheServiceAddress()
+        public void FeedbackStopsAtTheServiceAddress()
         {
             using (var f = new fFeedback())
             {
@@ -329,9 +329,9 @@ namespace ObveTra.Tests
             }
         }
 
-        // J63: a numbering set-up saved in the numbering window, and a sequence reset through its dialog.
+        // A numbering set-up saved in the numbering window, and a sequence reset through its dialog.
         [Fact]
-        public void J63_NumberingSavedAndSequenceReset()
+        public void NumberingSavedAndSequenceReset()
         {
             var f = Open<fRefCode>("barButtonItem19");
             Assert.Equal("CN", Field<TextEdit>(f, "txtPrefixIPD").Text);

@@ -44,7 +44,7 @@ namespace ObveTra.Tests
             return form;
         }
 
-        // J38: the list shows the credit notes, and a search by number keeps only the match.
+        // The list shows the credit notes, and a search by number keeps only the match.
         [Fact]
         public void List_ShowsAndSearchesCreditNotes()
         {
@@ -59,7 +59,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J40: the ribbon's Credit Note from Invoice opens a new credit note with the chosen invoice's customer and lines.
+        // The ribbon's Credit Note from Invoice opens a new credit note with the chosen invoice's customer and lines.
         [Fact]
         public void FromInvoice_LoadsInvoiceLines()
         {
@@ -80,7 +80,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J41: the ribbon's Copy on the list opens the focused credit note's lines as lines of a new credit note.
+        // The ribbon's Copy on the list opens the focused credit note's lines as lines of a new credit note.
         [Fact]
         public void Copy_LoadsSourceLinesAsNew()
         {
@@ -96,7 +96,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J38/J42: a draft is listed with its customer's name, found by that name, and focusing it enables Generate Number.
+        // A draft is listed with its customer's name, found by that name, and focusing it enables Generate Number.
         [Fact]
         public void List_ShowsDraftWithCustomerAndEnablesGenerate()
         {
@@ -113,7 +113,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J42: generating the number of the focused credit note gives it the next number of its sequence.
+        // Generating the number of the focused credit note gives it the next number of its sequence.
         [Fact]
         public void GenerateNumber_ReplacesDraftCode()
         {
@@ -128,7 +128,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J43: deleting the focused credit note from the list removes it once the user confirms.
+        // Deleting the focused credit note from the list removes it once the user confirms.
         [Fact]
         public void Delete_RemovesCreditNote()
         {
@@ -140,7 +140,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J44: each built-in layout chosen from the ribbon previews the focused credit note as a credit note, with its
+        // Each built-in layout chosen from the ribbon previews the focused credit note as a credit note, with its
         // customer, its date, both lines (with the line discount), the shipping and the total, and the choice is kept; layout 6 (and 13)
         // shows the bill-to and ship-to contacts' name, phone and fax.
         [Theory]
@@ -187,7 +187,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J77: a new credit note takes the settings' default currency, payment method and note.
+        // A new credit note takes the settings' default currency, payment method and note.
         [Fact]
         public void New_TakesSettingDefaults()
         {
@@ -205,7 +205,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J39/J58/J61: a line picked with the item finder takes the default tax the item window saved with the item (in the
+        // A line picked with the item finder takes the default tax the item window saved with the item (in the
         // tax settings' code, as Excel import writes it: 2 is the first tax), and the totals take that tax at once.
         [Fact]
         public void FinderLine_TakesTheItemsDefaultTaxIntoTotals()
@@ -226,7 +226,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J39: a saved note opened and left unchanged closes without asking to save.
+        // A saved note opened and left unchanged closes without asking to save.
         [Fact]
         public void OpenedNote_UnchangedHasNothingToSave()
         {
@@ -237,7 +237,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J39: shipping typed into an opened note's box adds to its lines' total; the discount box takes no part in it, as on the invoice.
+        // Shipping typed into an opened note's box adds to its lines' total; the discount box takes no part in it, as on the invoice.
         [Fact]
         public void ShippingBox_AddsToTheTotal()
         {
@@ -269,7 +269,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J39/J58: a new item whose price the line can't take ("$9.50") fails that line's fill, and the lines typed after it
+        // A new item whose price the line can't take ("$9.50") fails that line's fill, and the lines typed after it
         // are still totalled.
         [Fact]
         public void LinesAfterAFailedNewItemFill_AreTotalled()
@@ -291,7 +291,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J43: after the last, focused note is deleted, the list bound again keeps its focus within its rows and stays usable.
+        // After the last, focused note is deleted, the list bound again keeps its focus within its rows and stays usable.
         [Fact]
         public void List_BoundAgainAfterLastFocusedDeleted()
         {
@@ -311,7 +311,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J38: the list's date range takes in a note dated on its last day and leaves out one dated the day after.
+        // The list's date range takes in a note dated on its last day and leaves out one dated the day after.
         [Fact]
         public void List_DateRangeTakesInItsLastDay()
         {
@@ -321,7 +321,7 @@ namespace ObveTra.Tests
             Assert.Equal(new[] { "CN-1" }, rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
         }
 
-        // J38, J76: the list holds the active company's notes, not those of another company's customers.
+        // The list holds the active company's notes, not those of another company's customers.
         [Fact]
         public void List_LeavesOutOtherCompaniesNotes()
         {

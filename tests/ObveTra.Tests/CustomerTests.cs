@@ -26,7 +26,7 @@ namespace ObveTra.Tests
         static void AnswerMessageBox(DialogResult answer, Action then = null) =>
             WhenShown<Form>(f => { f.DialogResult = answer; f.Close(); then?.Invoke(); }, f => f.GetType().Name == "MessageBoxForm");
 
-        // J48: the customer list shows the company's customers by name and the search narrows it.
+        // The customer list shows the company's customers by name and the search narrows it.
         [Fact]
         public void CustomerList_ShowsAndSearches()
         {
@@ -44,7 +44,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // J49: an existing customer opens in its detail window with its payment terms and templates, and an edited
+        // An existing customer opens in its detail window with its payment terms and templates, and an edited
         // field is stored by Save without moving them.
         [Fact]
         public void CustomerDetail_EditIsSaved()
@@ -62,7 +62,7 @@ namespace ObveTra.Tests
             Assert.Equal(new[] { 3, -4, -2, -2 }, new[] { saved.PaymentTermsID, saved.QuotationTemplateID, saved.InvoiceTemplateID, saved.StatementTemplateID });
         }
 
-        // J49: an opened customer is unchanged until a contact's detail changes, which then counts as unsaved.
+        // An opened customer is unchanged until a contact's detail changes, which then counts as unsaved.
         [Fact]
         public void CustomerDetail_ContactChangeIsUnsaved()
         {
@@ -76,7 +76,7 @@ namespace ObveTra.Tests
             form.Dispose();
         }
 
-        // J53: the ribbon enables Export on the customer, salesperson, inventory, quotation, invoice and credit-note
+        // The ribbon enables Export on the customer, salesperson, inventory, quotation, invoice and credit-note
         // lists, and Export writes the list's rows to the file named in the save dialog.
         [Theory]
         [InlineData("barButtonItem13", "Acme Ltd")]
@@ -113,7 +113,7 @@ namespace ObveTra.Tests
             Assert.Contains(lines, l => l.Split('\t').Contains(name));
         }
 
-        // J58: the quotation line's Item button opens the item finder; the item picked there fills the focused line.
+        // The quotation line's Item button opens the item finder; the item picked there fills the focused line.
         [Fact]
         public void QuotationItemButton_FillsLineFromFinder()
         {
@@ -135,7 +135,7 @@ namespace ObveTra.Tests
         static void Click(DevExpress.XtraBars.BarItem item) => Call(item, "OnItemClick", new DevExpress.XtraBars.ItemClickEventArgs(item));
         static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
-        // J54/J55: salespersons are listed and searched; one opens in its detail window and an edit is stored.
+        // Salespersons are listed and searched; one opens in its detail window and an edit is stored.
         [Fact]
         public void SalesList_SearchesAndDetailSaves()
         {
@@ -161,7 +161,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // J51/J56: a workbook's Sheet1 rows (header row skipped) become customers with their contact, or salespersons.
+        // A workbook's Sheet1 rows (header row skipped) become customers with their contact, or salespersons.
         [Theory]
         [InlineData("Customer")]
         [InlineData("SalesInvoice")]

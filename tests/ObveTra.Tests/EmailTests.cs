@@ -13,7 +13,7 @@ namespace ObveTra.Tests
     {
         public EmailTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
 
-        // J72: the server settings typed into the e-mail server window and saved by the ribbon's Save read back as typed,
+        // The server settings typed into the e-mail server window and saved by the ribbon's Save read back as typed,
         // and its test e-mail has a subject and body.
         [Fact]
         public void EmailServer_SettingsReadBackAndTestMailHasText()
@@ -41,7 +41,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J73/J45: the templates saved in the template window are the ones each document's sender reads.
+        // The templates saved in the template window are the ones each document's sender reads.
         [Theory]
         [InlineData("QuotationEmail", "textEditTo1")]
         [InlineData("SI", "textEditTo2")]
@@ -60,7 +60,7 @@ namespace ObveTra.Tests
             f.Dispose();
         }
 
-        // J47: every export format offered gets a file extension, a file-dialog filter that is accepted, and an exporter case.
+        // Every export format offered gets a file extension, a file-dialog filter that is accepted, and an exporter case.
         [Fact]
         public void ExportChoices_EachHaveExtensionFilterAndExporter()
         {

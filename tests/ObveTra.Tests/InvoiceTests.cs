@@ -11,7 +11,7 @@ using static ObveTra.Tests.ProgramFixture;
 
 namespace ObveTra.Tests
 {
-    /// <summary>The invoice jobs (J23-J30, J37), through the RibbonForm and the forms it opens.</summary>
+    /// <summary>The invoice jobs, through the RibbonForm and the forms it opens.</summary>
     [Collection("Program")]
     public class InvoiceTests : IDisposable
     {
@@ -86,9 +86,9 @@ namespace ObveTra.Tests
             return text;
         }
 
-        // J23: the ribbon's Invoice list shows the company's invoices and the search narrows them.
+        // The ribbon's Invoice list shows the company's invoices and the search narrows them.
         [Fact]
-        public void J23_ListShowsAndSearches()
+        public void ListShowsAndSearches()
         {
             Saved("INV-1");
             int other = new Customer().Add(new CustomerInfo { CustomerName = "Bolt Inc" });
@@ -104,9 +104,9 @@ namespace ObveTra.Tests
             Assert.Equal("INV-2", list.Code);
         }
 
-        // J24: a new invoice typed in the detail form is saved as final with the next invoice number and its totals.
+        // A new invoice typed in the detail form is saved as final with the next invoice number and its totals.
         [Fact]
-        public void J24_NewInvoiceIsSavedWithNumberAndTotals()
+        public void NewInvoiceIsSavedWithNumberAndTotals()
         {
             var detail = NewInvoice();
             TypeLine(detail, 0, "Blue widget", 12.5m, 3);
@@ -121,9 +121,9 @@ namespace ObveTra.Tests
             Assert.Equal(1, Convert.ToInt32(saved["Status"]));
         }
 
-        // J24 (draft): a draft keeps the placeholder number and draft status, and uses up no number.
+        // A draft keeps the placeholder number and draft status, and uses up no number.
         [Fact]
-        public void J24_DraftKeepsPlaceholderNumber()
+        public void DraftKeepsPlaceholderNumber()
         {
             var detail = NewInvoice();
             TypeLine(detail, 0, "Blue widget", 12.5m, 3);
@@ -134,9 +134,9 @@ namespace ObveTra.Tests
             Assert.EndsWith("0001", new RefCode().Generate(2, true));
         }
 
-        // J24: an invoice opened and closed unchanged closes without asking to save.
+        // An invoice opened and closed unchanged closes without asking to save.
         [Fact]
-        public void J24_UnchangedInvoiceClosesWithoutPrompt()
+        public void UnchangedInvoiceClosesWithoutPrompt()
         {
             int id = Saved("INV-1");
             new CommonFunction().OpenFile(CaptionString.MODULE_INVOICE, main, id);
@@ -148,9 +148,9 @@ namespace ObveTra.Tests
             Assert.False(detail.CheckFormHasChanged());
         }
 
-        // J25: a copy (as the ribbon opens it for the invoice picked) carries customer, lines and totals under a new number.
+        // A copy (as the ribbon opens it for the invoice picked) carries customer, lines and totals under a new number.
         [Fact]
-        public void J25_CopyCarriesCustomerLinesAndTotals()
+        public void CopyCarriesCustomerLinesAndTotals()
         {
             int id = Saved("INV-1");
             var copy = new fInvoiceDetail { IsCopy = true, CopyFromInvoiceID = id, MdiParent = main, IsNew = true };
@@ -161,9 +161,9 @@ namespace ObveTra.Tests
             Assert.NotEqual("INV-1", copy.txtCode.Text);
         }
 
-        // J26: converting a quotation (picked in the quotation finder) opens an invoice holding its customer and lines.
+        // Converting a quotation (picked in the quotation finder) opens an invoice holding its customer and lines.
         [Fact]
-        public void J26_QuotationConvertsToInvoice()
+        public void QuotationConvertsToInvoice()
         {
             int q = new Quotation().Add(new QuotationInfo { Code = "Q-1", CustomerID = customer, Date = DateTime.Today, DueBy = DateTime.Today, ShippingDate = DateTime.Today, Total = 100m });
             new QuotationItem().Add(new QuotationItemInfo { QuotationID = q, ItemDescription = "Red gadget", Quantity = 2, UnitPrice = 50, Amount = 100, FinalAmount = 100, Seq = 1 });
@@ -176,9 +176,9 @@ namespace ObveTra.Tests
             Assert.Equal("100", Text(detail, "txtTotal"));
         }
 
-        // J27: Generate Number on a draft gives it an invoice and delivery-order number and makes it open.
+        // Generate Number on a draft gives it an invoice and delivery-order number and makes it open.
         [Fact]
-        public void J27_GenerateNumberFinalisesDraft()
+        public void GenerateNumberFinalisesDraft()
         {
             int id = Saved("AUTO-", 0);
             new CommonFunction().OpenFile(CaptionString.MODULE_INVOICE, main, id);
@@ -191,9 +191,9 @@ namespace ObveTra.Tests
             Assert.NotEqual("AUTO-", row["DOCode"].ToString());
         }
 
-        // J27: a draft focused on the invoice list (Draft filter) enables Generate Number, which numbers it.
+        // A draft focused on the invoice list (Draft filter) enables Generate Number, which numbers it.
         [Fact]
-        public void J27_GenerateNumberFromList()
+        public void GenerateNumberFromList()
         {
             int id = Saved("AUTO-", 0);
             Click(Item("barButtonItem5"));
@@ -207,9 +207,9 @@ namespace ObveTra.Tests
             Assert.NotEqual("AUTO-", Row(id)["InvoiceCode"].ToString());
         }
 
-        // J28: void takes the invoice out of the customer's invoiced total; un-void puts it back.
+        // Void takes the invoice out of the customer's invoiced total; un-void puts it back.
         [Fact]
-        public void J28_VoidAndUnvoid()
+        public void VoidAndUnvoid()
         {
             int id = Saved("INV-1");
             new Customer().UpdateInvoicedReceived(customer);
@@ -222,10 +222,10 @@ namespace ObveTra.Tests
             Assert.Equal(37.5m, new Customer().Get(customer).TotalInvoiced);
         }
 
-        // J28/J34: on the invoice list, as on the detail window, a void invoice takes no payment and only un-void,
+        // On the invoice list, as on the detail window, a void invoice takes no payment and only un-void,
         // a paid one a payment but no void.
         [Fact]
-        public void J28_J34_ListOffersPaymentAndVoidByStatus()
+        public void ListOffersPaymentAndVoidByStatus()
         {
             Saved("INV-1", 4);
             Click(Item("barButtonItem5"));
@@ -238,9 +238,9 @@ namespace ObveTra.Tests
             Assert.False(Item("biVoidInvoice").Enabled);
         }
 
-        // J29: Delete on the invoice list removes the focused invoice once confirmed.
+        // Delete on the invoice list removes the focused invoice once confirmed.
         [Fact]
-        public void J29_DeleteFromList()
+        public void DeleteFromList()
         {
             Saved("INV-1");
             Click(Item("barButtonItem5"));
@@ -249,12 +249,12 @@ namespace ObveTra.Tests
             Assert.Equal(0, new DbAdapter().GetDataSet("SELECT * FROM Invoice").Tables[0].Rows.Count);
         }
 
-        // J30/J37: Print on the invoice list previews the focused invoice; each built-in invoice and delivery-note
+        // Print on the invoice list previews the focused invoice; each built-in invoice and delivery-note
         // layout shows the customer and the lines with their quantity, an invoice the line discount, a delivery note
         // its date; a layout with a ship-to contact prints the invoice's shipping contact there, one with an order
         // no. the invoice's, and an address its lines in order.
         [Fact]
-        public void J30_J37_PreviewInvoiceAndDeliveryNote()
+        public void PreviewInvoiceAndDeliveryNote()
         {
             int id = Saved("INV-1");
             int bill = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bea Bill", Phone = "555-0101", Fax = "555-0102" });
@@ -306,9 +306,9 @@ namespace ObveTra.Tests
             }
         }
 
-        // J46: the fax window opened from the invoice and delivery-note previews names the document it sends.
+        // The fax window opened from the invoice and delivery-note previews names the document it sends.
         [Fact]
-        public void J46_FaxFromPreviewNamesTheDocument()
+        public void FaxFromPreviewNamesTheDocument()
         {
             int id = Saved("INV-1");
             string from = null;
@@ -326,9 +326,9 @@ namespace ObveTra.Tests
             note.Close();
         }
 
-        // J34: the payment tab the ribbon opens for the focused invoice can be saved from the ribbon.
+        // The payment tab the ribbon opens for the focused invoice can be saved from the ribbon.
         [Fact]
-        public void J34_PaymentTabEnablesSave()
+        public void PaymentTabEnablesSave()
         {
             int id = Saved("INV-1");
             Call(main, "ShowReceive", id);
@@ -337,7 +337,7 @@ namespace ObveTra.Tests
             Assert.True(Item("biSave").Enabled);
         }
 
-        // J77: with the current-time setting on, a new invoice's date and due-by times take the current half hour.
+        // With the current-time setting on, a new invoice's date and due-by times take the current half hour.
         [Fact]
         public void NewInvoice_TakesCurrentTime()
         {
@@ -349,10 +349,10 @@ namespace ObveTra.Tests
             Assert.Equal(now, Field<DevExpress.XtraEditors.LookUpEdit>(detail, "cboDueByTime").EditValue);
         }
 
-        // J58: in number-entry mode (as the set-up wizard's Finish leaves it) a code typed on a line that no item has
+        // In number-entry mode (as the set-up wizard's Finish leaves it) a code typed on a line that no item has
         // offers to add it; adding creates the item and fills the line.
         [Fact]
-        public void J58_TypedNewCodeIsAddedToInventoryAndFillsTheLine()
+        public void TypedNewCodeIsAddedToInventoryAndFillsTheLine()
         {
             var setting = new Setting();
             SettingInfo info = setting.Get();
@@ -371,9 +371,9 @@ namespace ObveTra.Tests
             Assert.Equal("9.50", Text(detail, "txtTotal"));
         }
 
-        // J58: a price the line can't take ("$9.50") fails that line's fill, and the lines typed after it are still totalled.
+        // A price the line can't take ("$9.50") fails that line's fill, and the lines typed after it are still totalled.
         [Fact]
-        public void J58_LinesAfterAFailedNewItemFillAreTotalled()
+        public void LinesAfterAFailedNewItemFillAreTotalled()
         {
             var setting = new Setting();
             SettingInfo info = setting.Get();
@@ -389,7 +389,7 @@ namespace ObveTra.Tests
             Assert.Equal("37.50", Text(detail, "txtTotal"));
         }
 
-        // J24, J61: with two taxes a line (taxation method 2), the line's second tax column is shown and its choice adds that tax;
+        // With two taxes a line (taxation method 2), the line's second tax column is shown and its choice adds that tax;
         // with one (method 1) it is hidden.
         [Theory]
         [InlineData(1, false, "0.00")]

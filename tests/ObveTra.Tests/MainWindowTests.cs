@@ -13,7 +13,7 @@ using static ObveTra.Tests.ProgramFixture;
 
 namespace ObveTra.Tests
 {
-    /// <summary>The main window's own jobs (issue 4), through the RibbonForm the program shows.</summary>
+    /// <summary>The main window's own jobs, through the RibbonForm the program shows.</summary>
     [Collection("Program")]
     public class MainWindowTests : IDisposable
     {
@@ -41,9 +41,9 @@ namespace ObveTra.Tests
 
         BarButtonItem Item(string name) => Field<BarButtonItem>(main, name);
 
-        // J9: Website and the banner link open their page through the browser the code names.
+        // Website and the banner link open their page through the browser the code names.
         [Fact]
-        public void J9_WebsiteAndBannerOpenTheirPage()
+        public void WebsiteAndBannerOpenTheirPage()
         {
             string log = Path.Combine(Path.GetTempPath(), "obvetra-launch-" + Guid.NewGuid() + ".log");
             string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -61,9 +61,9 @@ namespace ObveTra.Tests
             Assert.All(opened, line => Assert.EndsWith("IExplore http://www.einvoice-vendor.example/", line));
         }
 
-        // J11: Close Tab asks about unsaved changes (Cancel keeps the tab); Close All asks again and No closes it.
+        // Close Tab asks about unsaved changes (Cancel keeps the tab); Close All asks again and No closes it.
         [Fact]
-        public void J11_ClosingATabWithChangesAsksFirst()
+        public void ClosingATabWithChangesAsksFirst()
         {
             Click(Item("biNewInvoice"));
             var detail = (fInvoiceDetail)main.ActiveMdiChild;
@@ -82,9 +82,9 @@ namespace ObveTra.Tests
             Assert.Empty(main.MdiChildren);
         }
 
-        // J12: the recent list's SQL is hidden, so nothing is listed; an entry as the list makes it opens its document.
+        // The recent list's SQL is hidden, so nothing is listed; an entry as the list makes it opens its document.
         [Fact]
-        public void J12_RecentDocumentEntryOpensItsDocument()
+        public void RecentDocumentEntryOpensItsDocument()
         {
             var entry = new BarButtonItem { Name = "1", Tag = CaptionString.MODULE_MY_COMPANY_SETTING };
             Call(main, "RecentDocument_ItemClick", entry, new ItemClickEventArgs(entry));
@@ -92,9 +92,9 @@ namespace ObveTra.Tests
             Assert.Contains(main.MdiChildren, f => f is fCompanyDetail d && d.CompanyID == 1);
         }
 
-        // J13: picking a language sets it for the session, saves it to the company and marks it in the menu.
+        // Picking a language sets it for the session, saves it to the company and marks it in the menu.
         [Fact]
-        public void J13_PickedLanguageIsUsedAndSaved()
+        public void PickedLanguageIsUsedAndSaved()
         {
             PopupMenu menu = Field<PopupMenu>(main, "popupLanguage");
             Click(menu.ItemLinks.Single(l => l.Item.Name == GlobalVariableInfo.LanguageFrench).Item);
@@ -104,9 +104,9 @@ namespace ObveTra.Tests
             Assert.Equal(GlobalVariableInfo.LanguageFrench, menu.ItemLinks.Single(l => l.Item.ImageIndex == 29).Item.Name);
         }
 
-        // J14: picking a skin in the gallery sets it and saves it to the company.
+        // Picking a skin in the gallery sets it and saves it to the company.
         [Fact]
-        public void J14_PickedSkinIsUsedAndSaved()
+        public void PickedSkinIsUsedAndSaved()
         {
             var gallery = Field<RibbonGalleryBarItem>(main, "galleryImages");
             GalleryItem black = Field<List<GalleryItem>>(gallery.Gallery, "Items").Single(i => i.Caption == "Black");
@@ -116,9 +116,9 @@ namespace ObveTra.Tests
             Assert.Equal("Black", new Company().Get(1).SkinName);
         }
 
-        // J15: an item unticked in Customize Menu (here one on every page) is hidden from the ribbon; the others stay.
+        // An item unticked in Customize Menu (here one on every page) is hidden from the ribbon; the others stay.
         [Fact]
-        public void J15_CustomizeMenuHidesUntickedItem()
+        public void CustomizeMenuHidesUntickedItem()
         {
             BarButtonItem customize = Item("barButtonItem14"), closeTab = Item("barButtonItem10");
             WhenShown<Form>(dialog =>
@@ -133,9 +133,9 @@ namespace ObveTra.Tests
             Assert.Equal(BarItemVisibility.Always, Item("barButtonItem11").Visibility);
         }
 
-        // J16: the promotion panel's Invoices button opens the invoices at tour step 1; Tour starts the dashboard step.
+        // The promotion panel's Invoices button opens the invoices at tour step 1; Tour starts the dashboard step.
         [Fact]
-        public void J16_TourAndPromotionButtonsShowTheirStep()
+        public void TourAndPromotionButtonsShowTheirStep()
         {
             Label step = Field<Label>(main, "lblTourStep");
 
@@ -157,9 +157,9 @@ namespace ObveTra.Tests
                 WhenShown<Form>(f => { f.DialogResult = answers[0]; f.Close(); AnswerBoxes(answers.Skip(1).ToArray()); }, f => f.GetType().Name == "MessageBoxForm");
         }
 
-        // J74: Setup's Company item opens the company in use, not a blank new company.
+        // Setup's Company item opens the company in use, not a blank new company.
         [Fact]
-        public void J74_CompanyItemOpensCompanyInUse()
+        public void CompanyItemOpensCompanyInUse()
         {
             Click(Item("barButtonItem24"));
 
@@ -167,11 +167,11 @@ namespace ObveTra.Tests
             Assert.Equal(GlobalVariableInfo.CompanyID, detail.CompanyID);
         }
 
-        // J11: a new, untouched quotation or customer tab closes with Close Tab without asking.
+        // A new, untouched quotation or customer tab closes with Close Tab without asking.
         [Theory]
         [InlineData("barButtonItem2")]
         [InlineData("biNewContact")]
-        public void J11_NewUntouchedTabClosesWithoutAsking(string newItem)
+        public void NewUntouchedTabClosesWithoutAsking(string newItem)
         {
             Click(Item(newItem));
             Form tab = main.ActiveMdiChild;

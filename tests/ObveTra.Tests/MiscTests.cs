@@ -54,7 +54,7 @@ namespace ObveTra.Tests
             return form.Save();
         }
 
-        // J34: a payment saved on fReceive is recorded and the invoice's received total follows.
+        // A payment saved on fReceive is recorded and the invoice's received total follows.
         [Fact]
         public void ReceivePayment_RecordsItAgainstTheInvoice()
         {
@@ -77,7 +77,7 @@ namespace ObveTra.Tests
                 if (Convert.ToInt32(view.GetRowCellValue(i, "receive_id")) != 0) grid.CurrentCell = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewCell>(grid.Rows[i].Cells), c => c.Visible);
         }
 
-        // J35: a recorded payment is loaded by its edit link, changed and saved; its delete link removes it.
+        // A recorded payment is loaded by its edit link, changed and saved; its delete link removes it.
         [Fact]
         public void EditThenDeletePayment_UpdatesTheRecord()
         {
@@ -101,7 +101,7 @@ namespace ObveTra.Tests
             Assert.Empty(new Receive().List(id, 10m).Tables[0].Select("receive_id <> 0"));
         }
 
-        // J36: the payment history of an invoice lists its total and each payment.
+        // The payment history of an invoice lists its total and each payment.
         [Fact]
         public void PaymentHistory_ListsTotalAndPayments()
         {
@@ -119,7 +119,7 @@ namespace ObveTra.Tests
             Assert.Contains("25.00", text);
         }
 
-        // J33: a file attached through fAttachmentAdd is copied and listed on fAttachment; its name can be edited.
+        // A file attached through fAttachmentAdd is copied and listed on fAttachment; its name can be edited.
         [Fact]
         public void AttachFile_IsCopiedAndListed()
         {
@@ -146,7 +146,7 @@ namespace ObveTra.Tests
             Assert.Empty(new Attachment().List("Invoice", "ModuleName", 8).Tables[0].Rows);
         }
 
-        // J33 through a saved invoice's attachment panel: the add picture is not covered by another panel; its
+        // Attachments through a saved invoice's attachment panel: the add picture is not covered by another panel; its
         // handlers add the file, the panel lists it by name, and delete removes row and file.
         [Fact]
         public void InvoiceAttachmentPanel_AddListDelete()
@@ -177,7 +177,7 @@ namespace ObveTra.Tests
             System.IO.File.Delete(file);
         }
 
-        // J57/J58: an item saved on fInventoryDetail shows in the fInventory list, can be edited and deleted.
+        // An item saved on fInventoryDetail shows in the fInventory list, can be edited and deleted.
         [Fact]
         public void InventoryItem_SaveListEditDelete()
         {
@@ -215,7 +215,7 @@ namespace ObveTra.Tests
                     grid.CurrentCell = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewCell>(r.Cells), c => c.Visible);
         }
 
-        // J60: a category is added, renamed and deleted on fInventoryCategory.
+        // A category is added, renamed and deleted on fInventoryCategory.
         [Fact]
         public void InventoryCategory_AddRenameDelete()
         {
@@ -238,7 +238,7 @@ namespace ObveTra.Tests
             Assert.Empty(new InventoryCategory().List().Tables[0].Select("inventoryCategoryName = 'Hand tools'"));
         }
 
-        // J61: the taxes set on fTax are stored in the settings.
+        // The taxes set on fTax are stored in the settings.
         [Fact]
         public void TaxSetup_IsSaved()
         {
@@ -256,7 +256,7 @@ namespace ObveTra.Tests
             Assert.Equal(7.5m, Convert.ToDecimal(setting[1]));
         }
 
-        // J61: picking taxation method 1 hides the second default tax, as reopening with method 1 does; method 2 shows it.
+        // Picking taxation method 1 hides the second default tax, as reopening with method 1 does; method 2 shows it.
         [Fact]
         public void TaxMethod_OneHidesSecondDefault()
         {
@@ -279,7 +279,7 @@ namespace ObveTra.Tests
             return form;
         }
 
-        // J31: the settings chosen on fRecurringSet are stored on the invoice.
+        // The settings chosen on fRecurringSet are stored on the invoice.
         [Fact]
         public void RecurringSet_IsStoredOnTheInvoice()
         {
@@ -317,7 +317,7 @@ namespace ObveTra.Tests
             Assert.Equal(DateTime.Today.AddMonths(months).AddDays(days), next.Date);
         }
 
-        // J32: a weekly invoice due three weeks ago is listed once for each week missed; OK raises each as a new
+        // A weekly invoice due three weeks ago is listed once for each week missed; OK raises each as a new
         // invoice with its line and moves the next date past today.
         [Fact]
         public void RecurringDue_RaisesEachMissedPeriod()
@@ -340,7 +340,7 @@ namespace ObveTra.Tests
             Assert.Equal(DateTime.Today.AddDays(7), new Invoice().Get(id).RecurringNextDate.Date);
         }
 
-        // J62: terms added on fPaymentTerms are saved once, however often Save runs.
+        // Terms added on fPaymentTerms are saved once, however often Save runs.
         [Fact]
         public void PaymentTerms_AddedOnce()
         {
@@ -359,7 +359,7 @@ namespace ObveTra.Tests
             Assert.Equal(45, Convert.ToInt32(saved[0]["Day"]));
         }
 
-        // J59: a workbook's item rows become inventory items, with their category made and the markup computed.
+        // A workbook's item rows become inventory items, with their category made and the markup computed.
         [Fact]
         public void ImportItems_FromExcel()
         {

@@ -30,7 +30,7 @@ namespace ObveTra.Tests
             return main;
         }
 
-        // J17: the ribbon opens the quotation list, which shows the company's quotations.
+        // The ribbon opens the quotation list, which shows the company's quotations.
         [Fact]
         public void List_ShowsQuotations()
         {
@@ -48,7 +48,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J20: the ribbon offers Generate Number for the draft focused in the list, and it gives it the next quotation code.
+        // The ribbon offers Generate Number for the draft focused in the list, and it gives it the next quotation code.
         [Fact]
         public void GenerateNumber_ReplacesDraftCode()
         {
@@ -62,7 +62,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J21: deleting the focused quotation from the list removes it once the user confirms.
+        // Deleting the focused quotation from the list removes it once the user confirms.
         [Fact]
         public void Delete_RemovesQuotation()
         {
@@ -74,7 +74,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J19: a copy opens with the source's lines, as new lines of a new quotation with its own number.
+        // A copy opens with the source's lines, as new lines of a new quotation with its own number.
         [Fact]
         public void Copy_LoadsSourceLinesAsNew()
         {
@@ -90,7 +90,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J18: a final save takes the next quotation number and keeps the date with the time box's "00:00"
+        // A final save takes the next quotation number and keeps the date with the time box's "00:00"
         // and the expiry date as the shipping date; the recent-documents step (hidden SQL) ends it before the lines.
         [Fact]
         public void Save_Final_TakesNumberAndTime()
@@ -109,7 +109,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J18/J19: a reopened quotation shows its lines in the item grid.
+        // A reopened quotation shows its lines in the item grid.
         [Fact]
         public void Reopen_ShowsLinesInGrid()
         {
@@ -123,7 +123,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J18: a saved quotation opened and left unchanged closes without asking to save.
+        // A saved quotation opened and left unchanged closes without asking to save.
         [Fact]
         public void OpenedQuotation_UnchangedHasNothingToSave()
         {
@@ -151,7 +151,7 @@ namespace ObveTra.Tests
             return text;
         }
 
-        // J22: each built-in layout, previewed the way QuotationForm joins it, shows the quotation's title,
+        // Each built-in layout, previewed the way QuotationForm joins it, shows the quotation's title,
         // number, date (layouts 1 and 5-7 through the date label QuotationForm fills), customer and both
         // lines, and no design name in place of a value.
         [Theory]
@@ -181,7 +181,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J22: with more than one company, a quotation previews with the details of the company it belongs to.
+        // With more than one company, a quotation previews with the details of the company it belongs to.
         [Fact]
         public void Preview_ShowsTheQuotationsOwnCompany()
         {
@@ -227,7 +227,7 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
-        // J18: a date typed in the box beside the "Expiry date" caption is saved and shown there again on reopen.
+        // A date typed in the box beside the "Expiry date" caption is saved and shown there again on reopen.
         [Fact]
         public void ExpiryDate_TypedUnderItsCaption_SavedAndShownOnReopen()
         {

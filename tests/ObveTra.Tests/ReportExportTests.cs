@@ -13,7 +13,7 @@ namespace ObveTra.Tests
     {
         public ReportExportTests() { FreshDatabase(); }
 
-        // J30/J47: an invoice of two items, previewed on built-in layout 7 the way InvoiceForm joins it, exports a PDF listing both.
+        // An invoice of two items, previewed on built-in layout 7 the way InvoiceForm joins it, exports a PDF listing both.
         [Fact]
         public void BuiltInInvoiceLayout_ExportsPdfWithBothItems()
         {
@@ -41,7 +41,7 @@ namespace ObveTra.Tests
             Assert.Contains("80.00", text);
         }
 
-        // J37/J47: delivery-note layout 2 fits its A5 page, so the exported PDF shows the number and the quantity column on it.
+        // Delivery-note layout 2 fits its A5 page, so the exported PDF shows the number and the quantity column on it.
         [Fact]
         public void DeliveryNoteLayout2_PdfKeepsNumberAndQuantity()
         {

@@ -54,7 +54,7 @@ namespace ObveTra.Tests
             finally { File.Delete(pdf); }
         }
 
-        // J79-J96 but J88, J90 and J93 (hidden strings): each window builds its report on opening, as its OK button does.
+        // The report windows but Report11, Report13 and Report16 (hidden strings): each window builds its report on opening, as its OK button does.
         // Credit notes are taken off (605 = 110 + 220 + 330 - 55), groups print names with subtotals, ageing buckets.
         [Theory]
         [InlineData("Report1", "Acme Ltd", "-55.00", "275.00", "Bolt Co", "605.00")]
@@ -100,7 +100,7 @@ namespace ObveTra.Tests
             Assert.Contains(expected, text);
         }
 
-        // J75: a company added in the program and made active has the report windows' filter rows, so a report window builds its page on it, of its own documents only
+        // A company added in the program and made active has the report windows' filter rows, so a report window builds its page on it, of its own documents only
         // (company 1's credit note left out); a draft credit note is netted on no company.
         [Fact]
         public void AddedCompany_ReportWindowBuildsItsPage()
@@ -125,7 +125,7 @@ namespace ObveTra.Tests
             finally { new Company().SetActive(1); GlobalVariableInfo.CompanyID = 1; }
         }
 
-        // J90/J93: a window whose filter was never saved for the company (no row under its name) starts from an empty filter.
+        // A window whose filter was never saved for the company (no row under its name) starts from an empty filter.
         [Fact]
         public void UnsavedFilter_IsEmpty()
         {
@@ -134,7 +134,7 @@ namespace ObveTra.Tests
             Assert.Equal("", info.FilterOption1 + info.FilterOption2 + info.FilterOption3 + info.FilterOption4 + info.FilterOption5 + info.FilterOption6);
         }
 
-        // J96: the ageing report's closing totals take the invoices of every page, not of its last page only.
+        // The ageing report's closing totals take the invoices of every page, not of its last page only.
         [Fact]
         public void Report19_ClosingTotalsTakeEveryPage()
         {
@@ -148,7 +148,7 @@ namespace ObveTra.Tests
             Assert.Contains(totals + " " + totals, text);
         }
 
-        // J79, J23, J39, J17: a date range takes the documents of its last day whatever their time (stored with FormatDateTime).
+        // A date range takes the documents of its last day whatever their time (stored with FormatDateTime).
         [Fact]
         public void DateRange_TakesItsLastDayWhateverTheTime()
         {
@@ -165,7 +165,7 @@ namespace ObveTra.Tests
             Assert.True(has(new Quotation().List("", "", true, DateTime.Today, DateTime.Today), "Q-T"));
         }
 
-        // Ageing (J96, J89): an unpaid invoice falls in the bucket of its age past the overdue days; a paid one in none.
+        // Ageing: an unpaid invoice falls in the bucket of its age past the overdue days; a paid one in none.
         [Fact]
         public void Ageing_BucketsByDaysPastDue()
         {
@@ -176,7 +176,7 @@ namespace ObveTra.Tests
             Assert.Equal("", rows["INV-3"]);
         }
 
-        // J93: Report16's month total takes the month's credit notes off its invoices, as the other sales reports do.
+        // Report16's month total takes the month's credit notes off its invoices, as the other sales reports do.
         [Fact]
         public void Report16_MonthTotalTakesCreditNotesOff()
         {
@@ -192,7 +192,7 @@ namespace ObveTra.Tests
             Assert.Equal(new ReportClass().Report16GetInvoice(d.Year, d.Month, 0) - 55m, new CommonFunction().GetDecimal(row["Total"].ToString()));
         }
 
-        // J83: Report6's search column "None" (its first choice) searches every column, here the salesperson's name.
+        // Report6's search column "None" (its first choice) searches every column, here the salesperson's name.
         [Fact]
         public void Report6_SearchNoneLooksInEveryColumn()
         {
@@ -200,7 +200,7 @@ namespace ObveTra.Tests
             Assert.Equal(new[] { "INV-2", "INV-3" }, rows.OrderBy(n => n));
         }
 
-        // J66: the template window previews a built-in layout on sample data, and Set Default stores the picked template.
+        // The template window previews a built-in layout on sample data, and Set Default stores the picked template.
         [Fact]
         public void Templates_PreviewSampleAndSetDefault()
         {

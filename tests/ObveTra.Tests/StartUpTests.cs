@@ -16,7 +16,7 @@ namespace ObveTra.Tests
             RemoveLicenceKey();
         }
 
-        // J1: the splash loads the company on a fresh install and starts the licence timer.
+        // The splash loads the company on a fresh install and starts the licence timer.
         [Fact]
         public void Load_OnFreshInstall_ReadsCompanyAndStartsLicenceTimer()
         {
@@ -27,7 +27,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // J1: a second start finds the name the first one holds.
+        // A second start finds the name the first one holds.
         [Fact]
         public void SecondStart_IsDetected()
         {
@@ -35,7 +35,7 @@ namespace ObveTra.Tests
             Assert.True((bool)Call(new StartUp(), "IsProgramExecuted"));
         }
 
-        // J2: a fresh install stores its trial date encrypted, shows the trial dialog, and Cancel goes on.
+        // A fresh install stores its trial date encrypted, shows the trial dialog, and Cancel goes on.
         [Fact]
         public void FreshInstall_ShowsTrialAndGoesOn()
         {
@@ -55,7 +55,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // J2: past 30 days the expired dialog shows and the program does not go on.
+        // Past 30 days the expired dialog shows and the program does not go on.
         [Fact]
         public void ExpiredTrial_ShowsExpiredAndStops()
         {
@@ -95,7 +95,7 @@ namespace ObveTra.Tests
             Assert.False(GlobalVariableInfo.isTrial);
         }
 
-        // J4: with security on, the right password opens the main window and a wrong one does not.
+        // With security on, the right password opens the main window and a wrong one does not.
         [Theory]
         [InlineData("secret", true)]
         [InlineData("guess", false)]
@@ -119,7 +119,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // J4: closing the password dialog by its close box ends the program instead of leaving the splash up.
+        // Closing the password dialog by its close box ends the program instead of leaving the splash up.
         [Fact]
         public void Password_DialogClosed_EndsProgram()
         {

@@ -15,7 +15,7 @@ namespace ObveTra.Tests
     {
         public StatementTests() { FreshDatabase(); GlobalVariableInfo.CompanyID = 1; }
 
-        // J52: three invoices (the last of the statement's own day, at a time) and a payment, previewed on the customer's statement layout (none: layout 1; layout 2, the
+        // Three invoices (the last of the statement's own day, at a time) and a payment, previewed on the customer's statement layout (none: layout 1; layout 2, the
         // default a new customer gets; 3-5) the way fCustomer.Print opens StatementForm, saved as the PDF picked in the
         // preview bar: the customer, both invoices, the payment, the running balance, the ageing under its captions
         // (layouts 4 and 5 put the total first), the date and the amount due.

@@ -12,7 +12,7 @@ using static ObveTra.Tests.ProgramFixture;
 
 namespace ObveTra.Tests
 {
-    /// <summary>Custom templates and custom reports (issue 12), through the windows the ribbon opens.</summary>
+    /// <summary>Custom templates and custom reports, through the windows the ribbon opens.</summary>
     [Collection("Program")]
     public class TemplateTests
     {
@@ -52,7 +52,7 @@ namespace ObveTra.Tests
 
         static DataTable Listed(string type) => new CommonFunction().DataTableCheckFileExist(new CustomTemplate().List(type).Tables[0]);
 
-        // J67: Add in the Templates window, then the designer, makes a template whose file is listed under its
+        // Add in the Templates window, then the designer, makes a template whose file is listed under its
         // name, and an invoice printed with it shows the change. Closing the designer unsaved leaves nothing.
         [Fact]
         public void NewTemplate_SavedInDesigner_ListedAndPrintsOnInvoice()
@@ -83,7 +83,7 @@ namespace ObveTra.Tests
             Assert.Single(new DbAdapter().GetDataSet("SELECT * FROM CustomTemplate").Tables[0].Rows);
         }
 
-        // J68 and J69: the Template Manager the ribbon opens lists templates of every type; Edit opens the saved
+        // The Template Manager the ribbon opens lists templates of every type; Edit opens the saved
         // layout in the designer and stores the change; Delete removes the row and its file, and the template leaves
         // the Print Quotation menu and the Templates window's list.
         [Fact]
@@ -126,7 +126,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // J52, J30, J22, J66: on a machine whose culture writes decimals with a comma, a custom-size template's page
+        // On a machine whose culture writes decimals with a comma, a custom-size template's page
         // still takes its stored size (statement: cm, template window: mm, the others their own units).
         [Theory]
         [InlineData("Statement", 21, 827)]
@@ -166,7 +166,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // J71: a custom report runs its stored layout on the invoice list of the period.
+        // A custom report runs its stored layout on the invoice list of the period.
         [Fact]
         public void CustomReport_RunsItsLayoutOnTheInvoices()
         {
