@@ -148,12 +148,9 @@ namespace ObveTra
         // Names the pieces read for the controls above (one control each).
         private DevExpress.XtraEditors.TextEdit txtTotalSalesAmtVATExc { get { return txtSubTotal; } }
         private DevExpress.XtraEditors.TextEdit txtTax { get { return txtTax1; } }
-        private DevExpress.XtraEditors.TextEdit txtDiscAmt { get { return txtShipping; } }
         private DevExpress.XtraEditors.TextEdit txtNetPayable { get { return txtTotal; } }
-        private DevExpress.XtraEditors.TextEdit txtSaleAmt { get { return txtDeposit; } }
         private DevExpress.XtraEditors.TextEdit txtBalanceAmt { get { return txtBalance; } }
         private DevExpress.XtraEditors.DateEdit dteDate { get { return dtDateTime; } }
-        private DevExpress.XtraEditors.DateEdit dteDateOrder { get { return dtShippingDateTime; } }
 
         private void InitializeComponent()
         {

@@ -206,8 +206,8 @@ namespace ObveTra
                 // part cut to midnight.
                 dteDate.Properties.EditMask = KeyString.LongDateFormat;
                 dteDate.DateTime = date;
-                dteDateOrder.Properties.EditMask = KeyString.LongDateFormat;
-                dteDateOrder.DateTime = date;
+                dtShippingDateTime.Properties.EditMask = KeyString.LongDateFormat;
+                dtShippingDateTime.DateTime = date;
                 SetGridLastRowVisible();
                 //Mask text box
                 decimal val = 0;

@@ -88,11 +88,11 @@ namespace ObveTra
                     tCreditNoteInfo.TotalCost = 0;
                     tCreditNoteInfo.TotalProfit = 0;
                     tCreditNoteInfo.Discount = commonFunction.GetDecimal(txtDiscount.Text);
-                    tCreditNoteInfo.TaxName1 = txtTax1Name;
+                    tCreditNoteInfo.TaxName1 = sTaxName1;
                     tCreditNoteInfo.TotalTax1 = commonFunction.GetDecimal(txtTax1.Text);
-                    tCreditNoteInfo.TaxName2 = txtTax2Name;
+                    tCreditNoteInfo.TaxName2 = sTaxName2;
                     tCreditNoteInfo.TotalTax2 = commonFunction.GetDecimal(txtTax2.Text);
-                    tCreditNoteInfo.TaxName3 = txtTax3Name;
+                    tCreditNoteInfo.TaxName3 = sTaxName3;
                     tCreditNoteInfo.TotalTax3 = commonFunction.GetDecimal(txtTax3.Text);
                     tCreditNoteInfo.Shipping = commonFunction.GetDecimal(txtShipping.Text);
                     tCreditNoteInfo.Total = commonFunction.GetDecimal(txtTotal.Text);

@@ -394,13 +394,13 @@ namespace ObveTra
             {
                 // An empty amount passes silently and counts as GetDecimal of an empty string in
                 // the net payable.
-                if (!commonFunction.IsCurrency(txtDiscAmt.Text))
+                if (!commonFunction.IsCurrency(txtShipping.Text))
                 {
-                    if (txtDiscAmt.Text != "")
+                    if (txtShipping.Text != "")
                     {
                         System.Windows.Forms.DialogResult result = XtraMessageBox.Show(mInvalidDiscAmount, mMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtDiscAmt.Text = "";
-                        bool focused = txtDiscAmt.Focus();
+                        txtShipping.Text = "";
+                        bool focused = txtShipping.Focus();
                     }
                 }
 
@@ -422,11 +422,10 @@ namespace ObveTra
                 decimal Tax2 = commonFunction.GetDecimal(txtTax2.Text);
                 decimal Tax3 = commonFunction.GetDecimal(txtTax3.Text);
                 decimal ItemTotalDisc = commonFunction.GetDecimal(txtItemTotalDisc.Text);
-                decimal DiscAmt = commonFunction.GetDecimal(txtDiscAmt.Text);
+                decimal ShippingAmt = commonFunction.GetDecimal(txtShipping.Text);
 
-                // The discount amount is the Shipping box. For example, item discount total 100.00,
-                // tax 15.00 and shipping 0.00 give 115.00.
-                decimal NetPayable = ItemTotalDisc + Tax + Tax2 + Tax3 + DiscAmt;
+                // For example, item discount total 100.00, tax 15.00 and shipping 0.00 give 115.00.
+                decimal NetPayable = ItemTotalDisc + Tax + Tax2 + Tax3 + ShippingAmt;
 
                 txtNetPayable.Text = NetPayable.ToString("#0.00");
 
@@ -444,13 +443,13 @@ namespace ObveTra
         {
             try
             {
-                if (!commonFunction.IsCurrency(txtSaleAmt.Text))
+                if (!commonFunction.IsCurrency(txtDeposit.Text))
                 {
-                    if (txtSaleAmt.Text != "")
+                    if (txtDeposit.Text != "")
                     {
                         XtraMessageBox.Show(mInvalidAmount, mMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtSaleAmt.Text = "";
-                        bool focused = txtSaleAmt.Focus();
+                        txtDeposit.Text = "";
+                        bool focused = txtDeposit.Focus();
                     }
                 }
 
@@ -469,11 +468,11 @@ namespace ObveTra
             try
             {
                 decimal NetAmt = commonFunction.GetDecimal(txtNetPayable.Text);
-                decimal SaleAmt = commonFunction.GetDecimal(txtSaleAmt.Text);
+                decimal DepositAmt = commonFunction.GetDecimal(txtDeposit.Text);
 
-                // For example, net payable 115.00 less a sale amount of 100.00 leaves 15.00. A
+                // For example, net payable 115.00 less a deposit of 100.00 leaves 15.00. A
                 // payment larger than the net gives a negative balance.
-                decimal BalanceAmt = NetAmt - SaleAmt;
+                decimal BalanceAmt = NetAmt - DepositAmt;
 
                 txtBalanceAmt.Text = BalanceAmt.ToString("#0.00");
             }

@@ -268,9 +268,6 @@ namespace ObveTra
         private decimal mTaxRate { get { return tfTax1; } }
         private decimal mTaxRate2 { get { return tfTax2; } }
         private decimal mTaxRate3 { get { return tfTax3; } }
-        private string txtTax1Name { get { return sTaxName1; } }
-        private string txtTax2Name { get { return sTaxName2; } }
-        private string txtTax3Name { get { return sTaxName3; } }
 
         // Values at the last load or save (SetBeforeSaveValue) that IsChanged compares with the screen.
         private string oldTxtCode = "", oldCboCurrency = "", oldCboDateTime = "", oldTxtOrderNo = "", oldCboShippingDateTime = "";
