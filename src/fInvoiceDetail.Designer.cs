@@ -112,16 +112,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtTotal;
         private DevExpress.XtraEditors.TextEdit txtDeposit;
         private DevExpress.XtraEditors.TextEdit txtBalance;
-        // The totals code (fInvoiceDetail.Totals.cs) names the total boxes by these names.
-        private DevExpress.XtraEditors.TextEdit txtAmountOC => this.txtSubTotal;
-        private DevExpress.XtraEditors.TextEdit txtAmountOC2 => this.txtSubTotal;
-        private DevExpress.XtraEditors.TextEdit txtInterestAmountOC => this.txtTax1;
-        private DevExpress.XtraEditors.TextEdit txtInterestAmountOC2 => this.txtTax2;
-        private DevExpress.XtraEditors.TextEdit marketingFeesAmount => this.txtTax3;
-        private DevExpress.XtraEditors.TextEdit txtDiscountAmountOC => this.txtShipping;
-        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC => this.txtTotal;
-        private DevExpress.XtraEditors.TextEdit txtDepositAmountOC => this.txtDeposit;
-        private DevExpress.XtraEditors.TextEdit txtBalanceAmountOC => this.txtBalance;
         private DevExpress.XtraEditors.TextEdit txtLVSummaryDiscount;
         private DevExpress.XtraEditors.TextEdit txtIODocSummaryAmount;
         private DevExpress.XtraEditors.TextEdit txtSummaryAmount;
@@ -166,10 +156,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl ttSearch;
         private DevExpress.XtraEditors.LabelControl ttPrintPrivate;
         private DevExpress.XtraEditors.LabelControl ttSTitle;
-        // fInvoiceDetail_Load sets the invoice, due and shipping dates under these names.
-        private DevExpress.XtraEditors.DateEdit wBillDate => this.txtDate;
-        private DevExpress.XtraEditors.DateEdit wFromDate => this.dtDueBy;
-        private DevExpress.XtraEditors.DateEdit wToDate => this.dtShippingDate;
 
         #region Windows Form Designer generated code
 
@@ -1540,12 +1526,12 @@ namespace ObveTra
             this.txtBalance.Location = new System.Drawing.Point(75, 138);
             this.txtBalance.Name = "txtBalance";
             this.txtBalance.Size = new System.Drawing.Size(95, 20);
-            this.txtAmountOC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.interestPercentOC_KeyUp);
-            this.txtInterestAmountOC.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
-            this.txtInterestAmountOC2.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
-            this.marketingFeesAmount.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
-            this.txtDiscountAmountOC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.interestPercent2OC_KeyUp);
-            this.txtDepositAmountOC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.depositAmountOC_KeyUp);
+            this.txtSubTotal.KeyUp += new System.Windows.Forms.KeyEventHandler(this.interestPercentOC_KeyUp);
+            this.txtTax1.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
+            this.txtTax2.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
+            this.txtTax3.LostFocus += new System.EventHandler(this.marketingFeesPercent_LostFocus);
+            this.txtShipping.KeyUp += new System.Windows.Forms.KeyEventHandler(this.interestPercent2OC_KeyUp);
+            this.txtDeposit.KeyUp += new System.Windows.Forms.KeyEventHandler(this.depositAmountOC_KeyUp);
             // 
             // txtLVSummaryDiscount
             // 

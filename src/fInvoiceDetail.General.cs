@@ -136,14 +136,14 @@ namespace ObveTra
                 // only the calendar day is kept.
                 DateTime dt = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                wBillDate.Properties.EditMask = Valvivan.BLL.fConstant.DateTimeMask;
-                wBillDate.DateTime = dt;
+                txtDate.Properties.EditMask = Valvivan.BLL.fConstant.DateTimeMask;
+                txtDate.DateTime = dt;
 
-                wFromDate.Properties.EditMask = Valvivan.BLL.fConstant.DateTimeMask;
-                wFromDate.DateTime = dt;
+                dtDueBy.Properties.EditMask = Valvivan.BLL.fConstant.DateTimeMask;
+                dtDueBy.DateTime = dt;
 
-                wToDate.Properties.EditMask = Valvivan.BLL.fConstant.DateTimeMask;
-                wToDate.DateTime = dt;
+                dtShippingDate.Properties.EditMask = Valvivan.BLL.fConstant.DateTimeMask;
+                dtShippingDate.DateTime = dt;
 
                 SetColor();
 

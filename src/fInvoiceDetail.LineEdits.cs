@@ -297,7 +297,7 @@ namespace ObveTra
                 {
                     return;
                 }
-                foreach (DataRow rw in dtInventory.Rows)
+                foreach (DataRow rw in dtbItem.Rows)
                 {
                     // An empty SalesDetailID marks a row that has not been numbered yet, so rows
                     // already numbered keep their RowNumber.
@@ -338,7 +338,7 @@ namespace ObveTra
                 // The flag is cleared so that removing the row does not make RowCountChanged
                 // renumber rows halfway through the delete.
                 IsLoadingSales = false;
-                foreach (DataRow rw in dtInventory.Rows)
+                foreach (DataRow rw in dtbItem.Rows)
                 {
                     // Both keys are needed, because every unsaved row has SalesDetailID 0. If
                     // several rows match, the last match is the one removed.
@@ -352,7 +352,7 @@ namespace ObveTra
                 }
                 if (dr != null)
                 {
-                    dtInventory.Rows.Remove(dr);
+                    dtbItem.Rows.Remove(dr);
                 }
                 IsLoadingSales = true;
                 InvoiceDetailCalculate();

@@ -31,7 +31,7 @@ namespace ObveTra
             try
             {
                 _bSuccess = false;
-                DataRow drow = _dtbl.NewRow();
+                DataRow drow = dtbItem.NewRow();
 
                 drow[Trandetail.ID] = 0;
                 drow[Trandetail.TRANSACTIONID] = 0;
@@ -41,7 +41,7 @@ namespace ObveTra
                 // _line is advanced only after the row is built, so each new row gets the current
                 // counter value and the next call gets one more.
                 _line++;
-                _dtbl.Rows.Add(drow);
+                dtbItem.Rows.Add(drow);
                 _bSuccess = true;
             }
             catch (Exception Ex)
@@ -60,7 +60,7 @@ namespace ObveTra
             try
             {
                 int lineNo = 0;
-                DataView dv = _dtbl.DefaultView;
+                DataView dv = dtbItem.DefaultView;
                 if (dv.Count > 0)
                 {
                     // Setting Sort changes the table's DefaultView for every other user of that
@@ -175,14 +175,14 @@ namespace ObveTra
             try
             {
                 decimal amount = 0;
-                foreach (DataRow dr in _dtbl.Rows)
+                foreach (DataRow dr in dtbItem.Rows)
                 {
                     // Null or unparsable totals go through GetDecimal, and the sum is shown
                     // rounded to cmf.vReportRoundNumberAmount decimals.
                     amount += cmf.GetDecimal(dr[Trandetail.TOTAL].ToString());
                 }
                 // Tinh tong tien
-                txtAmountOC.Text = amount.ToString("n" + cmf.vReportRoundNumberAmount);
+                txtSubTotal.Text = amount.ToString("n" + cmf.vReportRoundNumberAmount);
 
                 //Tinh tax
                 calculateAmount2();
@@ -200,12 +200,12 @@ namespace ObveTra
             try
             {
                 decimal amount2 = 0;
-                foreach (DataRow dr in _dtbl.Rows)
+                foreach (DataRow dr in dtbItem.Rows)
                 {
                     amount2 += cmf.GetDecimal(dr[Trandetail.TOTAL].ToString());
                 }
                 // Tinh tong tien
-                txtAmountOC2.Text = amount2.ToString("n" + cmf.vReportRoundNumberAmount);
+                txtSubTotal.Text = amount2.ToString("n" + cmf.vReportRoundNumberAmount);
             }
             catch (Exception Ex)
             {
@@ -224,7 +224,7 @@ namespace ObveTra
             {
                 // 3 Tax
                 decimal tax1 = 0, tax2 = 0, tax3 = 0;
-                foreach (DataRow dr in _dtbl.Rows)
+                foreach (DataRow dr in dtbItem.Rows)
                 {
                     decimal colTotal = cmf.GetDecimal(dr[Trandetail.TOTAL].ToString());
                     int colTax = cmf.GetInteger(dr[Trandetail.TAX].ToString());
@@ -250,9 +250,9 @@ namespace ObveTra
                 }
                 // The three sums are written to the text boxes that calculateBalanceAmountAfterTax
                 // reads back, so changing which box gets which sum changes the grand total.
-                txtInterestAmountOC.Text = tax1.ToString("n" + cmf.vReportRoundNumberAmount);
-                txtInterestAmountOC2.Text = tax2.ToString("n" + cmf.vReportRoundNumberAmount);
-                marketingFeesAmount.Text = tax3.ToString("n" + cmf.vReportRoundNumberAmount);
+                txtTax1.Text = tax1.ToString("n" + cmf.vReportRoundNumberAmount);
+                txtTax2.Text = tax2.ToString("n" + cmf.vReportRoundNumberAmount);
+                txtTax3.Text = tax3.ToString("n" + cmf.vReportRoundNumberAmount);
             }
             catch (Exception Ex)
             {
@@ -286,13 +286,13 @@ namespace ObveTra
         {
             try
             {
-                if (cmf.IsCurrency(txtAmountOC.Text) == false)
+                if (cmf.IsCurrency(txtSubTotal.Text) == false)
                 {
-                    if (txtAmountOC.Text != "")
+                    if (txtSubTotal.Text != "")
                     {
                         DialogResult rs = DevExpress.XtraEditors.XtraMessageBox.Show(caption01, captionTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtAmountOC.Text = "";
-                        txtAmountOC.Focus();
+                        txtSubTotal.Text = "";
+                        txtSubTotal.Focus();
                     }
                 }
                 calculateBalanceAmountAfterTax();
@@ -307,13 +307,13 @@ namespace ObveTra
         {
             try
             {
-                if (cmf.IsCurrency(txtDiscountAmountOC.Text) == false)
+                if (cmf.IsCurrency(txtShipping.Text) == false)
                 {
-                    if (txtDiscountAmountOC.Text != "")
+                    if (txtShipping.Text != "")
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(caption02, captionTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtDiscountAmountOC.Text = "";
-                        txtDiscountAmountOC.Focus();
+                        txtShipping.Text = "";
+                        txtShipping.Focus();
                     }
                 }
                 calculateBalanceAmountAfterTax();
@@ -329,14 +329,14 @@ namespace ObveTra
         {
             try
             {
-                decimal amount = cmf.GetDecimal(txtAmountOC2.Text);
-                decimal marketingFee = cmf.GetDecimal(txtInterestAmountOC.Text);
-                decimal interestAMount = cmf.GetDecimal(txtInterestAmountOC2.Text);
-                decimal interestAMount1 = cmf.GetDecimal(marketingFeesAmount.Text);
-                decimal discountAmount = cmf.GetDecimal(txtDiscountAmountOC.Text);
+                decimal amount = cmf.GetDecimal(txtSubTotal.Text);
+                decimal tax1 = cmf.GetDecimal(txtTax1.Text);
+                decimal tax2 = cmf.GetDecimal(txtTax2.Text);
+                decimal tax3 = cmf.GetDecimal(txtTax3.Text);
+                decimal shippingAmount = cmf.GetDecimal(txtShipping.Text);
 
-                decimal totalAmt = amount + marketingFee + interestAMount + interestAMount1 + discountAmount;
-                txtTotalAmountOC.Text = totalAmt.ToString("n" + cmf.vReportRoundNumberAmount);
+                decimal totalAmt = amount + tax1 + tax2 + tax3 + shippingAmount;
+                txtTotal.Text = totalAmt.ToString("n" + cmf.vReportRoundNumberAmount);
 
                 // The balance depends on the total just written, so it is always refreshed last.
                 calculateBalanceAmountAfterDiscount();
@@ -355,13 +355,13 @@ namespace ObveTra
         {
             try
             {
-                if (cmf.IsCurrency(txtDepositAmountOC.Text) == false)
+                if (cmf.IsCurrency(txtDeposit.Text) == false)
                 {
-                    if (txtDepositAmountOC.Text != "")
+                    if (txtDeposit.Text != "")
                     {
                         DialogResult rs = DevExpress.XtraEditors.XtraMessageBox.Show(caption03, captionTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtDepositAmountOC.Text = "";
-                        txtDepositAmountOC.Focus();
+                        txtDeposit.Text = "";
+                        txtDeposit.Focus();
                     }
                 }
                 calculateBalanceAmountAfterDiscount();
@@ -381,10 +381,10 @@ namespace ObveTra
         {
             try
             {
-                decimal totalAmount = cmf.GetDecimal(txtTotalAmountOC.Text);
-                decimal depositAmount = cmf.GetDecimal(txtDepositAmountOC.Text);
+                decimal totalAmount = cmf.GetDecimal(txtTotal.Text);
+                decimal depositAmount = cmf.GetDecimal(txtDeposit.Text);
                 decimal balance = totalAmount - depositAmount;
-                txtBalanceAmountOC.Text = balance.ToString("n" + cmf.vReportRoundNumberAmount);
+                txtBalance.Text = balance.ToString("n" + cmf.vReportRoundNumberAmount);
             }
             catch (Exception Ex)
             {

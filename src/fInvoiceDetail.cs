@@ -84,10 +84,8 @@ namespace ObveTra
 
 		private const string ModuleName = DocumentName;
 
-		// The invoice lines, under the names the pieces use.
+		// The invoice lines.
 		DataTable dtbItem;
-		DataTable dtInventory { get { return dtbItem; } }
-		DataTable _dtbl { get { return dtbItem; } }
 		int cItemID = 1, salesdetailID = 1, _line = 1;
 		bool IsItemLoadComplete, IsCustomerSelected, FlagProcessing, IsLoadingSales = true, _bSuccess;
 
