@@ -48,7 +48,6 @@ namespace ObveTra
         private DateTime snapDate, snapShippingDate;
 
         // The names the other parts use for the controls and values above.
-        private DataTable dtb { get { return dtbDetail; } }
         private string taxName1 { get { return strTaxName1; } }
         private string taxName2 { get { return strTaxName2; } }
         private string taxName3 { get { return strTaxName3; } }
@@ -58,19 +57,7 @@ namespace ObveTra
         // The expiry date InitForm sets is the date Save and BindData keep as the quotation's ShippingDate.
         private DevExpress.XtraEditors.DateEdit dteExpiryDate { get { return dteShippingDate; } }
         private DevExpress.XtraEditors.ComboBoxEdit cboCurrency { get { return cmbCurrencyCode; } }
-        private DevExpress.XtraEditors.TextEdit cboPaymentTermsName { get { return txtPaymentMethod; } }
         private DevExpress.XtraEditors.TextEdit txtOrderNo { get { return txtSalesOrderNo; } }
-        private DevExpress.XtraEditors.MemoEdit memMemo { get { return txtRemark; } }
-        private DevExpress.XtraEditors.MemoEdit txtNote { get { return txtRemark; } }
-        private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC { get { return txtSubTotal; } }
-        private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC0 { get { return txtSubTotal; } }
-        private DevExpress.XtraEditors.TextEdit txtSubTotalAmountOC5 { get { return txtSubTotal; } }
-        private DevExpress.XtraEditors.TextEdit txtTaxAmountOC { get { return txtTax; } }
-        private DevExpress.XtraEditors.TextEdit txtTaxAmountOC0 { get { return txtTax2; } }
-        private DevExpress.XtraEditors.TextEdit txtTaxAmountOC5 { get { return txtTax3; } }
-        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC { get { return txtTotal; } }
-        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC0 { get { return txtTotal; } }
-        private DevExpress.XtraEditors.TextEdit txtTotalAmountOC5 { get { return txtTotal; } }
 
         private void InitInventoryGrid() { gridControl1.DataSource = documentBindingSource; }
 

@@ -89,8 +89,8 @@ namespace ObveTra {
                 // so for a copy the values from the source quotation can overwrite them.
                 if (QuotationID == 0) {
                     cboCurrency.Text = settinginfo.DefaultCurrencyCode;
-                    cboPaymentTermsName.Text = settinginfo.DefaultPaymentMethod;
-                    txtNote.Text = settinginfo.DefaultNoteQuotation;
+                    txtPaymentMethod.Text = settinginfo.DefaultPaymentMethod;
+                    txtRemark.Text = settinginfo.DefaultNoteQuotation;
                 }
 
                 // SelectInventoryMethod 1 binds the code column to the InventoryCode text field.
@@ -151,17 +151,12 @@ namespace ObveTra {
                 // the same number of decimals. For example, UseDecForPrice = 2 gives "0.00".
                 string str = d.ToString("F" + UseDecForPrice);
 
-                // The boxes ending in 0 and 5 appear to be the totals for separate tax rates. All
-                // of them start at zero.
-                txtTaxAmountOC.Text = str; //tien thue
-                txtSubTotalAmountOC.Text = str; //thanh tien
-                txtTotalAmountOC.Text = str; //tong
-                txtTaxAmountOC0.Text = str; //tien thue
-                txtSubTotalAmountOC0.Text = str; //thanh tien
-                txtTotalAmountOC0.Text = str; //tong
-                txtTaxAmountOC5.Text = str; //tien thue
-                txtSubTotalAmountOC5.Text = str; //thanh tien
-                txtTotalAmountOC5.Text = str; //tong
+                // The tax and total boxes all start at zero.
+                txtTax.Text = str; //tien thue
+                txtSubTotal.Text = str; //thanh tien
+                txtTotal.Text = str; //tong
+                txtTax2.Text = str; //tien thue
+                txtTax3.Text = str; //tien thue
             } catch (Exception ex) {
                 cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, Resources.ErrorInInit);
             }

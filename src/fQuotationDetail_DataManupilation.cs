@@ -109,7 +109,7 @@ namespace ObveTra
                     quotationInfo.Total = cf.GetDecimal(txtTotal.Text);
                     quotationInfo.Deposit = cf.GetDecimal(txtDeposit.Text);
                     quotationInfo.Balance = cf.GetDecimal(txtBalance.Text);
-                    quotationInfo.Note = memMemo.Text;
+                    quotationInfo.Note = txtRemark.Text;
                     quotationInfo.IsDraft = pIsDraft;
                     quotationInfo.SalesID = cboSales.EditValue == null ? 0 : cf.GetInteger(cboSales.EditValue.ToString());
 
@@ -154,7 +154,7 @@ namespace ObveTra
                     // fully rebuilds the item set.
                     quotationItem.DeleteAll(QuotationID);
 
-                    foreach (DataRow row in dtb.Rows)
+                    foreach (DataRow row in dtbDetail.Rows)
                     {
                         itemID = cf.GetInteger(row[u_rowid].ToString());
 
@@ -250,7 +250,7 @@ namespace ObveTra
                 snapPaymentTermsID = cf.GetInteger(cboPaymentTerms.EditValue.ToString());
                 snapPaymentMethod = txtPaymentMethod.Text;
                 snapItemData = GetItemDataSnapshot();
-                snapMemo = memMemo.Text;
+                snapMemo = txtRemark.Text;
                 snapSubTotal = txtSubTotal.Text;
                 snapTax2 = txtTax2.Text;
                 snapTax = txtTax.Text;
@@ -278,7 +278,7 @@ namespace ObveTra
             {
                 string itemData = "";
 
-                foreach (DataRow dr in dtb.Rows)
+                foreach (DataRow dr in dtbDetail.Rows)
                 {
                     string t_code = dr[u_code].ToString().Trim();
                     int t_invid = cf.GetInteger(dr[u_invid].ToString());
@@ -333,7 +333,7 @@ namespace ObveTra
                 cf.GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
             if (snapPaymentTermsID != cf.GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
             if (snapPaymentMethod != txtPaymentMethod.Text) return true;
-            if (snapMemo != memMemo.Text) return true;
+            if (snapMemo != txtRemark.Text) return true;
             if (snapSubTotal != txtSubTotal.Text) return true;
             if (snapTax != txtTax.Text) return true;
             if (snapTax3 != txtTax3.Text) return true;
