@@ -7,12 +7,6 @@ namespace ObveTra
 {
     public partial class fQuotationDetail
     {
-        // Session values under the parts' holder name.
-        private static class Globals
-        {
-            internal static string EMaskDate { get { return GlobalVariableInfo.DateFormat; } }
-            internal static string CultureName { get { return GlobalVariableInfo.Language; } }
-        }
         // The login mode PeriodValidation reads; nothing in the program sets it.
         private static class Function { internal static class LogIn { internal static bool boolIsOsEP = false; } }
         // The layout resource set's error caption, as in Properties.Resources.

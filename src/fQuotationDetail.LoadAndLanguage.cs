@@ -136,10 +136,10 @@ namespace ObveTra {
                 // This is today's date with the time part removed. Both the quotation date and the
                 // expiry date start on the same day.
                 DateTime now = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                dteQuotationDate.Properties.EditMask = Globals.EMaskDate;
+                dteQuotationDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 dteQuotationDate.DateTime = now;
 
-                dteExpiryDate.Properties.EditMask = Globals.EMaskDate;
+                dteExpiryDate.Properties.EditMask = GlobalVariableInfo.DateFormat;
                 dteExpiryDate.DateTime = now;
                 // The time lists must be filled before BindData or Save read them.
                 PeriodValidation();
@@ -165,10 +165,10 @@ namespace ObveTra {
         public void BindLanguage() {
             try {
                 CultureInfo ci = System.Threading.Thread.CurrentThread.CurrentCulture;
-                ci = CultureInfo.CreateSpecificCulture(Globals.CultureName);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
                 ResourceManager rm = new ResourceManager("ObveTra.Purchase.Transaction.fQuotationDetail", System.Reflection.Assembly.GetExecutingAssembly());
                 // The caption resources are read with ci, the culture named by
-                // Globals.CultureName, not with the thread's current culture. The value first read
+                // GlobalVariableInfo.Language, not with the thread's current culture. The value first read
                 // into ci from the current thread is replaced straight away and never used.
                 this.Text = rm.GetString("Quotation", ci);
                 strFormTitleNew = rm.GetString("fQuotationDetail2", ci);
