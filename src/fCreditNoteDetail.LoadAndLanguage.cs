@@ -243,9 +243,9 @@ namespace ObveTra
             {
                 //get language id
                 CultureInfo langInfo = CultureInfo.CurrentCulture;
-                // The culture from KeyString replaces the current culture, so captions follow the
+                // The culture from GlobalVariableInfo.Language replaces the current culture, so captions follow the
                 // application's chosen language rather than the Windows setting.
-                langInfo = CultureInfo.CreateSpecificCulture(KeyString.CultureInfo);
+                langInfo = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
                 // Form-specific strings come from the fCreditNoteDetail resources; a missing key
                 // yields null, which leaves an empty caption or, with the appended " :", only the

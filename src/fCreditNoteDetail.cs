@@ -248,7 +248,6 @@ namespace ObveTra
         static class KeyString
         {
             public const string LongDateFormat = "D", MonetaryFormat = "#,##0.00";
-            public static string CultureInfo { get { return GlobalVariableInfo.Language; } }
         }
         enum SELECT_INVENTORY_METHOD { AUTO_COMPLETE_TEXT = 1 }
         // The credit note takes the RefCodes row the save uses (3).
