@@ -70,7 +70,6 @@ namespace ObveTra
         // Descriptions of the invoice-total and deposit rows in the payment history (Receive.List).
         public const string RECEIVE_INVOICE_TOTAL = "Invoice Total";
         public const string RECEIVE_INVOICE_DEPOSIT = "Deposit";
-        public static string __CultureName { get { return GlobalVariableInfo.Language; } }
         public static int __SQLCondition { get { return GlobalVariableInfo.CompanyID; } }
 
         // The string table under the name RecentDocument calls.
@@ -80,11 +79,10 @@ namespace ObveTra
         }
     }
 
-    // ReportClass's names: the value of a true bit column, the report culture, and its search-column choices.
+    // ReportClass's names: the value of a true bit column, and its search-column choices.
     public static class clsBO
     {
         public const int true_ = 1;
-        public static string CULTURE_INFO { get { return GlobalVariableInfo.Language; } }
     }
 
     public static class clsSecurityLayer

@@ -55,7 +55,7 @@ namespace ObveTra {
 			CommonFunction cFunc = new CommonFunction();
 
 			System.Globalization.CultureInfo CurCul = System.Globalization.CultureInfo.CurrentCulture;
-			CurCul = System.Globalization.CultureInfo.CreateSpecificCulture(Constant.__CultureName);
+			CurCul = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
 			ResourceManager rm = new ResourceManager(Constant.__SQL_PXE.Get(5326), Assembly.GetExecutingAssembly());
 			String S_LOCAL     = rm.GetString(Constant.__SQL_PXE.Get(14562), CurCul);

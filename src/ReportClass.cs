@@ -86,9 +86,9 @@ namespace ObveTra
 
 			CultureInfo cul = CultureInfo.CurrentCulture;
 
-			// The culture always comes from clsBO.CULTURE_INFO, so the CurrentCulture value from
+			// The culture always comes from GlobalVariableInfo.Language, so the CurrentCulture value from
 			// the line above is never used.
-			cul = CultureInfo.CreateSpecificCulture(clsBO.CULTURE_INFO);
+			cul = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
 			// This must be the full resource name, namespace plus resource name, or GetString
 			// cannot find the resources.
@@ -99,7 +99,7 @@ namespace ObveTra
 
 			// Plain UNION removes rows that are identical in every selected column. The DocType
 			// literal comes from the localized resource, so the text changes with
-			// clsBO.CULTURE_INFO.
+			// GlobalVariableInfo.Language.
 			string mUnionSQLQuery = "SELECT InvoiceNo AS DocNo, InvoiceDate AS DocDate,"
 				+ " CustomerID, InvoiceTotal AS Total, InvoiceGST As GST, InvoiceNetTotal AS NetTotal, Active,"  
 				+ " '" + strInvoices + "' AS DocType"
@@ -136,7 +136,7 @@ namespace ObveTra
 
 			CultureInfo cul = CultureInfo.CurrentCulture;
 
-			cul = CultureInfo.CreateSpecificCulture(clsBO.CULTURE_INFO);
+			cul = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
 			ResourceManager rm = new ResourceManager("ObveTra.R_VBReportClass", Assembly.GetExecutingAssembly());  
 			//have to specify namespace( projectname.resourcename )
@@ -209,7 +209,7 @@ namespace ObveTra
 
 			CultureInfo cul = CultureInfo.CurrentCulture;
 
-			cul = CultureInfo.CreateSpecificCulture(clsBO.CULTURE_INFO);
+			cul = CultureInfo.CreateSpecificCulture(GlobalVariableInfo.Language);
 
 			ResourceManager rm = new ResourceManager("ObveTra.R_VBReportClass", Assembly.GetExecutingAssembly());  
 			//have to specify namespace( projectname.resourcename )
