@@ -48,7 +48,7 @@ namespace ObveTra
         public const string STATEMENT_TO = "", STATEMENT_CC = "", STATEMENT_SUBJECT = "", STATEMENT_CONTENT = "";
     }
 
-    // Table and column names of PaymentTerms, and the company the data classes work on.
+    // Table and column names of PaymentTerms.
     public static partial class Constants
     {
         public const string gc_cPAYMENTTERMS = "PaymentTerms";
@@ -60,8 +60,6 @@ namespace ObveTra
         public const string gc_cUSER_PROFILE_ID = "UserProfileID";
         public const int gc_Not_Deleted = 0;
         public const int gc_Deleted = 1;
-        public static int gc_CompanyID { get { return GlobalVariableInfo.CompanyID; } }
-        public static int CompanyID { get { return GlobalVariableInfo.CompanyID; } }
     }
 
     public static partial class Constant

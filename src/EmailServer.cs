@@ -37,7 +37,7 @@ namespace ObveTra
         public EmailServerInfo Get()
         {
             CommonFunction cf = new CommonFunction();
-            string strSQL = "SELECT * FROM emailserverSM WHERE CompanyID=" + Constants.CompanyID.ToString();
+            string strSQL = "SELECT * FROM emailserverSM WHERE CompanyID=" + GlobalVariableInfo.CompanyID.ToString();
             DbAdapter dbAdapter = new DbAdapter();
             SqlCeDataReader reader = dbAdapter.GetDataReader(strSQL);
 
@@ -72,7 +72,7 @@ namespace ObveTra
                 + "', NeedAuthentication='" + ((pInfo.NeedAuthentication) ? "1" : "0")
                 + "', UserID=N'" + cf.HandleSingleQuote(pInfo.UserID)
                 + "', Password='" + cf.HandleSingleQuote(pInfo.Password)
-                + "' WHERE CompanyID=" + Constants.CompanyID.ToString();
+                + "' WHERE CompanyID=" + GlobalVariableInfo.CompanyID.ToString();
 
             DbAdapter dbAdapter = new DbAdapter();
             dbAdapter.ExecuteNonQuery(strSQL);

@@ -57,7 +57,7 @@ namespace ObveTra
 		{
 			// Delete the item from database
 			string sql = "UPDATE " + Constants.gc_cPAYMENTTERMS + " SET " + Constants.gc_cDEL + "=" + 
-				Constants.gc_Deleted + " WHERE " + Constants.gc_cUSER_PROFILE_ID + "=" + Constants.gc_CompanyID.ToString();
+				Constants.gc_Deleted + " WHERE " + Constants.gc_cUSER_PROFILE_ID + "=" + GlobalVariableInfo.CompanyID.ToString();
 			DbAdapter adapter = new DbAdapter();
 			adapter.ExecuteNonQuery(sql);
 
@@ -89,7 +89,7 @@ namespace ObveTra
 				"SELECT * FROM " + Constants.gc_cPAYMENTTERMS
 				+ " WHERE " + Constants.gc_cDESCRIPTION + " LIKE '" + ComFunc.HandleSingleQuote(pPaymentTermsName) + "'"
 				+ " AND " + Constants.gc_cDEL + " != " + Constants.gc_Deleted
-				+ " AND " + Constants.gc_cUSER_PROFILE_ID + " = " + Constants.gc_CompanyID.ToString();
+				+ " AND " + Constants.gc_cUSER_PROFILE_ID + " = " + GlobalVariableInfo.CompanyID.ToString();
 			DbAdapter adapter = new DbAdapter();
 			System.Data.SqlServerCe.SqlCeDataReader reader = adapter.GetDataReader(sql);
 			PaymentTermsInfo Info = new PaymentTermsInfo();
@@ -108,7 +108,7 @@ namespace ObveTra
 		public DataSet List()
 		{
 			string sql = "SELECT * FROM " + Constants.gc_cPAYMENTTERMS + " WHERE " + Constants.gc_cDEL + "!=" + 
-				Constants.gc_Deleted + " AND " + Constants.gc_cUSER_PROFILE_ID + "=" + Constants.gc_CompanyID.ToString() + 
+				Constants.gc_Deleted + " AND " + Constants.gc_cUSER_PROFILE_ID + "=" + GlobalVariableInfo.CompanyID.ToString() + 
 				" ORDER BY " + Constants.gc_cDESCRIPTION + " ASC";
 			DbAdapter adapter = new DbAdapter();
 			DataSet ds = adapter.GetDataSet(sql);
