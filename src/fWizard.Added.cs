@@ -14,21 +14,9 @@ namespace ObveTra
             public static string Get(int offset) { return A.StringTable.GetString(offset); }
         }
 
-        // fWizard.Finish.cs's name for the session values and the five default e-mail templates (in NewCompanyDefaultData's order).
-        private static class GlobalVariables
-        {
-            public static int CompanyID { get { return GlobalVariableInfo.CompanyID; } }
-            public const string EmailTo1 = ReportEnc.QUOTATION_TO, EmailCC1 = ReportEnc.QUOTATION_CC, EmailSubject1 = ReportEnc.QUOTATION_SUBJECT, EmailContent1 = ReportEnc.QUOTATION_CONTENT;
-            public const string EmailTo2 = ReportEnc.SALES_TO, EmailCC2 = ReportEnc.SALES_CC, EmailSubject2 = ReportEnc.SALES_SUBJECT, EmailContent2 = ReportEnc.SALES_CONTENT;
-            public const string EmailTo3 = ReportEnc.INVOICE_TO, EmailCC3 = ReportEnc.INVOICE_CC, EmailSubject3 = ReportEnc.INVOICE_SUBJECT, EmailContent3 = ReportEnc.INVOICE_CONTENT;
-            public const string EmailTo4 = ReportEnc.CREDIT_NOTE_TO, EmailCC4 = ReportEnc.CREDIT_NOTE_CC, EmailSubject4 = ReportEnc.CREDIT_NOTE_SUBJECT, EmailContent4 = ReportEnc.CREDIT_NOTE_CONTENT;
-            public const string EmailTo5 = ReportEnc.STATEMENT_TO, EmailCC5 = ReportEnc.STATEMENT_CC, EmailSubject5 = ReportEnc.STATEMENT_SUBJECT, EmailContent5 = ReportEnc.STATEMENT_CONTENT;
-        }
-
-        // fWizard.cs's name for the company number and the templates the close writes; their texts are not in the code.
+        // fWizard.cs's names for the templates the close writes; their texts are not in the code.
         private static class CF
         {
-            public static int CompanyNo { get { return GlobalVariableInfo.CompanyID; } }
             public const string BillTo = "", BillCC = "", BillSubject = "", BillMessage = "";
             public const string ReceiptTo = "", ReceiptCC = "", ReceiptSubject = "", ReceiptMessage = "";
             public const string PaymentTo = "", PaymentCC = "", PaymentSubject = "", PaymentMessage = "";

@@ -22,7 +22,7 @@ namespace ObveTra
                 int companyId = 0;
                 Company company = new Company();
                 CompanyInfo companyInfo = new CompanyInfo();
-                // In the update path this placeholder is replaced by GlobalVariables.CompanyID.
+                // In the update path this placeholder is replaced by GlobalVariableInfo.CompanyID.
                 companyInfo.CompanyID = 1;
                 companyInfo.CompanyName = txtCompanyName1.Text;
                 companyInfo.RegistrationNo = txtRegistrationNo.Text;
@@ -47,7 +47,7 @@ namespace ObveTra
                 }
                 else
                 {
-                    companyId = GlobalVariables.CompanyID;
+                    companyId = GlobalVariableInfo.CompanyID;
                     companyInfo.CompanyID = companyId;
                     company.Update(companyInfo);
                     // The company in use: the main window's title (SetCompanyName) reads its name from here,
@@ -179,38 +179,38 @@ namespace ObveTra
                 // One info object is reused for all five templates. Each Add is passed the fields
                 // as they are assigned just before it.
                 emailTemplateInfo.ModuleName = StringResources.Get(27432);
-                emailTemplateInfo.To = GlobalVariables.EmailTo1;
-                emailTemplateInfo.CC = GlobalVariables.EmailCC1;
-                emailTemplateInfo.Subject = GlobalVariables.EmailSubject1;
-                emailTemplateInfo.Content = GlobalVariables.EmailContent1;
+                emailTemplateInfo.To = ReportEnc.QUOTATION_TO;
+                emailTemplateInfo.CC = ReportEnc.QUOTATION_CC;
+                emailTemplateInfo.Subject = ReportEnc.QUOTATION_SUBJECT;
+                emailTemplateInfo.Content = ReportEnc.QUOTATION_CONTENT;
                 emailTemplate.Add(emailTemplateInfo, companyId);
 
                 emailTemplateInfo.ModuleName = StringResources.Get(27945);
-                emailTemplateInfo.To = GlobalVariables.EmailTo2;
-                emailTemplateInfo.CC = GlobalVariables.EmailCC2;
-                emailTemplateInfo.Subject = GlobalVariables.EmailSubject2;
-                emailTemplateInfo.Content = GlobalVariables.EmailContent2;
+                emailTemplateInfo.To = ReportEnc.SALES_TO;
+                emailTemplateInfo.CC = ReportEnc.SALES_CC;
+                emailTemplateInfo.Subject = ReportEnc.SALES_SUBJECT;
+                emailTemplateInfo.Content = ReportEnc.SALES_CONTENT;
                 emailTemplate.Add(emailTemplateInfo, companyId);
 
                 emailTemplateInfo.ModuleName = StringResources.Get(27767);
-                emailTemplateInfo.To = GlobalVariables.EmailTo3;
-                emailTemplateInfo.CC = GlobalVariables.EmailCC3;
-                emailTemplateInfo.Subject = GlobalVariables.EmailSubject3;
-                emailTemplateInfo.Content = GlobalVariables.EmailContent3;
+                emailTemplateInfo.To = ReportEnc.INVOICE_TO;
+                emailTemplateInfo.CC = ReportEnc.INVOICE_CC;
+                emailTemplateInfo.Subject = ReportEnc.INVOICE_SUBJECT;
+                emailTemplateInfo.Content = ReportEnc.INVOICE_CONTENT;
                 emailTemplate.Add(emailTemplateInfo, companyId);
 
                 emailTemplateInfo.ModuleName = StringResources.Get(38227);
-                emailTemplateInfo.To = GlobalVariables.EmailTo4;
-                emailTemplateInfo.CC = GlobalVariables.EmailCC4;
-                emailTemplateInfo.Subject = GlobalVariables.EmailSubject4;
-                emailTemplateInfo.Content = GlobalVariables.EmailContent4;
+                emailTemplateInfo.To = ReportEnc.CREDIT_NOTE_TO;
+                emailTemplateInfo.CC = ReportEnc.CREDIT_NOTE_CC;
+                emailTemplateInfo.Subject = ReportEnc.CREDIT_NOTE_SUBJECT;
+                emailTemplateInfo.Content = ReportEnc.CREDIT_NOTE_CONTENT;
                 emailTemplate.Add(emailTemplateInfo, companyId);
 
                 emailTemplateInfo.ModuleName = StringResources.Get(25434);
-                emailTemplateInfo.To = GlobalVariables.EmailTo5;
-                emailTemplateInfo.CC = GlobalVariables.EmailCC5;
-                emailTemplateInfo.Subject = GlobalVariables.EmailSubject5;
-                emailTemplateInfo.Content = GlobalVariables.EmailContent5;
+                emailTemplateInfo.To = ReportEnc.STATEMENT_TO;
+                emailTemplateInfo.CC = ReportEnc.STATEMENT_CC;
+                emailTemplateInfo.Subject = ReportEnc.STATEMENT_SUBJECT;
+                emailTemplateInfo.Content = ReportEnc.STATEMENT_CONTENT;
                 emailTemplate.Add(emailTemplateInfo, companyId);
 
                 // This flag is reached only when every step above finished without throwing.

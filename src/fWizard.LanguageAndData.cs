@@ -186,7 +186,7 @@ namespace ObveTra
             {
                 Company cn = new Company();
                 // The company details are read from the company in use, the one Finish updates.
-                CompanyInfo ci = cn.Get(GlobalVariables.CompanyID);
+                CompanyInfo ci = cn.Get(GlobalVariableInfo.CompanyID);
 
                 this.txtCompanyName1.Text = ci.CompanyName;
 

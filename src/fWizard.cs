@@ -52,7 +52,7 @@ namespace ObveTra
             {
                 // Only company number 1 gets the default e-mail templates. Any other company
                 // number closes the form without writing templates.
-                if (CF.CompanyNo == 1)
+                if (GlobalVariableInfo.CompanyID == 1)
                 {
                     // Insert Default Email Template
                     EmailTemplate EmailTemplate = new EmailTemplate();
@@ -60,7 +60,7 @@ namespace ObveTra
 
                     // Existing templates for this company are removed before the five inserts, so
                     // confirming again does not leave duplicate rows per module.
-                    EmailTemplate.DeleteAll(CF.CompanyNo);
+                    EmailTemplate.DeleteAll(GlobalVariableInfo.CompanyID);
 
                     // The same EmailTemplateInfo object is refilled and passed to Add for each
                     // module. This depends on Add reading the fields at the time of the call,
@@ -70,35 +70,35 @@ namespace ObveTra
                     EmailTemplateInfo.CC = CF.BillCC;
                     EmailTemplateInfo.Subject = CF.BillSubject;
                     EmailTemplateInfo.Content = CF.BillMessage;
-                    EmailTemplate.Add(EmailTemplateInfo, CF.CompanyNo);
+                    EmailTemplate.Add(EmailTemplateInfo, GlobalVariableInfo.CompanyID);
 
                     EmailTemplateInfo.ModuleName = "Receipt";
                     EmailTemplateInfo.To = CF.ReceiptTo;
                     EmailTemplateInfo.CC = CF.ReceiptCC;
                     EmailTemplateInfo.Subject = CF.ReceiptSubject;
                     EmailTemplateInfo.Content = CF.ReceiptMessage;
-                    EmailTemplate.Add(EmailTemplateInfo, CF.CompanyNo);
+                    EmailTemplate.Add(EmailTemplateInfo, GlobalVariableInfo.CompanyID);
 
                     EmailTemplateInfo.ModuleName = "Payment";
                     EmailTemplateInfo.To = CF.PaymentTo;
                     EmailTemplateInfo.CC = CF.PaymentCC;
                     EmailTemplateInfo.Subject = CF.PaymentSubject;
                     EmailTemplateInfo.Content = CF.PaymentMessage;
-                    EmailTemplate.Add(EmailTemplateInfo, CF.CompanyNo);
+                    EmailTemplate.Add(EmailTemplateInfo, GlobalVariableInfo.CompanyID);
 
                     EmailTemplateInfo.ModuleName = "BillPayment";
                     EmailTemplateInfo.To = CF.BillPaymentTo;
                     EmailTemplateInfo.CC = CF.BillPaymentCC;
                     EmailTemplateInfo.Subject = CF.BillPaymentSubject;
                     EmailTemplateInfo.Content = CF.BillPaymentMessage;
-                    EmailTemplate.Add(EmailTemplateInfo, CF.CompanyNo);
+                    EmailTemplate.Add(EmailTemplateInfo, GlobalVariableInfo.CompanyID);
 
                     EmailTemplateInfo.ModuleName = "LedgerPrint";
                     EmailTemplateInfo.To = CF.LedgerPrintTo;
                     EmailTemplateInfo.CC = CF.LedgerPrintCC;
                     EmailTemplateInfo.Subject = CF.LedgerPrintSubject;
                     EmailTemplateInfo.Content = CF.LedgerPrintMessage;
-                    EmailTemplate.Add(EmailTemplateInfo, CF.CompanyNo);
+                    EmailTemplate.Add(EmailTemplateInfo, GlobalVariableInfo.CompanyID);
 
                 }
             }
