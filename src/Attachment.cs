@@ -46,7 +46,7 @@ namespace ObveTra {
 			// Must run after the insert with no other insert in between, or the identity returned
 			// belongs to another row.
 			localSQL = "Select @@Identity as AttachmentID";
-			SqlCeDataReader localSqlCeDataReader = (SqlCeDataReader)localDbAdapter.GetDataReader(localSQL);
+			SqlCeDataReader localSqlCeDataReader = localDbAdapter.GetDataReader(localSQL);
 			localSqlCeDataReader.Read();
 			int localAttachmentID = slc.GetInteger(localSqlCeDataReader["AttachmentID"].ToString());
 			localDbAdapter.Dispose();
@@ -85,7 +85,7 @@ namespace ObveTra {
 
 			localSQL = "Select * from tblAttachment where AttachmentID =  " + pAttachmentID.ToString() ;
 			DbAdapter localDbAdapter = new DbAdapter();			
-			SqlCeDataReader localSqlCeDataReader = (SqlCeDataReader)localDbAdapter.GetDataReader(localSQL);
+			SqlCeDataReader localSqlCeDataReader = localDbAdapter.GetDataReader(localSQL);
 			AttachmentInfo localAttachmentInfo = new AttachmentInfo();
 			// When no row matches, the method returns an empty AttachmentInfo whose AttachmentID
 			// is 0.

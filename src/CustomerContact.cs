@@ -42,7 +42,7 @@ namespace ObveTra {
 			// returned.
 			localDbAdapter = new DbAdapter();
 			localSQL = "Select @@Identity as CustomerContactID";
-			SqlCeDataReader localSqlCeDataReader = (SqlCeDataReader)localDbAdapter.GetDataReader(localSQL);
+			SqlCeDataReader localSqlCeDataReader = localDbAdapter.GetDataReader(localSQL);
 			localSqlCeDataReader.Read();
 			int localCustomerContactID = slc.GetInteger(localSqlCeDataReader["CustomerContactID"].ToString());
 			localDbAdapter.Dispose();
@@ -83,7 +83,7 @@ namespace ObveTra {
 
 			localSQL = "Select * from tblCustomerContact where CustomerContactID =  " + pCustomerContactID.ToString() ;
 			DbAdapter localDbAdapter = new DbAdapter();			
-			SqlCeDataReader localSqlCeDataReader = (SqlCeDataReader)localDbAdapter.GetDataReader(localSQL);
+			SqlCeDataReader localSqlCeDataReader = localDbAdapter.GetDataReader(localSQL);
 			CustomerContactInfo localCustomerContactInfo = new CustomerContactInfo();
 			while (localSqlCeDataReader.Read()){
 				localCustomerContactInfo = new CustomerContactInfo(

@@ -129,8 +129,8 @@ namespace ObveTra
                         // ToString throws and the catch block logs the error. In that case the
                         // related views are not refreshed, even though the record has already been
                         // saved.
-                        int salesID = (int)cf.GetInteger(fQuotationDetail.cboSales.EditValue.ToString());
-                        int customerID = (int)cf.GetInteger(fQuotationDetail.cboCustomer.EditValue.ToString());
+                        int salesID = cf.GetInteger(fQuotationDetail.cboSales.EditValue.ToString());
+                        int customerID = cf.GetInteger(fQuotationDetail.cboCustomer.EditValue.ToString());
                         // An ID of 0 means the save did not succeed. A new record that saved
                         // closes its tab and reopens it as a detail view bound to the returned ID.
                         // IsNew is checked on the old form before that form is closed.
@@ -211,7 +211,7 @@ namespace ObveTra
                         int InvoiceID = fInvoiceDetail.Save(false, isDraft);
                         // The customer ID is read after Save, so a null EditValue here fails after
                         // the invoice is already stored.
-                        int customerInvoiceID = (int)cf.GetInteger(fInvoiceDetail.cboCustomer.EditValue.ToString());
+                        int customerInvoiceID = cf.GetInteger(fInvoiceDetail.cboCustomer.EditValue.ToString());
                         if (fInvoiceDetail.IsNew && InvoiceID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
@@ -321,7 +321,7 @@ namespace ObveTra
                         }
                         fCreditNoteDetail.btnDummyFocus.Focus();
                         int CreditNoteID = fCreditNoteDetail.Save(false, isDraft2);
-                        int customerID2 = (int)cf.GetInteger(fCreditNoteDetail.cboCustomer.EditValue.ToString());
+                        int customerID2 = cf.GetInteger(fCreditNoteDetail.cboCustomer.EditValue.ToString());
                         if (fCreditNoteDetail.IsNew && CreditNoteID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
