@@ -230,8 +230,7 @@ namespace ObveTra
         /// </summary>
         public string HandleSingleQuote(string pValue)
         {
-            string lValue = pValue.Replace("'", "''"); 
-            return lValue; 
+            return pValue.Replace("'", "''"); 
         }
 
         /// <summary>
@@ -2522,9 +2521,7 @@ namespace ObveTra
         {
             string[] s = pTime.Split(':');
 
-            DateTime lDateTime = new DateTime(pDate.Year, pDate.Month, pDate.Day, int.Parse(s[0]), int.Parse(s[1]), 0); 
-
-            return lDateTime; 
+            return new DateTime(pDate.Year, pDate.Month, pDate.Day, int.Parse(s[0]), int.Parse(s[1]), 0); 
         }
     }
 }

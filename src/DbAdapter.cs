@@ -72,8 +72,7 @@ namespace ObveTra
             // because disposing closes the connection under the reader.
             m_Command = new SqlCeCommand(pSQL, m_Connection);
             m_Command.CommandType = System.Data.CommandType.Text;
-            SqlCeDataReader dr = m_Command.ExecuteReader();
-            return dr;
+            return m_Command.ExecuteReader();
         }
 
         /// <summary>

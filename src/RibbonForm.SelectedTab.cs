@@ -302,8 +302,7 @@ namespace ObveTra
                             biReportList.Enabled = false;
                             // With zero report rows, preview, refresh and summary all stay
                             // disabled. Report List is always disabled on this tab.
-                            int recordCount = fReport.RecordCount;
-                            if (recordCount > 0) {
+                            if (fReport.RecordCount > 0) {
                                 biPreviewReport.Enabled = true;
                                 biRefreshReport.Enabled = true;
                                 biSummaryReport.Enabled = true;
@@ -366,8 +365,7 @@ namespace ObveTra
                             ribbonControl1.SelectedPage = ribbonPageCompany;
                             biNew.Enabled = true;
                             biNewCompany.Enabled = false;
-                            fCompany _fCompany = fCompany;
-                            if (_fCompany.RecordCount > 0) {
+                            if (fCompany.RecordCount > 0) {
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
                                 biPrint.Enabled = true;

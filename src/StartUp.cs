@@ -314,7 +314,7 @@ namespace ObveTra
         private static void ShowPreviousInstance()
         {
             int SW_RESTORE = 9;
-            IntPtr BeforPrcessHandle = BeforPrcessHandle = FindPreviousInstance();
+            IntPtr BeforPrcessHandle = FindPreviousInstance();
             if (BeforPrcessHandle != IntPtr.Zero)
             {
                 // SW_RESTORE (9) is sent only when the window is minimized, so a maximized window

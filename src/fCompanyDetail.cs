@@ -628,8 +628,7 @@ private string GetFileName(string BigFileName)
 try
 {
 int SlashPosition = BigFileName.LastIndexOf(@"\");
-string FileName = BigFileName.Substring(SlashPosition + 1);
-return FileName;
+return BigFileName.Substring(SlashPosition + 1);
 }
 catch (Exception ex)
 {

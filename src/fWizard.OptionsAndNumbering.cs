@@ -39,8 +39,7 @@ namespace ObveTra
                 // returned. For "C:\img\a.png" or "/img/a.png" the result is "a.png". A null path
                 // throws, and the catch returns an empty string.
                 int lastPoint = filePath.LastIndexOfAny(new char[] { '\\', '/' });
-                string FileName = filePath.Substring(lastPoint + 1);
-                return FileName;
+                return filePath.Substring(lastPoint + 1);
             }
             catch (Exception ex)
             {

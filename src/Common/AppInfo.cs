@@ -100,8 +100,7 @@ namespace Common
             {
                 ObveTra.Setting setting = new ObveTra.Setting();
                 ObveTra.SettingInfo info = setting.Get();
-                string format = info.DateFormat;
-                return format;
+                return info.DateFormat;
             }
         }
 
