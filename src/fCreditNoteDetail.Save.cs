@@ -56,7 +56,7 @@ namespace ObveTra
                         else
                         {
                             RefCode tRefCode = new RefCode();
-                            txtCode.Text = tRefCode.Generate(3, false);
+                            txtCode.Text = tRefCode.Generate((int)TransactionType.CREDIT_NOTE, false);
                         }
                     }
                     // An editable code is overwritten with "DRAFT" when saving as a draft, for

@@ -64,7 +64,7 @@ namespace ObveTra
                             else
                             {
                                 RefCode refCode = new RefCode();
-                                txtCode.Text = refCode.Generate(1, false);
+                                txtCode.Text = refCode.Generate((int)RefCodeEnum.Quotation, false);
                             }
                         }
                     }
