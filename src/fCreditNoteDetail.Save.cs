@@ -135,7 +135,7 @@ namespace ObveTra
                     decimal tItemProfit = 0;
                     decimal tTotalCost = 0;
                     decimal tTotalProfit = 0;
-                    foreach (DataRow dr in ((DataTable)tableItem).Rows)
+                    foreach (DataRow dr in tableItem.Rows)
                     {
                         int tID = commonFunction.GetInteger(dr["COL_CREDIT_NOTE_ITEM_ID"].ToString());
 
@@ -296,7 +296,7 @@ namespace ObveTra
             try
             {
                 string rAllDetail = "";
-                foreach (DataRow dr in ((DataTable)tableItem).Rows)
+                foreach (DataRow dr in tableItem.Rows)
                 {
                     // Text fields are trimmed, so whitespace-only edits do not count as changes.
                     string tItemCode = dr["COL_ITEM_CODE"].ToString().Trim();

@@ -156,7 +156,7 @@ namespace ObveTra
                     // the same MDI parent.
                     fReceive frmDetail = new fReceive();
                     frmDetail.InvoiceID = adjustmentId;
-                    frmDetail.MdiParent = (Form)this.MdiParent;
+                    frmDetail.MdiParent = this.MdiParent;
                     frmDetail.Show();
                 }
             }

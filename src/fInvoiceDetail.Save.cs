@@ -314,10 +314,10 @@ namespace ObveTra
         {
             Status = (int)InvoiceStatus.Void;
 
-            lblVoid.BackgroundImage = (Image)Properties.Resources.VoidWatermark;
-            lblVoid2.BackgroundImage = (Image)Properties.Resources.VoidWatermark;
-            lblVoid3.BackgroundImage = (Image)Properties.Resources.VoidWatermark;
-            lblVoid4.BackgroundImage = (Image)Properties.Resources.VoidWatermark;
+            lblVoid.BackgroundImage = Properties.Resources.VoidWatermark;
+            lblVoid2.BackgroundImage = Properties.Resources.VoidWatermark;
+            lblVoid3.BackgroundImage = Properties.Resources.VoidWatermark;
+            lblVoid4.BackgroundImage = Properties.Resources.VoidWatermark;
         }
 
         /// <summary>
