@@ -57,17 +57,6 @@ namespace ObveTra
         private fTemplateManage fTemplateManage => SelectedChild as fTemplateManage;
         private fBackupRestore fBackupRestore => SelectedChild as fBackupRestore;
         private ReportManage fReport => SelectedChild as ReportManage;
-        // screens of biCloseTab that only close
-        private Form fHome1 => SelectedChild;
-        private Form fContact1 => SelectedChild;
-        private Form fUnit1 => SelectedChild;
-        private Form fInventoryTransfer1 => SelectedChild;
-        private Form fInventoryAdjust1 => SelectedChild;
-        private Form fReferences1 => SelectedChild;
-        private Form fInvoicePreview1 => SelectedChild;
-        private Form fCreditNotePreview1 => SelectedChild;
-        private Form fReceipt1 => SelectedChild;
-        private Form fInventoryHistory1 => SelectedChild;
 
         #endregion
 

@@ -26,8 +26,8 @@ namespace ObveTra
                 switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     // Unlike the other cases, the home form is closed with no null check, so this
-                    // case relies on fHome1 having been set.
-                    case C.Q_HOME_FORM_NAME: fHome1.Close(); break;
+                    // case relies on SelectedChild having been set.
+                    case C.Q_HOME_FORM_NAME: SelectedChild.Close(); break;
                     case C.Q_QUOTATION_FORM_NAME: if (fQuotation != null) fQuotation.Close(); break;
                     case C.Q_INVOICE_FORM_NAME: if (fInvoice != null) fInvoice.Close(); break;
                     case C.Q_COLLECT_FORM_NAME: if (fReceive != null) fReceive.Close(); break;
@@ -39,23 +39,23 @@ namespace ObveTra
                     case C.Q_SETTING_FORM_NAME: if (fSetting != null) fSetting.Close(); break;
                     case C.Q_TAX_FORM_NAME: if (fTax != null) fTax.Close(); break;
                     case C.Q_PAYMENT_TERMS_FORM_NAME: if (fPaymentTerms != null) fPaymentTerms.Close(); break;
-                    case C.Q_CONTACT_FORM_NAME: if (fContact1 != null) fContact1.Close(); break;
+                    case C.Q_CONTACT_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
                     case C.Q_CUSTOMER_DETAIL_FORM_NAME: if (fCustomerDetail != null) fCustomerDetail.Close(); break;
                     case C.Q_QUOTATION_DETAIL_FORM_NAME: if (fQuotationDetail != null) fQuotationDetail.Close(); break;
                     case C.Q_INVOICE_DETAIL_FORM_NAME: if (fInvoiceDetail != null) fInvoiceDetail.Close(); break;
                     case C.Q_CREDIT_NOTE_DETAIL_FORM_NAME: if (fCreditNoteDetail != null) fCreditNoteDetail.Close(); break;
                     case C.Q_SALES_DETAIL_FORM_NAME: if (fSalesDetail != null) fSalesDetail.Close(); break;
                     case C.Q_INVENTORY_DETAIL_FORM_NAME: if (fInventoryDetail != null) fInventoryDetail.Close(); break;
-                    case C.Q_UNIT_FORM_NAME: if (fUnit1 != null) fUnit1.Close(); break;
+                    case C.Q_UNIT_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
                     case C.Q_COMPANY_DETAIL_FORM_NAME: if (fCompanyDetail != null) fCompanyDetail.Close(); break;
-                    case C.Q_PRODUCT_TRANSFER_FORM_NAME: if (fInventoryTransfer1 != null) fInventoryTransfer1.Close(); break;
-                    case C.Q_INVENTORY_ADJUST_FORM_NAME: if (fInventoryAdjust1 != null) fInventoryAdjust1.Close(); break;
-                    case C.Q_REFERENCE_FORM_NAME: if (fReferences1 != null) fReferences1.Close(); break;
+                    case C.Q_PRODUCT_TRANSFER_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
+                    case C.Q_INVENTORY_ADJUST_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
+                    case C.Q_REFERENCE_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
                     case C.Q_QUOTATION_PREVIEW_FORM_NAME: if (QuotationFormContent != null) QuotationFormContent.Close(); break;
-                    case C.Q_INVOICE_PREVIEW_FORM_NAME: if (fInvoicePreview1 != null) fInvoicePreview1.Close(); break;
-                    case C.Q_CREDIT_NOTE_PREVIEW_FORM_NAME: if (fCreditNotePreview1 != null) fCreditNotePreview1.Close(); break;
-                    case C.Q_RECEIPT_FORM_NAME: if (fReceipt1 != null) fReceipt1.Close(); break;
-                    case C.Q_INVENTORY_HISTORY_FORM_NAME: if (fInventoryHistory1 != null) fInventoryHistory1.Close(); break;
+                    case C.Q_INVOICE_PREVIEW_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
+                    case C.Q_CREDIT_NOTE_PREVIEW_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
+                    case C.Q_RECEIPT_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
+                    case C.Q_INVENTORY_HISTORY_FORM_NAME: if (SelectedChild != null) SelectedChild.Close(); break;
                     case C.Q_REPORT_FORM_NAME: if (fReport != null) fReport.Close(); break;
                     case C.Q_BACKUP_FORM_NAME: if (fBackupRestore != null) fBackupRestore.Close(); break;
                     default: xtraTabbedMdiManager1.SelectedPage.MdiChild.Close(); break;
