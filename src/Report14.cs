@@ -101,8 +101,8 @@ namespace ObveTra
 		{
 			InitializeComponent();
 
-            this.Load += new System.EventHandler(this.Sale_Order_Report_List_Load);
-            this.ClientSizeChanged += new System.EventHandler(this.Sale_Order_Report_List_ClientSizeChanged);
+            this.Load += new System.EventHandler(this.Report14_Load);
+            this.ClientSizeChanged += new System.EventHandler(this.Report14_ClientSizeChanged);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.cboSortBy.EditValueChanged += new System.EventHandler(this.btnOK_Click);
             this.cboSortDirection.EditValueChanged += new System.EventHandler(this.btnOK_Click);
@@ -958,15 +958,15 @@ namespace ObveTra
         /// Restores the filter first and then builds the first report. btnOK_Click is called
         /// directly because mblnDefaultSet has been cleared by this point.
         /// </summary>
-        private void Sale_Order_Report_List_Load(object sender, System.EventArgs e)
+        private void Report14_Load(object sender, System.EventArgs e)
         {
-            Sale_Order_Report_List_Load();
+            Report14_Load();
             btnOK_Click(null, null);
         }
 
-        private void Sale_Order_Report_List_ClientSizeChanged(object sender, System.EventArgs e)
+        private void Report14_ClientSizeChanged(object sender, System.EventArgs e)
         {
-            Sale_Order_Report_List_ClientSizeChanged();
+            Report14_ClientSizeChanged();
         }
 
         /// <summary>
@@ -974,7 +974,7 @@ namespace ObveTra
         /// throughout, so the EditValueChanged events raised here do not build a report. If
         /// anything throws, the catch clears the flag.
         /// </summary>
-        private void Sale_Order_Report_List_Load()
+        private void Report14_Load()
         {
             try
             {
@@ -1053,7 +1053,7 @@ namespace ObveTra
         /// Keeps the preview below the 60-pixel filter strip. It right-aligns the sort controls,
         /// each with a 5-pixel gap from the one to its right.
         /// </summary>
-        private void Sale_Order_Report_List_ClientSizeChanged()
+        private void Report14_ClientSizeChanged()
         {
                 printControl1.Width = this.Width;
                 printControl1.Height = this.Height - 60;
@@ -1330,7 +1330,7 @@ namespace ObveTra
         {
             try
             {
-                // Set to true while Sale_Order_Report_List_Load fills the combos and restores
+                // Set to true while Report14_Load fills the combos and restores
                 // saved values. Those assignments raise EditValueChanged on cboSortBy and
                 // cboSortDirection, which are wired to this handler. Without this guard, a
                 // half-built filter would run a report and overwrite the saved options.
@@ -1509,7 +1509,7 @@ namespace ObveTra
                 FilterOption tsmFilterOption = new FilterOption();
                 FilterOptionInfo tsmFilterOptionInfo = new FilterOptionInfo();
 
-                // Must match the key read in Sale_Order_Report_List_Load.
+                // Must match the key read in Report14_Load.
                 tsmFilterOptionInfo.ModuleName = "Report14";
                 tsmFilterOptionInfo.FilterOption1 = cboDropDownColumn.EditValue.ToString();
                 tsmFilterOptionInfo.FilterOption2 = dtpFromDate.DateTime.ToString("yyyy-MM-dd");

@@ -119,7 +119,7 @@ namespace ObveTra
 		{
 			InitializeComponent();
             this.Load += new EventHandler(Report18_Load);
-            this.ClientSizeChanged += new EventHandler(Report57_ClientSizeChanged);
+            this.ClientSizeChanged += new EventHandler(Report18_ClientSizeChanged);
             this.btnOK.Click += new EventHandler(btnOK_Click);
             this.cmbDtType.EditValueChanged += new EventHandler(cmbDtType_EditValueChanged);
 
@@ -135,7 +135,7 @@ namespace ObveTra
             btnOK_Click(null, null);
         }
 
-        void Report57_ClientSizeChanged(object sender, EventArgs e)
+        void Report18_ClientSizeChanged(object sender, EventArgs e)
         {
             FrmSize();
         }

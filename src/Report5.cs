@@ -105,8 +105,8 @@ namespace ObveTra
     public Report5()
     {
       this.InitializeComponent();
-      this.Load += new EventHandler(this.InterbranchBalanceReport_Load);
-      this.ClientSizeChanged += new EventHandler(this.InterbranchBalanceReport_ClientSizeChanged);
+      this.Load += new EventHandler(this.Report5_Load);
+      this.ClientSizeChanged += new EventHandler(this.Report5_ClientSizeChanged);
       // Changing the sort field or direction rebuilds the report at once. Changing the period only
       // enables or disables the date editors, so OK is needed to apply it.
       this.btnOK.Click += new EventHandler(this.btnOK_Click);
@@ -776,7 +776,7 @@ namespace ObveTra
       this.PerformLayout();
     }
 
-    private void InterbranchBalanceReport_Load(object sender, EventArgs e)
+    private void Report5_Load(object sender, EventArgs e)
     {
       this.LoadFilterOption();
       // The handler ignores its arguments, so null is passed. This call produces the first report
@@ -784,7 +784,7 @@ namespace ObveTra
       this.btnOK_Click((object) null, (EventArgs) null);
     }
 
-    private void InterbranchBalanceReport_ClientSizeChanged(object sender, EventArgs e)
+    private void Report5_ClientSizeChanged(object sender, EventArgs e)
     {
       this.ResizeControls();
     }

@@ -106,7 +106,7 @@ namespace ObveTra
 		{
 			InitializeComponent();
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.ClientSizeChanged += new System.EventHandler(this.Report6_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.Report7_ClientSizeChanged);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             lueSortDirection.EditValueChanged += new System.EventHandler(this.btnOK_Click);
             lueSortBy.EditValueChanged += new System.EventHandler(this.btnOK_Click);
@@ -178,7 +178,7 @@ namespace ObveTra
         /// For example, at width 900 lueSortDirection (53 wide) goes to 842, lueSortBy (93) to 744
         /// and lblSort (51) to 688. The preview height becomes 620 - 60 = 560.
         /// </summary>
-        private void Report6_ClientSizeChanged(object sender, System.EventArgs e)
+        private void Report7_ClientSizeChanged(object sender, System.EventArgs e)
         {
 
             printControl1.Width = this.Width;

@@ -249,7 +249,7 @@ namespace ObveTra
       }
     }
 
-    private void grvImage_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+    private void gvAttachment_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
     {
       try
       {

@@ -1472,7 +1472,7 @@ namespace ObveTra
             // txtEditCode
             // 
             this.txtEditCode.Name = "txtEditCode";
-            this.gvAttachment.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.grvImage_RowCellStyle);
+            this.gvAttachment.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvAttachment_RowCellStyle);
             this.gvAttachment.DoubleClick += new System.EventHandler(this.cmdEdit_Click);
             this.Shown += new System.EventHandler(this.fCreditNoteDetail_Shown);
             // 

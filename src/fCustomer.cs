@@ -58,8 +58,8 @@ namespace ObveTra {
             this.ClientSizeChanged += new System.EventHandler(fCustomer_ClientSizeChanged);
             this.btnSearch.Click += new System.EventHandler(btnSearch_Click);
             this.txtName.KeyDown += new System.Windows.Forms.KeyEventHandler(txtName_KeyDown);
-            this.gvCustomer.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gvReceipt_RowCellStyle);
-            this.gvCustomer.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gvReceipt_FocusedRowChanged);
+            this.gvCustomer.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gvCustomer_RowCellStyle);
+            this.gvCustomer.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gvCustomer_FocusedRowChanged);
             this.gvCustomer.DoubleClick += new System.EventHandler(gvCustomer_DoubleClick);
         }
         /// <summary>
@@ -325,7 +325,7 @@ namespace ObveTra {
             System.Data.DataRow oRow = this.gvCustomer.GetDataRow(this.gvCustomer.FocusedRowHandle);
             return commonFunct.GetInteger(oRow[colCustomerID.FieldName].ToString());
         }
-        private void gvReceipt_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e) {
+        private void gvCustomer_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e) {
             try {
                 // The fore colour is reset on every call, so the red set below for one cell does
                 // not carry over to other cells drawn with the same appearance.
@@ -366,7 +366,7 @@ namespace ObveTra {
                 commonFunct.ErrorLog(weException.Message, weException.StackTrace, this.GetType().Name, "weException.Message");
             }
         }
-        private void gvReceipt_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) {
+        private void gvCustomer_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) {
             try {
                 // With an empty grid the template choice is left as it was.
                 if (this.gvCustomer.RowCount != 0) {

@@ -71,7 +71,7 @@ namespace ObveTra
         {
             InitializeComponent();
             this.Load += new EventHandler(mModuleR0020_Load);
-            this.FormClosing += new FormClosingEventHandler(fmDisable04_FormClosing);
+            this.FormClosing += new FormClosingEventHandler(fModuleR0020_FormClosing);
             this.ClientSizeChanged += new EventHandler(fModuleR0020_ClientSizeChanged);
             this.xtraTabControlProdHead.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(xtraTabControlProdHead_SelectedPageChanged);
             // On each tab, double-clicking the list and clicking the insert button share one
@@ -146,7 +146,7 @@ namespace ObveTra
         /// The close is cancelled only when the user answers Cancel in the save prompt. Yes and No
         /// both let the form close.
         /// </summary>
-        private void fmDisable04_FormClosing(object sender, FormClosingEventArgs e)
+        private void fModuleR0020_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (CheckFormHasChanged() == false)
             {

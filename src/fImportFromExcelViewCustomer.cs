@@ -19,11 +19,11 @@ namespace ObveTra
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariableInfo.SkinName);
             
             //Map Eve
-            this.Load += new EventHandler(fImportFromExcelViewItem_Load);
+            this.Load += new EventHandler(fImportFromExcelViewCustomer_Load);
            
         }
 
-        void fImportFromExcelViewItem_Load(object sender, EventArgs e)
+        void fImportFromExcelViewCustomer_Load(object sender, EventArgs e)
         {
              try{
 			// A failure while loading texts is only logged, so the dialog still opens.
