@@ -79,7 +79,7 @@ namespace ObveTra
         private DevExpress.XtraPrinting.Preview.PrintPreviewBarItem miDocumentMap;
         private DevExpress.XtraPrinting.Preview.PrintBarManager printBarManager1;
         private DevExpress.XtraEditors.SimpleButton btnOK;
-        private DevExpress.XtraEditors.LookUpEdit cmbReoprt6;
+        private DevExpress.XtraEditors.LookUpEdit cmbSearchBy;
         private DevExpress.XtraEditors.TextEdit txtFilter;
         private System.Windows.Forms.Label labelControl4;
         private DevExpress.XtraEditors.LookUpEdit cmbSortDir;
@@ -156,7 +156,7 @@ namespace ObveTra
                 // An empty saved value leaves the default that the Bind method just set ("None",
                 // "Alphabetical" or "ASC").
                 if (cInfo.FilterOption2 != "")
-                    common.SetComboBoxValue(this.cmbReoprt6, cInfo.FilterOption2);
+                    common.SetComboBoxValue(this.cmbSearchBy, cInfo.FilterOption2);
                 if (cInfo.FilterOption3 != "")
                     common.SetComboBoxValue(this.cmbSortBy, cInfo.FilterOption3);
                 if (cInfo.FilterOption4 != "")
@@ -303,16 +303,16 @@ namespace ObveTra
                 dr1["Value"] = "Name";
                 dr1["DropDown"] = pstrDropDown4_ItemCaption;
                 dtbl.Rows.Add(dr1);
-                this.cmbReoprt6.Properties.DataSource = dtbl;
-                this.cmbReoprt6.Properties.PopulateColumns();
+                this.cmbSearchBy.Properties.DataSource = dtbl;
+                this.cmbSearchBy.Properties.PopulateColumns();
                 // Hides the Value column so the popup lists only captions. The index depends on
                 // Value being added first.
-                this.cmbReoprt6.Properties.Columns[0].Visible = false;
-                this.cmbReoprt6.Properties.DisplayMember = "DropDown";
-                this.cmbReoprt6.Properties.ValueMember = "Value";
+                this.cmbSearchBy.Properties.Columns[0].Visible = false;
+                this.cmbSearchBy.Properties.DisplayMember = "DropDown";
+                this.cmbSearchBy.Properties.ValueMember = "Value";
                 // Selects "None" by default, which can be replaced by the saved choice in
                 // Load_Event.
-                this.cmbReoprt6.EditValue = "None";
+                this.cmbSearchBy.EditValue = "None";
                 return;
             }
             catch (Exception ex)
@@ -422,7 +422,7 @@ namespace ObveTra
                 ReportClass clsReports = new ReportClass();
                 // The category Value ("None", "Alphabetical", and so on) is passed as is, not its
                 // localized caption.
-                DataTable dtbl = clsReports.Report6List(this.txtFilter.Text, this.cmbReoprt6.EditValue.ToString()).Tables[0];
+                DataTable dtbl = clsReports.Report6List(this.txtFilter.Text, this.cmbSearchBy.EditValue.ToString()).Tables[0];
                 // Each Value in the sort-by table is used here as a DataView column name, so every
                 // one must be a column in the Report6List result. For example, "Name" plus "DESC"
                 // gives the sort string "Name DESC".
@@ -469,7 +469,7 @@ namespace ObveTra
                 FilterOptionInfo cInfo = new FilterOptionInfo();
                 cInfo.ModuleName = "REPORT6";
                 cInfo.FilterOption1 = this.txtFilter.Text;
-                cInfo.FilterOption2 = this.cmbReoprt6.EditValue.ToString();
+                cInfo.FilterOption2 = this.cmbSearchBy.EditValue.ToString();
                 cInfo.FilterOption3 = this.cmbSortBy.EditValue.ToString();
                 cInfo.FilterOption4 = this.cmbSortDir.EditValue.ToString();
                 cDC.Update(cInfo);
@@ -568,7 +568,7 @@ namespace ObveTra
             this.miDocumentMap = new DevExpress.XtraPrinting.Preview.PrintPreviewBarItem();
             this.printBarManager1 = new DevExpress.XtraPrinting.Preview.PrintBarManager();
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
-            this.cmbReoprt6 = new DevExpress.XtraEditors.LookUpEdit();
+            this.cmbSearchBy = new DevExpress.XtraEditors.LookUpEdit();
             this.txtFilter = new DevExpress.XtraEditors.TextEdit();
             this.labelControl4 = new System.Windows.Forms.Label();
             this.cmbSortDir = new DevExpress.XtraEditors.LookUpEdit();
@@ -577,7 +577,7 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbZoomEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.printBarManager1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbReoprt6.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbSearchBy.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFilter.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbSortDir.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbSortBy.Properties)).BeginInit();
@@ -1133,23 +1133,23 @@ namespace ObveTra
             this.btnOK.TabIndex = 2;
             this.btnOK.Text = "OK";
             // 
-            // cmbReoprt6
+            // cmbSearchBy
             // 
-            this.cmbReoprt6.Location = new System.Drawing.Point(304, 34);
-            this.cmbReoprt6.Name = "cmbReoprt6";
-            this.cmbReoprt6.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmbReoprt6.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
-            this.cmbReoprt6.Properties.Appearance.Options.UseFont = true;
-            this.cmbReoprt6.Properties.Appearance.Options.UseForeColor = true;
-            this.cmbReoprt6.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.cmbSearchBy.Location = new System.Drawing.Point(304, 34);
+            this.cmbSearchBy.Name = "cmbSearchBy";
+            this.cmbSearchBy.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbSearchBy.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
+            this.cmbSearchBy.Properties.Appearance.Options.UseFont = true;
+            this.cmbSearchBy.Properties.Appearance.Options.UseForeColor = true;
+            this.cmbSearchBy.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmbReoprt6.Properties.DropDownRows = 6;
-            this.cmbReoprt6.Properties.PopupResizeMode = DevExpress.XtraEditors.Controls.ResizeMode.FrameResize;
-            this.cmbReoprt6.Properties.ShowFooter = false;
-            this.cmbReoprt6.Properties.ShowHeader = false;
-            this.cmbReoprt6.Properties.ShowLines = false;
-            this.cmbReoprt6.Size = new System.Drawing.Size(123, 21);
-            this.cmbReoprt6.TabIndex = 1;
+            this.cmbSearchBy.Properties.DropDownRows = 6;
+            this.cmbSearchBy.Properties.PopupResizeMode = DevExpress.XtraEditors.Controls.ResizeMode.FrameResize;
+            this.cmbSearchBy.Properties.ShowFooter = false;
+            this.cmbSearchBy.Properties.ShowHeader = false;
+            this.cmbSearchBy.Properties.ShowLines = false;
+            this.cmbSearchBy.Size = new System.Drawing.Size(123, 21);
+            this.cmbSearchBy.TabIndex = 1;
             // 
             // txtFilter
             // 
@@ -1232,7 +1232,7 @@ namespace ObveTra
             this.Controls.Add(this.labelControl5);
             this.Controls.Add(this.txtFilter);
             this.Controls.Add(this.labelControl4);
-            this.Controls.Add(this.cmbReoprt6);
+            this.Controls.Add(this.cmbSearchBy);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.reportPreview);
             this.Controls.Add(this.barDockControlRight);
@@ -1246,7 +1246,7 @@ namespace ObveTra
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbZoomEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.printBarManager1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbReoprt6.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbSearchBy.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFilter.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbSortDir.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbSortBy.Properties)).EndInit();

@@ -9,7 +9,7 @@ namespace ObveTra
         private System.Windows.Forms.Panel panelDetail;
         private System.Windows.Forms.Panel pnlTaxable;
         private System.Windows.Forms.Panel pnlDetail;
-        private System.Windows.Forms.Panel pnlFrmlotcNetTotal;
+        private System.Windows.Forms.Panel pnlNetTotal;
         private System.Windows.Forms.Panel panelGeneral;
         private DevExpress.XtraEditors.DateEdit dtDateTime;
         private DevExpress.XtraEditors.DateEdit dtShippingDateTime;
@@ -161,7 +161,7 @@ namespace ObveTra
             this.panelDetail = new System.Windows.Forms.Panel();
             this.pnlTaxable = new System.Windows.Forms.Panel();
             this.pnlDetail = new System.Windows.Forms.Panel();
-            this.pnlFrmlotcNetTotal = new System.Windows.Forms.Panel();
+            this.pnlNetTotal = new System.Windows.Forms.Panel();
             this.panelGeneral = new System.Windows.Forms.Panel();
             this.txtCode = new DevExpress.XtraEditors.TextEdit();
             this.dtDateTime = new DevExpress.XtraEditors.DateEdit();
@@ -326,7 +326,7 @@ namespace ObveTra
             this.panelDetail.SuspendLayout();
             this.pnlTaxable.SuspendLayout();
             this.pnlDetail.SuspendLayout();
-            this.pnlFrmlotcNetTotal.SuspendLayout();
+            this.pnlNetTotal.SuspendLayout();
             this.panelGeneral.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -411,30 +411,30 @@ namespace ObveTra
             this.pnlDetail.Controls.Add(this.memLog);
             this.pnlDetail.Controls.Add(this.lblNote);
             // 
-            // pnlFrmlotcNetTotal
+            // pnlNetTotal
             // 
-            this.pnlFrmlotcNetTotal.Location = new System.Drawing.Point(330, 508);
-            this.pnlFrmlotcNetTotal.Name = "pnlFrmlotcNetTotal";
-            this.pnlFrmlotcNetTotal.Size = new System.Drawing.Size(670, 200);
-            this.pnlFrmlotcNetTotal.AutoScroll = true;
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtSubTotal);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtDiscount);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTax1);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTax2);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTax3);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtShipping);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTotal);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtDeposit);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtBalance);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtItemTotalDisc);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtSubTotal1);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtSubTotal2);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTaxAmount);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTaxAmount1);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTaxAmount2);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTotalAmount);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTotalAmount1);
-            this.pnlFrmlotcNetTotal.Controls.Add(this.txtTotalAmount2);
+            this.pnlNetTotal.Location = new System.Drawing.Point(330, 508);
+            this.pnlNetTotal.Name = "pnlNetTotal";
+            this.pnlNetTotal.Size = new System.Drawing.Size(670, 200);
+            this.pnlNetTotal.AutoScroll = true;
+            this.pnlNetTotal.Controls.Add(this.txtSubTotal);
+            this.pnlNetTotal.Controls.Add(this.txtDiscount);
+            this.pnlNetTotal.Controls.Add(this.txtTax1);
+            this.pnlNetTotal.Controls.Add(this.txtTax2);
+            this.pnlNetTotal.Controls.Add(this.txtTax3);
+            this.pnlNetTotal.Controls.Add(this.txtShipping);
+            this.pnlNetTotal.Controls.Add(this.txtTotal);
+            this.pnlNetTotal.Controls.Add(this.txtDeposit);
+            this.pnlNetTotal.Controls.Add(this.txtBalance);
+            this.pnlNetTotal.Controls.Add(this.txtItemTotalDisc);
+            this.pnlNetTotal.Controls.Add(this.txtSubTotal1);
+            this.pnlNetTotal.Controls.Add(this.txtSubTotal2);
+            this.pnlNetTotal.Controls.Add(this.txtTaxAmount);
+            this.pnlNetTotal.Controls.Add(this.txtTaxAmount1);
+            this.pnlNetTotal.Controls.Add(this.txtTaxAmount2);
+            this.pnlNetTotal.Controls.Add(this.txtTotalAmount);
+            this.pnlNetTotal.Controls.Add(this.txtTotalAmount1);
+            this.pnlNetTotal.Controls.Add(this.txtTotalAmount2);
             // 
             // panelGeneral
             // 
@@ -1487,7 +1487,7 @@ namespace ObveTra
             this.Controls.Add(this.panelDetail);
             this.Controls.Add(this.pnlTaxable);
             this.Controls.Add(this.pnlDetail);
-            this.Controls.Add(this.pnlFrmlotcNetTotal);
+            this.Controls.Add(this.pnlNetTotal);
             this.Controls.Add(this.panelGeneral);
             this.Name = "fCreditNoteDetail";
             this.Text = "Credit Note";
@@ -1508,7 +1508,7 @@ namespace ObveTra
             this.panelDetail.ResumeLayout(false);
             this.pnlTaxable.ResumeLayout(false);
             this.pnlDetail.ResumeLayout(false);
-            this.pnlFrmlotcNetTotal.ResumeLayout(false);
+            this.pnlNetTotal.ResumeLayout(false);
             this.panelGeneral.ResumeLayout(false);
             this.ResumeLayout(false);
 

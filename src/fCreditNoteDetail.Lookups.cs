@@ -130,7 +130,7 @@ namespace ObveTra
                     pnlTaxable.Visible = false;
                     // With no tax panel the net total panel gets a fixed width of 643, but
                     // ResizeControl sets this width again from the form width.
-                    this.pnlFrmlotcNetTotal.Width = 643; 
+                    this.pnlNetTotal.Width = 643; 
                     colTax.Visible = false;
                     colTaxable.Visible = false;
                 }
@@ -256,23 +256,23 @@ namespace ObveTra
 				lblNote.Left = txtCode.Left + txtCode.Width + 2;
 
 				
-				// panelFrmlotcNetTotal
-                pnlFrmlotcNetTotal.Width = this.Width - pnlFrmlotcNetTotal.Left;
+				// pnlNetTotal
+                pnlNetTotal.Width = this.Width - pnlNetTotal.Left;
                 // The bottom panels are placed from the bottom edge upwards: totals first, then
                 // the detail panel 3 pixels above, then the taxable panel above that.
-                pnlFrmlotcNetTotal.Top = this.Height - pnlFrmlotcNetTotal.Height;
-				panel7.Top = pnlFrmlotcNetTotal.Top;
-                grpTotal.Top = pnlFrmlotcNetTotal.Top;
+                pnlNetTotal.Top = this.Height - pnlNetTotal.Height;
+				panel7.Top = pnlNetTotal.Top;
+                grpTotal.Top = pnlNetTotal.Top;
 				
 				
 				// paneldetail
                 int Space = 3;
-                panelDetail.Top = this.Height - pnlFrmlotcNetTotal.Height - panelDetail.Height - Space;
+                panelDetail.Top = this.Height - pnlNetTotal.Height - panelDetail.Height - Space;
 				panelDetail.Width = this.Width;
 
                 // This offset leaves 2 pixels below the taxable panel, while the detail panel
                 // above uses 3.
-                pnlTaxable.Top = this.Height - panelDetail.Height - pnlFrmlotcNetTotal.Height - pnlTaxable.Height - 2;
+                pnlTaxable.Top = this.Height - panelDetail.Height - pnlNetTotal.Height - pnlTaxable.Height - 2;
 				pnlTaxable.Width = this.Width;
 
 
@@ -336,7 +336,7 @@ namespace ObveTra
                 // The totals panel is lined up under the first detail value here, after its width
                 // was set from its earlier Left, so the width used this time comes from the
                 // previous layout.
-                pnlFrmlotcNetTotal.Left = txtDetail1.Left;
+                pnlNetTotal.Left = txtDetail1.Left;
 			}
 			catch(Exception ex)
 			{
