@@ -154,7 +154,7 @@ namespace ObveTra
                     string[] lCode = fInventory.txtCode.Text.Split('|');
                     string[] lName = fInventory.txtInventoryName.Text.Split('|');
                     string[] lUnit = fInventory.txtUnit.Text.Split('|');
-                    string[] lUPFIS = fInventory.txtUnitPrice.Text.Split('|');
+                    string[] lUnitPrice = fInventory.txtUnitPrice.Text.Split('|');
                     string[] lTaxOption1 = fInventory.txtDefaultTax.Text.Split('|');
                     string[] lTaxOption2 = fInventory.txtDefaultTax2.Text.Split('|');
 
@@ -172,7 +172,7 @@ namespace ObveTra
                             gvListView.SetFocusedRowCellValue("COL_ITEM_DESCRIPTION", lName[i]);
                             gvListView.SetFocusedRowCellValue("COL_QUANTITY", 1.00);
                             gvListView.SetFocusedRowCellValue("COL_UNIT", lUnit[i]);
-                            gvListView.SetFocusedRowCellValue("COL_UNIT_PRICE", lUPFIS[i]);
+                            gvListView.SetFocusedRowCellValue("COL_UNIT_PRICE", lUnitPrice[i]);
                             gvListView.SetFocusedRowCellValue("COL_DISCOUNT_PERCENT", 0);
                             gvListView.SetFocusedRowCellValue("ODLineTotal", 0);
 
@@ -197,7 +197,7 @@ namespace ObveTra
                             gvListView.SetRowCellValue(LastRow, "COL_ITEM_DESCRIPTION", lName[i]);
                             gvListView.SetRowCellValue(LastRow, "COL_QUANTITY", 1.00);
                             gvListView.SetRowCellValue(LastRow, "COL_UNIT", lUnit[i]);
-                            gvListView.SetRowCellValue(LastRow, "COL_UNIT_PRICE", lUPFIS[i]);
+                            gvListView.SetRowCellValue(LastRow, "COL_UNIT_PRICE", lUnitPrice[i]);
                             gvListView.SetRowCellValue(LastRow, "COL_DISCOUNT_PERCENT", 0);
                             gvListView.SetRowCellValue(LastRow, "ODLineTotal", 0);
 

@@ -285,10 +285,9 @@ namespace ObveTra
                 ResourceManager res = new ResourceManager("ObveTra.Properties.Resources", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = res.GetString("mForm0040", newCulture);
                 _TextBoxCannotBeEmpty = res.GetString("$msg0001", newCulture);
-                // These variables are assigned to the labels below in the order shown. lblMemo
-                // holds the $custom_To text and lblFrom holds the $custom_Cc text.
-                string lblMemo = res.GetString("$custom_To", newCulture) + ":";
-                string lblFrom = res.GetString("$custom_Cc", newCulture) + ":";
+                // These variables are assigned to the labels below in the order shown.
+                string lblTo = res.GetString("$custom_To", newCulture) + ":";
+                string lblCc = res.GetString("$custom_Cc", newCulture) + ":";
                 string lblSubject = res.GetString("$custom_Subject", newCulture) + ":";
                 string mForm0060_btnSetDefaul = res.GetString("$msgButtonSetDefault", newCulture);
                 string mForm0060_btnAddItem = res.GetString("$msgButtonAddItem", newCulture);
@@ -304,16 +303,16 @@ namespace ObveTra
                 // Each tab page receives its caption and shares the same label and button texts.
                 xtraTabPageProdHead.Text = res.GetString("$mForm0060_tab2", newCulture);
                 labelTo1.Text = lblTemplateR20;
-                labelCc1.Text = lblMemo;
-                labelSubject1.Text = lblFrom;
+                labelCc1.Text = lblTo;
+                labelSubject1.Text = lblCc;
                 labelContent1.Text = lblSubject;
                 simpleButtonSetDefault1.Text = mForm0060_btnSetDefaul;
                 simpleButtonAddItemCode.Text = mForm0060_btnAddItem;
 
                 xtraTabPage1.Text = res.GetString("$mForm0060_tab1", newCulture);
                 labelTo2.Text = lblTemplateR20;
-                labelCc2.Text = lblMemo;
-                labelSubject2.Text = lblFrom;
+                labelCc2.Text = lblTo;
+                labelSubject2.Text = lblCc;
                 labelContent2.Text = lblSubject;
                 simpleButtonSetDefault2.Text = mForm0060_btnSetDefaul;
                 simpleButton1.Text = mForm0060_btnAddItem;
@@ -322,24 +321,24 @@ namespace ObveTra
                 // below holds the third set and takes the tab4 caption.
                 xtraTabPage3.Text = res.GetString("$mForm0060_tab3", newCulture);
                 labelTo4.Text = lblTemplateR20;
-                labelCc4.Text = lblMemo;
-                labelSubject4.Text = lblFrom;
+                labelCc4.Text = lblTo;
+                labelSubject4.Text = lblCc;
                 labelContent4.Text = lblSubject;
                 simpleButtonSetDefault4.Text = mForm0060_btnSetDefaul;
                 simpleButton10.Text = mForm0060_btnAddItem;
 
                 xtraTabPage2.Text = res.GetString("$mForm0060_tab4", newCulture);
                 labelTo3.Text = lblTemplateR20;
-                labelCc3.Text = lblMemo;
-                labelSubject3.Text = lblFrom;
+                labelCc3.Text = lblTo;
+                labelSubject3.Text = lblCc;
                 labelContent3.Text = lblSubject;
                 simpleButtonSetDefault3.Text = mForm0060_btnSetDefaul;
                 simpleButton5.Text = mForm0060_btnAddItem;
 
                 xtraTabPage4.Text = res.GetString("$mForm0060_tab5", newCulture);
                 labelTo5.Text = lblTemplateR20;
-                labelCc5.Text = lblMemo;
-                labelSubject5.Text = lblFrom;
+                labelCc5.Text = lblTo;
+                labelSubject5.Text = lblCc;
                 labelContent5.Text = lblSubject;
                 simpleButtonSetDefault5.Text = mForm0060_btnSetDefaul;
                 simpleButton15.Text = mForm0060_btnAddItem;
