@@ -2128,7 +2128,7 @@ namespace ObveTra
             lFilterOption.Add(lFilterOptionInfo, pCompanyID);
 
             // The report windows and the attachment list read and write their filters under their own names; each row starts empty.
-            foreach (string lReportName in new string[] { "SalesList", ModuleConstant.INVOICE, "Report4", "Invoice_Sales_Cus", "REPORT6", CommonModule.GST_Report.ToString(), "frmReport8", Variable.VProSPInvoice2, "SCn", "c73803e27d7737d0136738b03a6bfd3c9", "Report12", "Report14", FormControlName.frmReport5, Modval1.mdlReport.AllTrnList, FileName.mTeamUserReports, "Debtors_Aging", "Attachment" })
+            foreach (string lReportName in new string[] { "SalesList", ModuleConstant.INVOICE, "Report4", "Invoice_Sales_Cus", "REPORT6", CommonModule.GST_Report.ToString(), "frmReport8", Variable.VProSPInvoice2, "SCn", "c73803e27d7737d0136738b03a6bfd3c9", "Report12", "Report14", FormControlName.frmReport5, FilterModuleName.mdlReport.AllTrnList, FileName.mTeamUserReports, "Debtors_Aging", "Attachment" })
                 lFilterOption.Add(new FilterOptionInfo { ModuleName = lReportName }, pCompanyID);
 
             // payment terms 

@@ -57,7 +57,7 @@ namespace ObveTra
                 FilterOption objFilterOption = new FilterOption();
                 // Loads the saved filter. The ID stored in FilterOption1 replaces the "ALL"
                 // default that BindDropDownColumn set.
-                FilterOptionInfo objFilterOptionInfo = objFilterOption.Get(Modval1.mdlReport.AllTrnList);
+                FilterOptionInfo objFilterOptionInfo = objFilterOption.Get(FilterModuleName.mdlReport.AllTrnList);
                 if (objFilterOptionInfo.FilterOption1 != "")
                 {
                     commonFunction.SetComboBoxValue(CmbTransaction, objFilterOptionInfo.FilterOption1);
@@ -374,7 +374,7 @@ namespace ObveTra
 
                 FilterOption objFilterOption = new FilterOption();
                 FilterOptionInfo objFilterOptionInfo = new FilterOptionInfo();
-                objFilterOptionInfo.ModuleName = Modval1.mdlReport.AllTrnList;
+                objFilterOptionInfo.ModuleName = FilterModuleName.mdlReport.AllTrnList;
                 objFilterOptionInfo.FilterOption1 = this.CmbTransaction.EditValue.ToString();
                 // The editor dates are saved for every option, even when a preset period was used,
                 // so the user's custom range is kept. The DateFieldFormat must stay year-month-day

@@ -121,7 +121,7 @@ namespace ObveTra
     }
 
     // Filter-option module names of the report windows.
-    public static class Modval1
+    public static class FilterModuleName
     {
         public static class mdlReport
         {
