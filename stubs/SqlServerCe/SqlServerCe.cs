@@ -14,9 +14,23 @@ namespace System.Data.SqlServerCe
     {
         internal readonly SqliteConnection Inner;
         internal readonly List<SqlCeDataReader> Readers = new List<SqlCeDataReader>();
+        // The program leaves most connections open. Left to the finalizer, Mono.Data.Sqlite closes them on its own thread while
+        // the program's thread uses SQLite, and the heap is corrupted: the SQLite objects of each connection are kept here, and
+        // those of one that the program dropped are disposed on the program's thread when it makes the next connection.
+        private static readonly List<KeyValuePair<WeakReference, List<IDisposable>>> Kept = new List<KeyValuePair<WeakReference, List<IDisposable>>>();
+        internal readonly List<IDisposable> Parts = new List<IDisposable>();
 
         public SqlCeConnection(string connectionString)
         {
+            lock (Kept)
+            {
+                foreach (KeyValuePair<WeakReference, List<IDisposable>> k in Kept.FindAll(k => !k.Key.IsAlive))
+                {
+                    foreach (IDisposable d in k.Value) d.Dispose();
+                    Kept.Remove(k);
+                }
+                Kept.Add(new KeyValuePair<WeakReference, List<IDisposable>>(new WeakReference(this), Parts));
+            }
             string path = "";
             foreach (string part in connectionString.Split(';'))
             {
@@ -28,6 +42,7 @@ namespace System.Data.SqlServerCe
             if (Path.DirectorySeparatorChar == '/') path = path.Replace('\\', '/');
             // Mono.Data.Sqlite sets the journal mode on every open: WAL, so a reader left open on one connection does not lock out a writer on another.
             Inner = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True;Journal Mode=WAL");
+            Parts.Add(Inner);
         }
 
         public ConnectionState State { get { return Inner.State; } }
@@ -61,6 +76,7 @@ namespace System.Data.SqlServerCe
         {
             this.connection = connection;
             inner = connection.Inner.CreateCommand();
+            connection.Parts.Add(inner);
             CommandText = commandText;
             Parameters = new SqlCeParameterCollection(inner.Parameters);
         }

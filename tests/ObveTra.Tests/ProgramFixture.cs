@@ -32,6 +32,10 @@ namespace ObveTra.Tests
         {
             // A test whose code ended in Application.Exit leaves a quit message that would end the next dialog at once.
             Application.DoEvents();
+            // What earlier tests dropped (forms and their fonts) is finalized now, not beside this test's own drawing:
+            // libgdiplus and fontconfig, deleting fonts on the finalizer thread, now and then corrupted the heap.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             // Connections the code leaves open keep the old file; the fresh copy is a new file beside them.
             Directory.CreateDirectory(WebData);
             string db = Path.Combine(WebData, "Invoices_Quotations.sdf");
