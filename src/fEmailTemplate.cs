@@ -32,8 +32,8 @@ namespace ObveTra
         private string _msgSavedSuccess            = string.Empty;
         private string _msgQuestionCaption         = string.Empty;
         /// <summary>
-        /// Becomes true only when the user picks Cancel in the save prompt, and is reset to false
-        /// by Yes or No.
+        /// Becomes true when the user picks Cancel in the save prompt or Yes and the save fails,
+        /// and is reset to false by No or a saved Yes.
         /// </summary>
         public bool UserChooseCancel = false;
 
@@ -143,8 +143,8 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// The close is cancelled only when the user answers Cancel in the save prompt. Yes and No
-        /// both let the form close.
+        /// The close is cancelled when the user answers Cancel in the save prompt, or Yes and the
+        /// save fails. No lets the form close.
         /// </summary>
         private void fModuleR0020_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -482,7 +482,7 @@ namespace ObveTra
         /// <summary>
         /// Kiểm tra Form có thay đổi dữ liệu không để thêm MessageBox hỏi cất dữ liệu 
         /// </summary>
-        /// <returns>Trả về false nếu người dùng chọn Cancel, ngược lại trả về true</returns>
+        /// <returns>Trả về false nếu người dùng chọn Cancel hoặc chọn Yes mà lưu không thành công, ngược lại trả về true</returns>
         public bool CheckFormHasChanged()
         {
             bool pbolResult = false;
@@ -494,11 +494,11 @@ namespace ObveTra
                 {
                     case DialogResult.Yes:
                         {
-                            // Save catches and logs its own exceptions, so this branch returns
-                            // true whether or not the write succeeded.
+                            // Save catches and logs its own exceptions and resets the baseline
+                            // only on success, so a failed save keeps the form open.
                             Save();
-                            pbolResult = true;
-                            this.UserChooseCancel = false;
+                            pbolResult = !checkFormHasChanged();
+                            this.UserChooseCancel = !pbolResult;
                             break;
                         }
                     case DialogResult.No:

@@ -60,6 +60,19 @@ namespace ObveTra.Tests
             f.Dispose();
         }
 
+        // Yes on the close prompt when the templates can't be stored keeps the window, and its edits, open.
+        [Fact]
+        public void Templates_FailedSaveOnCloseKeepsTheWindow()
+        {
+            var f = new fEmailTemplate();
+            f.Show();
+            Field<TextEdit>(f, "textEditTo1").Text = "buyer@acme.test";
+            new DbAdapter().ExecuteNonQuery("CREATE TRIGGER NoAdd BEFORE INSERT ON EmailTemplate BEGIN SELECT RAISE(FAIL, 'disk full'); END");
+            WhenShown<Form>(box => { box.DialogResult = DialogResult.Yes; box.Close(); }, box => box.GetType().Name.Contains("MessageBox"));
+            Assert.False(f.CheckFormHasChanged());
+            f.Dispose();
+        }
+
         // Every export format offered gets a file extension, a file-dialog filter that is accepted, and an exporter case.
         [Fact]
         public void ExportChoices_EachHaveExtensionFilterAndExporter()
