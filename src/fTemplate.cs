@@ -766,12 +766,9 @@ namespace ObveTra
                     decimal rateMMToInch = decimal.Parse("25.4", CultureInfo.InvariantCulture);
                     customWidth = (Convert.ToDecimal(_info.CustomWidth) / rateMMToInch) * 100;
                     customHeight = (Convert.ToDecimal(_info.CustomHeight) / rateMMToInch) * 100;
+                    _curReport.PageWidth = Convert.ToInt32(customWidth);
+                    _curReport.PageHeight = Convert.ToInt32(customHeight);
                 }
-
-                // For non-custom paper sizes, both values are still 0 here. They are written after
-                // PaperKind has been set.
-                _curReport.PageWidth = Convert.ToInt32(customWidth);
-                _curReport.PageHeight = Convert.ToInt32(customHeight);
             }
 
             Company _comp = new Company();
