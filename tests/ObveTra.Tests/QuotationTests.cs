@@ -166,7 +166,7 @@ namespace ObveTra.Tests
         {
             int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd" });
             int id = Draft("Q-7");
-            new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Red gadget", Quantity = 1, UnitPrice = 40, Amount = 40, FinalAmount = 40, Seq = 2 });
+            new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Red gadget", Quantity = 1, UnitPrice = 40, Amount = 40, DiscountPercent = 20, FinalAmount = 40, Seq = 2 });
             new DbAdapter().ExecuteNonQuery("UPDATE company SET Fax = '555-7001' WHERE CompanyID = 1");
             var info = new Quotation().Get(id);
             info.CustomerID = customer;
@@ -179,8 +179,9 @@ namespace ObveTra.Tests
             Assert.DoesNotContain("INVOICE", text);
             Assert.DoesNotContain("xrLabel", text);
             if (template == -1) Assert.Contains("Page 1 of 1", text);
-            // Layout 6's footer fax is the company's.
+            // Layout 6's footer fax is the company's; layout 7's Disc% column is the line's discount.
             if (template == -6) Assert.Contains("555-7001", text);
+            if (template == -7) Assert.Contains("20.00", text);
             main.Dispose();
         }
 
