@@ -349,7 +349,7 @@ namespace ObveTra
             this.xrRowNumber.StylePriority.UseFont = false;
             this.xrRowNumber.StylePriority.UseTextAlignment = false;
             xrSummary5.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrRowNumber.Summary = xrSummary5;
             this.xrRowNumber.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 

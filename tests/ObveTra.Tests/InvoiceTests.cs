@@ -304,13 +304,20 @@ namespace ObveTra.Tests
                 invoice.Close();
                 note.Close();
             }
-            // Layout 1's line numbers run on across pages.
+            // Line numbers run on across pages (delivery-note layout 1, invoice layouts 2 and 4).
             for (int i = 3; i <= 40; i++)
                 new InvoiceItem().Add(new InvoiceItemInfo { InvoiceID = id, ItemDescription = "Line " + i, Unit = "pc", UnitPrice = 1m, Quantity = 1, Amount = 1m, FinalAmount = 1m, Seq = i });
             var longNote = new DeliveryNoteForm { MdiParent = main, InvoiceID = id, TemplateID = -1 };
             longNote.Show();
             Assert.Matches(@"^\s*40\s", Line(PreviewText(longNote, "printControl2"), "Line 40"));
             longNote.Close();
+            foreach (int t in new[] { -2, -4 })
+            {
+                var longInvoice = new InvoiceForm { MdiParent = main, InvoiceID = id, TemplateID = t };
+                longInvoice.Show();
+                Assert.Matches(@"^\s*40\s", Line(PreviewText(longInvoice, "printControl1"), "Line 40"));
+                longInvoice.Close();
+            }
         }
 
         // The fax window opened from the invoice and delivery-note previews names the document it sends.

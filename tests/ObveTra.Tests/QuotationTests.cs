@@ -168,6 +168,9 @@ namespace ObveTra.Tests
             int id = Draft("Q-7");
             new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Red gadget", Quantity = 1, UnitPrice = 40, Amount = 40, DiscountPercent = 20, FinalAmount = 40, Seq = 2 });
             new DbAdapter().ExecuteNonQuery("UPDATE company SET Fax = '555-7001' WHERE CompanyID = 1");
+            // Layout 7 numbers the lines on across pages.
+            for (int i = 3; i <= 40 && template == -7; i++)
+                new QuotationItem().Add(new QuotationItemInfo { QuotationID = id, ItemDescription = "Line " + i, Quantity = 1, UnitPrice = 1, Amount = 1, FinalAmount = 1, Seq = i });
             var info = new Quotation().Get(id);
             info.CustomerID = customer;
             new Quotation().Update(info);
@@ -182,6 +185,7 @@ namespace ObveTra.Tests
             // Layout 6's footer fax is the company's; layout 7's Disc% column is the line's discount.
             if (template == -6) Assert.Contains("555-7001", text);
             if (template == -7) Assert.Contains("20.00", text);
+            if (template == -7) Assert.Matches(@"\b40 Line 40\b", text);
             main.Dispose();
         }
 
