@@ -792,6 +792,7 @@ namespace ObveTra
                         XtraMessageBox.Show(this.StrDisplayMessageOnCheckBox4, this.StrNonExceptMessage3, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.edTax1Percent.Text = "";
                         this.edTax1Percent.Focus();
+                        return;
                     }
                     s = this.edTax1Name.Text;
                     // The percent is read through cf.GetDecimal, and the name is saved untrimmed.
@@ -818,6 +819,7 @@ namespace ObveTra
                         XtraMessageBox.Show(this.StrDisplayMessageOnCheckBox6, this.StrNonExceptMessage3, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.edTax2Percent.Text = "";
                         this.edTax2Percent.Focus();
+                        return;
                     }
                     name = this.edTax2Name.Text;
                     num2 = this.cf.GetDecimal(this.edTax2Percent.Text);
@@ -845,6 +847,7 @@ namespace ObveTra
                             XtraMessageBox.Show(this.StrDisplayMessageOnCheckBox8, this.StrNonExceptMessage3, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             this.edTax3Percent.Text = "";
                             this.edTax3Percent.Focus();
+                            return;
                         }
                     }
                     sName = this.edTax3Name.Text;

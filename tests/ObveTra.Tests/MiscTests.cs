@@ -256,6 +256,29 @@ namespace ObveTra.Tests
             Assert.Equal(7.5m, Convert.ToDecimal(setting[1]));
         }
 
+        // A percent that is not a number is refused: the stored tax keeps its percent.
+        [Fact]
+        public void TaxSetup_NonNumericPercentIsNotSaved()
+        {
+            var form = new fTax();
+            form.Show();
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "cbTax0").Checked = true;
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "cbTax1").Checked = true;
+            Field<DevExpress.XtraEditors.TextEdit>(form, "edTax1Name").Text = "VAT";
+            Field<DevExpress.XtraEditors.TextEdit>(form, "edTax1Percent").Text = "7.5";
+            Answer(DialogResult.OK);
+            form.Save();
+            Field<DevExpress.XtraEditors.TextEdit>(form, "edTax1Percent").Text = "abc";
+            var ok = new Timer { Interval = 50 }; // the error, and any message after it
+            ok.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Visible && f.Modal && f.GetType().Name.Contains("MessageBox")) { f.DialogResult = DialogResult.OK; return; } };
+            ok.Start();
+            form.Save();
+            ok.Dispose();
+            form.Dispose();
+            DataRow setting = new DbAdapter().GetDataSet("SELECT DefaultTaxPercent FROM tblSetting WHERE CompanyID = 1").Tables[0].Rows[0];
+            Assert.Equal(7.5m, Convert.ToDecimal(setting[0]));
+        }
+
         // Picking taxation method 1 hides the second default tax, as reopening with method 1 does; method 2 shows it.
         [Fact]
         public void TaxMethod_OneHidesSecondDefault()
