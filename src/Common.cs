@@ -557,10 +557,9 @@ namespace ObveTra
 			CommonFunction oCommonFunction = new CommonFunction();
 
 			string sSQL;
-			// The date is concatenated through string.Concat, so its text form follows the current
-			// thread culture.
+			// The date is written as a quoted yyyy-MM-dd literal, whatever the thread culture.
 			sSQL = string.Concat("INSERT INTO CustomReport(ReportName, Type, Date, FilePath)",
-				" VALUES ('", oCommonFunction.HandleSingleQuote(pInfo.ReportName), "', '", oCommonFunction.HandleSingleQuote(pInfo.Type), "', ",DateTime.Now.Date,", ' ')");
+				" VALUES ('", oCommonFunction.HandleSingleQuote(pInfo.ReportName), "', '", oCommonFunction.HandleSingleQuote(pInfo.Type), "', '",oCommonFunction.FormatDate(DateTime.Now.Date),"', ' ')");
 
 			DbAdapter oDbAdapter = new DbAdapter();
 			oDbAdapter.ExecuteNonQuery(sSQL);
@@ -588,7 +587,7 @@ namespace ObveTra
 			CommonFunction oCommonFunction = new CommonFunction();
 			string sSQL;
 			sSQL = string.Concat("SELECT COUNT(*) AS [Count] FROM CustomReport",
-				" WHERE Date <= ",DateTime.Now.Date, 
+				" WHERE Date <= '",oCommonFunction.FormatDate(DateTime.Now.Date),"'", 
 				" AND Type = '", oCommonFunction.HandleSingleQuote(pType), "'");
 
 			DbAdapter oDbAdapter = new DbAdapter();
@@ -673,7 +672,7 @@ namespace ObveTra
 			string sSQL;
 			sSQL = string.Concat("SELECT * FROM CustomReport",
 					" WHERE Type = '", oCommonFunction.HandleSingleQuote(pType), "'",
-					" AND Date <= ",DateTime.Now.Date,						
+					" AND Date <= '",oCommonFunction.FormatDate(DateTime.Now.Date),"'",						
 					" ORDER BY CustomReportID");
 
 			DbAdapter oDbAdapter = new DbAdapter();

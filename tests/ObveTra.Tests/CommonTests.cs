@@ -371,5 +371,19 @@ namespace ObveTra.Tests
             rc.Reset(1, 120, 1);
             Assert.Equal(stem + "120".PadLeft(length, '0'), rc.Generate(1, true));
         }
+
+        // A custom report added is stored dated today under the ID Add returns, and is counted and listed for its type.
+        [Fact]
+        public void CustomReportAddedIsStoredCountedAndListed()
+        {
+            var reports = new CustomReport();
+            reports.Add(new CustomReportInfo { ReportName = "First", Type = "Invoice" });
+            int id = reports.Add(new CustomReportInfo { ReportName = "Sales", Type = "Invoice" });
+            DataRow row = new DbAdapter().GetDataSet("SELECT ReportName, Date FROM CustomReport WHERE CustomReportID = " + id).Tables[0].Rows[0];
+            Assert.Equal("Sales", row["ReportName"]);
+            Assert.Equal(DateTime.Today, (DateTime)row["Date"]);
+            Assert.Equal(2, reports.Count("Invoice"));
+            Assert.Equal(2, reports.List("Invoice").Tables[0].Rows.Count);
+        }
     }
 }
