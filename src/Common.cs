@@ -565,8 +565,8 @@ namespace ObveTra
 			oDbAdapter.ExecuteNonQuery(sSQL);
 
 			// ExecuteNonQuery closes the connection of the adapter that ran it, so a new adapter
-			// is opened for the follow-up read.
-			sSQL = "SELECT LAST_INSERT_ID() as CustomReportID";
+			// is opened for the follow-up read, which takes the highest ID as the new one.
+			sSQL = "SELECT MAX(CustomReportID) as CustomReportID FROM CustomReport";
 			oDbAdapter = new DbAdapter();
 			SqlCeDataReader dr = oDbAdapter.GetDataReader(sSQL);
 			// The result of Read is not checked. If no row comes back, the indexer access below
