@@ -99,7 +99,7 @@ namespace ObveTra
 			// throw.
 			vDataReader.Read();
 			CompanyInfo vOutput = new CompanyInfo(
-				vFunction.GetInteger(vDataReader["Expr1000"].ToString()),
+				vFunction.GetInteger(vDataReader["CompanyID"].ToString()),
 				vDataReader["CompanyName"].ToString(),
 				vDataReader["RegistrationNo"].ToString(),
 				vDataReader["TaxNumberLabel"].ToString(),
@@ -138,7 +138,7 @@ namespace ObveTra
 			SqlCeDataReader vDataReader = vAdapter.GetDataReader(vSQLStatement);
 			vDataReader.Read();
 			CompanyInfo vOutput = new CompanyInfo(
-				vFunction.GetInteger(vDataReader["Expr1000"].ToString()),
+				vFunction.GetInteger(vDataReader["CompanyID"].ToString()),
 				vDataReader["CompanyName"].ToString(),
 				vDataReader["RegistrationNo"].ToString(),
 				vDataReader["TaxNumberLabel"].ToString(),
