@@ -247,8 +247,8 @@ namespace ObveTra
                     string inventoryName = lookupRow["NAME"].ToString();
                     string unitCode = lookupRow["UNITCODE"].ToString();
                     string unitPrice = lookupRow["UNITPRICE"].ToString();
-                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_ITEM_CODE", itemCode);
                     this.gridView1.SetRowCellValue(e.RowHandle, "COL_INVENTORY_ID", inventoryId);
+                    this.gridView1.SetRowCellValue(e.RowHandle, "COL_ITEM_CODE", itemCode);
                     this.gridView1.SetRowCellValue(e.RowHandle, "COL_ITEM_DESCRIPTION", inventoryName);
                     this.gridView1.SetRowCellValue(e.RowHandle, "COL_UNIT", unitCode);
                     this.gridView1.SetRowCellValue(e.RowHandle, "COL_QUANTITY", 1d);
