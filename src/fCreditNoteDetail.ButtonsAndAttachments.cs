@@ -43,8 +43,8 @@ namespace ObveTra
           case DialogResult.Yes:
             int tmpReturnValue = Save(true, false);
             // Read before the refresh loop so that only the customer view for this credit note's
-            // customer gets rebuilt. A null EditValue throws here, after Save has already run.
-            int customerid = commonFunction.GetInteger(cboCustomer.EditValue.ToString());
+            // customer gets rebuilt. A null EditValue reads as no customer, as Save takes it.
+            int customerid = cboCustomer.EditValue == null ? 0 : commonFunction.GetInteger(cboCustomer.EditValue.ToString());
             // Open lists are refreshed only when Save returned nonzero, so a failed save leaves
             // the other windows showing their previous data.
             if (tmpReturnValue != 0)

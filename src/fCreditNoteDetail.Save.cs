@@ -335,7 +335,7 @@ namespace ObveTra
             // combo's value.
             if (oldDtDateTime != dtDateTime.DateTime) return true;
             if (oldCboDateTime != cboDateTime.EditValue.ToString()) return true;
-            if (OldCustomerID != commonFunction.GetInteger(cboCustomer.EditValue.ToString())) return true;
+            if (OldCustomerID != (cboCustomer.EditValue == null ? 0 : commonFunction.GetInteger(cboCustomer.EditValue.ToString()))) return true;
             if (oldTxtOrderNo != txtOrderNo.Text) return true;
             if (OldSalesID != commonFunction.GetInteger(cboSales.EditValue.ToString())) return true;
             if (oldSCustomerContactID != commonFunction.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;

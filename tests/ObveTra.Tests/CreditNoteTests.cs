@@ -237,6 +237,23 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // An opened note whose customer box was cleared closes unasked while nothing else changed, and Yes on the
+        // close prompt of a new one so cleared saves it; neither throws.
+        [Fact]
+        public void Close_WithClearedCustomer_ClosesOrSaves()
+        {
+            var main = MainWithList(out _);
+            var opened = Shown(main, new fCreditNoteDetail { CreditNoteID = Note("CN-1") });
+            opened.cboCustomer.EditValue = null;
+            Assert.True(opened.CheckFormHasChanged());
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            form.cboCustomer.EditValue = null;
+            WhenShown<Form>(box => box.DialogResult = DialogResult.Yes, IsBox);
+            form.CheckFormHasChanged();
+            Assert.Equal(2, new CreditNote().List("", "All", false, DateTime.Today, DateTime.Today).Tables[0].Rows.Count);
+            main.Dispose();
+        }
+
         // Shipping typed into an opened note's box adds to its lines' total; the discount box takes no part in it, as on the invoice.
         [Fact]
         public void ShippingBox_AddsToTheTotal()
