@@ -38,7 +38,7 @@ namespace ObveTra
             if (DataDueByTime != cboDueByTime.EditValue.ToString()) { return true; }
             // Lookup combos are compared as integers, so a text value that GetInteger maps to the
             // same number counts as unchanged.
-            if (DataCustomerID != cmf.GetInteger(cboCustomer.EditValue.ToString())) { return true; }
+            if (DataCustomerID != (cboCustomer.EditValue == null ? 0 : cmf.GetInteger(cboCustomer.EditValue.ToString()))) { return true; }
             if (DataOrderNo != txtOrderNo.Text) { return true; }
             if (DataSalesID != cmf.GetInteger(cboSales.EditValue.ToString())) { return true; }
             if (DataShippingCustomerContactID != cmf.GetInteger(cboShippingCustomerContact.EditValue.ToString())) { return true; }
@@ -87,7 +87,7 @@ namespace ObveTra
                         int ID;
                         int cID;
                         ID = Save(true, false);
-                        cID = cmf.GetInteger(cboCustomer.EditValue.ToString());
+                        cID = cboCustomer.EditValue == null ? 0 : cmf.GetInteger(cboCustomer.EditValue.ToString());
                         if (ID != 0)
                         {
                             foreach (Form item in this.MdiParent.MdiChildren)

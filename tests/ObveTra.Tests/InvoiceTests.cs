@@ -48,6 +48,17 @@ namespace ObveTra.Tests
         }
         static DataRow Row(int id) => new DbAdapter().GetDataSet("SELECT * FROM Invoice WHERE InvoiceID = " + id).Tables[0].Rows[0];
 
+        // The close prompt of a new invoice whose customer box was cleared is answered without throwing.
+        [Fact]
+        public void ClearedCustomer_ClosePromptDoesNotThrow()
+        {
+            var detail = NewInvoice();
+            detail.cboCustomer.EditValue = null;
+            AnswerBox(DialogResult.Yes);
+            detail.CheckFormHasChanged();
+        }
+
+
         // A saved invoice of one line (3 x 12.50), as the detail form stores it.
         int Saved(string code, int status = 1)
         {
