@@ -68,7 +68,7 @@ namespace ObveTra
 
         private void gridViewQuotation_DoubleClick(object sender, EventArgs e)
         {
-            object id = gridViewQuotation.GetFocusedRowCellValue("QuotationID");
+            object id = gridViewQuotation.GetFocusedRowCellValue("ID");
             if (id != null) commonFunction.OpenFile(CaptionString.MODULE_QUOTATION, (RibbonForm)this.MdiParent, commonFunction.GetInteger(id.ToString()));
         }
 
