@@ -238,7 +238,8 @@ namespace ObveTra.Tests
             Assert.Empty(new InventoryCategory().List().Tables[0].Select("inventoryCategoryName = 'Hand tools'"));
         }
 
-        // The taxes set on fTax are stored in the settings.
+        // The taxes set on fTax are stored in the settings; a percent that is not a number is refused, and the
+        // stored tax keeps its percent.
         [Fact]
         public void TaxSetup_IsSaved()
         {
@@ -250,24 +251,9 @@ namespace ObveTra.Tests
             Field<DevExpress.XtraEditors.TextEdit>(form, "edTax1Percent").Text = "7.5";
             Answer(DialogResult.OK);
             form.Save();
-            form.Close();
             DataRow setting = new DbAdapter().GetDataSet("SELECT DefaultTaxName, DefaultTaxPercent FROM tblSetting WHERE CompanyID = 1").Tables[0].Rows[0];
             Assert.Equal("VAT", setting[0]);
             Assert.Equal(7.5m, Convert.ToDecimal(setting[1]));
-        }
-
-        // A percent that is not a number is refused: the stored tax keeps its percent.
-        [Fact]
-        public void TaxSetup_NonNumericPercentIsNotSaved()
-        {
-            var form = new fTax();
-            form.Show();
-            Field<DevExpress.XtraEditors.CheckEdit>(form, "cbTax0").Checked = true;
-            Field<DevExpress.XtraEditors.CheckEdit>(form, "cbTax1").Checked = true;
-            Field<DevExpress.XtraEditors.TextEdit>(form, "edTax1Name").Text = "VAT";
-            Field<DevExpress.XtraEditors.TextEdit>(form, "edTax1Percent").Text = "7.5";
-            Answer(DialogResult.OK);
-            form.Save();
             Field<DevExpress.XtraEditors.TextEdit>(form, "edTax1Percent").Text = "abc";
             var ok = new Timer { Interval = 50 }; // the error, and any message after it
             ok.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Visible && f.Modal && f.GetType().Name.Contains("MessageBox")) { f.DialogResult = DialogResult.OK; return; } };
@@ -275,7 +261,7 @@ namespace ObveTra.Tests
             form.Save();
             ok.Dispose();
             form.Dispose();
-            DataRow setting = new DbAdapter().GetDataSet("SELECT DefaultTaxPercent FROM tblSetting WHERE CompanyID = 1").Tables[0].Rows[0];
+            setting = new DbAdapter().GetDataSet("SELECT DefaultTaxPercent FROM tblSetting WHERE CompanyID = 1").Tables[0].Rows[0];
             Assert.Equal(7.5m, Convert.ToDecimal(setting[0]));
         }
 
