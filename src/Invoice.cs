@@ -481,7 +481,7 @@ namespace ObveTra
 		public void UpdateReceived(int pInvoiceID)
 		{
 			CommonFunction cm = new CommonFunction();
-			string sqlCmd = "SELECT PaymentReceived FROM Invoice WHERE InvoiceID=" + pInvoiceID + " GROUP BY InvoiceID, PaymentReceived";
+			string sqlCmd = "SELECT SUM(amount) AS PaymentReceived FROM receive WHERE invoice_id=" + pInvoiceID;
 			DbAdapter dba = new DbAdapter();
 			SqlCeDataReader dr = dba.GetDataReader(sqlCmd);
 			dr.Read();

@@ -69,6 +69,18 @@ namespace ObveTra.Tests
             Assert.Equal(40m, customer.TotalReceived);
         }
 
+        // UpdateReceived sets the invoice's received total to the sum of its payments, not to the total stored before.
+        [Fact]
+        public void UpdateReceived_SumsThePayments()
+        {
+            int id = NewInvoice(100m, 0m);
+            new Receive().Add(new ReceiveInfo { InvoiceID = id, Date = DateTime.Today, Amount = 25m, Remark = "" });
+            new Receive().Add(new ReceiveInfo { InvoiceID = id, Date = DateTime.Today, Amount = 15m, Remark = "" });
+            new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET PaymentReceived = 0 WHERE InvoiceID = " + id);
+            new Invoice().UpdateReceived(id);
+            Assert.Equal(40m, new Invoice().Get(id).TotalReceived);
+        }
+
         static void FocusPayment(fReceive form)
         {
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "dgvList");
