@@ -218,7 +218,7 @@ namespace ObveTra
                     lInvoiceInfo.TotalProfit = lTotalProfit;
                     lInvoice.UpdateCostProfit(lInvoiceInfo);
 
-                    int lCustomerID = cmf.GetInteger(cboCustomer.EditValue.ToString());
+                    int lCustomerID = lInvoiceInfo.CustomerID;
                     Customer lCustomer = new Customer();
 
 
