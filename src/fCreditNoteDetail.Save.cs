@@ -18,8 +18,8 @@ namespace ObveTra
     {
         /// <summary>
         /// Returns the saved CreditNoteID, or 0 when the user declines the update prompt or any
-        /// step throws. On a throw the error is logged and no message is shown, so steps already
-        /// written (header, deleted items) stay as they are.
+        /// step throws. On a throw the error is logged and, unless pSkipMessage is set, shown to
+        /// the user; steps already written (header, deleted items) stay as they are.
         /// </summary>
         public int Save(bool pSkipMessage, bool pIsDraft)
         {
@@ -242,6 +242,10 @@ namespace ObveTra
             catch (Exception ex)
             {
                 commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save");
+                if (!pSkipMessage)
+                {
+                    XtraMessageBox.Show(ex.Message, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 return 0;
             }
         }

@@ -11,8 +11,8 @@ namespace ObveTra
     {
         /// <summary>
         /// Saves the header, its lines and the customer totals. Returns the invoice ID, or 0 when
-        /// the user declines the prompt or any exception is logged. Because of the catch block,
-        /// callers cannot tell a failure from a cancel.
+        /// the user declines the prompt or any exception is logged (and, unless pSkipMessage is
+        /// set, shown). Because of the catch block, callers cannot tell a failure from a cancel.
         /// </summary>
         public int Save(bool pSkipMessage, bool pIsDraft)
         {
@@ -264,6 +264,10 @@ namespace ObveTra
             catch (Exception ex)
             {
                 cmf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save");
+                if (!pSkipMessage)
+                {
+                    XtraMessageBox.Show(ex.Message, CommonErrorAllMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 return 0;
             }
         }

@@ -254,6 +254,19 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // A save that stops partway (at the recent-documents step, after the header is written) tells the user.
+        [Fact]
+        public void FailedSave_IsShown()
+        {
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            bool told = false;
+            WhenShown<Form>(box => { told = true; box.Close(); }, IsBox);
+            Assert.Equal(0, form.Save(false, false));
+            Assert.True(told);
+            main.Dispose();
+        }
+
         // Shipping typed into an opened note's box adds to its lines' total; the discount box takes no part in it, as on the invoice.
         [Fact]
         public void ShippingBox_AddsToTheTotal()

@@ -132,6 +132,18 @@ namespace ObveTra.Tests
             Assert.Equal(1, Convert.ToInt32(saved["Status"]));
         }
 
+        // A save that stops partway (at the recent-documents step, after the header is written) tells the user.
+        [Fact]
+        public void FailedSaveIsShown()
+        {
+            var detail = NewInvoice();
+            TypeLine(detail, 0, "Blue widget", 12.5m, 3);
+            bool told = false;
+            WhenShown<Form>(f => { told = true; f.Close(); }, f => f.GetType().Name == "MessageBoxForm");
+            Assert.Equal(0, detail.Save(false, false));
+            Assert.True(told);
+        }
+
         // A draft keeps the placeholder number and draft status, and uses up no number.
         [Fact]
         public void DraftKeepsPlaceholderNumber()
