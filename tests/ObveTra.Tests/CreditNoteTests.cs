@@ -267,6 +267,19 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // Several items picked at once in the item finder fill the focused line and the blank lines after it, one each.
+        [Fact]
+        public void FinderLines_SeveralPicksEachFillALine()
+        {
+            var main = MainWithList(out _);
+            var form = Shown(main, new fCreditNoteDetail { IsNew = true });
+            var grid = Field<GridView>(form, "gridView1");
+            WhenShown<fInventoryFind>(f => { f.txtInventoryID.Text = "1|2|3"; f.txtCode.Text = "A|B|C"; f.txtInventoryName.Text = "Alpha|Beta|Gamma"; f.txtUnit.Text = "pc|pc|pc"; f.txtUnitPrice.Text = "1|2|3"; f.txtDefaultTax.Text = f.txtDefaultTax2.Text = "||"; f.Close(); });
+            Call(form, "gvListView_RowCellClick_1", null, EventArgs.Empty);
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma", "" }, Enumerable.Range(0, grid.RowCount).Select(r => grid.GetRowCellValue(r, "COL_ITEM_DESCRIPTION").ToString()));
+            main.Dispose();
+        }
+
         // Shipping typed into an opened note's box adds to its lines' total; the discount box takes no part in it, as on the invoice.
         [Fact]
         public void ShippingBox_AddsToTheTotal()
