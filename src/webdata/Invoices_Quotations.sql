@@ -541,16 +541,6 @@ CREATE TABLE receive (
     active          BIT     NOT NULL DEFAULT 1      -- name unknown (always written as 1)
 );
 CREATE INDEX ix_receive_Invoice ON receive(invoice_id);
--- Invoice.PaymentReceived is the sum of the invoice's payments (Invoice.UpdateReceived only writes back what it reads).
-CREATE TRIGGER receive_ai AFTER INSERT ON receive BEGIN
-    UPDATE Invoice SET PaymentReceived = (SELECT IFNULL(SUM(amount), 0) FROM receive WHERE invoice_id = NEW.invoice_id) WHERE InvoiceID = NEW.invoice_id;
-END;
-CREATE TRIGGER receive_au AFTER UPDATE ON receive BEGIN
-    UPDATE Invoice SET PaymentReceived = (SELECT IFNULL(SUM(amount), 0) FROM receive WHERE invoice_id = NEW.invoice_id) WHERE InvoiceID = NEW.invoice_id;
-END;
-CREATE TRIGGER receive_ad AFTER DELETE ON receive BEGIN
-    UPDATE Invoice SET PaymentReceived = (SELECT IFNULL(SUM(amount), 0) FROM receive WHERE invoice_id = OLD.invoice_id) WHERE InvoiceID = OLD.invoice_id;
-END;
 
 -- ---------------------------------------------------------------------
 -- Inventory (items). Owner: Inventory.cs. Used by fImportFromExcel.cs, fCreditNoteDetail.LoadAndLanguage/.Save.cs,
