@@ -321,9 +321,9 @@ namespace ObveTra
             if (snapCurrencyCode != cmbCurrencyCode.Text) return true;
             if (snapDate != dteDate.DateTime) return true;
             if (snapDateTime != cboDateTime.EditValue.ToString()) return true;
-            if (snapCustomerID != cf.GetInteger(cboCustomer.EditValue.ToString())) return true;
+            if (snapCustomerID != (cboCustomer.EditValue == null ? 0 : cf.GetInteger(cboCustomer.EditValue.ToString()))) return true;
             if (snapOrderNo != txtOrderNo.Text) return true;
-            if (snapSalesID != cf.GetInteger(cboSales.EditValue.ToString())) return true;
+            if (snapSalesID != (cboSales.EditValue == null ? 0 : cf.GetInteger(cboSales.EditValue.ToString()))) return true;
             if (snapShippingCustomerContactID !=
                 cf.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
             if (snapShippingDate != dteShippingDate.DateTime) return true;
@@ -376,8 +376,9 @@ namespace ObveTra
                         // confirmed in this dialog. It is always a non-draft save.
                         iSaveResult = Save(true, false);
                         // The sales ID is read after Save, which reloads the form, so it reflects
-                        // the stored value used to refresh the matching sales window.
-                        tSalesID = cf.GetInteger(cboSales.EditValue.ToString());
+                        // the stored value used to refresh the matching sales window. An empty
+                        // sales box reads as no salesperson, as Save takes it.
+                        tSalesID = cboSales.EditValue == null ? 0 : cf.GetInteger(cboSales.EditValue.ToString());
 
                         if (iSaveResult != 0)
                         {

@@ -136,6 +136,26 @@ namespace ObveTra.Tests
             main.Dispose();
         }
 
+        // A new quotation whose salesperson and customer boxes are empty closes unasked while nothing else changed,
+        // and Yes on the close prompt once its note changed saves it; neither throws.
+        [Fact]
+        public void Close_WithEmptySalesAndCustomer_ClosesOrSaves()
+        {
+            var main = MainWithList();
+            var form = new fQuotationDetail { IsNew = true, MdiParent = main };
+            form.Show();
+            Application.DoEvents();
+            form.cboSales.EditValue = null;
+            form.cboCustomer.EditValue = null;
+            Assert.True(form.CheckFormHasChanged());
+            Field<DevExpress.XtraEditors.MemoEdit>(form, "txtRemark").Text = "Please call first";
+            WhenShown<Form>(box => box.DialogResult = DialogResult.Yes, IsBox);
+            form.CheckFormHasChanged();
+            int id = Convert.ToInt32(new Quotation().List("", "", false, DateTime.Today, DateTime.Today).Tables[0].Rows[0]["QuotationID"]);
+            Assert.Equal("Please call first", new Quotation().Get(id).Note);
+            main.Dispose();
+        }
+
         // The quotation previewed in QuotationForm with the given layout, exported to PDF and read back.
         static string PreviewText(Form main, int id, int template)
         {
