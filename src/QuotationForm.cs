@@ -710,17 +710,17 @@ namespace ObveTra
 
                 str = str.Replace("<CustomerName>", eCustomer.CustomerName);
                 str = str.Replace("<BillingAttention>", eBillingCustomerContact.Name);
-                str = str.Replace("<BillingTelephone>", eBillingCustomerContact.Email);
+                str = str.Replace("<BillingTelephone>", eBillingCustomerContact.Phone);
                 str = str.Replace("<BillingAddress>", eCustomer.BillingAddress1);
                 str = str.Replace("<BillingTelephone>", eCustomer.BillingAddress2);
-                str = str.Replace("<BillingFax>", eCustomer.BillingAddress3);
-                str = str.Replace("<BillingEmail>", eCustomer.BillingAddress4);
+                str = str.Replace("<BillingFax>", eBillingCustomerContact.Fax);
+                str = str.Replace("<BillingEmail>", eBillingCustomerContact.Email);
                 str = str.Replace("<ShippingAttention>", eShippingCustomerContact.Name);
-                str = str.Replace("<ShippingTelephone>", eShippingCustomerContact.Email);
+                str = str.Replace("<ShippingTelephone>", eShippingCustomerContact.Phone);
                 str = str.Replace("<ShippingAddress>", eCustomer.ShippingAddress1);
                 str = str.Replace("<ShippingTelephone>", eCustomer.ShippingAddress2);
-                str = str.Replace("<ShippingFax>", eCustomer.ShippingAddress3);
-                str = str.Replace("<ShippingEmail>", eCustomer.ShippingAddress4);
+                str = str.Replace("<ShippingFax>", eShippingCustomerContact.Fax);
+                str = str.Replace("<ShippingEmail>", eShippingCustomerContact.Email);
 
 
                 //Get SalesInfo

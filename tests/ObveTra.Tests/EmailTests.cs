@@ -89,5 +89,19 @@ namespace ObveTra.Tests
                 new SaveFileDialog().Filter = cf.GetFilterType(value);
             }
         }
+
+        // The quotation e-mail fills each contact's telephone, fax and e-mail placeholders with that contact's
+        // telephone, fax and e-mail, as the printed quotation shows them, not with its e-mail or address lines.
+        [Fact]
+        public void QuotationEmail_ContactPlaceholdersTakeTheContactsDetails()
+        {
+            int customer = new Customer().Add(new CustomerInfo { CustomerName = "Acme Ltd", BillingAddress3 = "Bill line 3", BillingAddress4 = "Bill line 4", ShippingAddress3 = "Ship line 3", ShippingAddress4 = "Ship line 4" });
+            int billing = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Bo", Email = "bo@acme.test", Phone = "555-0001", Fax = "555-0002" });
+            int shipping = new CustomerContact().Add(new CustomerContactInfo { CustomerID = customer, Name = "Sam", Email = "sam@acme.test", Phone = "555-0101", Fax = "555-0202" });
+            var quotation = new QuotationInfo { CustomerID = customer, BillingCustomerContactID = billing, ShippingCustomerContactID = shipping };
+            string text = (string)Call(new QuotationForm(), "GetFormattedText",
+                "<BillingTelephone> <BillingFax> <BillingEmail> <ShippingTelephone> <ShippingFax> <ShippingEmail>", new CompanyInfo(), quotation);
+            Assert.Equal("555-0001 555-0002 bo@acme.test 555-0101 555-0202 sam@acme.test", text);
+        }
     }
 }
