@@ -46,9 +46,9 @@ namespace ObveTra
 
                 isGridReady = true;
                 CalculateTotal();
-                // When one row is left, a new blank row is appended after the removal, so the grid
-                // never sits empty.
-                if (gridView1.RowCount == 1)
+                // When one row or none is left, a new blank row is appended after the removal, so
+                // the grid never sits empty.
+                if (gridView1.RowCount <= 1)
                     AddNewRow();
             }
             catch (Exception ex)
