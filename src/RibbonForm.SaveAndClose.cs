@@ -125,12 +125,10 @@ namespace ObveTra
                         fQuotationDetail.btnDummyFocus.Focus();
                         int QuotationID = fQuotationDetail.Save(false, isInvoice);
                         // The sales and customer IDs are read after Save and used only to decide
-                        // which open detail views to refresh. EditValue must not be null here, or
-                        // ToString throws and the catch block logs the error. In that case the
-                        // related views are not refreshed, even though the record has already been
-                        // saved.
-                        int salesID = cf.GetInteger(fQuotationDetail.cboSales.EditValue.ToString());
-                        int customerID = cf.GetInteger(fQuotationDetail.cboCustomer.EditValue.ToString());
+                        // which open detail views to refresh. An empty box reads as 0, as Save
+                        // takes it.
+                        int salesID = fQuotationDetail.cboSales.EditValue == null ? 0 : cf.GetInteger(fQuotationDetail.cboSales.EditValue.ToString());
+                        int customerID = fQuotationDetail.cboCustomer.EditValue == null ? 0 : cf.GetInteger(fQuotationDetail.cboCustomer.EditValue.ToString());
                         // An ID of 0 means the save did not succeed. A new record that saved
                         // closes its tab and reopens it as a detail view bound to the returned ID.
                         // IsNew is checked on the old form before that form is closed.
@@ -209,9 +207,9 @@ namespace ObveTra
                         }
                         fInvoiceDetail.btnDummyFocus.Focus();
                         int InvoiceID = fInvoiceDetail.Save(false, isDraft);
-                        // The customer ID is read after Save, so a null EditValue here fails after
-                        // the invoice is already stored.
-                        int customerInvoiceID = cf.GetInteger(fInvoiceDetail.cboCustomer.EditValue.ToString());
+                        // The customer ID is read after Save; an empty box reads as 0, as Save
+                        // takes it.
+                        int customerInvoiceID = fInvoiceDetail.cboCustomer.EditValue == null ? 0 : cf.GetInteger(fInvoiceDetail.cboCustomer.EditValue.ToString());
                         if (fInvoiceDetail.IsNew && InvoiceID != 0)
                         {
                             biCloseTab_ItemClick(null, null);
@@ -321,7 +319,7 @@ namespace ObveTra
                         }
                         fCreditNoteDetail.btnDummyFocus.Focus();
                         int CreditNoteID = fCreditNoteDetail.Save(false, isDraft2);
-                        int customerID2 = cf.GetInteger(fCreditNoteDetail.cboCustomer.EditValue.ToString());
+                        int customerID2 = fCreditNoteDetail.cboCustomer.EditValue == null ? 0 : cf.GetInteger(fCreditNoteDetail.cboCustomer.EditValue.ToString());
                         if (fCreditNoteDetail.IsNew && CreditNoteID != 0)
                         {
                             biCloseTab_ItemClick(null, null);

@@ -341,7 +341,7 @@ namespace ObveTra
             if (oldCboDateTime != cboDateTime.EditValue.ToString()) return true;
             if (OldCustomerID != (cboCustomer.EditValue == null ? 0 : commonFunction.GetInteger(cboCustomer.EditValue.ToString()))) return true;
             if (oldTxtOrderNo != txtOrderNo.Text) return true;
-            if (OldSalesID != commonFunction.GetInteger(cboSales.EditValue.ToString())) return true;
+            if (OldSalesID != (cboSales.EditValue == null ? 0 : commonFunction.GetInteger(cboSales.EditValue.ToString()))) return true;
             if (oldSCustomerContactID != commonFunction.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
             if (oldDtShippingDateTime != dtShippingDateTime.DateTime) return true;
             if (oldCboShippingDateTime != cboShippingDateTime.EditValue.ToString()) return true;

@@ -40,7 +40,7 @@ namespace ObveTra
             // same number counts as unchanged.
             if (DataCustomerID != (cboCustomer.EditValue == null ? 0 : cmf.GetInteger(cboCustomer.EditValue.ToString()))) { return true; }
             if (DataOrderNo != txtOrderNo.Text) { return true; }
-            if (DataSalesID != cmf.GetInteger(cboSales.EditValue.ToString())) { return true; }
+            if (DataSalesID != (cboSales.EditValue == null ? 0 : cmf.GetInteger(cboSales.EditValue.ToString()))) { return true; }
             if (DataShippingCustomerContactID != cmf.GetInteger(cboShippingCustomerContact.EditValue.ToString())) { return true; }
             if (DataShippingDateDate != dtShippingDate.DateTime) { return true; }
             if (DataShippingDateTime != cboShippingDateTime.EditValue.ToString()) { return true; }

@@ -219,6 +219,10 @@ namespace ObveTra
             catch (Exception ex)
             {
                 cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save");
+                if (!pSkipMessage)
+                {
+                    XtraMessageBox.Show(ex.Message, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 return 0;
             }
         }
