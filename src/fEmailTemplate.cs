@@ -36,6 +36,11 @@ namespace ObveTra
         /// and is reset to false by No or a saved Yes.
         /// </summary>
         public bool UserChooseCancel = false;
+        /// <summary>
+        /// Set once all five templates are read at load; until then Save stores nothing, as the
+        /// tabs not read would overwrite the stored templates with empty ones.
+        /// </summary>
+        private bool _templatesLoaded = false;
 
         /// <summary>
         /// The text field that placeholder insertion writes into.
@@ -528,7 +533,8 @@ namespace ObveTra
                 // Each template key is the one its sender reads, tied to one tab: QuotationEmail to
                 // the first, SI (invoice) to the second, Delivery Order to the third, Credit Note
                 // to the fourth and Statement to the fifth. If a Get fails,
-                // the remaining templates stay unloaded and the error is only logged.
+                // the remaining templates stay unloaded, the error is only logged, and Save
+                // stores nothing.
                 EmailTemplateInfo objTemplateInfo = bus.Get("QuotationEmail");
                 textEditTo1.Text = objTemplateInfo.To;
                 textEditCc1.Text = objTemplateInfo.CC;
@@ -558,6 +564,7 @@ namespace ObveTra
                 textEditCc5.Text = objTemplateInfo.CC;
                 textEditSubject5.Text = objTemplateInfo.Subject;
                 memoEditContent5.Text = objTemplateInfo.Content;
+                _templatesLoaded = true;
             }
             catch (Exception ex)
             {
@@ -570,6 +577,10 @@ namespace ObveTra
         {
             try
             {
+                if (!_templatesLoaded)
+                {
+                    return;
+                }
                 EmailTemplate bus = new EmailTemplate();
                 EmailTemplateInfo objTemplateInfo = new EmailTemplateInfo();
 

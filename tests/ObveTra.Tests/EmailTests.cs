@@ -73,6 +73,29 @@ namespace ObveTra.Tests
             f.Dispose();
         }
 
+        // A template that can't be read when the window opens is not overwritten by Yes on the close prompt: nothing
+        // is stored, and the window stays open.
+        [Fact]
+        public void Templates_NotReadAtOpenAreKept()
+        {
+            foreach (string sql in new[] { "UPDATE EmailTemplate SET Content = 'Kept'", "ALTER TABLE EmailTemplate RENAME TO EmailTemplate0",
+                "CREATE VIEW EmailTemplate AS SELECT ModuleName, [To], CC, Subject, CASE WHEN ModuleName = 'Delivery Order' THEN abs(-9223372036854775807 - 1) ELSE Content END AS Content, CompanyID FROM EmailTemplate0" })
+                new DbAdapter().ExecuteNonQuery(sql);
+            var f = new fEmailTemplate();
+            f.Show();
+            new DbAdapter().ExecuteNonQuery("DROP VIEW EmailTemplate");
+            new DbAdapter().ExecuteNonQuery("ALTER TABLE EmailTemplate0 RENAME TO EmailTemplate");
+            Field<TextEdit>(f, "textEditTo1").Text = "buyer@acme.test";
+            var yes = new Timer { Interval = 50 }; // the prompt, and any message after it
+            yes.Tick += (s, e) => { foreach (Form b in Application.OpenForms) if (b.Visible && b.Modal && b.GetType().Name.Contains("MessageBox")) { b.DialogResult = DialogResult.Yes; return; } };
+            yes.Start();
+            bool closes = f.CheckFormHasChanged();
+            yes.Dispose();
+            f.Dispose();
+            Assert.False(closes);
+            Assert.Equal("Kept", new EmailTemplate().Get("Statement").Content);
+        }
+
         // Every export format offered gets a file extension, a file-dialog filter that is accepted, and an exporter case.
         [Fact]
         public void ExportChoices_EachHaveExtensionFilterAndExporter()
