@@ -411,9 +411,9 @@ namespace ObveTra
                 {
                     string fileName = Path.GetFileName(str);
                     string destFileName = Path.Combine(s1, fileName);
-                    // No overwrite flag is passed, so an existing destination file throws. The
-                    // error is logged and the rest of this folder is skipped, which is why callers
-                    // recreate the destination first.
+                    // No overwrite flag is passed, so an existing destination file throws, which
+                    // is why callers recreate the destination first. Any error is logged and passed
+                    // on, so the backup or restore reports it rather than success.
                     File.Copy(str, destFileName);
                 }
                 foreach (string str4 in Directory.GetDirectories(t1))
@@ -426,6 +426,7 @@ namespace ObveTra
             catch (Exception exception)
             {
                 this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "CopyDir");
+                throw;
             }
         }
 

@@ -60,6 +60,24 @@ namespace ObveTra.Tests
             finally { File.Delete(zip); }
         }
 
+        // A file in a chosen folder that can't be read (held locked) fails the backup: no archive is written, and
+        // the chosen path stays for another try.
+        [Fact]
+        public void Backup_UnreadableFileFailsIt()
+        {
+            string folder = Path.Combine(Application.StartupPath, "STSFILE");
+            Directory.CreateDirectory(folder);
+            using (var f = new fBackupRestore())
+            using (new FileStream(Path.Combine(folder, "a.txt"), FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+            {
+                f.Show();
+                Backup(f, "");
+                Assert.False(File.Exists(zip));
+                Assert.Equal(zip, Field<TextEdit>(f, "txtBackupFile").Text);
+            }
+            Directory.Delete(folder, true);
+        }
+
         static long ReadAll(Stream s)
         {
             long n = 0; int r; byte[] b = new byte[8192];
