@@ -415,8 +415,8 @@ namespace ObveTra
 
         private void fTax_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // CheckFormHasChanged returns false only when the user picks Cancel in the save
-            // prompt, so only then does the form stay open.
+            // CheckFormHasChanged returns false when the user picks Cancel in the save prompt,
+            // or Yes and the save fails, so only then does the form stay open.
             if (!this.CheckFormHasChanged())
             {
                 e.Cancel = true;
@@ -648,16 +648,17 @@ namespace ObveTra
             if (this.CheckHasChanged())
             {
                 // Yes saves and then refreshes the MDI parent. The cast needs MdiParent to be a
-                // RibbonForm. Save shows its own messages and returns early on invalid input, but
-                // closing still goes ahead here.
+                // RibbonForm. Save shows its own messages and returns early on invalid input; it
+                // takes the new snapshot only when the settings are stored, so a failed save keeps
+                // the form open.
                 switch (XtraMessageBox.Show(this.strHasChangedConfirm + "？", this.strInformationCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
                 {
                     case DialogResult.Yes:
                     {
                         this.Save();
                         ((RibbonForm) base.MdiParent).RefreshChildFormAfterSaveTax();
-                        flag = true;
-                        this.UserChooseCancel = false;
+                        flag = !this.CheckHasChanged();
+                        this.UserChooseCancel = !flag;
                         return flag;
                     }
                     case DialogResult.No:

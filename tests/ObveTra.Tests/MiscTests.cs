@@ -265,6 +265,20 @@ namespace ObveTra.Tests
             Assert.Equal(7.5m, Convert.ToDecimal(setting[0]));
         }
 
+        // Yes on the close prompt with a tax enabled but its name blank keeps the window, and its edits, open.
+        [Fact]
+        public void TaxSetup_FailedSaveOnCloseKeepsTheWindow()
+        {
+            var main = new RibbonForm();
+            var form = new fTax { MdiParent = main };
+            form.Show();
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "cbTax2").Checked = true;
+            Answer(DialogResult.Yes, DialogResult.OK);
+            Assert.False(form.CheckFormHasChanged());
+            Assert.True(form.UserChooseCancel);
+            main.Dispose();
+        }
+
         // Picking taxation method 1 hides the second default tax, as reopening with method 1 does; method 2 shows it.
         [Fact]
         public void TaxMethod_OneHidesSecondDefault()
