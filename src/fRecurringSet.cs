@@ -466,9 +466,10 @@ namespace ObveTra
         {
             try
             {
-                // The count text is checked whatever radio item is selected. A failed check clears
-                // the box and returns without asking or saving.
-                if (!cf.IsInteger(txtStopAfterCount.Text))
+                // The count text is checked only when "After" is selected, as "No end" saves 0
+                // whatever the box holds. A failed check clears the box and returns without asking
+                // or saving.
+                if (Convert.ToString(rdgStopAfter.EditValue) != "0" && !cf.IsInteger(txtStopAfterCount.Text))
                 {
                     DialogResult dlg = XtraMessageBox.Show(errorMessage2, errorCap, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txtStopAfterCount.Text = "";

@@ -302,7 +302,8 @@ namespace ObveTra.Tests
             return form;
         }
 
-        // The settings chosen on fRecurringSet are stored on the invoice.
+        // The settings chosen on fRecurringSet are stored on the invoice; an invoice with no end, whose count box
+        // stays empty, is stored too.
         [Fact]
         public void RecurringSet_IsStoredOnTheInvoice()
         {
@@ -321,6 +322,14 @@ namespace ObveTra.Tests
             Assert.Equal(3, Convert.ToInt32(row["RecurringFrequency"]));
             Assert.Equal(5, Convert.ToInt32(row["RecurringStopAfter"]));
             Assert.Equal(DateTime.Today.AddMonths(1), Convert.ToDateTime(row["RecurringNextDate"]).Date);
+            int open = NewInvoice(50m);
+            form = OpenRecurring(open);
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "chkRecurring").Checked = true;
+            form.cboFrequency.EditValue = "2";
+            Answer(DialogResult.Yes);
+            Field<DevExpress.XtraEditors.SimpleButton>(form, "btnOK").PerformClick();
+            form.Close();
+            Assert.True(new Invoice().Get(open).IsRecurring);
         }
 
         // The next date a frequency gives: 1 daily, 2 weekly, 3 monthly, 4 two-monthly, 5 three-monthly, 6 six-monthly.
