@@ -277,6 +277,20 @@ namespace ObveTra.Tests
             Assert.Equal(7.5m, Convert.ToDecimal(setting[0]));
         }
 
+        // Yes on the close prompt with a tax enabled but its name blank keeps the window, and its edits, open.
+        [Fact]
+        public void TaxSetup_FailedSaveOnCloseKeepsTheWindow()
+        {
+            var main = new RibbonForm();
+            var form = new fTax { MdiParent = main };
+            form.Show();
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "cbTax2").Checked = true;
+            Answer(DialogResult.Yes, DialogResult.OK);
+            Assert.False(form.CheckFormHasChanged());
+            Assert.True(form.UserChooseCancel);
+            main.Dispose();
+        }
+
         // Picking taxation method 1 hides the second default tax, as reopening with method 1 does; method 2 shows it.
         [Fact]
         public void TaxMethod_OneHidesSecondDefault()
@@ -300,7 +314,8 @@ namespace ObveTra.Tests
             return form;
         }
 
-        // The settings chosen on fRecurringSet are stored on the invoice.
+        // The settings chosen on fRecurringSet are stored on the invoice; an invoice with no end, whose count box
+        // stays empty, is stored too.
         [Fact]
         public void RecurringSet_IsStoredOnTheInvoice()
         {
@@ -319,6 +334,14 @@ namespace ObveTra.Tests
             Assert.Equal(3, Convert.ToInt32(row["RecurringFrequency"]));
             Assert.Equal(5, Convert.ToInt32(row["RecurringStopAfter"]));
             Assert.Equal(DateTime.Today.AddMonths(1), Convert.ToDateTime(row["RecurringNextDate"]).Date);
+            int open = NewInvoice(50m);
+            form = OpenRecurring(open);
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "chkRecurring").Checked = true;
+            form.cboFrequency.EditValue = "2";
+            Answer(DialogResult.Yes);
+            Field<DevExpress.XtraEditors.SimpleButton>(form, "btnOK").PerformClick();
+            form.Close();
+            Assert.True(new Invoice().Get(open).IsRecurring);
         }
 
         // The next date a frequency gives: 1 daily, 2 weekly, 3 monthly, 4 two-monthly, 5 three-monthly, 6 six-monthly.
