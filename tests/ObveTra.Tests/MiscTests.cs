@@ -69,18 +69,6 @@ namespace ObveTra.Tests
             Assert.Equal(40m, customer.TotalReceived);
         }
 
-        // UpdateReceived sets the invoice's received total to the sum of its payments, not to the total stored before.
-        [Fact]
-        public void UpdateReceived_SumsThePayments()
-        {
-            int id = NewInvoice(100m, 0m);
-            new Receive().Add(new ReceiveInfo { InvoiceID = id, Date = DateTime.Today, Amount = 25m, Remark = "" });
-            new Receive().Add(new ReceiveInfo { InvoiceID = id, Date = DateTime.Today, Amount = 15m, Remark = "" });
-            new DbAdapter().ExecuteNonQuery("UPDATE Invoice SET PaymentReceived = 0 WHERE InvoiceID = " + id);
-            new Invoice().UpdateReceived(id);
-            Assert.Equal(40m, new Invoice().Get(id).TotalReceived);
-        }
-
         static void FocusPayment(fReceive form)
         {
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "dgvList");
@@ -89,7 +77,7 @@ namespace ObveTra.Tests
                 if (Convert.ToInt32(view.GetRowCellValue(i, "receive_id")) != 0) grid.CurrentCell = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewCell>(grid.Rows[i].Cells), c => c.Visible);
         }
 
-        // A recorded payment is loaded by its edit link, changed and saved; its delete link removes it.
+        // A recorded payment is loaded by its edit link, changed and saved; its delete link removes it. The received total follows.
         [Fact]
         public void EditThenDeletePayment_UpdatesTheRecord()
         {
@@ -105,12 +93,14 @@ namespace ObveTra.Tests
             DataRow[] paid = new Receive().List(id, 10m).Tables[0].Select("receive_id <> 0");
             Assert.Single(paid);
             Assert.Equal(60m, Convert.ToDecimal(paid[0]["Amount"]));
+            Assert.Equal(60m, new Invoice().Get(id).TotalReceived);
 
             FocusPayment(form);
             Answer(DialogResult.Yes, DialogResult.OK);
             Call(form, "rDelete_Click", null, EventArgs.Empty);
             parent.Close();
             Assert.Empty(new Receive().List(id, 10m).Tables[0].Select("receive_id <> 0"));
+            Assert.Equal(0m, new Invoice().Get(id).TotalReceived);
         }
 
         // The payment history of an invoice lists its total and each payment.

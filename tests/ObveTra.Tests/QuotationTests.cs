@@ -91,7 +91,7 @@ namespace ObveTra.Tests
         }
 
         // A final save takes the next quotation number and keeps the date with the time box's "00:00"
-        // and the expiry date as the shipping date; the recent-documents step (hidden SQL) ends it before the lines.
+        // and the expiry date as the shipping date; the recent-documents step (hidden SQL) ends it before the lines, and the user is told.
         [Fact]
         public void Save_Final_TakesNumberAndTime()
         {
@@ -100,7 +100,10 @@ namespace ObveTra.Tests
             var form = new fQuotationDetail { IsNew = true, MdiParent = main };
             form.Show();
             Application.DoEvents();
-            form.Save(true, false);
+            bool told = false;
+            WhenShown<Form>(f => { told = true; f.Close(); }, f => f.GetType().Name == "MessageBoxForm");
+            form.Save(false, false);
+            Assert.True(told);
             var saved = new Quotation().List("", "", false, DateTime.Today, DateTime.Today).Tables[0].Rows[0];
             var info = new Quotation().Get(Convert.ToInt32(saved["QuotationID"]));
             Assert.Equal(expected, info.Code);

@@ -24,8 +24,12 @@ namespace ObveTra.Tests
             int ann = new Sales().Add(new SalesInfo { SalesName = "Ann Seller" });
             int bob = new Sales().Add(new SalesInfo { SalesName = "Bob Seller" });
             Invoice(1, acme, ann, 100, 100m);
-            new Receive().Add(new ReceiveInfo(0, Invoice(2, acme, bob, 40, 200m), DateTime.Today, 50m, "cheque 12", 1));
-            new Receive().Add(new ReceiveInfo(0, Invoice(3, bolt, bob, 5, 300m), DateTime.Today, 330m, "transfer 7", 1));
+            // Each payment is followed by the received total's update, as the payment window does.
+            foreach (var r in new[] { new ReceiveInfo(0, Invoice(2, acme, bob, 40, 200m), DateTime.Today, 50m, "cheque 12", 1), new ReceiveInfo(0, Invoice(3, bolt, bob, 5, 300m), DateTime.Today, 330m, "transfer 7", 1) })
+            {
+                new Receive().Add(r);
+                new Invoice().UpdateReceived(r.InvoiceID);
+            }
             new CreditNote().Add(new CreditNoteInfo { Code = "CN-1", CustomerID = acme, SalesID = ann, Date = DateTime.Today.AddDays(-3), DueBy = DateTime.Today, ShippingDate = DateTime.Today, SubTotal = 50m, TotalTax1 = 5m, Total = 55m });
         }
 
