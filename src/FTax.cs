@@ -879,9 +879,10 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                // On an exception the success message and the new snapshot are skipped, and the
-                // form keeps counting as changed.
+                // On an exception the error is shown, the success message and the new snapshot are
+                // skipped, and the form keeps counting as changed.
                 this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "Save");
+                XtraMessageBox.Show(exception.Message, this.sMessageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

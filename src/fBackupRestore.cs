@@ -595,8 +595,8 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Deletes the folder with everything in it, then creates it empty. A failure is logged,
-        /// not thrown, so callers continue even if the folder could not be cleared.
+        /// Deletes the folder with everything in it, then creates it empty. A failure is logged
+        /// and passed on, so the backup or restore reports it rather than going on with stale contents.
         /// </summary>
         private void RecreateDirectory(string path)
         {
@@ -611,6 +611,7 @@ namespace ObveTra
             catch (Exception exception)
             {
                 this.cf.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "DeleteTempDirectory");
+                throw;
             }
         }
 

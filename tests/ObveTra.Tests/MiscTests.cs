@@ -267,7 +267,8 @@ namespace ObveTra.Tests
             Assert.Equal(7.5m, Convert.ToDecimal(setting[0]));
         }
 
-        // Yes on the close prompt with a tax enabled but its name blank keeps the window, and its edits, open.
+        // Yes on the close prompt with a tax enabled but its name blank keeps the window, and its edits, open; so does
+        // a save the database refuses, which says so.
         [Fact]
         public void TaxSetup_FailedSaveOnCloseKeepsTheWindow()
         {
@@ -278,6 +279,16 @@ namespace ObveTra.Tests
             Answer(DialogResult.Yes, DialogResult.OK);
             Assert.False(form.CheckFormHasChanged());
             Assert.True(form.UserChooseCancel);
+            Field<DevExpress.XtraEditors.TextEdit>(form, "edTax2Name").Text = "GST";
+            Field<DevExpress.XtraEditors.TextEdit>(form, "edTax2Percent").Text = "5";
+            new DbAdapter().ExecuteNonQuery("ALTER TABLE tblSetting RENAME TO tblSettingGone");
+            bool told = false;
+            Func<Form, bool> isBox = b => b.GetType().Name == "MessageBoxForm";
+            WhenShown(yes => { yes.DialogResult = DialogResult.Yes; WhenShown(error => { told = true; error.Close(); }, isBox); }, isBox);
+            bool closed = form.CheckFormHasChanged();
+            new DbAdapter().ExecuteNonQuery("ALTER TABLE tblSettingGone RENAME TO tblSetting");
+            Assert.False(closed);
+            Assert.True(told);
             main.Dispose();
         }
 
